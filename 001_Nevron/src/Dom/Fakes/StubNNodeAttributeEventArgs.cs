@@ -1,0 +1,70 @@
+namespace Nevron.Dom.Fakes
+{
+    using Microsoft.QualityTools.Testing.Fakes;
+    using Microsoft.QualityTools.Testing.Fakes.Stubs;
+    using System.Diagnostics;
+    
+    /// <summary>Stub type of Nevron.Dom.NNodeAttributeEventArgs</summary>
+    [DebuggerDisplay("Stub of NNodeAttributeEventArgs")]
+    [DebuggerNonUserCode]
+    [StubClass(typeof(NNodeAttributeEventArgs))]
+    public class StubNNodeAttributeEventArgs : NNodeAttributeEventArgs, IStub<NNodeAttributeEventArgs>, IStubObservable, IPartialStub
+    {
+        private bool callBase;
+        private IStubBehavior instanceBehavior;
+        private IStubObserver instanceObserver;
+
+        /// <summary>Initializes a new instance</summary>
+        public StubNNodeAttributeEventArgs(INNode node, string attributeName)
+            : base(node, attributeName)
+        {
+            // The node and attribute name reach the base constructor before this runs.
+            this.InitializeStub();
+        }
+
+        /// <summary>
+        /// When true, unreplaced members run base code rather than the instance behavior.
+        /// </summary>
+        public bool CallBase
+        {
+            get
+            {
+                return this.callBase;
+            }
+            set
+            {
+                this.callBase = value;
+            }
+        }
+
+        private void InitializeStub()
+        {
+        }
+
+        public IStubBehavior InstanceBehavior
+        {
+            get
+            {
+                // An unset field reads as the current StubBehaviors default, not null.
+                return StubBehaviors.GetValueOrCurrent(this.instanceBehavior);
+            }
+            set
+            {
+                this.instanceBehavior = value;
+            }
+        }
+        
+        public IStubObserver InstanceObserver
+        {
+            get
+            {
+                // An unset field reads as the current StubObservers observer, not null.
+                return StubObservers.GetValueOrCurrent(this.instanceObserver);
+            }
+            set
+            {
+                this.instanceObserver = value;
+            }
+        }
+   }
+}

@@ -1,0 +1,80 @@
+namespace Nevron.Filters.Fakes
+{
+    using System;
+    using System.Diagnostics;
+    using Microsoft.QualityTools.Testing.Fakes;
+    using Microsoft.QualityTools.Testing.Fakes.Stubs;
+
+    /// <summary>
+    /// Defines the stub class for <see cref="NDoubleInRangeFilter"/>.
+    /// </summary>
+    /// <remarks>
+    /// The <see cref="IStubObservable.InstanceObserver">instance observer</see> is set to an instance
+    /// of <see cref="IStubObserver"/> by default, use this instance to supervise the faked instance.
+    /// The <see cref="IStub.InstanceBehavior">instance behavior</see> is set to
+    /// <see cref="StubBehaviors.Current"/> by default, use this instance to assign a different
+    /// behaviors on a faked instance.
+    /// The most appropriate calls to this property are made from within the constructor of the test class.
+    /// </remarks>
+    [DebuggerNonUserCode]
+    [DebuggerDisplay("Stub of NDoubleInRangeFilter")]
+    [StubClass(typeof(NDoubleInRangeFilter))]
+    public class StubNDoubleInRangeFilter : NDoubleInRangeFilter, IStub<NDoubleInRangeFilter>, IStubObservable, IPartialStub
+    {
+        /// <summary>
+        /// Sets the stub of NFilter.Clone()
+        /// </summary>
+        public FakesDelegates.Func<object> Clone01;
+
+        /// <summary>
+        /// Sets the stub of NFilter.Filter(Object obj)
+        /// </summary>
+        public FakesDelegates.Func<object, bool> FilterObject;
+
+        /// <summary>
+        /// Gets or sets a value that indicates if the base method should be called instead of the fallback behavior
+        /// </summary>
+        public bool CallBase { get; set; }
+
+        /// <summary>
+        /// Initializes a new instance of NDoubleInRangeFilter
+        /// </summary>
+        public StubNDoubleInRangeFilter(double begin, double end)
+             : base(begin, end)
+        {
+            // Begin and end pass unchanged to NDoubleInRangeFilter, so ordering, equal bounds and
+            // NaN are the base class's concern; the stub overrides neither Clone nor Filter.
+            InitializeStub();
+        }
+        /// <summary>
+        /// Initializes the stub
+        /// </summary>
+        private void InitializeStub()
+        {
+        }
+        /// <summary>
+        /// Gets or sets the <see cref="IStubBehavior"/> of this instance of StubNDoubleInRangeFilter
+        /// </summary>
+        public IStubBehavior InstanceBehavior
+        {
+            // Falls back to StubBehaviors.Current until a per-instance behavior is assigned; null
+            // restores the fallback.
+            get { return StubBehaviors.GetValueOrCurrent(___instanceBehavior); }
+            set { ___instanceBehavior = value; }
+        }
+
+        private IStubBehavior ___instanceBehavior;
+
+        /// <summary>
+        /// Gets or sets the <see cref="IStubObserver"/> of this instance of StubNDoubleInRangeFilter
+        /// </summary>
+        public IStubObserver InstanceObserver
+        {
+            // Falls back to the current global observer while the field is null.
+            get { return StubObservers.GetValueOrCurrent(___instanceObserver); }
+            set { ___instanceObserver = value; }
+        }
+
+        private IStubObserver ___instanceObserver;
+    }
+}

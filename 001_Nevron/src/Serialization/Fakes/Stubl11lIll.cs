@@ -1,0 +1,94 @@
+using Microsoft.QualityTools.Testing.Fakes.Stubs;
+
+namespace Nevron.Serialization.Fakes
+{
+	/// <summary>
+	/// Stub type of Nevron.Serialization.l11lIll
+	/// </summary>
+	[System.Diagnostics.DebuggerNonUserCode]
+	[System.Diagnostics.DebuggerDisplay("Stub of l11lIll")]
+	[Microsoft.QualityTools.Testing.Fakes.Stubs.StubClass(typeof(Nevron.Serialization.l11lIll))]
+	public class Stubl11lIll : Nevron.Serialization.l11lIll, IStub<Nevron.Serialization.l11lIll>, IStubObservable, IPartialStub
+	{
+		/// <summary>
+		/// Gets or sets a value that indicates if the base method should be called instead of the fallback behavior
+		/// </summary>
+		private bool ___callBase;
+		/// <summary>
+		/// Gets or sets the instance behavior.
+		/// </summary>
+		private Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior ___instanceBehavior;
+		/// <summary>
+		/// Gets or sets the instance observer.
+		/// </summary>
+		private Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver ___instanceObserver;
+
+
+		/// <summary>
+		/// Initializes a new instance of the <see cref="Stubl11lIll"/> class.
+		/// </summary>
+		/// <param name="stringToTypeResolver">The string-to-type resolver.</param>
+		public Stubl11lIll(Nevron.Serialization.INStringToTypeResolver stringToTypeResolver)
+			: 
+				base(stringToTypeResolver)
+		{
+			// The base constructor runs first, so virtual calls made there see this stub before
+			// any test setup.
+			this.InitializeStub();
+		}
+		/// <summary>
+		/// Gets or sets a value that indicates if the base method should be called instead of the fallback behavior
+		/// </summary>
+		public bool CallBase
+		{
+			get
+			{
+				// When true, members without a delegate run the base code instead of the instance
+				// behaviour.
+				return ___callBase;
+			}
+			set
+			{
+				___callBase = value;
+			}
+		}
+		/// <summary>
+		/// Initializes the stub.
+		/// </summary>
+		private void InitializeStub()
+		{
+		}
+		/// <summary>
+		/// Gets or sets the instance behavior.
+		/// </summary>
+		public Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior InstanceBehavior
+		{
+			get
+			{
+				// A null field falls back to the current default behaviour.
+				return Microsoft.QualityTools.Testing.Fakes.Stubs.StubBehaviors.GetValueOrCurrent(___instanceBehavior);
+			}
+			set
+			{
+				// Null is accepted and restores the fallback to the current default.
+				___instanceBehavior = value;
+			}
+		}
+		/// <summary>
+		/// Gets or sets the instance observer.
+		/// </summary>
+		public Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver InstanceObserver
+		{
+			get
+			{
+				// May still be null when no observer is set here or as the current default.
+				return Microsoft.QualityTools.Testing.Fakes.Stubs.StubObservers.GetValueOrCurrent(___instanceObserver);
+			}
+			set
+			{
+				// Null is accepted and restores the fallback to the current default observer.
+				___instanceObserver = value;
+			}
+		}
+	}
+}

@@ -1,0 +1,52 @@
+using DevExpress.XtraBars;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraEditors.ButtonPanel;
+using DevExpress.Utils;
+using DevExpress.XtraPrinting;
+using DevExpress.XtraBars.Docking;
+using DevExpress.XtraReports.UI;
+using DevExpress.XtraLayout.Utils;
+using DevExpress.XtraLayout;
+using Newtonsoft.Json;
+using Payroll_System.Entities;
+using Payroll_System.Models;
+using Payroll_System.Utilities;
+using System.Data.Entity;
+using System.Drawing.Printing;
+using System.Windows.Forms;
+using System.Data.SqlClient;
+using SelectionMode = DevExpress.XtraGrid.Views.Grid.SelectionMode;
+using Payroll_System.UserControls;
+using RestSharp;
+using Payroll_System.Process;
+using AutoMapper;
+using Google.Apis.Auth;
+
+namespace Payroll_System.Employees
+{
+ public partial class frmEmployeeEdit : frmBusyIndicator
+ {
+  /// <summary>
+  /// Must be set before CanEdit runs on a type-3 employee, since that check reads its reporting
+  /// fields.
+  /// </summary>
+  public Employee Employee { get; set; }
+
+  /// <summary>
+  /// Any listed employee whose type ID is not 3 is editable; a type-3 employee is editable only
+  /// when they are this Employee's ReportingToEmployeeId or ReportingToLevel2.
+  /// </summary>
+  private bool CanEdit(EmployeeDTO employee)
+  {
+   // The magic 3 is not explained in code; avoid saying it's manager. Can say: any employee whose
+   // type ID is not 3 is editable; type 3 only if they are the edited Employee's
+   // ReportingToEmployeeId or ReportingToLevel2. Null Employee throws when type is 3
+   // (short-circuit).
+   return employee.EmployeeTypeID != 3 || 
+   employee.EmployeeId == Employee.ReportingToEmployeeId || employee.EmployeeId == Employee.ReportingToLevel2;
+  }
+ }
+}

@@ -1,0 +1,6 @@
+namespace Payroll_System
+{
+    partial class frmBusyIndicator
+    {
+    }
+}
