@@ -8,7 +8,7 @@ namespace Payroll_System.Utilities
 {
     public class Encryption
     {
-        private const string Key = "YOUR_ENCRYPTION_KEY";
+        private const string Key = "YOUR_24_CHAR_ENCRYPT_KEY"; // TripleDES takes a 16- or 24-byte key when it is not hashed
 
         /// <summary>
         /// This method is to encrypt the data to be sent to database

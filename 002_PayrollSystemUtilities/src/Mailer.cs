@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using RestSharp;
+using RestSharp.Authenticators;
 
 namespace Payroll_System.Utilities
 {
