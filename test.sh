@@ -15,6 +15,9 @@ fi
 
 dotnet build Payroll.sln -c Debug -nologo -v q || { echo "0 passed, 1 failed"; exit 1; }
 
+bash scripts/services.sh start || { echo "0 passed, 1 failed"; exit 1; }
+trap 'bash scripts/services.sh stop >/dev/null 2>&1' EXIT
+
 runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
 out=$(mktemp)
 xvfb-run -a mono "$runner" tests/bin/Debug/Payroll.Tests.dll -noshadow -xml "$out.xml" 2>&1 | tee "$out"
