@@ -1,6 +1,6 @@
 using System;
 using System.Configuration;
-using System.Data.Objects;
+using System.Data.Entity.Core.Objects;
 using System.IO;
 using System.Windows.Forms;
 

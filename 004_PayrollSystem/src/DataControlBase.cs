@@ -2,7 +2,8 @@ using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraLayout;
 using System;
 using System.Data;
-using System.Data.Objects.DataClasses;
+using System.Data.Entity;
+using System.Data.Entity.Core.Objects.DataClasses;
 using System.Linq;
 using System.Windows.Forms;
 using Payroll_System.Models;
@@ -160,7 +161,7 @@ namespace Payroll_System
             // A missing EntityKey is treated as Added without asking the context. The cast throws
             // if the entity does not implement IEntityWithKey.
             if (((IEntityWithKey)entity).EntityKey == null) return EntityState.Added;
-            System.Data.Objects.ObjectStateEntry entry = null;
+            System.Data.Entity.Core.Objects.ObjectStateEntry entry = null;
             context.ObjectStateManager.TryGetObjectStateEntry(entity, out entry);
 
             // An entity the context is not tracking reports Unchanged.

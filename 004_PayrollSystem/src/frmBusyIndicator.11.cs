@@ -3,6 +3,7 @@ using System.Windows.Forms;
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Data.Entity;
 using Payroll_System.Entities;
 using Payroll_System.Models;
 using Payroll_System.Utilities;
@@ -17,14 +18,8 @@ namespace Payroll_System
     /// schedules, check shift times, read grid captions from saved layouts and pick the employee ID
     /// label.
     /// </summary>
-    public class frmBusyIndicator : frmDataForm
+    public partial class frmBusyIndicator : frmDataForm
     {
-       /// <summary>
-       /// Shared context used when a helper is not given one. GetObjectState and GetIDText always
-       /// use it, and GetAllDayOffsDTO uses it when db is null.
-       /// </summary>
-       public PayrollEntities DataContext;
-
         #region Shift & DayOff
         /// <summary>
         /// Returns null when no holiday has this id. HolidayDetails is copied as the navigation
@@ -41,6 +36,24 @@ namespace Payroll_System
             }).FirstOrDefault();
 
             return ret;
+        }
+
+        /// <summary>
+        /// The calendar of the employee's client; the default calendar when the client has none.
+        /// Returns null when neither exists.
+        /// </summary>
+        protected Holiday GetEmployeeHoliday(int employeeId, PayrollEntities db)
+        {
+            var holiday = (from employee in db.Employees
+                           join client in db.Clients on employee.ClientId equals (int?)client.ClientId
+                           join calendar in db.Holidays on client.HolidayId equals (int?)calendar.HolidayId
+                           where employee.EmployeeId == employeeId
+                           select calendar).FirstOrDefault();
+
+            if (holiday == null)
+                holiday = db.Holidays.FirstOrDefault(_ => _.IsDefault == true);
+
+            return holiday;
         }
 
         /// <summary>
@@ -402,7 +415,7 @@ namespace Payroll_System
         /// Gives an entity's state as seen by the shared DataContext, with fallbacks for objects it
         /// is not tracking.
         /// </summary>
-        protected System.Data.EntityState GetObjectState(object entity)
+        protected System.Data.Entity.EntityState GetObjectState(object entity)
         {
             // A null entity is reported as Unchanged, so callers do nothing with it.
             if (entity == null)
@@ -411,11 +424,11 @@ namespace Payroll_System
             }
             // The entity must implement IEntityWithKey, or this cast throws. An entity with no key
             // yet is treated as Added without asking the state manager.
-            if (((System.Data.Objects.DataClasses.IEntityWithKey)entity).EntityKey == null)
+            if (((System.Data.Entity.Core.Objects.DataClasses.IEntityWithKey)entity).EntityKey == null)
             {
                 return EntityState.Added;
             }
-            System.Data.Objects.ObjectStateEntry state = null;
+            System.Data.Entity.Core.Objects.ObjectStateEntry state = null;
             // TryGetObjectStateEntry does not throw for an untracked entity. It leaves state null,
             // which is handled below.
             this.DataContext.ObjectStateManager.TryGetObjectStateEntry(entity, out state);

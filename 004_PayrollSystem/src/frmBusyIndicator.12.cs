@@ -7,10 +7,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
-using Payroll_System.Report.Forms;
-using Payroll_System.Entities.Common;
-using Payroll_System.Entities.Leave;
-
 namespace Payroll_System
 {
     public partial class frmBusyIndicator : frmDataForm

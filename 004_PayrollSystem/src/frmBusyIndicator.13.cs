@@ -6,20 +6,13 @@ using PdfSharp.Pdf;
 using PdfSharp.Pdf.IO;
 using Payroll_System.Entities;
 using Payroll_System.Models;
-using Payroll_System.Report;
 using Payroll_System.Utilities;
-using StaticMessage = Payroll_System.Utilities.StaticMessage;
-using Payroll_System.Service;
 using DevExpress.XtraScheduler.iCalendarExport;
 using DevExpress.XtraScheduler;
 using System.Data;
 using System.Data.SqlTypes;
-using Payroll_System.PayrollSetting;
-using Payroll_System.ManagerTimeAttendance;
 using Payroll_System.ManagerRequest;
 using Payroll_System;
-using Payroll_System.ManagerPayroll;
-
 namespace Payroll_System
 {
     public partial class frmBusyIndicator : frmDataForm

@@ -3,9 +3,7 @@ using System.Collections.Generic;
 using System.Data.Entity;
 using System.Linq;
 using DevExpress.Skins;
-using Payroll_System.Dao;
 using Payroll_System.Entities;
-using Payroll_System.HRMS;
 using Payroll_System.Models;
 using Payroll_System.Utilities;
 

@@ -1,6 +1,5 @@
 using DevExpress.XtraEditors;
 using GMap.NET.MapProviders;
-using Payroll_System.Controllers;
 using Payroll_System.Entities;
 using Payroll_System.ManagerRequest;
 using Payroll_System.Utilities;

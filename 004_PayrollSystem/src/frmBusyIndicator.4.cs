@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Data.Objects;
+using System.Data.Entity.Core.Objects;
 using System.Windows.Forms;
 using Payroll_System.Models;
 using Payroll_System.Entities;
@@ -16,14 +16,10 @@ using System.Text.RegularExpressions;
 using System.Runtime.InteropServices;
 using System.Security.Cryptography.X509Certificates;
 using System.Security.Cryptography;
-using RecruitCraft.Crypto;
-
 using Payroll_System;
 using System.Data.Entity;
-using Payroll_System.Repositories;
 using System.Transactions;
 using System.Web;
-using Payroll_System.LinkApi;
 namespace Payroll_System
 {
     public partial class frmBusyIndicator: frmDataForm
@@ -369,7 +365,7 @@ namespace Payroll_System
         {
             int maxEmployeeCode = 0;
 
-            if (DataFormMode == DataFormEnum.Create || string.IsNullOrEmpty(employeeCode))
+            if (DataFormMode == DataFormMode.Add || string.IsNullOrEmpty(employeeCode))
             {
                 using (PayrollEntities db = PayrollEntities.CreateEntities())
                 {

@@ -6,7 +6,6 @@ using Payroll_System.Models;
 using DevExpress.XtraEditors;
 using System.IO;
 using Payroll_System.Entities;
-using Payroll_System.Entities.Enum;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using Payroll_System.Utilities;

@@ -8,10 +8,6 @@ using Payroll_System.ManagerRequest;
 using Payroll_System.Models;
 using Payroll_System.Utilities;
 using OfficeOpenXml;
-using Payroll_System.RenmeVikServices;
-using Payroll_System.TimeTrackingServices;
-using WcfSecurityTokenizer;
-using Payroll_System.Payroll;
 using DevExpress.XtraEditors;
 
 namespace Payroll_System

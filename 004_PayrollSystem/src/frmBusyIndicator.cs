@@ -5,14 +5,9 @@ using Payroll_System.Models;
 using Payroll_System.Timesheets;
 using Payroll_System.Utilities;
 using Payroll_System.Entities;
-using System.Data.Objects;
+using System.Data.Entity.Core.Objects;
 using DevExpress.XtraSplashScreen;
 using DevExpress.Data.Linq.Helpers;
-using Payroll_System.Utilities.Extensions;
-using Payroll_System.Services;
-using Payroll_System.Presentation.Interfaces;
-using Payroll_System.Presentation;
-
 namespace Payroll_System
 {
     public partial class frmBusyIndicator : frmDataForm
@@ -114,10 +109,10 @@ namespace Payroll_System
         protected virtual bool IsEntityAdded(object entity)
         {
             ObjectStateEntry outEntry = null;
-            if (((System.Data.Objects.DataClasses.IEntityWithKey)entity).EntityKey != null)
+            if (((System.Data.Entity.Core.Objects.DataClasses.IEntityWithKey)entity).EntityKey != null)
             {
                 return DataContext.ObjectStateManager.TryGetObjectStateEntry(
-                    ((System.Data.Objects.DataClasses.IEntityWithKey)entity).EntityKey, out outEntry);
+                    ((System.Data.Entity.Core.Objects.DataClasses.IEntityWithKey)entity).EntityKey, out outEntry);
             }
             return false;
         }      
@@ -259,7 +254,7 @@ namespace Payroll_System
             // result. Tax is then applied again because deductions can change taxable amounts.
             frmOtherDeductions.ShowDialog();
 
-            this.CalculateOtherDeductions(isApplyTaxAgain: true);
+            this.CalculateOtherDeductions(isRequiredCalculate: true);
         }
     }
 }

@@ -4,10 +4,6 @@ using System.Windows.Forms;
 using DevExpress.XtraBars.Docking2010;
 using DevExpress.XtraEditors;
 using DevExpress.XtraTab;
-using Payroll_System.BusinessLogicLayer;
-using Payroll_System.DataAccessLayer;
-using Payroll_System.Settings;
-
 namespace Payroll_System
 {
     public class frmDataForm : XtraForm

@@ -2,11 +2,6 @@ namespace Payroll_System
 {
     partial class frmHome
     {
-        /// <summary>
-        /// Required designer variable.
-        /// </summary>
-        private System.ComponentModel.IContainer components = null;
-
         #region Windows Form Designer generated code
 
         /// <summary>

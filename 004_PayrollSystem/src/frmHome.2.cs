@@ -3,30 +3,19 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
-using CefSharp;
 using DevExpress.XtraNavBar;
-using Google.Apis.Auth.OAuth2;
 using Payroll_System.Admin;
-using Payroll_System.AdministratorScreens;
 using Payroll_System.Clients;
 using Payroll_System.Companies;
-using Payroll_System.Converters;
 using Payroll_System.Employees;
 using Payroll_System.Entities;
 using Payroll_System.Invoices;
-using Payroll_System.Leaves;
 using Payroll_System.Models;
 using Payroll_System.Payslips;
 using Payroll_System.Reports;
-using Payroll_System.Reports_RDLC;
 using Payroll_System.Timesheets;
-using Payroll_System.Trainings;
 using Payroll_System.Utilities;
 using RestSharp;
-using Payroll_System.Forms;
-using Payroll_System.Helpers;
-using Payroll_System.ZKTecoEntities;
-
 namespace Payroll_System
 {
     public partial class frmHome : DevExpress.XtraEditors.XtraForm

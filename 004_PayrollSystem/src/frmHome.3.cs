@@ -9,8 +9,6 @@ using Payroll_System.Timesheets;
 using DevExpress.XtraEditors;
 using DevExpress.XtraBars;
 using Payroll_System.Reports;
-using Globals;
-using Entities;
 using Payroll_System.Admin;
 using DevExpress.XtraNavBar;
 using Payroll_System.Invoices;

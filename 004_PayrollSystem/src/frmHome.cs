@@ -172,10 +172,6 @@ namespace Payroll_System
 
         #region Global Variables
 
-        public Admin.frmUploadData FrmUploadData { get; set; }
-
-        private System.ComponentModel.IContainer components = null;
-
         #endregion
 
         #region Design Section

@@ -121,7 +121,7 @@ namespace Payroll_System.Admin
             {
                 Holiday = new Holiday
                 {
-                    HolidayDetails = new System.Data.Objects.DataClasses.EntityCollection<HolidayDetail>()
+                    HolidayDetails = new System.Data.Entity.Core.Objects.DataClasses.EntityCollection<HolidayDetail>()
                 };
                 // The very first calendar created is forced to be the default, and the check box
                 // is locked so it cannot be unset.

@@ -191,7 +191,7 @@ namespace Payroll_System.Admin
             try
             {
                 // Each company database has its own subfolder under the type folder.
-                var ftpRequest = (FtpWebRequest)WebRequest.Create("ftp://waws-prod-sg1-021.ftp.azurewebsites.windows.net/site/wwwroot/" + folder + "/" + StaticUtil.DatabaseName);
+                var ftpRequest = (FtpWebRequest)WebRequest.Create(System.Configuration.ConfigurationManager.AppSettings["EPortalFtpUrl"] + "/site/wwwroot/" + folder + "/" + StaticUtil.DatabaseName);
                 ftpRequest.Method = WebRequestMethods.Ftp.ListDirectoryDetails;
                 ftpRequest.Credentials = new NetworkCredential("<ftp-user>", "<ftp-password>");
 

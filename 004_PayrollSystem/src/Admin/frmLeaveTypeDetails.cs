@@ -7,7 +7,7 @@ using DevExpress.XtraLayout;
 using System.Collections.Generic;
 using Payroll_System.Entities;
 using DevExpress.XtraGrid.Views.Base;
-using System.Data.Objects.DataClasses;
+using System.Data.Entity.Core.Objects.DataClasses;
 using DevExpress.XtraBars.Docking2010.Views;
 using DevExpress.XtraEditors.Controls;
 

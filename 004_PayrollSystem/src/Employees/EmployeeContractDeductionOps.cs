@@ -46,7 +46,7 @@ namespace Payroll_System.Employees
             // contract that already has rows is shown unchanged.
             if (EmployeeContract.EmployeeContractDeductions == null || EmployeeContract.EmployeeContractDeductions.Count == 0)
             {
-                if (EmployeeContract.EmployeeContractDeductions == null) EmployeeContract.EmployeeContractDeductions = new System.Data.Objects.DataClasses.EntityCollection<EmployeeContractDeduction>();
+                if (EmployeeContract.EmployeeContractDeductions == null) EmployeeContract.EmployeeContractDeductions = new System.Data.Entity.Core.Objects.DataClasses.EntityCollection<EmployeeContractDeduction>();
 
                 if (IsNew)
                 {

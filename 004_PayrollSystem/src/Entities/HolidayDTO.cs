@@ -12,7 +12,7 @@ namespace Payroll_System.Entities
         public string HolidayName { get; set; }
         public bool? IsSetPublicHolidaysAsWorkDays { get; set; }
 
-        public System.Data.Objects.DataClasses.EntityCollection<Payroll_System.Models.HolidayDetail> HolidayDetails { get; set; }
+        public System.Data.Entity.Core.Objects.DataClasses.EntityCollection<Payroll_System.Models.HolidayDetail> HolidayDetails { get; set; }
 
         #endregion
     }

@@ -154,7 +154,7 @@ namespace Payroll_System.Invoices
                 PayDateTo = Now,
                 InvoiceDate = Now,
                 Status = (int)InvoiceStatus.NEW,
-                InvoiceDetails = new System.Data.Objects.DataClasses.EntityCollection<InvoiceDetail>()
+                InvoiceDetails = new System.Data.Entity.Core.Objects.DataClasses.EntityCollection<InvoiceDetail>()
             };
             invoiceBindingSource.DataSource = _invoice;
             invoiceDetailBindingSource.DataSource = _invoice.InvoiceDetails;

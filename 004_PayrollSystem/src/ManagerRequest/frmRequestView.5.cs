@@ -591,7 +591,7 @@ namespace Payroll_System.ManagerRequest
             try {
 
                 RestClient client = new RestClient();
-                client.BaseUrl = new Uri("https://api.mailgun.net/v3");
+                client.BaseUrl = new Uri(System.Configuration.ConfigurationManager.AppSettings["MailApiUrl"]);
                 client.Authenticator =
                    new HttpBasicAuthenticator("api",
                                              "YOUR_MAILGUN_API_KEY");

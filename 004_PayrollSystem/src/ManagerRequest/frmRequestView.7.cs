@@ -5,7 +5,7 @@ using Payroll_System.Entities;
 using Payroll_System.Models;
 using DevExpress.XtraEditors;
 using System;
-using System.Data.Objects.DataClasses;
+using System.Data.Entity.Core.Objects.DataClasses;
 using System.Data.Entity;
 using Payroll_System.Utilities;
 using DevExpress.XtraPrinting;

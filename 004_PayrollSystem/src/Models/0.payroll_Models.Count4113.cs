@@ -1,6 +1,6 @@
 using System;
 using System.ComponentModel;
-using System.Data.Objects.DataClasses;
+using System.Data.Entity.Core.Objects.DataClasses;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 
@@ -10,7 +10,7 @@ namespace Payroll_System.Models
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="PayrollDataModel", Name="MergeColumn")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="PayrollDataModel", Name="MergeColumn")]
     [Serializable()]
     [DataContract(IsReference=true)]
     public class MergeColumn: EntityObject
@@ -215,7 +215,7 @@ namespace Payroll_System.Models
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="PayrollDataModel", Name="NotificationDetail")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="PayrollDataModel", Name="NotificationDetail")]
     [Serializable()]
     [DataContract(IsReference=true)]
     public class NotificationDetail: EntityObject
@@ -401,7 +401,7 @@ namespace Payroll_System.Models
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="PayrollDataModel", Name="ObjectType")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="PayrollDataModel", Name="ObjectType")]
     [Serializable()]
     [DataContract(IsReference=true)]
     public class ObjectType: EntityObject
@@ -548,7 +548,7 @@ namespace Payroll_System.Models
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="PayrollDataModel", Name="OperationType")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="PayrollDataModel", Name="OperationType")]
     [Serializable()]
     [DataContract(IsReference=true)]
     public class OperationType: EntityObject
@@ -647,7 +647,7 @@ namespace Payroll_System.Models
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="PayrollDataModel", Name="OtherDeduction")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="PayrollDataModel", Name="OtherDeduction")]
     [Serializable()]
     [DataContract(IsReference=true)]
     public class OtherDeduction: EntityObject
@@ -926,7 +926,7 @@ namespace Payroll_System.Models
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="PayrollDataModel", Name="OtherDeductionType")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="PayrollDataModel", Name="OtherDeductionType")]
     [Serializable()]
     [DataContract(IsReference=true)]
     public class OtherDeductionType: EntityObject

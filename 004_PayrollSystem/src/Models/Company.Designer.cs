@@ -9,8 +9,8 @@ namespace Payroll_System.Models
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="PayrollDataModel", Name="Company")]
-    public class Company : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="PayrollDataModel", Name="Company")]
+    public class Company : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -32,7 +32,7 @@ namespace Payroll_System.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 CompanyId
         {
@@ -45,7 +45,7 @@ namespace Payroll_System.Models
                 if (_CompanyId != value)
                 {
                     this.ReportPropertyChanging("CompanyId");
-                    _CompanyId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "CompanyId");
+                    _CompanyId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "CompanyId");
                     this.ReportPropertyChanged("CompanyId");
                 }
             }
@@ -55,7 +55,7 @@ namespace Payroll_System.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String CompanyName
         {
@@ -66,7 +66,7 @@ namespace Payroll_System.Models
             set
             {
                 this.ReportPropertyChanging("CompanyName");
-                _CompanyName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "CompanyName");
+                _CompanyName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "CompanyName");
                 this.ReportPropertyChanged("CompanyName");
             }
         }
@@ -75,7 +75,7 @@ namespace Payroll_System.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String CompanyNameThai
         {
@@ -86,7 +86,7 @@ namespace Payroll_System.Models
             set
             {
                 this.ReportPropertyChanging("CompanyNameThai");
-                _CompanyNameThai = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "CompanyNameThai");
+                _CompanyNameThai = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "CompanyNameThai");
                 this.ReportPropertyChanged("CompanyNameThai");
             }
         }
@@ -95,7 +95,7 @@ namespace Payroll_System.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> AddressId
         {
@@ -106,7 +106,7 @@ namespace Payroll_System.Models
             set
             {
                 this.ReportPropertyChanging("AddressId");
-                _AddressId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "AddressId");
+                _AddressId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "AddressId");
                 this.ReportPropertyChanged("AddressId");
             }
         }
@@ -115,7 +115,7 @@ namespace Payroll_System.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> TaxDetailId
         {
@@ -126,7 +126,7 @@ namespace Payroll_System.Models
             set
             {
                 this.ReportPropertyChanging("TaxDetailId");
-                _TaxDetailId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "TaxDetailId");
+                _TaxDetailId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "TaxDetailId");
                 this.ReportPropertyChanged("TaxDetailId");
             }
         }
@@ -135,7 +135,7 @@ namespace Payroll_System.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> BankDetailId
         {
@@ -146,7 +146,7 @@ namespace Payroll_System.Models
             set
             {
                 this.ReportPropertyChanging("BankDetailId");
-                _BankDetailId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "BankDetailId");
+                _BankDetailId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "BankDetailId");
                 this.ReportPropertyChanged("BankDetailId");
             }
         }
@@ -155,7 +155,7 @@ namespace Payroll_System.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ContactPerson
         {
@@ -166,7 +166,7 @@ namespace Payroll_System.Models
             set
             {
                 this.ReportPropertyChanging("ContactPerson");
-                _ContactPerson = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "ContactPerson");
+                _ContactPerson = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "ContactPerson");
                 this.ReportPropertyChanged("ContactPerson");
             }
         }
@@ -175,7 +175,7 @@ namespace Payroll_System.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Email
         {
@@ -186,7 +186,7 @@ namespace Payroll_System.Models
             set
             {
                 this.ReportPropertyChanging("Email");
-                _Email = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Email");
+                _Email = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Email");
                 this.ReportPropertyChanged("Email");
             }
         }
@@ -195,7 +195,7 @@ namespace Payroll_System.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Phone
         {
@@ -206,7 +206,7 @@ namespace Payroll_System.Models
             set
             {
                 this.ReportPropertyChanging("Phone");
-                _Phone = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Phone");
+                _Phone = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Phone");
                 this.ReportPropertyChanged("Phone");
             }
         }
@@ -215,7 +215,7 @@ namespace Payroll_System.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Mobile
         {
@@ -226,7 +226,7 @@ namespace Payroll_System.Models
             set
             {
                 this.ReportPropertyChanging("Mobile");
-                _Mobile = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Mobile");
+                _Mobile = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Mobile");
                 this.ReportPropertyChanged("Mobile");
             }
         }
@@ -235,7 +235,7 @@ namespace Payroll_System.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Fax
         {
@@ -246,7 +246,7 @@ namespace Payroll_System.Models
             set
             {
                 this.ReportPropertyChanging("Fax");
-                _Fax = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Fax");
+                _Fax = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Fax");
                 this.ReportPropertyChanged("Fax");
             }
         }
@@ -255,7 +255,7 @@ namespace Payroll_System.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String TaxId
         {
@@ -266,7 +266,7 @@ namespace Payroll_System.Models
             set
             {
                 this.ReportPropertyChanging("TaxId");
-                _TaxId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "TaxId");
+                _TaxId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "TaxId");
                 this.ReportPropertyChanged("TaxId");
             }
         }
@@ -275,7 +275,7 @@ namespace Payroll_System.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String CompanyAccountNumber
         {
@@ -286,7 +286,7 @@ namespace Payroll_System.Models
             set
             {
                 this.ReportPropertyChanging("CompanyAccountNumber");
-                _CompanyAccountNumber = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "CompanyAccountNumber");
+                _CompanyAccountNumber = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "CompanyAccountNumber");
                 this.ReportPropertyChanged("CompanyAccountNumber");
             }
         }
@@ -295,7 +295,7 @@ namespace Payroll_System.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String PrimaryEmailAddress
         {
@@ -306,7 +306,7 @@ namespace Payroll_System.Models
             set
             {
                 this.ReportPropertyChanging("PrimaryEmailAddress");
-                _PrimaryEmailAddress = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "PrimaryEmailAddress");
+                _PrimaryEmailAddress = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "PrimaryEmailAddress");
                 this.ReportPropertyChanged("PrimaryEmailAddress");
             }
         }
@@ -315,7 +315,7 @@ namespace Payroll_System.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String SecondaryEmailAddress
         {
@@ -326,7 +326,7 @@ namespace Payroll_System.Models
             set
             {
                 this.ReportPropertyChanging("SecondaryEmailAddress");
-                _SecondaryEmailAddress = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "SecondaryEmailAddress");
+                _SecondaryEmailAddress = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "SecondaryEmailAddress");
                 this.ReportPropertyChanged("SecondaryEmailAddress");
             }
         }
@@ -335,7 +335,7 @@ namespace Payroll_System.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String CompanyCode
         {
@@ -346,7 +346,7 @@ namespace Payroll_System.Models
             set
             {
                 this.ReportPropertyChanging("CompanyCode");
-                _CompanyCode = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "CompanyCode");
+                _CompanyCode = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "CompanyCode");
                 this.ReportPropertyChanged("CompanyCode");
             }
         }
@@ -355,7 +355,7 @@ namespace Payroll_System.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String SocialSecurityAC
         {
@@ -366,7 +366,7 @@ namespace Payroll_System.Models
             set
             {
                 this.ReportPropertyChanging("SocialSecurityAC");
-                _SocialSecurityAC = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "SocialSecurityAC");
+                _SocialSecurityAC = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "SocialSecurityAC");
                 this.ReportPropertyChanged("SocialSecurityAC");
             }
         }
@@ -375,7 +375,7 @@ namespace Payroll_System.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String AuthorizedSignatoryName
         {
@@ -386,7 +386,7 @@ namespace Payroll_System.Models
             set
             {
                 this.ReportPropertyChanging("AuthorizedSignatoryName");
-                _AuthorizedSignatoryName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "AuthorizedSignatoryName");
+                _AuthorizedSignatoryName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "AuthorizedSignatoryName");
                 this.ReportPropertyChanged("AuthorizedSignatoryName");
             }
         }
@@ -395,7 +395,7 @@ namespace Payroll_System.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String AuthorizedSignatoryPosition
         {
@@ -406,7 +406,7 @@ namespace Payroll_System.Models
             set
             {
                 this.ReportPropertyChanging("AuthorizedSignatoryPosition");
-                _AuthorizedSignatoryPosition = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "AuthorizedSignatoryPosition");
+                _AuthorizedSignatoryPosition = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "AuthorizedSignatoryPosition");
                 this.ReportPropertyChanged("AuthorizedSignatoryPosition");
             }
         }
@@ -415,18 +415,18 @@ namespace Payroll_System.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Byte[] CompanyLogo
         {
             get
             {
-                return global::System.Data.Objects.DataClasses.StructuralObject.GetValidValue(_CompanyLogo);
+                return global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.GetValidValue(_CompanyLogo);
             }
             set
             {
                 this.ReportPropertyChanging("CompanyLogo");
-                _CompanyLogo = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "CompanyLogo");
+                _CompanyLogo = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "CompanyLogo");
                 this.ReportPropertyChanged("CompanyLogo");
             }
         }
@@ -435,7 +435,7 @@ namespace Payroll_System.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Boolean> IsProgressiveTaxRate
         {
@@ -446,7 +446,7 @@ namespace Payroll_System.Models
             set
             {
                 this.ReportPropertyChanging("IsProgressiveTaxRate");
-                _IsProgressiveTaxRate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "IsProgressiveTaxRate");
+                _IsProgressiveTaxRate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "IsProgressiveTaxRate");
                 this.ReportPropertyChanged("IsProgressiveTaxRate");
             }
         }
@@ -455,7 +455,7 @@ namespace Payroll_System.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Boolean> IsFixedTaxRate
         {
@@ -466,7 +466,7 @@ namespace Payroll_System.Models
             set
             {
                 this.ReportPropertyChanging("IsFixedTaxRate");
-                _IsFixedTaxRate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "IsFixedTaxRate");
+                _IsFixedTaxRate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "IsFixedTaxRate");
                 this.ReportPropertyChanged("IsFixedTaxRate");
             }
         }
@@ -475,7 +475,7 @@ namespace Payroll_System.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Decimal> FixedTaxRate
         {
@@ -486,7 +486,7 @@ namespace Payroll_System.Models
             set
             {
                 this.ReportPropertyChanging("FixedTaxRate");
-                _FixedTaxRate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "FixedTaxRate");
+                _FixedTaxRate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "FixedTaxRate");
                 this.ReportPropertyChanged("FixedTaxRate");
             }
         }
@@ -495,7 +495,7 @@ namespace Payroll_System.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Boolean> AllowMovingForwardsLeaveBalance
         {
@@ -506,7 +506,7 @@ namespace Payroll_System.Models
             set
             {
                 this.ReportPropertyChanging("AllowMovingForwardsLeaveBalance");
-                _AllowMovingForwardsLeaveBalance = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "AllowMovingForwardsLeaveBalance");
+                _AllowMovingForwardsLeaveBalance = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "AllowMovingForwardsLeaveBalance");
                 this.ReportPropertyChanged("AllowMovingForwardsLeaveBalance");
             }
         }
@@ -515,7 +515,7 @@ namespace Payroll_System.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String PVFRegistrationNumber
         {
@@ -526,7 +526,7 @@ namespace Payroll_System.Models
             set
             {
                 this.ReportPropertyChanging("PVFRegistrationNumber");
-                _PVFRegistrationNumber = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "PVFRegistrationNumber");
+                _PVFRegistrationNumber = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "PVFRegistrationNumber");
                 this.ReportPropertyChanged("PVFRegistrationNumber");
             }
         }
@@ -535,7 +535,7 @@ namespace Payroll_System.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> TransferLeaveRequestType
         {
@@ -546,7 +546,7 @@ namespace Payroll_System.Models
             set
             {
                 this.ReportPropertyChanging("TransferLeaveRequestType");
-                _TransferLeaveRequestType = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "TransferLeaveRequestType");
+                _TransferLeaveRequestType = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "TransferLeaveRequestType");
                 this.ReportPropertyChanged("TransferLeaveRequestType");
             }
         }
@@ -555,7 +555,7 @@ namespace Payroll_System.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Boolean> IsCalendarDays
         {
@@ -566,7 +566,7 @@ namespace Payroll_System.Models
             set
             {
                 this.ReportPropertyChanging("IsCalendarDays");
-                _IsCalendarDays = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "IsCalendarDays");
+                _IsCalendarDays = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "IsCalendarDays");
                 this.ReportPropertyChanged("IsCalendarDays");
             }
         }
@@ -575,7 +575,7 @@ namespace Payroll_System.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Decimal> FixedWorkingDays
         {
@@ -586,7 +586,7 @@ namespace Payroll_System.Models
             set
             {
                 this.ReportPropertyChanging("FixedWorkingDays");
-                _FixedWorkingDays = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "FixedWorkingDays");
+                _FixedWorkingDays = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "FixedWorkingDays");
                 this.ReportPropertyChanged("FixedWorkingDays");
             }
         }
@@ -595,7 +595,7 @@ namespace Payroll_System.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> SalaryCutOffDate
         {
@@ -606,7 +606,7 @@ namespace Payroll_System.Models
             set
             {
                 this.ReportPropertyChanging("SalaryCutOffDate");
-                _SalaryCutOffDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "SalaryCutOffDate");
+                _SalaryCutOffDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "SalaryCutOffDate");
                 this.ReportPropertyChanged("SalaryCutOffDate");
             }
         }
@@ -615,7 +615,7 @@ namespace Payroll_System.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> EndOfFirstCycle
         {
@@ -626,7 +626,7 @@ namespace Payroll_System.Models
             set
             {
                 this.ReportPropertyChanging("EndOfFirstCycle");
-                _EndOfFirstCycle = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "EndOfFirstCycle");
+                _EndOfFirstCycle = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "EndOfFirstCycle");
                 this.ReportPropertyChanged("EndOfFirstCycle");
             }
         }
@@ -635,7 +635,7 @@ namespace Payroll_System.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String PaymentSchedule
         {
@@ -646,7 +646,7 @@ namespace Payroll_System.Models
             set
             {
                 this.ReportPropertyChanging("PaymentSchedule");
-                _PaymentSchedule = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "PaymentSchedule");
+                _PaymentSchedule = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "PaymentSchedule");
                 this.ReportPropertyChanged("PaymentSchedule");
             }
         }
@@ -655,7 +655,7 @@ namespace Payroll_System.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> ReimbursementCutOffDate
         {
@@ -666,7 +666,7 @@ namespace Payroll_System.Models
             set
             {
                 this.ReportPropertyChanging("ReimbursementCutOffDate");
-                _ReimbursementCutOffDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "ReimbursementCutOffDate");
+                _ReimbursementCutOffDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "ReimbursementCutOffDate");
                 this.ReportPropertyChanged("ReimbursementCutOffDate");
             }
         }
@@ -675,7 +675,7 @@ namespace Payroll_System.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> ReimbursementPeriod
         {
@@ -686,7 +686,7 @@ namespace Payroll_System.Models
             set
             {
                 this.ReportPropertyChanging("ReimbursementPeriod");
-                _ReimbursementPeriod = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "ReimbursementPeriod");
+                _ReimbursementPeriod = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "ReimbursementPeriod");
                 this.ReportPropertyChanged("ReimbursementPeriod");
             }
         }
@@ -695,7 +695,7 @@ namespace Payroll_System.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> OvertimeCutOffDate
         {
@@ -706,7 +706,7 @@ namespace Payroll_System.Models
             set
             {
                 this.ReportPropertyChanging("OvertimeCutOffDate");
-                _OvertimeCutOffDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "OvertimeCutOffDate");
+                _OvertimeCutOffDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "OvertimeCutOffDate");
                 this.ReportPropertyChanged("OvertimeCutOffDate");
             }
         }
@@ -715,7 +715,7 @@ namespace Payroll_System.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> OvertimePeriod
         {
@@ -726,7 +726,7 @@ namespace Payroll_System.Models
             set
             {
                 this.ReportPropertyChanging("OvertimePeriod");
-                _OvertimePeriod = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "OvertimePeriod");
+                _OvertimePeriod = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "OvertimePeriod");
                 this.ReportPropertyChanged("OvertimePeriod");
             }
         }
@@ -735,7 +735,7 @@ namespace Payroll_System.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String PhotoSignature
         {
@@ -746,7 +746,7 @@ namespace Payroll_System.Models
             set
             {
                 this.ReportPropertyChanging("PhotoSignature");
-                _PhotoSignature = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "PhotoSignature");
+                _PhotoSignature = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "PhotoSignature");
                 this.ReportPropertyChanged("PhotoSignature");
             }
         }
@@ -755,7 +755,7 @@ namespace Payroll_System.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String PhotoSignatureBlobId
         {
@@ -766,7 +766,7 @@ namespace Payroll_System.Models
             set
             {
                 this.ReportPropertyChanging("PhotoSignatureBlobId");
-                _PhotoSignatureBlobId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "PhotoSignatureBlobId");
+                _PhotoSignatureBlobId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "PhotoSignatureBlobId");
                 this.ReportPropertyChanged("PhotoSignatureBlobId");
             }
         }
@@ -775,7 +775,7 @@ namespace Payroll_System.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> AllowanceRuleCutOffDate
         {
@@ -786,7 +786,7 @@ namespace Payroll_System.Models
             set
             {
                 this.ReportPropertyChanging("AllowanceRuleCutOffDate");
-                _AllowanceRuleCutOffDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "AllowanceRuleCutOffDate");
+                _AllowanceRuleCutOffDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "AllowanceRuleCutOffDate");
                 this.ReportPropertyChanged("AllowanceRuleCutOffDate");
             }
         }
@@ -795,7 +795,7 @@ namespace Payroll_System.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> AllowanceRulePeriod
         {
@@ -806,7 +806,7 @@ namespace Payroll_System.Models
             set
             {
                 this.ReportPropertyChanging("AllowanceRulePeriod");
-                _AllowanceRulePeriod = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "AllowanceRulePeriod");
+                _AllowanceRulePeriod = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "AllowanceRulePeriod");
                 this.ReportPropertyChanged("AllowanceRulePeriod");
             }
         }
@@ -815,7 +815,7 @@ namespace Payroll_System.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> DeductionRuleCutOffDate
         {
@@ -826,7 +826,7 @@ namespace Payroll_System.Models
             set
             {
                 this.ReportPropertyChanging("DeductionRuleCutOffDate");
-                _DeductionRuleCutOffDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "DeductionRuleCutOffDate");
+                _DeductionRuleCutOffDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "DeductionRuleCutOffDate");
                 this.ReportPropertyChanged("DeductionRuleCutOffDate");
             }
         }
@@ -835,7 +835,7 @@ namespace Payroll_System.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> DeductionRulePeriod
         {
@@ -846,7 +846,7 @@ namespace Payroll_System.Models
             set
             {
                 this.ReportPropertyChanging("DeductionRulePeriod");
-                _DeductionRulePeriod = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "DeductionRulePeriod");
+                _DeductionRulePeriod = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "DeductionRulePeriod");
                 this.ReportPropertyChanged("DeductionRulePeriod");
             }
         }
@@ -855,7 +855,7 @@ namespace Payroll_System.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> FixedTaxRateType
         {
@@ -866,7 +866,7 @@ namespace Payroll_System.Models
             set
             {
                 this.ReportPropertyChanging("FixedTaxRateType");
-                _FixedTaxRateType = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "FixedTaxRateType");
+                _FixedTaxRateType = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "FixedTaxRateType");
                 this.ReportPropertyChanged("FixedTaxRateType");
             }
         }
@@ -875,7 +875,7 @@ namespace Payroll_System.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Boolean> UseBranchPayrollSetting
         {
@@ -886,7 +886,7 @@ namespace Payroll_System.Models
             set
             {
                 this.ReportPropertyChanging("UseBranchPayrollSetting");
-                _UseBranchPayrollSetting = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "UseBranchPayrollSetting");
+                _UseBranchPayrollSetting = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "UseBranchPayrollSetting");
                 this.ReportPropertyChanged("UseBranchPayrollSetting");
             }
         }
@@ -895,7 +895,7 @@ namespace Payroll_System.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Boolean> PrintPayslip
         {
@@ -906,7 +906,7 @@ namespace Payroll_System.Models
             set
             {
                 this.ReportPropertyChanging("PrintPayslip");
-                _PrintPayslip = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "PrintPayslip");
+                _PrintPayslip = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "PrintPayslip");
                 this.ReportPropertyChanged("PrintPayslip");
             }
         }
@@ -915,7 +915,7 @@ namespace Payroll_System.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> Format
         {
@@ -926,7 +926,7 @@ namespace Payroll_System.Models
             set
             {
                 this.ReportPropertyChanging("Format");
-                _Format = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Format");
+                _Format = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Format");
                 this.ReportPropertyChanged("Format");
             }
         }
@@ -935,7 +935,7 @@ namespace Payroll_System.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> PayslipSettingId
         {
@@ -946,7 +946,7 @@ namespace Payroll_System.Models
             set
             {
                 this.ReportPropertyChanging("PayslipSettingId");
-                _PayslipSettingId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "PayslipSettingId");
+                _PayslipSettingId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "PayslipSettingId");
                 this.ReportPropertyChanged("PayslipSettingId");
             }
         }
@@ -955,7 +955,7 @@ namespace Payroll_System.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String OvertimePaymentSchedule
         {
@@ -966,7 +966,7 @@ namespace Payroll_System.Models
             set
             {
                 this.ReportPropertyChanging("OvertimePaymentSchedule");
-                _OvertimePaymentSchedule = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "OvertimePaymentSchedule");
+                _OvertimePaymentSchedule = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "OvertimePaymentSchedule");
                 this.ReportPropertyChanged("OvertimePaymentSchedule");
             }
         }
@@ -975,7 +975,7 @@ namespace Payroll_System.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> OvertimeEndOfFirstCycle
         {
@@ -986,7 +986,7 @@ namespace Payroll_System.Models
             set
             {
                 this.ReportPropertyChanging("OvertimeEndOfFirstCycle");
-                _OvertimeEndOfFirstCycle = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "OvertimeEndOfFirstCycle");
+                _OvertimeEndOfFirstCycle = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "OvertimeEndOfFirstCycle");
                 this.ReportPropertyChanged("OvertimeEndOfFirstCycle");
             }
         }
@@ -995,7 +995,7 @@ namespace Payroll_System.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> PaymentRuleId
         {
@@ -1006,7 +1006,7 @@ namespace Payroll_System.Models
             set
             {
                 this.ReportPropertyChanging("PaymentRuleId");
-                _PaymentRuleId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "PaymentRuleId");
+                _PaymentRuleId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "PaymentRuleId");
                 this.ReportPropertyChanged("PaymentRuleId");
             }
         }
@@ -1022,16 +1022,16 @@ namespace Payroll_System.Models
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("PayrollDataModel", "FK_Company_Address", "Address")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("PayrollDataModel", "FK_Company_Address", "Address")]
         public Address Address
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Address>("PayrollDataModel.FK_Company_Address", "Address").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Address>("PayrollDataModel.FK_Company_Address", "Address").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Address>("PayrollDataModel.FK_Company_Address", "Address").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Address>("PayrollDataModel.FK_Company_Address", "Address").Value = value;
             }
         }
         /// <summary>
@@ -1039,17 +1039,17 @@ namespace Payroll_System.Models
         /// </summary>
         [global::System.ComponentModel.Browsable(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<Address> AddressReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Address> AddressReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Address>("PayrollDataModel.FK_Company_Address", "Address");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Address>("PayrollDataModel.FK_Company_Address", "Address");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Address>("PayrollDataModel.FK_Company_Address", "Address", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Address>("PayrollDataModel.FK_Company_Address", "Address", value);
                 }
             }
         }
@@ -1059,16 +1059,16 @@ namespace Payroll_System.Models
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("PayrollDataModel", "FK_Companies_BankDetails", "BankDetail")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("PayrollDataModel", "FK_Companies_BankDetails", "BankDetail")]
         public BankDetail BankDetail
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<BankDetail>("PayrollDataModel.FK_Companies_BankDetails", "BankDetail").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<BankDetail>("PayrollDataModel.FK_Companies_BankDetails", "BankDetail").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<BankDetail>("PayrollDataModel.FK_Companies_BankDetails", "BankDetail").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<BankDetail>("PayrollDataModel.FK_Companies_BankDetails", "BankDetail").Value = value;
             }
         }
         /// <summary>
@@ -1076,17 +1076,17 @@ namespace Payroll_System.Models
         /// </summary>
         [global::System.ComponentModel.Browsable(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<BankDetail> BankDetailReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<BankDetail> BankDetailReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<BankDetail>("PayrollDataModel.FK_Companies_BankDetails", "BankDetail");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<BankDetail>("PayrollDataModel.FK_Companies_BankDetails", "BankDetail");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<BankDetail>("PayrollDataModel.FK_Companies_BankDetails", "BankDetail", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<BankDetail>("PayrollDataModel.FK_Companies_BankDetails", "BankDetail", value);
                 }
             }
         }
@@ -1096,18 +1096,18 @@ namespace Payroll_System.Models
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("PayrollDataModel", "FK_ClientUnit_Company", "ClientUnit")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<ClientUnit> ClientUnits
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("PayrollDataModel", "FK_ClientUnit_Company", "ClientUnit")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<ClientUnit> ClientUnits
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<ClientUnit>("PayrollDataModel.FK_ClientUnit_Company", "ClientUnit");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<ClientUnit>("PayrollDataModel.FK_ClientUnit_Company", "ClientUnit");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<ClientUnit>("PayrollDataModel.FK_ClientUnit_Company", "ClientUnit", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<ClientUnit>("PayrollDataModel.FK_ClientUnit_Company", "ClientUnit", value);
                 }
             }
         }
@@ -1117,16 +1117,16 @@ namespace Payroll_System.Models
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("PayrollDataModel", "FK_Companies_TaxDetails", "TaxDetail")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("PayrollDataModel", "FK_Companies_TaxDetails", "TaxDetail")]
         public TaxDetail TaxDetail
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<TaxDetail>("PayrollDataModel.FK_Companies_TaxDetails", "TaxDetail").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<TaxDetail>("PayrollDataModel.FK_Companies_TaxDetails", "TaxDetail").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<TaxDetail>("PayrollDataModel.FK_Companies_TaxDetails", "TaxDetail").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<TaxDetail>("PayrollDataModel.FK_Companies_TaxDetails", "TaxDetail").Value = value;
             }
         }
         /// <summary>
@@ -1134,17 +1134,17 @@ namespace Payroll_System.Models
         /// </summary>
         [global::System.ComponentModel.Browsable(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<TaxDetail> TaxDetailReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<TaxDetail> TaxDetailReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<TaxDetail>("PayrollDataModel.FK_Companies_TaxDetails", "TaxDetail");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<TaxDetail>("PayrollDataModel.FK_Companies_TaxDetails", "TaxDetail");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<TaxDetail>("PayrollDataModel.FK_Companies_TaxDetails", "TaxDetail", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<TaxDetail>("PayrollDataModel.FK_Companies_TaxDetails", "TaxDetail", value);
                 }
             }
         }
@@ -1154,18 +1154,18 @@ namespace Payroll_System.Models
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("PayrollDataModel", "FK_Client_Company", "Client")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<Client> Clients
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("PayrollDataModel", "FK_Client_Company", "Client")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<Client> Clients
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Client>("PayrollDataModel.FK_Client_Company", "Client");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Client>("PayrollDataModel.FK_Client_Company", "Client");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Client>("PayrollDataModel.FK_Client_Company", "Client", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Client>("PayrollDataModel.FK_Client_Company", "Client", value);
                 }
             }
         }

@@ -1,11 +1,11 @@
 using System;
 using System.ComponentModel;
-using System.Data.Objects.DataClasses;
+using System.Data.Entity.Core.Objects.DataClasses;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using Newtonsoft.Json;
 using Payroll_System.Models;
-using Payroll_System.LanguageResource.Lang;
+using Payroll_System.Utilities;
 
 namespace Payroll_System.Models
 {

@@ -4,7 +4,7 @@ namespace Payroll_System.Models
     using System.Collections.Generic;
     using System.ComponentModel;
     using Payroll_System.Utilities;
-    using System.Data.Objects.DataClasses;
+    using System.Data.Entity.Core.Objects.DataClasses;
     using System.Linq;
     using System.Runtime.Serialization;
     using System.Xml.Serialization;

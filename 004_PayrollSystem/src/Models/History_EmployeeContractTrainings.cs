@@ -1,6 +1,6 @@
 #region
 
-using System.Data.Objects.DataClasses;
+using System.Data.Entity.Core.Objects.DataClasses;
 
 #endregion
 
@@ -8,8 +8,8 @@ namespace Payroll_System.Models
 {
     [System.Runtime.Serialization.DataContractAttribute(IsReference = true)]
     [System.Serializable]
-    [System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName = "PayrollDataModel", Name = "History_EmployeeContractTrainings")]
-    public partial class History_EmployeeContractTrainings : System.Data.Objects.DataClasses.EntityObject
+    [System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName = "PayrollDataModel", Name = "History_EmployeeContractTrainings")]
+    public partial class History_EmployeeContractTrainings : System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         /// <summary>
         /// No Metadata Documentation available.
@@ -27,7 +27,7 @@ namespace Payroll_System.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = true, IsNullable = false)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = true, IsNullable = false)]
         [System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 Id
         {
@@ -61,7 +61,7 @@ namespace Payroll_System.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         [System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> EmployeeContractTrainingId
         {
@@ -87,7 +87,7 @@ namespace Payroll_System.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         [System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> TrainingId
         {
@@ -112,7 +112,7 @@ namespace Payroll_System.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         [System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Decimal> TrainingHours
         {
@@ -138,7 +138,7 @@ namespace Payroll_System.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         [System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> Date
         {
@@ -164,7 +164,7 @@ namespace Payroll_System.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         [System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> EmployeeContractId
         {
@@ -189,7 +189,7 @@ namespace Payroll_System.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         [System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String CreatedBy
         {
@@ -214,7 +214,7 @@ namespace Payroll_System.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         [System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> CreatedOn
         {
@@ -240,7 +240,7 @@ namespace Payroll_System.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         [System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Action
         {

@@ -3,7 +3,7 @@ namespace Payroll_System.Models
     #region Entities
     
     using System;
-    using System.Data.Objects.DataClasses;
+    using System.Data.Entity.Core.Objects.DataClasses;
     using System.Runtime.Serialization;
     
     /// <summary>

@@ -1,8 +1,8 @@
 namespace Payroll_System.Models
 {
     using System;
-    using System.Data.Objects.DataClasses;
-    using System.Data.Objects;
+    using System.Data.Entity.Core.Objects.DataClasses;
+    using System.Data.Entity.Core.Objects;
     using System.Runtime.Serialization;
     using System.Xml.Serialization;
     using System.ComponentModel;

@@ -1,7 +1,7 @@
 namespace Payroll_System.Models
 {
     using System;
-    using System.Data.Objects.DataClasses;
+    using System.Data.Entity.Core.Objects.DataClasses;
     using System.Runtime.Serialization;
     using System.Xml.Serialization;
     
@@ -201,7 +201,7 @@ namespace Payroll_System.Models
     
     
     	[System.Runtime.Serialization.DataMemberAttribute()]
-    	[System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("PayrollDataModel", "FK__OvertimeR__Overt__2D1D9668", "OvertimeRuleDetail")]
+    	[System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("PayrollDataModel", "FK__OvertimeR__Overt__2D1D9668", "OvertimeRuleDetail")]
     	[XmlIgnoreAttribute()]
     	[SoapIgnoreAttribute()]
     	public EntityCollection<OvertimeRuleDetail> OvertimeRuleDetails

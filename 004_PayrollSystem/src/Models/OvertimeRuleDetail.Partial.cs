@@ -2,7 +2,7 @@ namespace Payroll_System.Models
 {
     using System;
     using System.ComponentModel;
-    using System.Data.Objects.DataClasses;
+    using System.Data.Entity.Core.Objects.DataClasses;
     using System.Runtime.Serialization;
     using System.Xml.Serialization;
     
@@ -155,7 +155,7 @@ namespace Payroll_System.Models
     
     
     	[System.Runtime.Serialization.DataMemberAttribute()]
-    	[System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("PayrollDataModel", "FK__OvertimeR__Overt__2D1D9668", "OvertimeRule")]
+    	[System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("PayrollDataModel", "FK__OvertimeR__Overt__2D1D9668", "OvertimeRule")]
     	[XmlIgnoreAttribute()]
     	[SoapIgnoreAttribute()]
     	public OvertimeRule OvertimeRule
@@ -174,7 +174,7 @@ namespace Payroll_System.Models
     
     	[BrowsableAttribute(false)]
     	[System.Runtime.Serialization.DataMemberAttribute()]
-    	public System.Data.Objects.DataClasses.EntityReference<OvertimeRule> OvertimeRuleReference
+    	public System.Data.Entity.Core.Objects.DataClasses.EntityReference<OvertimeRule> OvertimeRuleReference
         {
     	    get
             {
@@ -195,7 +195,7 @@ namespace Payroll_System.Models
     
     
     	[System.Runtime.Serialization.DataMemberAttribute()]
-    	[System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("PayrollDataModel", "FK__OvertimeR__RateF__1B5E0D89", "RateFrequency")]
+    	[System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("PayrollDataModel", "FK__OvertimeR__RateF__1B5E0D89", "RateFrequency")]
     	[XmlIgnoreAttribute()]
     	[SoapIgnoreAttribute()]
     	public RateFrequency RateFrequency
@@ -215,7 +215,7 @@ namespace Payroll_System.Models
     
     	[BrowsableAttribute(false)]
     	[System.Runtime.Serialization.DataMemberAttribute()]
-    	public System.Data.Objects.DataClasses.EntityReference<RateFrequency> RateFrequencyReference
+    	public System.Data.Entity.Core.Objects.DataClasses.EntityReference<RateFrequency> RateFrequencyReference
         {
     	    get
             {

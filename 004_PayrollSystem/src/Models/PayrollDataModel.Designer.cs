@@ -5,8 +5,8 @@ namespace Payroll_System.Models {
     
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="PayrollDataModel", Name="FingerScannerData")]
-    public class FingerScannerData : global::System.Data.Objects.DataClasses.EntityObject {
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="PayrollDataModel", Name="FingerScannerData")]
+    public class FingerScannerData : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject {
         /// <summary>
         /// Create a new FingerScannerData object.
         /// </summary>
@@ -18,7 +18,7 @@ namespace Payroll_System.Models {
         }
         private int _Id;
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public int Id {
             get {
                 return _Id;
@@ -26,190 +26,190 @@ namespace Payroll_System.Models {
             set {
                 if ((_Id != value)) {
                     this.ReportPropertyChanging("Id");
-                    _Id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Id");
+                    _Id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Id");
                     this.ReportPropertyChanged("Id");
                 }
             }
         }
         private string _Info;
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public string Info {
             get {
                 return _Info;
             }
             set {
                 this.ReportPropertyChanging("Info");
-                _Info = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Info");
+                _Info = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Info");
                 this.ReportPropertyChanged("Info");
             }
         }
         private Nullable<global::System.DateTime> _DateTime;
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public Nullable<global::System.DateTime> DateTime {
             get {
                 return _DateTime;
             }
             set {
                 this.ReportPropertyChanging("DateTime");
-                _DateTime = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "DateTime");
+                _DateTime = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "DateTime");
                 this.ReportPropertyChanged("DateTime");
             }
         }
         private Nullable<int> _EmployeeId;
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public Nullable<int> EmployeeId {
             get {
                 return _EmployeeId;
             }
             set {
                 this.ReportPropertyChanging("EmployeeId");
-                _EmployeeId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "EmployeeId");
+                _EmployeeId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "EmployeeId");
                 this.ReportPropertyChanged("EmployeeId");
             }
         }
         private string _DeviceId;
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public string DeviceId {
             get {
                 return _DeviceId;
             }
             set {
                 this.ReportPropertyChanging("DeviceId");
-                _DeviceId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "DeviceId");
+                _DeviceId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "DeviceId");
                 this.ReportPropertyChanged("DeviceId");
             }
         }
         private Nullable<int> _EmployeeContractLocationId;
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public Nullable<int> EmployeeContractLocationId {
             get {
                 return _EmployeeContractLocationId;
             }
             set {
                 this.ReportPropertyChanging("EmployeeContractLocationId");
-                _EmployeeContractLocationId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "EmployeeContractLocationId");
+                _EmployeeContractLocationId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "EmployeeContractLocationId");
                 this.ReportPropertyChanged("EmployeeContractLocationId");
             }
         }
         private Nullable<int> _ClientId;
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public Nullable<int> ClientId {
             get {
                 return _ClientId;
             }
             set {
                 this.ReportPropertyChanging("ClientId");
-                _ClientId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "ClientId");
+                _ClientId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "ClientId");
                 this.ReportPropertyChanged("ClientId");
             }
         }
         private string _LocationStr;
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public string LocationStr {
             get {
                 return _LocationStr;
             }
             set {
                 this.ReportPropertyChanging("LocationStr");
-                _LocationStr = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "LocationStr");
+                _LocationStr = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "LocationStr");
                 this.ReportPropertyChanged("LocationStr");
             }
         }
         private string _ActualLatitude;
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public string ActualLatitude {
             get {
                 return _ActualLatitude;
             }
             set {
                 this.ReportPropertyChanging("ActualLatitude");
-                _ActualLatitude = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "ActualLatitude");
+                _ActualLatitude = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "ActualLatitude");
                 this.ReportPropertyChanged("ActualLatitude");
             }
         }
         private string _ActualLongitude;
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public string ActualLongitude {
             get {
                 return _ActualLongitude;
             }
             set {
                 this.ReportPropertyChanging("ActualLongitude");
-                _ActualLongitude = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "ActualLongitude");
+                _ActualLongitude = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "ActualLongitude");
                 this.ReportPropertyChanged("ActualLongitude");
             }
         }
         private string _ActualLocation;
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public string ActualLocation {
             get {
                 return _ActualLocation;
             }
             set {
                 this.ReportPropertyChanging("ActualLocation");
-                _ActualLocation = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "ActualLocation");
+                _ActualLocation = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "ActualLocation");
                 this.ReportPropertyChanged("ActualLocation");
             }
         }
         private string _ActualPlusCode;
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public string ActualPlusCode {
             get {
                 return _ActualPlusCode;
             }
             set {
                 this.ReportPropertyChanging("ActualPlusCode");
-                _ActualPlusCode = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "ActualPlusCode");
+                _ActualPlusCode = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "ActualPlusCode");
                 this.ReportPropertyChanged("ActualPlusCode");
             }
         }
         private Nullable<int> _LocationId;
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public Nullable<int> LocationId {
             get {
                 return _LocationId;
             }
             set {
                 this.ReportPropertyChanging("LocationId");
-                _LocationId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "LocationId");
+                _LocationId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "LocationId");
                 this.ReportPropertyChanged("LocationId");
             }
         }
         private string _PhotoUrl;
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public string PhotoUrl {
             get {
                 return _PhotoUrl;
             }
             set {
                 this.ReportPropertyChanging("PhotoUrl");
-                _PhotoUrl = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "PhotoUrl");
+                _PhotoUrl = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "PhotoUrl");
                 this.ReportPropertyChanged("PhotoUrl");
             }
         }
         private string _UIId;
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public string UIId {
             get {
                 return _UIId;
             }
             set {
                 this.ReportPropertyChanging("UIId");
-                _UIId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "UIId");
+                _UIId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "UIId");
                 this.ReportPropertyChanged("UIId");
             }
         }
@@ -217,8 +217,8 @@ namespace Payroll_System.Models {
     
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="PayrollDataModel", Name="FingerScannerType")]
-    public class FingerScannerType : global::System.Data.Objects.DataClasses.EntityObject {
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="PayrollDataModel", Name="FingerScannerType")]
+    public class FingerScannerType : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject {
         /// <summary>
         /// Create a new FingerScannerType object.
         /// </summary>
@@ -230,7 +230,7 @@ namespace Payroll_System.Models {
         }
         private int _FingerScannerTypeId;
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public int FingerScannerTypeId {
             get {
                 return _FingerScannerTypeId;
@@ -238,35 +238,35 @@ namespace Payroll_System.Models {
             set {
                 if ((_FingerScannerTypeId != value)) {
                     this.ReportPropertyChanging("FingerScannerTypeId");
-                    _FingerScannerTypeId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "FingerScannerTypeId");
+                    _FingerScannerTypeId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "FingerScannerTypeId");
                     this.ReportPropertyChanged("FingerScannerTypeId");
                 }
             }
         }
         private string _Name;
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public string Name {
             get {
                 return _Name;
             }
             set {
                 this.ReportPropertyChanging("Name");
-                _Name = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Name");
+                _Name = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Name");
                 this.ReportPropertyChanged("Name");
             }
         }
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("PayrollDataModel", "FK__FingerSca__Finge__683E5C36", "FingerScanner")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<FingerScanner> FingerScanners {
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("PayrollDataModel", "FK__FingerSca__Finge__683E5C36", "FingerScanner")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<FingerScanner> FingerScanners {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<FingerScanner>("PayrollDataModel.FK__FingerSca__Finge__683E5C36", "FingerScanner");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<FingerScanner>("PayrollDataModel.FK__FingerSca__Finge__683E5C36", "FingerScanner");
             }
             set {
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection<FingerScanner>("PayrollDataModel.FK__FingerSca__Finge__683E5C36", "FingerScanner", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection<FingerScanner>("PayrollDataModel.FK__FingerSca__Finge__683E5C36", "FingerScanner", value);
                 }
             }
         }
@@ -274,8 +274,8 @@ namespace Payroll_System.Models {
     
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="PayrollDataModel", Name="Gender")]
-    public class Gender : global::System.Data.Objects.DataClasses.EntityObject {
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="PayrollDataModel", Name="Gender")]
+    public class Gender : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject {
         /// <summary>
         /// Create a new Gender object.
         /// </summary>
@@ -289,7 +289,7 @@ namespace Payroll_System.Models {
         }
         private int _GenderId;
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public int GenderId {
             get {
                 return _GenderId;
@@ -297,35 +297,35 @@ namespace Payroll_System.Models {
             set {
                 if ((_GenderId != value)) {
                     this.ReportPropertyChanging("GenderId");
-                    _GenderId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "GenderId");
+                    _GenderId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "GenderId");
                     this.ReportPropertyChanged("GenderId");
                 }
             }
         }
         private string _Name;
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public string Name {
             get {
                 return _Name;
             }
             set {
                 this.ReportPropertyChanging("Name");
-                _Name = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Name");
+                _Name = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false, "Name");
                 this.ReportPropertyChanged("Name");
             }
         }
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("PayrollDataModel", "FK_Employees_Genders", "Employee")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<Employee> Employees {
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("PayrollDataModel", "FK_Employees_Genders", "Employee")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<Employee> Employees {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<Employee>("PayrollDataModel.FK_Employees_Genders", "Employee");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<Employee>("PayrollDataModel.FK_Employees_Genders", "Employee");
             }
             set {
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection<Employee>("PayrollDataModel.FK_Employees_Genders", "Employee", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection<Employee>("PayrollDataModel.FK_Employees_Genders", "Employee", value);
                 }
             }
         }
@@ -333,8 +333,8 @@ namespace Payroll_System.Models {
     
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="PayrollDataModel", Name="Grade")]
-    public class Grade : global::System.Data.Objects.DataClasses.EntityObject {
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="PayrollDataModel", Name="Grade")]
+    public class Grade : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject {
         /// <summary>
         /// Create a new Grade object.
         /// </summary>
@@ -346,7 +346,7 @@ namespace Payroll_System.Models {
         }
         private int _GradeID;
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public int GradeID {
             get {
                 return _GradeID;
@@ -354,62 +354,62 @@ namespace Payroll_System.Models {
             set {
                 if ((_GradeID != value)) {
                     this.ReportPropertyChanging("GradeID");
-                    _GradeID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "GradeID");
+                    _GradeID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "GradeID");
                     this.ReportPropertyChanged("GradeID");
                 }
             }
         }
         private string _GradeName;
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public string GradeName {
             get {
                 return _GradeName;
             }
             set {
                 this.ReportPropertyChanging("GradeName");
-                _GradeName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "GradeName");
+                _GradeName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "GradeName");
                 this.ReportPropertyChanged("GradeName");
             }
         }
         private string _GradeType;
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public string GradeType {
             get {
                 return _GradeType;
             }
             set {
                 this.ReportPropertyChanging("GradeType");
-                _GradeType = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "GradeType");
+                _GradeType = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "GradeType");
                 this.ReportPropertyChanged("GradeType");
             }
         }
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("PayrollDataModel", "FK_GradeSlab_Grade", "GradeStep")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<GradeStep> GradeSteps {
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("PayrollDataModel", "FK_GradeSlab_Grade", "GradeStep")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<GradeStep> GradeSteps {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<GradeStep>("PayrollDataModel.FK_GradeSlab_Grade", "GradeStep");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<GradeStep>("PayrollDataModel.FK_GradeSlab_Grade", "GradeStep");
             }
             set {
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection<GradeStep>("PayrollDataModel.FK_GradeSlab_Grade", "GradeStep", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection<GradeStep>("PayrollDataModel.FK_GradeSlab_Grade", "GradeStep", value);
                 }
             }
         }
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("PayrollDataModel", "FK_EmployeeContracts_Grades", "EmployeeContract")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<EmployeeContract> EmployeeContracts {
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("PayrollDataModel", "FK_EmployeeContracts_Grades", "EmployeeContract")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<EmployeeContract> EmployeeContracts {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<EmployeeContract>("PayrollDataModel.FK_EmployeeContracts_Grades", "EmployeeContract");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<EmployeeContract>("PayrollDataModel.FK_EmployeeContracts_Grades", "EmployeeContract");
             }
             set {
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection<EmployeeContract>("PayrollDataModel.FK_EmployeeContracts_Grades", "EmployeeContract", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection<EmployeeContract>("PayrollDataModel.FK_EmployeeContracts_Grades", "EmployeeContract", value);
                 }
             }
         }
@@ -417,8 +417,8 @@ namespace Payroll_System.Models {
     
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="PayrollDataModel", Name="GradeStep")]
-    public class GradeStep : global::System.Data.Objects.DataClasses.EntityObject {
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="PayrollDataModel", Name="GradeStep")]
+    public class GradeStep : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject {
         /// <summary>
         /// Create a new GradeStep object.
         /// </summary>
@@ -430,7 +430,7 @@ namespace Payroll_System.Models {
         }
         private int _GradeStepID;
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public int GradeStepID {
             get {
                 return _GradeStepID;
@@ -438,125 +438,125 @@ namespace Payroll_System.Models {
             set {
                 if ((_GradeStepID != value)) {
                     this.ReportPropertyChanging("GradeStepID");
-                    _GradeStepID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "GradeStepID");
+                    _GradeStepID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "GradeStepID");
                     this.ReportPropertyChanged("GradeStepID");
                 }
             }
         }
         private string _GradeStepName;
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public string GradeStepName {
             get {
                 return _GradeStepName;
             }
             set {
                 this.ReportPropertyChanging("GradeStepName");
-                _GradeStepName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "GradeStepName");
+                _GradeStepName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "GradeStepName");
                 this.ReportPropertyChanged("GradeStepName");
             }
         }
         private Nullable<int> _GradeStepSequence;
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public Nullable<int> GradeStepSequence {
             get {
                 return _GradeStepSequence;
             }
             set {
                 this.ReportPropertyChanging("GradeStepSequence");
-                _GradeStepSequence = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "GradeStepSequence");
+                _GradeStepSequence = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "GradeStepSequence");
                 this.ReportPropertyChanged("GradeStepSequence");
             }
         }
         private Nullable<int> _GradeID;
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public Nullable<int> GradeID {
             get {
                 return _GradeID;
             }
             set {
                 this.ReportPropertyChanging("GradeID");
-                _GradeID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "GradeID");
+                _GradeID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "GradeID");
                 this.ReportPropertyChanged("GradeID");
             }
         }
         private Nullable<decimal> _BasicSalary;
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public Nullable<decimal> BasicSalary {
             get {
                 return _BasicSalary;
             }
             set {
                 this.ReportPropertyChanging("BasicSalary");
-                _BasicSalary = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "BasicSalary");
+                _BasicSalary = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "BasicSalary");
                 this.ReportPropertyChanged("BasicSalary");
             }
         }
         private Nullable<decimal> _OTRate;
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public Nullable<decimal> OTRate {
             get {
                 return _OTRate;
             }
             set {
                 this.ReportPropertyChanging("OTRate");
-                _OTRate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "OTRate");
+                _OTRate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "OTRate");
                 this.ReportPropertyChanged("OTRate");
             }
         }
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("PayrollDataModel", "FK_GradeSlab_Grade", "Grade")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("PayrollDataModel", "FK_GradeSlab_Grade", "Grade")]
         public Grade Grade {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<Grade>("PayrollDataModel.FK_GradeSlab_Grade", "Grade").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<Grade>("PayrollDataModel.FK_GradeSlab_Grade", "Grade").Value;
             }
             set {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<Grade>("PayrollDataModel.FK_GradeSlab_Grade", "Grade").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<Grade>("PayrollDataModel.FK_GradeSlab_Grade", "Grade").Value = value;
             }
         }
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<Grade> GradeReference {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Grade> GradeReference {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<Grade>("PayrollDataModel.FK_GradeSlab_Grade", "Grade");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedReference<Grade>("PayrollDataModel.FK_GradeSlab_Grade", "Grade");
             }
             set {
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedReference<Grade>("PayrollDataModel.FK_GradeSlab_Grade", "Grade", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedReference<Grade>("PayrollDataModel.FK_GradeSlab_Grade", "Grade", value);
                 }
             }
         }
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("PayrollDataModel", "FK_GradeStepGradeStepReimb", "GradeStepReimbursement")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<GradeStepReimbursement> GradeStepReimbursements {
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("PayrollDataModel", "FK_GradeStepGradeStepReimb", "GradeStepReimbursement")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<GradeStepReimbursement> GradeStepReimbursements {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<GradeStepReimbursement>("PayrollDataModel.FK_GradeStepGradeStepReimb", "GradeStepReimbursement");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<GradeStepReimbursement>("PayrollDataModel.FK_GradeStepGradeStepReimb", "GradeStepReimbursement");
             }
             set {
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection<GradeStepReimbursement>("PayrollDataModel.FK_GradeStepGradeStepReimb", "GradeStepReimbursement", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection<GradeStepReimbursement>("PayrollDataModel.FK_GradeStepGradeStepReimb", "GradeStepReimbursement", value);
                 }
             }
         }
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("PayrollDataModel", "FK_EmployeeContracts_GradeStepID", "EmployeeContract")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<EmployeeContract> EmployeeContracts {
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("PayrollDataModel", "FK_EmployeeContracts_GradeStepID", "EmployeeContract")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<EmployeeContract> EmployeeContracts {
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<EmployeeContract>("PayrollDataModel.FK_EmployeeContracts_GradeStepID", "EmployeeContract");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.GetRelatedCollection<EmployeeContract>("PayrollDataModel.FK_EmployeeContracts_GradeStepID", "EmployeeContract");
             }
             set {
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection<EmployeeContract>("PayrollDataModel.FK_EmployeeContracts_GradeStepID", "EmployeeContract", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)(this)).RelationshipManager.InitializeRelatedCollection<EmployeeContract>("PayrollDataModel.FK_EmployeeContracts_GradeStepID", "EmployeeContract", value);
                 }
             }
         }

@@ -2,9 +2,9 @@ namespace Payroll_System.Models
 {
     #region Contexts
     
-    using System.Data.EntityClient;
-    using System.Data.Objects;
-    using System.Data.Objects.DataClasses;
+    using System.Data.Entity.Core.EntityClient;
+    using System.Data.Entity.Core.Objects;
+    using System.Data.Entity.Core.Objects.DataClasses;
     using Payroll_System.Utilities;
     
     /// <summary>

@@ -10,7 +10,7 @@
 namespace Payroll_System.Models
 {
     using System;
-    using System.Data.Objects.DataClasses;
+    using System.Data.Entity.Core.Objects.DataClasses;
     using System.Linq;
     using System.Runtime.Serialization;
     using System.Xml.Serialization;

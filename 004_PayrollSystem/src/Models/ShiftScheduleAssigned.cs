@@ -3,8 +3,8 @@ namespace Payroll_System.Models {
 
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="PayrollDataModel", Name="ShiftScheduleAssigned")]
-    public partial class ShiftScheduleAssigned : global::System.Data.Objects.DataClasses.EntityObject {
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="PayrollDataModel", Name="ShiftScheduleAssigned")]
+    public partial class ShiftScheduleAssigned : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject {
         #region Factory Method
     
         /// <summary>
@@ -52,7 +52,7 @@ namespace Payroll_System.Models {
         /// persisted members below fall into three groups: three ids, 84 first-shift times, and 84
         /// second-shift times.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 ShiftScheduleAssignedsId {
             get {
@@ -74,7 +74,7 @@ namespace Payroll_System.Models {
                     ReportPropertyChanging("ShiftScheduleAssignedsId");
                     // The field is written only between the two reports. The tracker therefore
                     // still sees the original value on Changing and the new one on Changed.
-                    _ShiftScheduleAssignedsId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "ShiftScheduleAssignedsId");
+                    _ShiftScheduleAssignedsId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "ShiftScheduleAssignedsId");
                     // Raises PropertyChanged for bound controls as well as informing the tracker,
                     // so it must follow the store, never precede it.
                     ReportPropertyChanged("ShiftScheduleAssignedsId");
@@ -101,7 +101,7 @@ namespace Payroll_System.Models {
         /// Nullable in both the model and the CLR type, so an assignment row can exist with no
         /// employee linked. The factory leaves it null.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> EmployeeId {
             get {
@@ -112,7 +112,7 @@ namespace Payroll_System.Models {
                 // held still runs both hooks and reports a change to the tracker.
                 OnEmployeeIdChanging(value);
                 ReportPropertyChanging("EmployeeId");
-                _EmployeeId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "EmployeeId");
+                _EmployeeId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "EmployeeId");
                 ReportPropertyChanged("EmployeeId");
                 OnEmployeeIdChanged();
             }
@@ -130,7 +130,7 @@ namespace Payroll_System.Models {
         /// rather than through the factory, holds the int default here instead of null, so the
         /// model's not-null rule cannot flag a missing schedule.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 ShiftScheduleId {
             get {
@@ -142,7 +142,7 @@ namespace Payroll_System.Models {
                 // pointing at the same schedule.
                 OnShiftScheduleIdChanging(value);
                 ReportPropertyChanging("ShiftScheduleId");
-                _ShiftScheduleId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "ShiftScheduleId");
+                _ShiftScheduleId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "ShiftScheduleId");
                 ReportPropertyChanged("ShiftScheduleId");
                 OnShiftScheduleIdChanged();
             }
@@ -157,7 +157,7 @@ namespace Payroll_System.Models {
         /// slots times six weeks times start and end gives 84 first-shift members, all nullable
         /// DateTime.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> Date1Start {
             get {
@@ -175,7 +175,7 @@ namespace Payroll_System.Models {
                 ReportPropertyChanging("Date1Start");
                 // Stored only after the Changing report. Swapping these two lines would let the
                 // tracker capture the new value as the original.
-                _Date1Start = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date1Start");
+                _Date1Start = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date1Start");
                 // Reported after the store, so PropertyChanged handlers and the tracker both read
                 // the new value.
                 ReportPropertyChanged("Date1Start");
@@ -192,7 +192,7 @@ namespace Payroll_System.Models {
         /// End of the slot 1 first shift in week 1. It is set independently of Date1Start; nothing
         /// in this class requires both or checks that the end follows the start.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> Date1End {
             get {
@@ -201,7 +201,7 @@ namespace Payroll_System.Models {
             set {
                 OnDate1EndChanging(value);
                 ReportPropertyChanging("Date1End");
-                _Date1End = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date1End");
+                _Date1End = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date1End");
                 ReportPropertyChanged("Date1End");
                 OnDate1EndChanged();
             }
@@ -214,7 +214,7 @@ namespace Payroll_System.Models {
         /// Start of the first shift in day slot 2 of week 1. It pairs with Date2End; its
         /// counterparts in later weeks run from Date2StartWeek2 to Date2StartWeek6.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> Date2Start {
             get {
@@ -223,7 +223,7 @@ namespace Payroll_System.Models {
             set {
                 OnDate2StartChanging(value);
                 ReportPropertyChanging("Date2Start");
-                _Date2Start = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date2Start");
+                _Date2Start = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date2Start");
                 ReportPropertyChanged("Date2Start");
                 OnDate2StartChanged();
             }
@@ -236,7 +236,7 @@ namespace Payroll_System.Models {
         /// End for day slot 2 of week 1. It may be null while Date2Start holds a value, or the
         /// reverse.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> Date2End {
             get {
@@ -245,7 +245,7 @@ namespace Payroll_System.Models {
             set {
                 OnDate2EndChanging(value);
                 ReportPropertyChanging("Date2End");
-                _Date2End = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date2End");
+                _Date2End = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date2End");
                 ReportPropertyChanged("Date2End");
                 OnDate2EndChanged();
             }
@@ -258,7 +258,7 @@ namespace Payroll_System.Models {
         /// Start of the first shift in day slot 3 of week 1. It pairs with Date3End and has no
         /// suffix, unlike Date3StartWeek2 and the later weeks.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> Date3Start {
             get {
@@ -267,7 +267,7 @@ namespace Payroll_System.Models {
             set {
                 OnDate3StartChanging(value);
                 ReportPropertyChanging("Date3Start");
-                _Date3Start = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date3Start");
+                _Date3Start = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date3Start");
                 ReportPropertyChanged("Date3Start");
                 OnDate3StartChanged();
             }
@@ -280,7 +280,7 @@ namespace Payroll_System.Models {
         /// End for day slot 3 of week 1. It is written through the same unguarded setter, so
         /// reassigning an equal value still reports a change.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> Date3End {
             get {
@@ -289,7 +289,7 @@ namespace Payroll_System.Models {
             set {
                 OnDate3EndChanging(value);
                 ReportPropertyChanging("Date3End");
-                _Date3End = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date3End");
+                _Date3End = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date3End");
                 ReportPropertyChanged("Date3End");
                 OnDate3EndChanged();
             }
@@ -302,7 +302,7 @@ namespace Payroll_System.Models {
         /// Start of the first shift in day slot 4 of week 1. It pairs with Date4End; the same slot
         /// in week 3 is Date4StartWeek3.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> Date4Start {
             get {
@@ -311,7 +311,7 @@ namespace Payroll_System.Models {
             set {
                 OnDate4StartChanging(value);
                 ReportPropertyChanging("Date4Start");
-                _Date4Start = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date4Start");
+                _Date4Start = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date4Start");
                 ReportPropertyChanged("Date4Start");
                 OnDate4StartChanged();
             }
@@ -323,7 +323,7 @@ namespace Payroll_System.Models {
         /// <summary>
         /// End for day slot 4 of week 1. Nullable, with no check against Date4Start in this class.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> Date4End {
             get {
@@ -332,7 +332,7 @@ namespace Payroll_System.Models {
             set {
                 OnDate4EndChanging(value);
                 ReportPropertyChanging("Date4End");
-                _Date4End = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date4End");
+                _Date4End = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date4End");
                 ReportPropertyChanged("Date4End");
                 OnDate4EndChanged();
             }
@@ -344,7 +344,7 @@ namespace Payroll_System.Models {
         /// <summary>
         /// Start of the first shift in day slot 5 of week 1. It pairs with Date5End.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> Date5Start {
             get {
@@ -353,7 +353,7 @@ namespace Payroll_System.Models {
             set {
                 OnDate5StartChanging(value);
                 ReportPropertyChanging("Date5Start");
-                _Date5Start = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date5Start");
+                _Date5Start = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date5Start");
                 ReportPropertyChanged("Date5Start");
                 OnDate5StartChanged();
             }
@@ -366,7 +366,7 @@ namespace Payroll_System.Models {
         /// End for day slot 5 of week 1. The change report uses the literal name Date5End, which
         /// must stay equal to the property name.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> Date5End {
             get {
@@ -375,7 +375,7 @@ namespace Payroll_System.Models {
             set {
                 OnDate5EndChanging(value);
                 ReportPropertyChanging("Date5End");
-                _Date5End = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date5End");
+                _Date5End = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date5End");
                 ReportPropertyChanged("Date5End");
                 OnDate5EndChanged();
             }
@@ -387,7 +387,7 @@ namespace Payroll_System.Models {
         /// <summary>
         /// Start of the first shift in day slot 6 of week 1. It pairs with Date6End.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> Date6Start {
             get {
@@ -396,7 +396,7 @@ namespace Payroll_System.Models {
             set {
                 OnDate6StartChanging(value);
                 ReportPropertyChanging("Date6Start");
-                _Date6Start = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date6Start");
+                _Date6Start = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date6Start");
                 ReportPropertyChanged("Date6Start");
                 OnDate6StartChanged();
             }
@@ -408,7 +408,7 @@ namespace Payroll_System.Models {
         /// <summary>
         /// End for day slot 6 of week 1. Nullable and set independently of Date6Start.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> Date6End {
             get {
@@ -417,7 +417,7 @@ namespace Payroll_System.Models {
             set {
                 OnDate6EndChanging(value);
                 ReportPropertyChanging("Date6End");
-                _Date6End = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date6End");
+                _Date6End = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date6End");
                 ReportPropertyChanged("Date6End");
                 OnDate6EndChanged();
             }
@@ -429,7 +429,7 @@ namespace Payroll_System.Models {
         /// <summary>
         /// Start of the first shift in day slot 7, the last slot of week 1. It pairs with Date7End.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> Date7Start {
             get {
@@ -438,7 +438,7 @@ namespace Payroll_System.Models {
             set {
                 OnDate7StartChanging(value);
                 ReportPropertyChanging("Date7Start");
-                _Date7Start = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date7Start");
+                _Date7Start = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date7Start");
                 ReportPropertyChanged("Date7Start");
                 OnDate7StartChanged();
             }
@@ -451,7 +451,7 @@ namespace Payroll_System.Models {
         /// End for day slot 7 of week 1, closing the suffix-free week 1 block. The next time member
         /// is Date1StartWeek2, placed after DayOffId.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> Date7End {
             get {
@@ -460,7 +460,7 @@ namespace Payroll_System.Models {
             set {
                 OnDate7EndChanging(value);
                 ReportPropertyChanging("Date7End");
-                _Date7End = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date7End");
+                _Date7End = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date7End");
                 ReportPropertyChanged("Date7End");
                 OnDate7EndChanged();
             }
@@ -474,7 +474,7 @@ namespace Payroll_System.Models {
         /// property is resolved through RelationshipManager, not from this member, so keep the two
         /// consistent when changing either.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> DayOffId {
             get {
@@ -483,7 +483,7 @@ namespace Payroll_System.Models {
             set {
                 OnDayOffIdChanging(value);
                 ReportPropertyChanging("DayOffId");
-                _DayOffId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "DayOffId");
+                _DayOffId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "DayOffId");
                 ReportPropertyChanged("DayOffId");
                 OnDayOffIdChanged();
             }
@@ -497,7 +497,7 @@ namespace Payroll_System.Models {
         /// slot. Code that builds member names from a week number must drop the suffix for week 1,
         /// because Date1Start has none.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> Date1StartWeek2 {
             get {
@@ -506,7 +506,7 @@ namespace Payroll_System.Models {
             set {
                 OnDate1StartWeek2Changing(value);
                 ReportPropertyChanging("Date1StartWeek2");
-                _Date1StartWeek2 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date1StartWeek2");
+                _Date1StartWeek2 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date1StartWeek2");
                 ReportPropertyChanged("Date1StartWeek2");
                 OnDate1StartWeek2Changed();
             }
@@ -519,7 +519,7 @@ namespace Payroll_System.Models {
         /// End for day slot 1 of week 2. It pairs with Date1StartWeek2; the same slot in week 1 is
         /// Date1End.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> Date1EndWeek2 {
             get {
@@ -528,7 +528,7 @@ namespace Payroll_System.Models {
             set {
                 OnDate1EndWeek2Changing(value);
                 ReportPropertyChanging("Date1EndWeek2");
-                _Date1EndWeek2 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date1EndWeek2");
+                _Date1EndWeek2 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date1EndWeek2");
                 ReportPropertyChanged("Date1EndWeek2");
                 OnDate1EndWeek2Changed();
             }
@@ -540,7 +540,7 @@ namespace Payroll_System.Models {
         /// <summary>
         /// Start of the first shift in day slot 2 of week 2. It pairs with Date2EndWeek2.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> Date2StartWeek2 {
             get {
@@ -549,7 +549,7 @@ namespace Payroll_System.Models {
             set {
                 OnDate2StartWeek2Changing(value);
                 ReportPropertyChanging("Date2StartWeek2");
-                _Date2StartWeek2 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date2StartWeek2");
+                _Date2StartWeek2 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date2StartWeek2");
                 ReportPropertyChanged("Date2StartWeek2");
                 OnDate2StartWeek2Changed();
             }
@@ -561,7 +561,7 @@ namespace Payroll_System.Models {
         /// <summary>
         /// End for day slot 2 of week 2. Nullable and never compared with its start in this class.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> Date2EndWeek2 {
             get {
@@ -570,7 +570,7 @@ namespace Payroll_System.Models {
             set {
                 OnDate2EndWeek2Changing(value);
                 ReportPropertyChanging("Date2EndWeek2");
-                _Date2EndWeek2 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date2EndWeek2");
+                _Date2EndWeek2 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date2EndWeek2");
                 ReportPropertyChanged("Date2EndWeek2");
                 OnDate2EndWeek2Changed();
             }
@@ -582,7 +582,7 @@ namespace Payroll_System.Models {
         /// <summary>
         /// Start of the first shift in day slot 3 of week 2. It pairs with Date3EndWeek2.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> Date3StartWeek2 {
             get {
@@ -591,7 +591,7 @@ namespace Payroll_System.Models {
             set {
                 OnDate3StartWeek2Changing(value);
                 ReportPropertyChanging("Date3StartWeek2");
-                _Date3StartWeek2 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date3StartWeek2");
+                _Date3StartWeek2 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date3StartWeek2");
                 ReportPropertyChanged("Date3StartWeek2");
                 OnDate3StartWeek2Changed();
             }
@@ -604,7 +604,7 @@ namespace Payroll_System.Models {
         /// End for day slot 3 of week 2. It is set independently, so a start without an end is
         /// representable.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> Date3EndWeek2 {
             get {
@@ -613,7 +613,7 @@ namespace Payroll_System.Models {
             set {
                 OnDate3EndWeek2Changing(value);
                 ReportPropertyChanging("Date3EndWeek2");
-                _Date3EndWeek2 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date3EndWeek2");
+                _Date3EndWeek2 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date3EndWeek2");
                 ReportPropertyChanged("Date3EndWeek2");
                 OnDate3EndWeek2Changed();
             }
@@ -625,7 +625,7 @@ namespace Payroll_System.Models {
         /// <summary>
         /// Start of the first shift in day slot 4 of week 2. It pairs with Date4EndWeek2.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> Date4StartWeek2 {
             get {
@@ -634,7 +634,7 @@ namespace Payroll_System.Models {
             set {
                 OnDate4StartWeek2Changing(value);
                 ReportPropertyChanging("Date4StartWeek2");
-                _Date4StartWeek2 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date4StartWeek2");
+                _Date4StartWeek2 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date4StartWeek2");
                 ReportPropertyChanged("Date4StartWeek2");
                 OnDate4StartWeek2Changed();
             }
@@ -646,7 +646,7 @@ namespace Payroll_System.Models {
         /// <summary>
         /// End for day slot 4 of week 2. The change report passes the literal name Date4EndWeek2.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> Date4EndWeek2 {
             get {
@@ -655,7 +655,7 @@ namespace Payroll_System.Models {
             set {
                 OnDate4EndWeek2Changing(value);
                 ReportPropertyChanging("Date4EndWeek2");
-                _Date4EndWeek2 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date4EndWeek2");
+                _Date4EndWeek2 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date4EndWeek2");
                 ReportPropertyChanged("Date4EndWeek2");
                 OnDate4EndWeek2Changed();
             }
@@ -667,7 +667,7 @@ namespace Payroll_System.Models {
         /// <summary>
         /// Start of the first shift in day slot 5 of week 2. It pairs with Date5EndWeek2.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> Date5StartWeek2 {
             get {
@@ -676,7 +676,7 @@ namespace Payroll_System.Models {
             set {
                 OnDate5StartWeek2Changing(value);
                 ReportPropertyChanging("Date5StartWeek2");
-                _Date5StartWeek2 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date5StartWeek2");
+                _Date5StartWeek2 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date5StartWeek2");
                 ReportPropertyChanged("Date5StartWeek2");
                 OnDate5StartWeek2Changed();
             }
@@ -688,7 +688,7 @@ namespace Payroll_System.Models {
         /// <summary>
         /// End for day slot 5 of week 2. Nullable, like every time member here.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> Date5EndWeek2 {
             get {
@@ -697,7 +697,7 @@ namespace Payroll_System.Models {
             set {
                 OnDate5EndWeek2Changing(value);
                 ReportPropertyChanging("Date5EndWeek2");
-                _Date5EndWeek2 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date5EndWeek2");
+                _Date5EndWeek2 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date5EndWeek2");
                 ReportPropertyChanged("Date5EndWeek2");
                 OnDate5EndWeek2Changed();
             }
@@ -709,7 +709,7 @@ namespace Payroll_System.Models {
         /// <summary>
         /// Start of the first shift in day slot 6 of week 2. It pairs with Date6EndWeek2.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> Date6StartWeek2 {
             get {
@@ -718,7 +718,7 @@ namespace Payroll_System.Models {
             set {
                 OnDate6StartWeek2Changing(value);
                 ReportPropertyChanging("Date6StartWeek2");
-                _Date6StartWeek2 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date6StartWeek2");
+                _Date6StartWeek2 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date6StartWeek2");
                 ReportPropertyChanged("Date6StartWeek2");
                 OnDate6StartWeek2Changed();
             }
@@ -730,7 +730,7 @@ namespace Payroll_System.Models {
         /// <summary>
         /// End for day slot 6 of week 2. Assigning an equal value still reports a change.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> Date6EndWeek2 {
             get {
@@ -739,7 +739,7 @@ namespace Payroll_System.Models {
             set {
                 OnDate6EndWeek2Changing(value);
                 ReportPropertyChanging("Date6EndWeek2");
-                _Date6EndWeek2 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date6EndWeek2");
+                _Date6EndWeek2 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date6EndWeek2");
                 ReportPropertyChanged("Date6EndWeek2");
                 OnDate6EndWeek2Changed();
             }
@@ -751,7 +751,7 @@ namespace Payroll_System.Models {
         /// <summary>
         /// Start of the first shift in day slot 7 of week 2. It pairs with Date7EndWeek2.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> Date7StartWeek2 {
             get {
@@ -760,7 +760,7 @@ namespace Payroll_System.Models {
             set {
                 OnDate7StartWeek2Changing(value);
                 ReportPropertyChanging("Date7StartWeek2");
-                _Date7StartWeek2 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date7StartWeek2");
+                _Date7StartWeek2 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date7StartWeek2");
                 ReportPropertyChanged("Date7StartWeek2");
                 OnDate7StartWeek2Changed();
             }
@@ -772,7 +772,7 @@ namespace Payroll_System.Models {
         /// <summary>
         /// End for day slot 7 of week 2, the last member of the week 2 block.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> Date7EndWeek2 {
             get {
@@ -781,7 +781,7 @@ namespace Payroll_System.Models {
             set {
                 OnDate7EndWeek2Changing(value);
                 ReportPropertyChanging("Date7EndWeek2");
-                _Date7EndWeek2 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date7EndWeek2");
+                _Date7EndWeek2 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date7EndWeek2");
                 ReportPropertyChanged("Date7EndWeek2");
                 OnDate7EndWeek2Changed();
             }
@@ -794,7 +794,7 @@ namespace Payroll_System.Models {
         /// Week 3 block begins with day slot 1: Date1StartWeek3 to Date7EndWeek3, fourteen members
         /// in start/end pairs.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> Date1StartWeek3 {
             get {
@@ -803,7 +803,7 @@ namespace Payroll_System.Models {
             set {
                 OnDate1StartWeek3Changing(value);
                 ReportPropertyChanging("Date1StartWeek3");
-                _Date1StartWeek3 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date1StartWeek3");
+                _Date1StartWeek3 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date1StartWeek3");
                 ReportPropertyChanged("Date1StartWeek3");
                 OnDate1StartWeek3Changed();
             }
@@ -815,7 +815,7 @@ namespace Payroll_System.Models {
         /// <summary>
         /// End for day slot 1 of week 3. It pairs with Date1StartWeek3.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> Date1EndWeek3 {
             get {
@@ -824,7 +824,7 @@ namespace Payroll_System.Models {
             set {
                 OnDate1EndWeek3Changing(value);
                 ReportPropertyChanging("Date1EndWeek3");
-                _Date1EndWeek3 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date1EndWeek3");
+                _Date1EndWeek3 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date1EndWeek3");
                 ReportPropertyChanged("Date1EndWeek3");
                 OnDate1EndWeek3Changed();
             }
@@ -836,7 +836,7 @@ namespace Payroll_System.Models {
         /// <summary>
         /// Start of the first shift in day slot 2 of week 3. It pairs with Date2EndWeek3.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> Date2StartWeek3 {
             get {
@@ -845,7 +845,7 @@ namespace Payroll_System.Models {
             set {
                 OnDate2StartWeek3Changing(value);
                 ReportPropertyChanging("Date2StartWeek3");
-                _Date2StartWeek3 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date2StartWeek3");
+                _Date2StartWeek3 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date2StartWeek3");
                 ReportPropertyChanged("Date2StartWeek3");
                 OnDate2StartWeek3Changed();
             }
@@ -857,7 +857,7 @@ namespace Payroll_System.Models {
         /// <summary>
         /// End for day slot 2 of week 3. Nullable and set independently of its start.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> Date2EndWeek3 {
             get {
@@ -866,7 +866,7 @@ namespace Payroll_System.Models {
             set {
                 OnDate2EndWeek3Changing(value);
                 ReportPropertyChanging("Date2EndWeek3");
-                _Date2EndWeek3 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date2EndWeek3");
+                _Date2EndWeek3 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date2EndWeek3");
                 ReportPropertyChanged("Date2EndWeek3");
                 OnDate2EndWeek3Changed();
             }
@@ -878,7 +878,7 @@ namespace Payroll_System.Models {
         /// <summary>
         /// Start of the first shift in day slot 3 of week 3. It pairs with Date3EndWeek3.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> Date3StartWeek3 {
             get {
@@ -887,7 +887,7 @@ namespace Payroll_System.Models {
             set {
                 OnDate3StartWeek3Changing(value);
                 ReportPropertyChanging("Date3StartWeek3");
-                _Date3StartWeek3 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date3StartWeek3");
+                _Date3StartWeek3 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date3StartWeek3");
                 ReportPropertyChanged("Date3StartWeek3");
                 OnDate3StartWeek3Changed();
             }
@@ -899,7 +899,7 @@ namespace Payroll_System.Models {
         /// <summary>
         /// End for day slot 3 of week 3. Nothing in this class orders it against Date3StartWeek3.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> Date3EndWeek3 {
             get {
@@ -908,7 +908,7 @@ namespace Payroll_System.Models {
             set {
                 OnDate3EndWeek3Changing(value);
                 ReportPropertyChanging("Date3EndWeek3");
-                _Date3EndWeek3 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date3EndWeek3");
+                _Date3EndWeek3 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date3EndWeek3");
                 ReportPropertyChanged("Date3EndWeek3");
                 OnDate3EndWeek3Changed();
             }
@@ -920,7 +920,7 @@ namespace Payroll_System.Models {
         /// <summary>
         /// Start of the first shift in day slot 4 of week 3. It pairs with Date4EndWeek3.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> Date4StartWeek3 {
             get {
@@ -929,7 +929,7 @@ namespace Payroll_System.Models {
             set {
                 OnDate4StartWeek3Changing(value);
                 ReportPropertyChanging("Date4StartWeek3");
-                _Date4StartWeek3 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date4StartWeek3");
+                _Date4StartWeek3 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date4StartWeek3");
                 ReportPropertyChanged("Date4StartWeek3");
                 OnDate4StartWeek3Changed();
             }
@@ -942,7 +942,7 @@ namespace Payroll_System.Models {
         /// End for day slot 4 of week 3. The report name Date4EndWeek3 must match the property
         /// name.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> Date4EndWeek3 {
             get {
@@ -951,7 +951,7 @@ namespace Payroll_System.Models {
             set {
                 OnDate4EndWeek3Changing(value);
                 ReportPropertyChanging("Date4EndWeek3");
-                _Date4EndWeek3 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date4EndWeek3");
+                _Date4EndWeek3 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date4EndWeek3");
                 ReportPropertyChanged("Date4EndWeek3");
                 OnDate4EndWeek3Changed();
             }
@@ -963,7 +963,7 @@ namespace Payroll_System.Models {
         /// <summary>
         /// Start of the first shift in day slot 5 of week 3. It pairs with Date5EndWeek3.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> Date5StartWeek3 {
             get {
@@ -972,7 +972,7 @@ namespace Payroll_System.Models {
             set {
                 OnDate5StartWeek3Changing(value);
                 ReportPropertyChanging("Date5StartWeek3");
-                _Date5StartWeek3 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date5StartWeek3");
+                _Date5StartWeek3 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date5StartWeek3");
                 ReportPropertyChanged("Date5StartWeek3");
                 OnDate5StartWeek3Changed();
             }
@@ -984,7 +984,7 @@ namespace Payroll_System.Models {
         /// <summary>
         /// End for day slot 5 of week 3. Nullable.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> Date5EndWeek3 {
             get {
@@ -993,7 +993,7 @@ namespace Payroll_System.Models {
             set {
                 OnDate5EndWeek3Changing(value);
                 ReportPropertyChanging("Date5EndWeek3");
-                _Date5EndWeek3 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date5EndWeek3");
+                _Date5EndWeek3 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date5EndWeek3");
                 ReportPropertyChanged("Date5EndWeek3");
                 OnDate5EndWeek3Changed();
             }
@@ -1005,7 +1005,7 @@ namespace Payroll_System.Models {
         /// <summary>
         /// Start of the first shift in day slot 6 of week 3. It pairs with Date6EndWeek3.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> Date6StartWeek3 {
             get {
@@ -1014,7 +1014,7 @@ namespace Payroll_System.Models {
             set {
                 OnDate6StartWeek3Changing(value);
                 ReportPropertyChanging("Date6StartWeek3");
-                _Date6StartWeek3 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date6StartWeek3");
+                _Date6StartWeek3 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date6StartWeek3");
                 ReportPropertyChanged("Date6StartWeek3");
                 OnDate6StartWeek3Changed();
             }
@@ -1026,7 +1026,7 @@ namespace Payroll_System.Models {
         /// <summary>
         /// End for day slot 6 of week 3. Reassigning an equal value still marks a change.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> Date6EndWeek3 {
             get {
@@ -1035,7 +1035,7 @@ namespace Payroll_System.Models {
             set {
                 OnDate6EndWeek3Changing(value);
                 ReportPropertyChanging("Date6EndWeek3");
-                _Date6EndWeek3 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date6EndWeek3");
+                _Date6EndWeek3 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date6EndWeek3");
                 ReportPropertyChanged("Date6EndWeek3");
                 OnDate6EndWeek3Changed();
             }
@@ -1047,7 +1047,7 @@ namespace Payroll_System.Models {
         /// <summary>
         /// Start of the first shift in day slot 7 of week 3. It pairs with Date7EndWeek3.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> Date7StartWeek3 {
             get {
@@ -1056,7 +1056,7 @@ namespace Payroll_System.Models {
             set {
                 OnDate7StartWeek3Changing(value);
                 ReportPropertyChanging("Date7StartWeek3");
-                _Date7StartWeek3 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date7StartWeek3");
+                _Date7StartWeek3 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date7StartWeek3");
                 ReportPropertyChanged("Date7StartWeek3");
                 OnDate7StartWeek3Changed();
             }
@@ -1068,7 +1068,7 @@ namespace Payroll_System.Models {
         /// <summary>
         /// End for day slot 7 of week 3, closing the week 3 block.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> Date7EndWeek3 {
             get {
@@ -1077,7 +1077,7 @@ namespace Payroll_System.Models {
             set {
                 OnDate7EndWeek3Changing(value);
                 ReportPropertyChanging("Date7EndWeek3");
-                _Date7EndWeek3 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date7EndWeek3");
+                _Date7EndWeek3 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date7EndWeek3");
                 ReportPropertyChanged("Date7EndWeek3");
                 OnDate7EndWeek3Changed();
             }
@@ -1089,7 +1089,7 @@ namespace Payroll_System.Models {
         /// <summary>
         /// Week 4 block begins with day slot 1: Date1StartWeek4 to Date7EndWeek4.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> Date1StartWeek4 {
             get {
@@ -1098,7 +1098,7 @@ namespace Payroll_System.Models {
             set {
                 OnDate1StartWeek4Changing(value);
                 ReportPropertyChanging("Date1StartWeek4");
-                _Date1StartWeek4 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date1StartWeek4");
+                _Date1StartWeek4 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date1StartWeek4");
                 ReportPropertyChanged("Date1StartWeek4");
                 OnDate1StartWeek4Changed();
             }
@@ -1110,7 +1110,7 @@ namespace Payroll_System.Models {
         /// <summary>
         /// End for day slot 1 of week 4. It pairs with Date1StartWeek4.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> Date1EndWeek4 {
             get {
@@ -1119,7 +1119,7 @@ namespace Payroll_System.Models {
             set {
                 OnDate1EndWeek4Changing(value);
                 ReportPropertyChanging("Date1EndWeek4");
-                _Date1EndWeek4 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date1EndWeek4");
+                _Date1EndWeek4 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date1EndWeek4");
                 ReportPropertyChanged("Date1EndWeek4");
                 OnDate1EndWeek4Changed();
             }
@@ -1131,7 +1131,7 @@ namespace Payroll_System.Models {
         /// <summary>
         /// Start of the first shift in day slot 2 of week 4. It pairs with Date2EndWeek4.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> Date2StartWeek4 {
             get {
@@ -1140,7 +1140,7 @@ namespace Payroll_System.Models {
             set {
                 OnDate2StartWeek4Changing(value);
                 ReportPropertyChanging("Date2StartWeek4");
-                _Date2StartWeek4 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date2StartWeek4");
+                _Date2StartWeek4 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date2StartWeek4");
                 ReportPropertyChanged("Date2StartWeek4");
                 OnDate2StartWeek4Changed();
             }
@@ -1152,7 +1152,7 @@ namespace Payroll_System.Models {
         /// <summary>
         /// End for day slot 2 of week 4. Nullable and independent of its start.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> Date2EndWeek4 {
             get {
@@ -1161,7 +1161,7 @@ namespace Payroll_System.Models {
             set {
                 OnDate2EndWeek4Changing(value);
                 ReportPropertyChanging("Date2EndWeek4");
-                _Date2EndWeek4 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date2EndWeek4");
+                _Date2EndWeek4 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date2EndWeek4");
                 ReportPropertyChanged("Date2EndWeek4");
                 OnDate2EndWeek4Changed();
             }
@@ -1173,7 +1173,7 @@ namespace Payroll_System.Models {
         /// <summary>
         /// Start of the first shift in day slot 3 of week 4. It pairs with Date3EndWeek4.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> Date3StartWeek4 {
             get {
@@ -1182,7 +1182,7 @@ namespace Payroll_System.Models {
             set {
                 OnDate3StartWeek4Changing(value);
                 ReportPropertyChanging("Date3StartWeek4");
-                _Date3StartWeek4 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date3StartWeek4");
+                _Date3StartWeek4 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date3StartWeek4");
                 ReportPropertyChanged("Date3StartWeek4");
                 OnDate3StartWeek4Changed();
             }
@@ -1194,7 +1194,7 @@ namespace Payroll_System.Models {
         /// <summary>
         /// End for day slot 3 of week 4. It is not checked against Date3StartWeek4 here.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> Date3EndWeek4 {
             get {
@@ -1203,7 +1203,7 @@ namespace Payroll_System.Models {
             set {
                 OnDate3EndWeek4Changing(value);
                 ReportPropertyChanging("Date3EndWeek4");
-                _Date3EndWeek4 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date3EndWeek4");
+                _Date3EndWeek4 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date3EndWeek4");
                 ReportPropertyChanged("Date3EndWeek4");
                 OnDate3EndWeek4Changed();
             }
@@ -1215,7 +1215,7 @@ namespace Payroll_System.Models {
         /// <summary>
         /// Start of the first shift in day slot 4 of week 4. It pairs with Date4EndWeek4.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> Date4StartWeek4 {
             get {
@@ -1224,7 +1224,7 @@ namespace Payroll_System.Models {
             set {
                 OnDate4StartWeek4Changing(value);
                 ReportPropertyChanging("Date4StartWeek4");
-                _Date4StartWeek4 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date4StartWeek4");
+                _Date4StartWeek4 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date4StartWeek4");
                 ReportPropertyChanged("Date4StartWeek4");
                 OnDate4StartWeek4Changed();
             }
@@ -1236,7 +1236,7 @@ namespace Payroll_System.Models {
         /// <summary>
         /// End for day slot 4 of week 4. The report name must stay Date4EndWeek4.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> Date4EndWeek4 {
             get {
@@ -1245,7 +1245,7 @@ namespace Payroll_System.Models {
             set {
                 OnDate4EndWeek4Changing(value);
                 ReportPropertyChanging("Date4EndWeek4");
-                _Date4EndWeek4 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date4EndWeek4");
+                _Date4EndWeek4 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date4EndWeek4");
                 ReportPropertyChanged("Date4EndWeek4");
                 OnDate4EndWeek4Changed();
             }
@@ -1257,7 +1257,7 @@ namespace Payroll_System.Models {
         /// <summary>
         /// Start of the first shift in day slot 5 of week 4. It pairs with Date5EndWeek4.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> Date5StartWeek4 {
             get {
@@ -1266,7 +1266,7 @@ namespace Payroll_System.Models {
             set {
                 OnDate5StartWeek4Changing(value);
                 ReportPropertyChanging("Date5StartWeek4");
-                _Date5StartWeek4 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date5StartWeek4");
+                _Date5StartWeek4 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date5StartWeek4");
                 ReportPropertyChanged("Date5StartWeek4");
                 OnDate5StartWeek4Changed();
             }
@@ -1278,7 +1278,7 @@ namespace Payroll_System.Models {
         /// <summary>
         /// End for day slot 5 of week 4. Nullable.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> Date5EndWeek4 {
             get {
@@ -1287,7 +1287,7 @@ namespace Payroll_System.Models {
             set {
                 OnDate5EndWeek4Changing(value);
                 ReportPropertyChanging("Date5EndWeek4");
-                _Date5EndWeek4 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date5EndWeek4");
+                _Date5EndWeek4 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date5EndWeek4");
                 ReportPropertyChanged("Date5EndWeek4");
                 OnDate5EndWeek4Changed();
             }
@@ -1299,7 +1299,7 @@ namespace Payroll_System.Models {
         /// <summary>
         /// Start of the first shift in day slot 6 of week 4. It pairs with Date6EndWeek4.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> Date6StartWeek4 {
             get {
@@ -1308,7 +1308,7 @@ namespace Payroll_System.Models {
             set {
                 OnDate6StartWeek4Changing(value);
                 ReportPropertyChanging("Date6StartWeek4");
-                _Date6StartWeek4 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date6StartWeek4");
+                _Date6StartWeek4 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date6StartWeek4");
                 ReportPropertyChanged("Date6StartWeek4");
                 OnDate6StartWeek4Changed();
             }
@@ -1320,7 +1320,7 @@ namespace Payroll_System.Models {
         /// <summary>
         /// End for day slot 6 of week 4. An equal value still reports a change.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> Date6EndWeek4 {
             get {
@@ -1329,7 +1329,7 @@ namespace Payroll_System.Models {
             set {
                 OnDate6EndWeek4Changing(value);
                 ReportPropertyChanging("Date6EndWeek4");
-                _Date6EndWeek4 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date6EndWeek4");
+                _Date6EndWeek4 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date6EndWeek4");
                 ReportPropertyChanged("Date6EndWeek4");
                 OnDate6EndWeek4Changed();
             }
@@ -1341,7 +1341,7 @@ namespace Payroll_System.Models {
         /// <summary>
         /// Start of the first shift in day slot 7 of week 4. It pairs with Date7EndWeek4.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> Date7StartWeek4 {
             get {
@@ -1350,7 +1350,7 @@ namespace Payroll_System.Models {
             set {
                 OnDate7StartWeek4Changing(value);
                 ReportPropertyChanging("Date7StartWeek4");
-                _Date7StartWeek4 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date7StartWeek4");
+                _Date7StartWeek4 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date7StartWeek4");
                 ReportPropertyChanged("Date7StartWeek4");
                 OnDate7StartWeek4Changed();
             }
@@ -1362,7 +1362,7 @@ namespace Payroll_System.Models {
         /// <summary>
         /// End for day slot 7 of week 4, closing the week 4 block.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> Date7EndWeek4 {
             get {
@@ -1371,7 +1371,7 @@ namespace Payroll_System.Models {
             set {
                 OnDate7EndWeek4Changing(value);
                 ReportPropertyChanging("Date7EndWeek4");
-                _Date7EndWeek4 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date7EndWeek4");
+                _Date7EndWeek4 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date7EndWeek4");
                 ReportPropertyChanged("Date7EndWeek4");
                 OnDate7EndWeek4Changed();
             }
@@ -1383,7 +1383,7 @@ namespace Payroll_System.Models {
         /// <summary>
         /// Week 5 block begins with day slot 1: Date1StartWeek5 to Date7EndWeek5.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> Date1StartWeek5 {
             get {
@@ -1392,7 +1392,7 @@ namespace Payroll_System.Models {
             set {
                 OnDate1StartWeek5Changing(value);
                 ReportPropertyChanging("Date1StartWeek5");
-                _Date1StartWeek5 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date1StartWeek5");
+                _Date1StartWeek5 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date1StartWeek5");
                 ReportPropertyChanged("Date1StartWeek5");
                 OnDate1StartWeek5Changed();
             }
@@ -1404,7 +1404,7 @@ namespace Payroll_System.Models {
         /// <summary>
         /// End for day slot 1 of week 5. It pairs with Date1StartWeek5.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> Date1EndWeek5 {
             get {
@@ -1413,7 +1413,7 @@ namespace Payroll_System.Models {
             set {
                 OnDate1EndWeek5Changing(value);
                 ReportPropertyChanging("Date1EndWeek5");
-                _Date1EndWeek5 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date1EndWeek5");
+                _Date1EndWeek5 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date1EndWeek5");
                 ReportPropertyChanged("Date1EndWeek5");
                 OnDate1EndWeek5Changed();
             }
@@ -1425,7 +1425,7 @@ namespace Payroll_System.Models {
         /// <summary>
         /// Start of the first shift in day slot 2 of week 5. It pairs with Date2EndWeek5.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> Date2StartWeek5 {
             get {
@@ -1434,7 +1434,7 @@ namespace Payroll_System.Models {
             set {
                 OnDate2StartWeek5Changing(value);
                 ReportPropertyChanging("Date2StartWeek5");
-                _Date2StartWeek5 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date2StartWeek5");
+                _Date2StartWeek5 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date2StartWeek5");
                 ReportPropertyChanged("Date2StartWeek5");
                 OnDate2StartWeek5Changed();
             }
@@ -1446,7 +1446,7 @@ namespace Payroll_System.Models {
         /// <summary>
         /// End for day slot 2 of week 5. Nullable and set on its own.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> Date2EndWeek5 {
             get {
@@ -1455,7 +1455,7 @@ namespace Payroll_System.Models {
             set {
                 OnDate2EndWeek5Changing(value);
                 ReportPropertyChanging("Date2EndWeek5");
-                _Date2EndWeek5 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date2EndWeek5");
+                _Date2EndWeek5 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date2EndWeek5");
                 ReportPropertyChanged("Date2EndWeek5");
                 OnDate2EndWeek5Changed();
             }
@@ -1467,7 +1467,7 @@ namespace Payroll_System.Models {
         /// <summary>
         /// Start of the first shift in day slot 3 of week 5. It pairs with Date3EndWeek5.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> Date3StartWeek5 {
             get {
@@ -1476,7 +1476,7 @@ namespace Payroll_System.Models {
             set {
                 OnDate3StartWeek5Changing(value);
                 ReportPropertyChanging("Date3StartWeek5");
-                _Date3StartWeek5 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date3StartWeek5");
+                _Date3StartWeek5 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date3StartWeek5");
                 ReportPropertyChanged("Date3StartWeek5");
                 OnDate3StartWeek5Changed();
             }
@@ -1488,7 +1488,7 @@ namespace Payroll_System.Models {
         /// <summary>
         /// End for day slot 3 of week 5. It is not ordered against its start in this class.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> Date3EndWeek5 {
             get {
@@ -1497,7 +1497,7 @@ namespace Payroll_System.Models {
             set {
                 OnDate3EndWeek5Changing(value);
                 ReportPropertyChanging("Date3EndWeek5");
-                _Date3EndWeek5 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date3EndWeek5");
+                _Date3EndWeek5 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date3EndWeek5");
                 ReportPropertyChanged("Date3EndWeek5");
                 OnDate3EndWeek5Changed();
             }
@@ -1509,7 +1509,7 @@ namespace Payroll_System.Models {
         /// <summary>
         /// Start of the first shift in day slot 4 of week 5. It pairs with Date4EndWeek5.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> Date4StartWeek5 {
             get {
@@ -1518,7 +1518,7 @@ namespace Payroll_System.Models {
             set {
                 OnDate4StartWeek5Changing(value);
                 ReportPropertyChanging("Date4StartWeek5");
-                _Date4StartWeek5 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date4StartWeek5");
+                _Date4StartWeek5 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date4StartWeek5");
                 ReportPropertyChanged("Date4StartWeek5");
                 OnDate4StartWeek5Changed();
             }
@@ -1530,7 +1530,7 @@ namespace Payroll_System.Models {
         /// <summary>
         /// End for day slot 4 of week 5. The report name must stay Date4EndWeek5.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> Date4EndWeek5 {
             get {
@@ -1539,7 +1539,7 @@ namespace Payroll_System.Models {
             set {
                 OnDate4EndWeek5Changing(value);
                 ReportPropertyChanging("Date4EndWeek5");
-                _Date4EndWeek5 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date4EndWeek5");
+                _Date4EndWeek5 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date4EndWeek5");
                 ReportPropertyChanged("Date4EndWeek5");
                 OnDate4EndWeek5Changed();
             }
@@ -1551,7 +1551,7 @@ namespace Payroll_System.Models {
         /// <summary>
         /// Start of the first shift in day slot 5 of week 5. It pairs with Date5EndWeek5.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> Date5StartWeek5 {
             get {
@@ -1560,7 +1560,7 @@ namespace Payroll_System.Models {
             set {
                 OnDate5StartWeek5Changing(value);
                 ReportPropertyChanging("Date5StartWeek5");
-                _Date5StartWeek5 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date5StartWeek5");
+                _Date5StartWeek5 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date5StartWeek5");
                 ReportPropertyChanged("Date5StartWeek5");
                 OnDate5StartWeek5Changed();
             }
@@ -1572,7 +1572,7 @@ namespace Payroll_System.Models {
         /// <summary>
         /// End for day slot 5 of week 5. Nullable.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> Date5EndWeek5 {
             get {
@@ -1581,7 +1581,7 @@ namespace Payroll_System.Models {
             set {
                 OnDate5EndWeek5Changing(value);
                 ReportPropertyChanging("Date5EndWeek5");
-                _Date5EndWeek5 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date5EndWeek5");
+                _Date5EndWeek5 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date5EndWeek5");
                 ReportPropertyChanged("Date5EndWeek5");
                 OnDate5EndWeek5Changed();
             }
@@ -1593,7 +1593,7 @@ namespace Payroll_System.Models {
         /// <summary>
         /// Start of the first shift in day slot 6 of week 5. It pairs with Date6EndWeek5.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> Date6StartWeek5 {
             get {
@@ -1602,7 +1602,7 @@ namespace Payroll_System.Models {
             set {
                 OnDate6StartWeek5Changing(value);
                 ReportPropertyChanging("Date6StartWeek5");
-                _Date6StartWeek5 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date6StartWeek5");
+                _Date6StartWeek5 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date6StartWeek5");
                 ReportPropertyChanged("Date6StartWeek5");
                 OnDate6StartWeek5Changed();
             }
@@ -1614,7 +1614,7 @@ namespace Payroll_System.Models {
         /// <summary>
         /// End for day slot 6 of week 5. An equal value still reports a change.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> Date6EndWeek5 {
             get {
@@ -1623,7 +1623,7 @@ namespace Payroll_System.Models {
             set {
                 OnDate6EndWeek5Changing(value);
                 ReportPropertyChanging("Date6EndWeek5");
-                _Date6EndWeek5 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date6EndWeek5");
+                _Date6EndWeek5 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date6EndWeek5");
                 ReportPropertyChanged("Date6EndWeek5");
                 OnDate6EndWeek5Changed();
             }
@@ -1635,7 +1635,7 @@ namespace Payroll_System.Models {
         /// <summary>
         /// Start of the first shift in day slot 7 of week 5. It pairs with Date7EndWeek5.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> Date7StartWeek5 {
             get {
@@ -1644,7 +1644,7 @@ namespace Payroll_System.Models {
             set {
                 OnDate7StartWeek5Changing(value);
                 ReportPropertyChanging("Date7StartWeek5");
-                _Date7StartWeek5 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date7StartWeek5");
+                _Date7StartWeek5 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date7StartWeek5");
                 ReportPropertyChanged("Date7StartWeek5");
                 OnDate7StartWeek5Changed();
             }
@@ -1656,7 +1656,7 @@ namespace Payroll_System.Models {
         /// <summary>
         /// End for day slot 7 of week 5, closing the week 5 block.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> Date7EndWeek5 {
             get {
@@ -1665,7 +1665,7 @@ namespace Payroll_System.Models {
             set {
                 OnDate7EndWeek5Changing(value);
                 ReportPropertyChanging("Date7EndWeek5");
-                _Date7EndWeek5 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date7EndWeek5");
+                _Date7EndWeek5 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date7EndWeek5");
                 ReportPropertyChanged("Date7EndWeek5");
                 OnDate7EndWeek5Changed();
             }
@@ -1678,7 +1678,7 @@ namespace Payroll_System.Models {
         /// Week 6 is the last block. No Week7 member exists, so a row holds at most six weeks of
         /// first shifts.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> Date1StartWeek6 {
             get {
@@ -1687,7 +1687,7 @@ namespace Payroll_System.Models {
             set {
                 OnDate1StartWeek6Changing(value);
                 ReportPropertyChanging("Date1StartWeek6");
-                _Date1StartWeek6 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date1StartWeek6");
+                _Date1StartWeek6 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date1StartWeek6");
                 ReportPropertyChanged("Date1StartWeek6");
                 OnDate1StartWeek6Changed();
             }
@@ -1699,7 +1699,7 @@ namespace Payroll_System.Models {
         /// <summary>
         /// End for day slot 1 of week 6. It pairs with Date1StartWeek6.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> Date1EndWeek6 {
             get {
@@ -1708,7 +1708,7 @@ namespace Payroll_System.Models {
             set {
                 OnDate1EndWeek6Changing(value);
                 ReportPropertyChanging("Date1EndWeek6");
-                _Date1EndWeek6 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date1EndWeek6");
+                _Date1EndWeek6 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date1EndWeek6");
                 ReportPropertyChanged("Date1EndWeek6");
                 OnDate1EndWeek6Changed();
             }
@@ -1720,7 +1720,7 @@ namespace Payroll_System.Models {
         /// <summary>
         /// Start of the first shift in day slot 2 of week 6. It pairs with Date2EndWeek6.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> Date2StartWeek6 {
             get {
@@ -1729,7 +1729,7 @@ namespace Payroll_System.Models {
             set {
                 OnDate2StartWeek6Changing(value);
                 ReportPropertyChanging("Date2StartWeek6");
-                _Date2StartWeek6 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date2StartWeek6");
+                _Date2StartWeek6 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date2StartWeek6");
                 ReportPropertyChanged("Date2StartWeek6");
                 OnDate2StartWeek6Changed();
             }
@@ -1741,7 +1741,7 @@ namespace Payroll_System.Models {
         /// <summary>
         /// End for day slot 2 of week 6. Nullable and independent of its start.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> Date2EndWeek6 {
             get {
@@ -1750,7 +1750,7 @@ namespace Payroll_System.Models {
             set {
                 OnDate2EndWeek6Changing(value);
                 ReportPropertyChanging("Date2EndWeek6");
-                _Date2EndWeek6 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date2EndWeek6");
+                _Date2EndWeek6 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date2EndWeek6");
                 ReportPropertyChanged("Date2EndWeek6");
                 OnDate2EndWeek6Changed();
             }
@@ -1762,7 +1762,7 @@ namespace Payroll_System.Models {
         /// <summary>
         /// Start of the first shift in day slot 3 of week 6. It pairs with Date3EndWeek6.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> Date3StartWeek6 {
             get {
@@ -1771,7 +1771,7 @@ namespace Payroll_System.Models {
             set {
                 OnDate3StartWeek6Changing(value);
                 ReportPropertyChanging("Date3StartWeek6");
-                _Date3StartWeek6 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date3StartWeek6");
+                _Date3StartWeek6 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date3StartWeek6");
                 ReportPropertyChanged("Date3StartWeek6");
                 OnDate3StartWeek6Changed();
             }
@@ -1783,7 +1783,7 @@ namespace Payroll_System.Models {
         /// <summary>
         /// End for day slot 3 of week 6. It is not checked against Date3StartWeek6 here.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> Date3EndWeek6 {
             get {
@@ -1792,7 +1792,7 @@ namespace Payroll_System.Models {
             set {
                 OnDate3EndWeek6Changing(value);
                 ReportPropertyChanging("Date3EndWeek6");
-                _Date3EndWeek6 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date3EndWeek6");
+                _Date3EndWeek6 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date3EndWeek6");
                 ReportPropertyChanged("Date3EndWeek6");
                 OnDate3EndWeek6Changed();
             }
@@ -1804,7 +1804,7 @@ namespace Payroll_System.Models {
         /// <summary>
         /// Start of the first shift in day slot 4 of week 6. It pairs with Date4EndWeek6.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> Date4StartWeek6 {
             get {
@@ -1813,7 +1813,7 @@ namespace Payroll_System.Models {
             set {
                 OnDate4StartWeek6Changing(value);
                 ReportPropertyChanging("Date4StartWeek6");
-                _Date4StartWeek6 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date4StartWeek6");
+                _Date4StartWeek6 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date4StartWeek6");
                 ReportPropertyChanged("Date4StartWeek6");
                 OnDate4StartWeek6Changed();
             }
@@ -1825,7 +1825,7 @@ namespace Payroll_System.Models {
         /// <summary>
         /// End for day slot 4 of week 6. The report name must stay Date4EndWeek6.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> Date4EndWeek6 {
             get {
@@ -1834,7 +1834,7 @@ namespace Payroll_System.Models {
             set {
                 OnDate4EndWeek6Changing(value);
                 ReportPropertyChanging("Date4EndWeek6");
-                _Date4EndWeek6 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date4EndWeek6");
+                _Date4EndWeek6 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date4EndWeek6");
                 ReportPropertyChanged("Date4EndWeek6");
                 OnDate4EndWeek6Changed();
             }
@@ -1846,7 +1846,7 @@ namespace Payroll_System.Models {
         /// <summary>
         /// Start of the first shift in day slot 5 of week 6. It pairs with Date5EndWeek6.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> Date5StartWeek6 {
             get {
@@ -1855,7 +1855,7 @@ namespace Payroll_System.Models {
             set {
                 OnDate5StartWeek6Changing(value);
                 ReportPropertyChanging("Date5StartWeek6");
-                _Date5StartWeek6 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date5StartWeek6");
+                _Date5StartWeek6 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date5StartWeek6");
                 ReportPropertyChanged("Date5StartWeek6");
                 OnDate5StartWeek6Changed();
             }
@@ -1867,7 +1867,7 @@ namespace Payroll_System.Models {
         /// <summary>
         /// End for day slot 5 of week 6. Nullable.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> Date5EndWeek6 {
             get {
@@ -1876,7 +1876,7 @@ namespace Payroll_System.Models {
             set {
                 OnDate5EndWeek6Changing(value);
                 ReportPropertyChanging("Date5EndWeek6");
-                _Date5EndWeek6 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date5EndWeek6");
+                _Date5EndWeek6 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date5EndWeek6");
                 ReportPropertyChanged("Date5EndWeek6");
                 OnDate5EndWeek6Changed();
             }
@@ -1888,7 +1888,7 @@ namespace Payroll_System.Models {
         /// <summary>
         /// Start of the first shift in day slot 6 of week 6. It pairs with Date6EndWeek6.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> Date6StartWeek6 {
             get {
@@ -1897,7 +1897,7 @@ namespace Payroll_System.Models {
             set {
                 OnDate6StartWeek6Changing(value);
                 ReportPropertyChanging("Date6StartWeek6");
-                _Date6StartWeek6 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date6StartWeek6");
+                _Date6StartWeek6 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date6StartWeek6");
                 ReportPropertyChanged("Date6StartWeek6");
                 OnDate6StartWeek6Changed();
             }
@@ -1909,7 +1909,7 @@ namespace Payroll_System.Models {
         /// <summary>
         /// End for day slot 6 of week 6. An equal value still reports a change.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> Date6EndWeek6 {
             get {
@@ -1918,7 +1918,7 @@ namespace Payroll_System.Models {
             set {
                 OnDate6EndWeek6Changing(value);
                 ReportPropertyChanging("Date6EndWeek6");
-                _Date6EndWeek6 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date6EndWeek6");
+                _Date6EndWeek6 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date6EndWeek6");
                 ReportPropertyChanged("Date6EndWeek6");
                 OnDate6EndWeek6Changed();
             }
@@ -1930,7 +1930,7 @@ namespace Payroll_System.Models {
         /// <summary>
         /// Start of the first shift in day slot 7 of week 6. It pairs with Date7EndWeek6.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> Date7StartWeek6 {
             get {
@@ -1939,7 +1939,7 @@ namespace Payroll_System.Models {
             set {
                 OnDate7StartWeek6Changing(value);
                 ReportPropertyChanging("Date7StartWeek6");
-                _Date7StartWeek6 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date7StartWeek6");
+                _Date7StartWeek6 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date7StartWeek6");
                 ReportPropertyChanged("Date7StartWeek6");
                 OnDate7StartWeek6Changed();
             }
@@ -1952,7 +1952,7 @@ namespace Payroll_System.Models {
         /// Last first-shift member. From here on, day slots are named Mon to Sun, not numbered, and
         /// each name ends in Split2.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> Date7EndWeek6 {
             get {
@@ -1961,7 +1961,7 @@ namespace Payroll_System.Models {
             set {
                 OnDate7EndWeek6Changing(value);
                 ReportPropertyChanging("Date7EndWeek6");
-                _Date7EndWeek6 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date7EndWeek6");
+                _Date7EndWeek6 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Date7EndWeek6");
                 ReportPropertyChanged("Date7EndWeek6");
                 OnDate7EndWeek6Changed();
             }
@@ -1975,7 +1975,7 @@ namespace Payroll_System.Models {
         /// SunWeek6EndSplit2, 84 in all, and week 1 here does carry a Week1 suffix, unlike the
         /// first-shift names.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> MonWeek1StartSplit2 {
             get {
@@ -1984,7 +1984,7 @@ namespace Payroll_System.Models {
             set {
                 OnMonWeek1StartSplit2Changing(value);
                 ReportPropertyChanging("MonWeek1StartSplit2");
-                _MonWeek1StartSplit2 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "MonWeek1StartSplit2");
+                _MonWeek1StartSplit2 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "MonWeek1StartSplit2");
                 ReportPropertyChanged("MonWeek1StartSplit2");
                 OnMonWeek1StartSplit2Changed();
             }
@@ -1997,7 +1997,7 @@ namespace Payroll_System.Models {
         /// End of the Monday second shift in week 1. It pairs with MonWeek1StartSplit2 and is set
         /// independently of it.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> MonWeek1EndSplit2 {
             get {
@@ -2006,7 +2006,7 @@ namespace Payroll_System.Models {
             set {
                 OnMonWeek1EndSplit2Changing(value);
                 ReportPropertyChanging("MonWeek1EndSplit2");
-                _MonWeek1EndSplit2 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "MonWeek1EndSplit2");
+                _MonWeek1EndSplit2 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "MonWeek1EndSplit2");
                 ReportPropertyChanged("MonWeek1EndSplit2");
                 OnMonWeek1EndSplit2Changed();
             }
@@ -2018,7 +2018,7 @@ namespace Payroll_System.Models {
         /// <summary>
         /// Start of the Tuesday second shift in week 1. It pairs with TueWeek1EndSplit2.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> TueWeek1StartSplit2 {
             get {
@@ -2027,7 +2027,7 @@ namespace Payroll_System.Models {
             set {
                 OnTueWeek1StartSplit2Changing(value);
                 ReportPropertyChanging("TueWeek1StartSplit2");
-                _TueWeek1StartSplit2 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "TueWeek1StartSplit2");
+                _TueWeek1StartSplit2 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "TueWeek1StartSplit2");
                 ReportPropertyChanged("TueWeek1StartSplit2");
                 OnTueWeek1StartSplit2Changed();
             }
@@ -2039,7 +2039,7 @@ namespace Payroll_System.Models {
         /// <summary>
         /// End of the Tuesday second shift in week 1. Nullable, with no ordering check here.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> TueWeek1EndSplit2 {
             get {
@@ -2048,7 +2048,7 @@ namespace Payroll_System.Models {
             set {
                 OnTueWeek1EndSplit2Changing(value);
                 ReportPropertyChanging("TueWeek1EndSplit2");
-                _TueWeek1EndSplit2 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "TueWeek1EndSplit2");
+                _TueWeek1EndSplit2 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "TueWeek1EndSplit2");
                 ReportPropertyChanged("TueWeek1EndSplit2");
                 OnTueWeek1EndSplit2Changed();
             }
@@ -2060,7 +2060,7 @@ namespace Payroll_System.Models {
         /// <summary>
         /// Start of the Wednesday second shift in week 1. It pairs with WedWeek1EndSplit2.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> WedWeek1StartSplit2 {
             get {
@@ -2069,7 +2069,7 @@ namespace Payroll_System.Models {
             set {
                 OnWedWeek1StartSplit2Changing(value);
                 ReportPropertyChanging("WedWeek1StartSplit2");
-                _WedWeek1StartSplit2 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "WedWeek1StartSplit2");
+                _WedWeek1StartSplit2 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "WedWeek1StartSplit2");
                 ReportPropertyChanged("WedWeek1StartSplit2");
                 OnWedWeek1StartSplit2Changed();
             }
@@ -2081,7 +2081,7 @@ namespace Payroll_System.Models {
         /// <summary>
         /// End of the Wednesday second shift in week 1. Nullable.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> WedWeek1EndSplit2 {
             get {
@@ -2090,7 +2090,7 @@ namespace Payroll_System.Models {
             set {
                 OnWedWeek1EndSplit2Changing(value);
                 ReportPropertyChanging("WedWeek1EndSplit2");
-                _WedWeek1EndSplit2 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "WedWeek1EndSplit2");
+                _WedWeek1EndSplit2 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "WedWeek1EndSplit2");
                 ReportPropertyChanged("WedWeek1EndSplit2");
                 OnWedWeek1EndSplit2Changed();
             }
@@ -2102,7 +2102,7 @@ namespace Payroll_System.Models {
         /// <summary>
         /// Start of the Thursday second shift in week 1. It pairs with ThuWeek1EndSplit2.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> ThuWeek1StartSplit2 {
             get {
@@ -2111,7 +2111,7 @@ namespace Payroll_System.Models {
             set {
                 OnThuWeek1StartSplit2Changing(value);
                 ReportPropertyChanging("ThuWeek1StartSplit2");
-                _ThuWeek1StartSplit2 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "ThuWeek1StartSplit2");
+                _ThuWeek1StartSplit2 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "ThuWeek1StartSplit2");
                 ReportPropertyChanged("ThuWeek1StartSplit2");
                 OnThuWeek1StartSplit2Changed();
             }
@@ -2124,7 +2124,7 @@ namespace Payroll_System.Models {
         /// End of the Thursday second shift in week 1. The report name must match the property
         /// name.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> ThuWeek1EndSplit2 {
             get {
@@ -2133,7 +2133,7 @@ namespace Payroll_System.Models {
             set {
                 OnThuWeek1EndSplit2Changing(value);
                 ReportPropertyChanging("ThuWeek1EndSplit2");
-                _ThuWeek1EndSplit2 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "ThuWeek1EndSplit2");
+                _ThuWeek1EndSplit2 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "ThuWeek1EndSplit2");
                 ReportPropertyChanged("ThuWeek1EndSplit2");
                 OnThuWeek1EndSplit2Changed();
             }
@@ -2145,7 +2145,7 @@ namespace Payroll_System.Models {
         /// <summary>
         /// Start of the Friday second shift in week 1. It pairs with FriWeek1EndSplit2.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> FriWeek1StartSplit2 {
             get {
@@ -2154,7 +2154,7 @@ namespace Payroll_System.Models {
             set {
                 OnFriWeek1StartSplit2Changing(value);
                 ReportPropertyChanging("FriWeek1StartSplit2");
-                _FriWeek1StartSplit2 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "FriWeek1StartSplit2");
+                _FriWeek1StartSplit2 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "FriWeek1StartSplit2");
                 ReportPropertyChanged("FriWeek1StartSplit2");
                 OnFriWeek1StartSplit2Changed();
             }
@@ -2166,7 +2166,7 @@ namespace Payroll_System.Models {
         /// <summary>
         /// End of the Friday second shift in week 1. An equal value still reports a change.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> FriWeek1EndSplit2 {
             get {
@@ -2175,7 +2175,7 @@ namespace Payroll_System.Models {
             set {
                 OnFriWeek1EndSplit2Changing(value);
                 ReportPropertyChanging("FriWeek1EndSplit2");
-                _FriWeek1EndSplit2 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "FriWeek1EndSplit2");
+                _FriWeek1EndSplit2 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "FriWeek1EndSplit2");
                 ReportPropertyChanged("FriWeek1EndSplit2");
                 OnFriWeek1EndSplit2Changed();
             }
@@ -2187,7 +2187,7 @@ namespace Payroll_System.Models {
         /// <summary>
         /// Start of the Saturday second shift in week 1. It pairs with SatWeek1EndSplit2.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> SatWeek1StartSplit2 {
             get {
@@ -2196,7 +2196,7 @@ namespace Payroll_System.Models {
             set {
                 OnSatWeek1StartSplit2Changing(value);
                 ReportPropertyChanging("SatWeek1StartSplit2");
-                _SatWeek1StartSplit2 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "SatWeek1StartSplit2");
+                _SatWeek1StartSplit2 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "SatWeek1StartSplit2");
                 ReportPropertyChanged("SatWeek1StartSplit2");
                 OnSatWeek1StartSplit2Changed();
             }
@@ -2208,7 +2208,7 @@ namespace Payroll_System.Models {
         /// <summary>
         /// End of the Saturday second shift in week 1. Nullable.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> SatWeek1EndSplit2 {
             get {
@@ -2217,7 +2217,7 @@ namespace Payroll_System.Models {
             set {
                 OnSatWeek1EndSplit2Changing(value);
                 ReportPropertyChanging("SatWeek1EndSplit2");
-                _SatWeek1EndSplit2 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "SatWeek1EndSplit2");
+                _SatWeek1EndSplit2 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "SatWeek1EndSplit2");
                 ReportPropertyChanged("SatWeek1EndSplit2");
                 OnSatWeek1EndSplit2Changed();
             }
@@ -2229,7 +2229,7 @@ namespace Payroll_System.Models {
         /// <summary>
         /// Start of the Sunday second shift in week 1. It pairs with SunWeek1EndSplit2.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> SunWeek1StartSplit2 {
             get {
@@ -2238,7 +2238,7 @@ namespace Payroll_System.Models {
             set {
                 OnSunWeek1StartSplit2Changing(value);
                 ReportPropertyChanging("SunWeek1StartSplit2");
-                _SunWeek1StartSplit2 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "SunWeek1StartSplit2");
+                _SunWeek1StartSplit2 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "SunWeek1StartSplit2");
                 ReportPropertyChanged("SunWeek1StartSplit2");
                 OnSunWeek1StartSplit2Changed();
             }
@@ -2250,7 +2250,7 @@ namespace Payroll_System.Models {
         /// <summary>
         /// End of the Sunday second shift in week 1, closing the week 1 split block.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> SunWeek1EndSplit2 {
             get {
@@ -2259,7 +2259,7 @@ namespace Payroll_System.Models {
             set {
                 OnSunWeek1EndSplit2Changing(value);
                 ReportPropertyChanging("SunWeek1EndSplit2");
-                _SunWeek1EndSplit2 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "SunWeek1EndSplit2");
+                _SunWeek1EndSplit2 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "SunWeek1EndSplit2");
                 ReportPropertyChanged("SunWeek1EndSplit2");
                 OnSunWeek1EndSplit2Changed();
             }
@@ -2272,7 +2272,7 @@ namespace Payroll_System.Models {
         /// Week 2 second shifts begin with Monday: MonWeek2StartSplit2 to SunWeek2EndSplit2. The
         /// first shifts for that week are the Date1..Date7 members suffixed Week2.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> MonWeek2StartSplit2 {
             get {
@@ -2281,7 +2281,7 @@ namespace Payroll_System.Models {
             set {
                 OnMonWeek2StartSplit2Changing(value);
                 ReportPropertyChanging("MonWeek2StartSplit2");
-                _MonWeek2StartSplit2 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "MonWeek2StartSplit2");
+                _MonWeek2StartSplit2 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "MonWeek2StartSplit2");
                 ReportPropertyChanged("MonWeek2StartSplit2");
                 OnMonWeek2StartSplit2Changed();
             }
@@ -2293,7 +2293,7 @@ namespace Payroll_System.Models {
         /// <summary>
         /// End of the Monday second shift in week 2. It pairs with MonWeek2StartSplit2.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> MonWeek2EndSplit2 {
             get {
@@ -2302,7 +2302,7 @@ namespace Payroll_System.Models {
             set {
                 OnMonWeek2EndSplit2Changing(value);
                 ReportPropertyChanging("MonWeek2EndSplit2");
-                _MonWeek2EndSplit2 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "MonWeek2EndSplit2");
+                _MonWeek2EndSplit2 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "MonWeek2EndSplit2");
                 ReportPropertyChanged("MonWeek2EndSplit2");
                 OnMonWeek2EndSplit2Changed();
             }
@@ -2314,7 +2314,7 @@ namespace Payroll_System.Models {
         /// <summary>
         /// Start of the Tuesday second shift in week 2. It pairs with TueWeek2EndSplit2.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> TueWeek2StartSplit2 {
             get {
@@ -2323,7 +2323,7 @@ namespace Payroll_System.Models {
             set {
                 OnTueWeek2StartSplit2Changing(value);
                 ReportPropertyChanging("TueWeek2StartSplit2");
-                _TueWeek2StartSplit2 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "TueWeek2StartSplit2");
+                _TueWeek2StartSplit2 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "TueWeek2StartSplit2");
                 ReportPropertyChanged("TueWeek2StartSplit2");
                 OnTueWeek2StartSplit2Changed();
             }
@@ -2335,7 +2335,7 @@ namespace Payroll_System.Models {
         /// <summary>
         /// End of the Tuesday second shift in week 2. Nullable and set on its own.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> TueWeek2EndSplit2 {
             get {
@@ -2344,7 +2344,7 @@ namespace Payroll_System.Models {
             set {
                 OnTueWeek2EndSplit2Changing(value);
                 ReportPropertyChanging("TueWeek2EndSplit2");
-                _TueWeek2EndSplit2 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "TueWeek2EndSplit2");
+                _TueWeek2EndSplit2 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "TueWeek2EndSplit2");
                 ReportPropertyChanged("TueWeek2EndSplit2");
                 OnTueWeek2EndSplit2Changed();
             }
@@ -2356,7 +2356,7 @@ namespace Payroll_System.Models {
         /// <summary>
         /// Start of the Wednesday second shift in week 2. It pairs with WedWeek2EndSplit2.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> WedWeek2StartSplit2 {
             get {
@@ -2365,7 +2365,7 @@ namespace Payroll_System.Models {
             set {
                 OnWedWeek2StartSplit2Changing(value);
                 ReportPropertyChanging("WedWeek2StartSplit2");
-                _WedWeek2StartSplit2 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "WedWeek2StartSplit2");
+                _WedWeek2StartSplit2 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "WedWeek2StartSplit2");
                 ReportPropertyChanged("WedWeek2StartSplit2");
                 OnWedWeek2StartSplit2Changed();
             }
@@ -2377,7 +2377,7 @@ namespace Payroll_System.Models {
         /// <summary>
         /// End of the Wednesday second shift in week 2. Nullable.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> WedWeek2EndSplit2 {
             get {
@@ -2386,7 +2386,7 @@ namespace Payroll_System.Models {
             set {
                 OnWedWeek2EndSplit2Changing(value);
                 ReportPropertyChanging("WedWeek2EndSplit2");
-                _WedWeek2EndSplit2 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "WedWeek2EndSplit2");
+                _WedWeek2EndSplit2 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "WedWeek2EndSplit2");
                 ReportPropertyChanged("WedWeek2EndSplit2");
                 OnWedWeek2EndSplit2Changed();
             }
@@ -2398,7 +2398,7 @@ namespace Payroll_System.Models {
         /// <summary>
         /// Start of the Thursday second shift in week 2. It pairs with ThuWeek2EndSplit2.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> ThuWeek2StartSplit2 {
             get {
@@ -2407,7 +2407,7 @@ namespace Payroll_System.Models {
             set {
                 OnThuWeek2StartSplit2Changing(value);
                 ReportPropertyChanging("ThuWeek2StartSplit2");
-                _ThuWeek2StartSplit2 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "ThuWeek2StartSplit2");
+                _ThuWeek2StartSplit2 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "ThuWeek2StartSplit2");
                 ReportPropertyChanged("ThuWeek2StartSplit2");
                 OnThuWeek2StartSplit2Changed();
             }
@@ -2420,7 +2420,7 @@ namespace Payroll_System.Models {
         /// End of the Thursday second shift in week 2. The report name must match the property
         /// name.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> ThuWeek2EndSplit2 {
             get {
@@ -2429,7 +2429,7 @@ namespace Payroll_System.Models {
             set {
                 OnThuWeek2EndSplit2Changing(value);
                 ReportPropertyChanging("ThuWeek2EndSplit2");
-                _ThuWeek2EndSplit2 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "ThuWeek2EndSplit2");
+                _ThuWeek2EndSplit2 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "ThuWeek2EndSplit2");
                 ReportPropertyChanged("ThuWeek2EndSplit2");
                 OnThuWeek2EndSplit2Changed();
             }
@@ -2441,7 +2441,7 @@ namespace Payroll_System.Models {
         /// <summary>
         /// Start of the Friday second shift in week 2. It pairs with FriWeek2EndSplit2.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> FriWeek2StartSplit2 {
             get {
@@ -2450,7 +2450,7 @@ namespace Payroll_System.Models {
             set {
                 OnFriWeek2StartSplit2Changing(value);
                 ReportPropertyChanging("FriWeek2StartSplit2");
-                _FriWeek2StartSplit2 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "FriWeek2StartSplit2");
+                _FriWeek2StartSplit2 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "FriWeek2StartSplit2");
                 ReportPropertyChanged("FriWeek2StartSplit2");
                 OnFriWeek2StartSplit2Changed();
             }
@@ -2462,7 +2462,7 @@ namespace Payroll_System.Models {
         /// <summary>
         /// End of the Friday second shift in week 2. An equal value still reports a change.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> FriWeek2EndSplit2 {
             get {
@@ -2471,7 +2471,7 @@ namespace Payroll_System.Models {
             set {
                 OnFriWeek2EndSplit2Changing(value);
                 ReportPropertyChanging("FriWeek2EndSplit2");
-                _FriWeek2EndSplit2 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "FriWeek2EndSplit2");
+                _FriWeek2EndSplit2 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "FriWeek2EndSplit2");
                 ReportPropertyChanged("FriWeek2EndSplit2");
                 OnFriWeek2EndSplit2Changed();
             }
@@ -2483,7 +2483,7 @@ namespace Payroll_System.Models {
         /// <summary>
         /// Start of the Saturday second shift in week 2. It pairs with SatWeek2EndSplit2.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> SatWeek2StartSplit2 {
             get {
@@ -2492,7 +2492,7 @@ namespace Payroll_System.Models {
             set {
                 OnSatWeek2StartSplit2Changing(value);
                 ReportPropertyChanging("SatWeek2StartSplit2");
-                _SatWeek2StartSplit2 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "SatWeek2StartSplit2");
+                _SatWeek2StartSplit2 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "SatWeek2StartSplit2");
                 ReportPropertyChanged("SatWeek2StartSplit2");
                 OnSatWeek2StartSplit2Changed();
             }
@@ -2504,7 +2504,7 @@ namespace Payroll_System.Models {
         /// <summary>
         /// End of the Saturday second shift in week 2. Nullable.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> SatWeek2EndSplit2 {
             get {
@@ -2513,7 +2513,7 @@ namespace Payroll_System.Models {
             set {
                 OnSatWeek2EndSplit2Changing(value);
                 ReportPropertyChanging("SatWeek2EndSplit2");
-                _SatWeek2EndSplit2 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "SatWeek2EndSplit2");
+                _SatWeek2EndSplit2 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "SatWeek2EndSplit2");
                 ReportPropertyChanged("SatWeek2EndSplit2");
                 OnSatWeek2EndSplit2Changed();
             }
@@ -2525,7 +2525,7 @@ namespace Payroll_System.Models {
         /// <summary>
         /// Start of the Sunday second shift in week 2. It pairs with SunWeek2EndSplit2.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> SunWeek2StartSplit2 {
             get {
@@ -2534,7 +2534,7 @@ namespace Payroll_System.Models {
             set {
                 OnSunWeek2StartSplit2Changing(value);
                 ReportPropertyChanging("SunWeek2StartSplit2");
-                _SunWeek2StartSplit2 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "SunWeek2StartSplit2");
+                _SunWeek2StartSplit2 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "SunWeek2StartSplit2");
                 ReportPropertyChanged("SunWeek2StartSplit2");
                 OnSunWeek2StartSplit2Changed();
             }
@@ -2546,7 +2546,7 @@ namespace Payroll_System.Models {
         /// <summary>
         /// End of the Sunday second shift in week 2, closing that block.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> SunWeek2EndSplit2 {
             get {
@@ -2555,7 +2555,7 @@ namespace Payroll_System.Models {
             set {
                 OnSunWeek2EndSplit2Changing(value);
                 ReportPropertyChanging("SunWeek2EndSplit2");
-                _SunWeek2EndSplit2 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "SunWeek2EndSplit2");
+                _SunWeek2EndSplit2 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "SunWeek2EndSplit2");
                 ReportPropertyChanged("SunWeek2EndSplit2");
                 OnSunWeek2EndSplit2Changed();
             }
@@ -2568,7 +2568,7 @@ namespace Payroll_System.Models {
         /// Week 3 second shifts begin with Monday. The first shifts for this week carry the Week3
         /// suffix.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> MonWeek3StartSplit2 {
             get {
@@ -2577,7 +2577,7 @@ namespace Payroll_System.Models {
             set {
                 OnMonWeek3StartSplit2Changing(value);
                 ReportPropertyChanging("MonWeek3StartSplit2");
-                _MonWeek3StartSplit2 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "MonWeek3StartSplit2");
+                _MonWeek3StartSplit2 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "MonWeek3StartSplit2");
                 ReportPropertyChanged("MonWeek3StartSplit2");
                 OnMonWeek3StartSplit2Changed();
             }
@@ -2589,7 +2589,7 @@ namespace Payroll_System.Models {
         /// <summary>
         /// End of the Monday second shift in week 3. It pairs with MonWeek3StartSplit2.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> MonWeek3EndSplit2 {
             get {
@@ -2598,7 +2598,7 @@ namespace Payroll_System.Models {
             set {
                 OnMonWeek3EndSplit2Changing(value);
                 ReportPropertyChanging("MonWeek3EndSplit2");
-                _MonWeek3EndSplit2 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "MonWeek3EndSplit2");
+                _MonWeek3EndSplit2 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "MonWeek3EndSplit2");
                 ReportPropertyChanged("MonWeek3EndSplit2");
                 OnMonWeek3EndSplit2Changed();
             }
@@ -2610,7 +2610,7 @@ namespace Payroll_System.Models {
         /// <summary>
         /// Start of the Tuesday second shift in week 3. It pairs with TueWeek3EndSplit2.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> TueWeek3StartSplit2 {
             get {
@@ -2619,7 +2619,7 @@ namespace Payroll_System.Models {
             set {
                 OnTueWeek3StartSplit2Changing(value);
                 ReportPropertyChanging("TueWeek3StartSplit2");
-                _TueWeek3StartSplit2 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "TueWeek3StartSplit2");
+                _TueWeek3StartSplit2 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "TueWeek3StartSplit2");
                 ReportPropertyChanged("TueWeek3StartSplit2");
                 OnTueWeek3StartSplit2Changed();
             }
@@ -2631,7 +2631,7 @@ namespace Payroll_System.Models {
         /// <summary>
         /// End of the Tuesday second shift in week 3. Nullable.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> TueWeek3EndSplit2 {
             get {
@@ -2640,7 +2640,7 @@ namespace Payroll_System.Models {
             set {
                 OnTueWeek3EndSplit2Changing(value);
                 ReportPropertyChanging("TueWeek3EndSplit2");
-                _TueWeek3EndSplit2 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "TueWeek3EndSplit2");
+                _TueWeek3EndSplit2 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "TueWeek3EndSplit2");
                 ReportPropertyChanged("TueWeek3EndSplit2");
                 OnTueWeek3EndSplit2Changed();
             }
@@ -2652,7 +2652,7 @@ namespace Payroll_System.Models {
         /// <summary>
         /// Start of the Wednesday second shift in week 3. It pairs with WedWeek3EndSplit2.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> WedWeek3StartSplit2 {
             get {
@@ -2661,7 +2661,7 @@ namespace Payroll_System.Models {
             set {
                 OnWedWeek3StartSplit2Changing(value);
                 ReportPropertyChanging("WedWeek3StartSplit2");
-                _WedWeek3StartSplit2 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "WedWeek3StartSplit2");
+                _WedWeek3StartSplit2 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "WedWeek3StartSplit2");
                 ReportPropertyChanged("WedWeek3StartSplit2");
                 OnWedWeek3StartSplit2Changed();
             }
@@ -2673,7 +2673,7 @@ namespace Payroll_System.Models {
         /// <summary>
         /// End of the Wednesday second shift in week 3. Not checked against its start here.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> WedWeek3EndSplit2 {
             get {
@@ -2682,7 +2682,7 @@ namespace Payroll_System.Models {
             set {
                 OnWedWeek3EndSplit2Changing(value);
                 ReportPropertyChanging("WedWeek3EndSplit2");
-                _WedWeek3EndSplit2 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "WedWeek3EndSplit2");
+                _WedWeek3EndSplit2 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "WedWeek3EndSplit2");
                 ReportPropertyChanged("WedWeek3EndSplit2");
                 OnWedWeek3EndSplit2Changed();
             }
@@ -2694,7 +2694,7 @@ namespace Payroll_System.Models {
         /// <summary>
         /// Start of the Thursday second shift in week 3. It pairs with ThuWeek3EndSplit2.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> ThuWeek3StartSplit2 {
             get {
@@ -2703,7 +2703,7 @@ namespace Payroll_System.Models {
             set {
                 OnThuWeek3StartSplit2Changing(value);
                 ReportPropertyChanging("ThuWeek3StartSplit2");
-                _ThuWeek3StartSplit2 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "ThuWeek3StartSplit2");
+                _ThuWeek3StartSplit2 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "ThuWeek3StartSplit2");
                 ReportPropertyChanged("ThuWeek3StartSplit2");
                 OnThuWeek3StartSplit2Changed();
             }
@@ -2716,7 +2716,7 @@ namespace Payroll_System.Models {
         /// End of the Thursday second shift in week 3. The report name must match the property
         /// name.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> ThuWeek3EndSplit2 {
             get {
@@ -2725,7 +2725,7 @@ namespace Payroll_System.Models {
             set {
                 OnThuWeek3EndSplit2Changing(value);
                 ReportPropertyChanging("ThuWeek3EndSplit2");
-                _ThuWeek3EndSplit2 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "ThuWeek3EndSplit2");
+                _ThuWeek3EndSplit2 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "ThuWeek3EndSplit2");
                 ReportPropertyChanged("ThuWeek3EndSplit2");
                 OnThuWeek3EndSplit2Changed();
             }
@@ -2737,7 +2737,7 @@ namespace Payroll_System.Models {
         /// <summary>
         /// Start of the Friday second shift in week 3. It pairs with FriWeek3EndSplit2.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> FriWeek3StartSplit2 {
             get {
@@ -2746,7 +2746,7 @@ namespace Payroll_System.Models {
             set {
                 OnFriWeek3StartSplit2Changing(value);
                 ReportPropertyChanging("FriWeek3StartSplit2");
-                _FriWeek3StartSplit2 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "FriWeek3StartSplit2");
+                _FriWeek3StartSplit2 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "FriWeek3StartSplit2");
                 ReportPropertyChanged("FriWeek3StartSplit2");
                 OnFriWeek3StartSplit2Changed();
             }
@@ -2758,7 +2758,7 @@ namespace Payroll_System.Models {
         /// <summary>
         /// End of the Friday second shift in week 3. An equal value still reports a change.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> FriWeek3EndSplit2 {
             get {
@@ -2767,7 +2767,7 @@ namespace Payroll_System.Models {
             set {
                 OnFriWeek3EndSplit2Changing(value);
                 ReportPropertyChanging("FriWeek3EndSplit2");
-                _FriWeek3EndSplit2 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "FriWeek3EndSplit2");
+                _FriWeek3EndSplit2 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "FriWeek3EndSplit2");
                 ReportPropertyChanged("FriWeek3EndSplit2");
                 OnFriWeek3EndSplit2Changed();
             }
@@ -2779,7 +2779,7 @@ namespace Payroll_System.Models {
         /// <summary>
         /// Start of the Saturday second shift in week 3. It pairs with SatWeek3EndSplit2.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> SatWeek3StartSplit2 {
             get {
@@ -2788,7 +2788,7 @@ namespace Payroll_System.Models {
             set {
                 OnSatWeek3StartSplit2Changing(value);
                 ReportPropertyChanging("SatWeek3StartSplit2");
-                _SatWeek3StartSplit2 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "SatWeek3StartSplit2");
+                _SatWeek3StartSplit2 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "SatWeek3StartSplit2");
                 ReportPropertyChanged("SatWeek3StartSplit2");
                 OnSatWeek3StartSplit2Changed();
             }
@@ -2800,7 +2800,7 @@ namespace Payroll_System.Models {
         /// <summary>
         /// End of the Saturday second shift in week 3. Nullable.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> SatWeek3EndSplit2 {
             get {
@@ -2809,7 +2809,7 @@ namespace Payroll_System.Models {
             set {
                 OnSatWeek3EndSplit2Changing(value);
                 ReportPropertyChanging("SatWeek3EndSplit2");
-                _SatWeek3EndSplit2 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "SatWeek3EndSplit2");
+                _SatWeek3EndSplit2 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "SatWeek3EndSplit2");
                 ReportPropertyChanged("SatWeek3EndSplit2");
                 OnSatWeek3EndSplit2Changed();
             }
@@ -2821,7 +2821,7 @@ namespace Payroll_System.Models {
         /// <summary>
         /// Start of the Sunday second shift in week 3. It pairs with SunWeek3EndSplit2.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> SunWeek3StartSplit2 {
             get {
@@ -2830,7 +2830,7 @@ namespace Payroll_System.Models {
             set {
                 OnSunWeek3StartSplit2Changing(value);
                 ReportPropertyChanging("SunWeek3StartSplit2");
-                _SunWeek3StartSplit2 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "SunWeek3StartSplit2");
+                _SunWeek3StartSplit2 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "SunWeek3StartSplit2");
                 ReportPropertyChanged("SunWeek3StartSplit2");
                 OnSunWeek3StartSplit2Changed();
             }
@@ -2842,7 +2842,7 @@ namespace Payroll_System.Models {
         /// <summary>
         /// End of the Sunday second shift in week 3, closing that block.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> SunWeek3EndSplit2 {
             get {
@@ -2851,7 +2851,7 @@ namespace Payroll_System.Models {
             set {
                 OnSunWeek3EndSplit2Changing(value);
                 ReportPropertyChanging("SunWeek3EndSplit2");
-                _SunWeek3EndSplit2 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "SunWeek3EndSplit2");
+                _SunWeek3EndSplit2 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "SunWeek3EndSplit2");
                 ReportPropertyChanged("SunWeek3EndSplit2");
                 OnSunWeek3EndSplit2Changed();
             }
@@ -2864,7 +2864,7 @@ namespace Payroll_System.Models {
         /// Week 4 second shifts begin with Monday. The first shifts for this week carry the Week4
         /// suffix.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> MonWeek4StartSplit2 {
             get {
@@ -2873,7 +2873,7 @@ namespace Payroll_System.Models {
             set {
                 OnMonWeek4StartSplit2Changing(value);
                 ReportPropertyChanging("MonWeek4StartSplit2");
-                _MonWeek4StartSplit2 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "MonWeek4StartSplit2");
+                _MonWeek4StartSplit2 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "MonWeek4StartSplit2");
                 ReportPropertyChanged("MonWeek4StartSplit2");
                 OnMonWeek4StartSplit2Changed();
             }
@@ -2885,7 +2885,7 @@ namespace Payroll_System.Models {
         /// <summary>
         /// End of the Monday second shift in week 4. It pairs with MonWeek4StartSplit2.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> MonWeek4EndSplit2 {
             get {
@@ -2894,7 +2894,7 @@ namespace Payroll_System.Models {
             set {
                 OnMonWeek4EndSplit2Changing(value);
                 ReportPropertyChanging("MonWeek4EndSplit2");
-                _MonWeek4EndSplit2 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "MonWeek4EndSplit2");
+                _MonWeek4EndSplit2 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "MonWeek4EndSplit2");
                 ReportPropertyChanged("MonWeek4EndSplit2");
                 OnMonWeek4EndSplit2Changed();
             }
@@ -2906,7 +2906,7 @@ namespace Payroll_System.Models {
         /// <summary>
         /// Start of the Tuesday second shift in week 4. It pairs with TueWeek4EndSplit2.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> TueWeek4StartSplit2 {
             get {
@@ -2915,7 +2915,7 @@ namespace Payroll_System.Models {
             set {
                 OnTueWeek4StartSplit2Changing(value);
                 ReportPropertyChanging("TueWeek4StartSplit2");
-                _TueWeek4StartSplit2 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "TueWeek4StartSplit2");
+                _TueWeek4StartSplit2 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "TueWeek4StartSplit2");
                 ReportPropertyChanged("TueWeek4StartSplit2");
                 OnTueWeek4StartSplit2Changed();
             }
@@ -2927,7 +2927,7 @@ namespace Payroll_System.Models {
         /// <summary>
         /// End of the Tuesday second shift in week 4. Nullable.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> TueWeek4EndSplit2 {
             get {
@@ -2936,7 +2936,7 @@ namespace Payroll_System.Models {
             set {
                 OnTueWeek4EndSplit2Changing(value);
                 ReportPropertyChanging("TueWeek4EndSplit2");
-                _TueWeek4EndSplit2 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "TueWeek4EndSplit2");
+                _TueWeek4EndSplit2 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "TueWeek4EndSplit2");
                 ReportPropertyChanged("TueWeek4EndSplit2");
                 OnTueWeek4EndSplit2Changed();
             }
@@ -2948,7 +2948,7 @@ namespace Payroll_System.Models {
         /// <summary>
         /// Start of the Wednesday second shift in week 4. It pairs with WedWeek4EndSplit2.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> WedWeek4StartSplit2 {
             get {
@@ -2957,7 +2957,7 @@ namespace Payroll_System.Models {
             set {
                 OnWedWeek4StartSplit2Changing(value);
                 ReportPropertyChanging("WedWeek4StartSplit2");
-                _WedWeek4StartSplit2 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "WedWeek4StartSplit2");
+                _WedWeek4StartSplit2 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "WedWeek4StartSplit2");
                 ReportPropertyChanged("WedWeek4StartSplit2");
                 OnWedWeek4StartSplit2Changed();
             }
@@ -2969,7 +2969,7 @@ namespace Payroll_System.Models {
         /// <summary>
         /// End of the Wednesday second shift in week 4. Not checked against its start here.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> WedWeek4EndSplit2 {
             get {
@@ -2978,7 +2978,7 @@ namespace Payroll_System.Models {
             set {
                 OnWedWeek4EndSplit2Changing(value);
                 ReportPropertyChanging("WedWeek4EndSplit2");
-                _WedWeek4EndSplit2 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "WedWeek4EndSplit2");
+                _WedWeek4EndSplit2 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "WedWeek4EndSplit2");
                 ReportPropertyChanged("WedWeek4EndSplit2");
                 OnWedWeek4EndSplit2Changed();
             }
@@ -2990,7 +2990,7 @@ namespace Payroll_System.Models {
         /// <summary>
         /// Start of the Thursday second shift in week 4. It pairs with ThuWeek4EndSplit2.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> ThuWeek4StartSplit2 {
             get {
@@ -2999,7 +2999,7 @@ namespace Payroll_System.Models {
             set {
                 OnThuWeek4StartSplit2Changing(value);
                 ReportPropertyChanging("ThuWeek4StartSplit2");
-                _ThuWeek4StartSplit2 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "ThuWeek4StartSplit2");
+                _ThuWeek4StartSplit2 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "ThuWeek4StartSplit2");
                 ReportPropertyChanged("ThuWeek4StartSplit2");
                 OnThuWeek4StartSplit2Changed();
             }
@@ -3012,7 +3012,7 @@ namespace Payroll_System.Models {
         /// End of the Thursday second shift in week 4. The report name must match the property
         /// name.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> ThuWeek4EndSplit2 {
             get {
@@ -3021,7 +3021,7 @@ namespace Payroll_System.Models {
             set {
                 OnThuWeek4EndSplit2Changing(value);
                 ReportPropertyChanging("ThuWeek4EndSplit2");
-                _ThuWeek4EndSplit2 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "ThuWeek4EndSplit2");
+                _ThuWeek4EndSplit2 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "ThuWeek4EndSplit2");
                 ReportPropertyChanged("ThuWeek4EndSplit2");
                 OnThuWeek4EndSplit2Changed();
             }
@@ -3033,7 +3033,7 @@ namespace Payroll_System.Models {
         /// <summary>
         /// Start of the Friday second shift in week 4. It pairs with FriWeek4EndSplit2.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> FriWeek4StartSplit2 {
             get {
@@ -3042,7 +3042,7 @@ namespace Payroll_System.Models {
             set {
                 OnFriWeek4StartSplit2Changing(value);
                 ReportPropertyChanging("FriWeek4StartSplit2");
-                _FriWeek4StartSplit2 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "FriWeek4StartSplit2");
+                _FriWeek4StartSplit2 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "FriWeek4StartSplit2");
                 ReportPropertyChanged("FriWeek4StartSplit2");
                 OnFriWeek4StartSplit2Changed();
             }
@@ -3054,7 +3054,7 @@ namespace Payroll_System.Models {
         /// <summary>
         /// End of the Friday second shift in week 4. An equal value still reports a change.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> FriWeek4EndSplit2 {
             get {
@@ -3063,7 +3063,7 @@ namespace Payroll_System.Models {
             set {
                 OnFriWeek4EndSplit2Changing(value);
                 ReportPropertyChanging("FriWeek4EndSplit2");
-                _FriWeek4EndSplit2 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "FriWeek4EndSplit2");
+                _FriWeek4EndSplit2 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "FriWeek4EndSplit2");
                 ReportPropertyChanged("FriWeek4EndSplit2");
                 OnFriWeek4EndSplit2Changed();
             }
@@ -3075,7 +3075,7 @@ namespace Payroll_System.Models {
         /// <summary>
         /// Start of the Saturday second shift in week 4. It pairs with SatWeek4EndSplit2.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> SatWeek4StartSplit2 {
             get {
@@ -3084,7 +3084,7 @@ namespace Payroll_System.Models {
             set {
                 OnSatWeek4StartSplit2Changing(value);
                 ReportPropertyChanging("SatWeek4StartSplit2");
-                _SatWeek4StartSplit2 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "SatWeek4StartSplit2");
+                _SatWeek4StartSplit2 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "SatWeek4StartSplit2");
                 ReportPropertyChanged("SatWeek4StartSplit2");
                 OnSatWeek4StartSplit2Changed();
             }
@@ -3096,7 +3096,7 @@ namespace Payroll_System.Models {
         /// <summary>
         /// End of the Saturday second shift in week 4. Nullable.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> SatWeek4EndSplit2 {
             get {
@@ -3105,7 +3105,7 @@ namespace Payroll_System.Models {
             set {
                 OnSatWeek4EndSplit2Changing(value);
                 ReportPropertyChanging("SatWeek4EndSplit2");
-                _SatWeek4EndSplit2 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "SatWeek4EndSplit2");
+                _SatWeek4EndSplit2 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "SatWeek4EndSplit2");
                 ReportPropertyChanged("SatWeek4EndSplit2");
                 OnSatWeek4EndSplit2Changed();
             }
@@ -3117,7 +3117,7 @@ namespace Payroll_System.Models {
         /// <summary>
         /// Start of the Sunday second shift in week 4. It pairs with SunWeek4EndSplit2.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> SunWeek4StartSplit2 {
             get {
@@ -3126,7 +3126,7 @@ namespace Payroll_System.Models {
             set {
                 OnSunWeek4StartSplit2Changing(value);
                 ReportPropertyChanging("SunWeek4StartSplit2");
-                _SunWeek4StartSplit2 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "SunWeek4StartSplit2");
+                _SunWeek4StartSplit2 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "SunWeek4StartSplit2");
                 ReportPropertyChanged("SunWeek4StartSplit2");
                 OnSunWeek4StartSplit2Changed();
             }
@@ -3138,7 +3138,7 @@ namespace Payroll_System.Models {
         /// <summary>
         /// End of the Sunday second shift in week 4, closing that block.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> SunWeek4EndSplit2 {
             get {
@@ -3147,7 +3147,7 @@ namespace Payroll_System.Models {
             set {
                 OnSunWeek4EndSplit2Changing(value);
                 ReportPropertyChanging("SunWeek4EndSplit2");
-                _SunWeek4EndSplit2 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "SunWeek4EndSplit2");
+                _SunWeek4EndSplit2 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "SunWeek4EndSplit2");
                 ReportPropertyChanged("SunWeek4EndSplit2");
                 OnSunWeek4EndSplit2Changed();
             }
@@ -3160,7 +3160,7 @@ namespace Payroll_System.Models {
         /// Week 5 second shifts begin with Monday. The first shifts for this week carry the Week5
         /// suffix.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> MonWeek5StartSplit2 {
             get {
@@ -3169,7 +3169,7 @@ namespace Payroll_System.Models {
             set {
                 OnMonWeek5StartSplit2Changing(value);
                 ReportPropertyChanging("MonWeek5StartSplit2");
-                _MonWeek5StartSplit2 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "MonWeek5StartSplit2");
+                _MonWeek5StartSplit2 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "MonWeek5StartSplit2");
                 ReportPropertyChanged("MonWeek5StartSplit2");
                 OnMonWeek5StartSplit2Changed();
             }
@@ -3181,7 +3181,7 @@ namespace Payroll_System.Models {
         /// <summary>
         /// End of the Monday second shift in week 5. It pairs with MonWeek5StartSplit2.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> MonWeek5EndSplit2 {
             get {
@@ -3190,7 +3190,7 @@ namespace Payroll_System.Models {
             set {
                 OnMonWeek5EndSplit2Changing(value);
                 ReportPropertyChanging("MonWeek5EndSplit2");
-                _MonWeek5EndSplit2 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "MonWeek5EndSplit2");
+                _MonWeek5EndSplit2 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "MonWeek5EndSplit2");
                 ReportPropertyChanged("MonWeek5EndSplit2");
                 OnMonWeek5EndSplit2Changed();
             }
@@ -3202,7 +3202,7 @@ namespace Payroll_System.Models {
         /// <summary>
         /// Start of the Tuesday second shift in week 5. It pairs with TueWeek5EndSplit2.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> TueWeek5StartSplit2 {
             get {
@@ -3211,7 +3211,7 @@ namespace Payroll_System.Models {
             set {
                 OnTueWeek5StartSplit2Changing(value);
                 ReportPropertyChanging("TueWeek5StartSplit2");
-                _TueWeek5StartSplit2 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "TueWeek5StartSplit2");
+                _TueWeek5StartSplit2 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "TueWeek5StartSplit2");
                 ReportPropertyChanged("TueWeek5StartSplit2");
                 OnTueWeek5StartSplit2Changed();
             }
@@ -3223,7 +3223,7 @@ namespace Payroll_System.Models {
         /// <summary>
         /// End of the Tuesday second shift in week 5. Nullable.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> TueWeek5EndSplit2 {
             get {
@@ -3232,7 +3232,7 @@ namespace Payroll_System.Models {
             set {
                 OnTueWeek5EndSplit2Changing(value);
                 ReportPropertyChanging("TueWeek5EndSplit2");
-                _TueWeek5EndSplit2 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "TueWeek5EndSplit2");
+                _TueWeek5EndSplit2 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "TueWeek5EndSplit2");
                 ReportPropertyChanged("TueWeek5EndSplit2");
                 OnTueWeek5EndSplit2Changed();
             }
@@ -3244,7 +3244,7 @@ namespace Payroll_System.Models {
         /// <summary>
         /// Start of the Wednesday second shift in week 5. It pairs with WedWeek5EndSplit2.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> WedWeek5StartSplit2 {
             get {
@@ -3253,7 +3253,7 @@ namespace Payroll_System.Models {
             set {
                 OnWedWeek5StartSplit2Changing(value);
                 ReportPropertyChanging("WedWeek5StartSplit2");
-                _WedWeek5StartSplit2 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "WedWeek5StartSplit2");
+                _WedWeek5StartSplit2 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "WedWeek5StartSplit2");
                 ReportPropertyChanged("WedWeek5StartSplit2");
                 OnWedWeek5StartSplit2Changed();
             }
@@ -3265,7 +3265,7 @@ namespace Payroll_System.Models {
         /// <summary>
         /// End of the Wednesday second shift in week 5. Not checked against its start here.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> WedWeek5EndSplit2 {
             get {
@@ -3274,7 +3274,7 @@ namespace Payroll_System.Models {
             set {
                 OnWedWeek5EndSplit2Changing(value);
                 ReportPropertyChanging("WedWeek5EndSplit2");
-                _WedWeek5EndSplit2 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "WedWeek5EndSplit2");
+                _WedWeek5EndSplit2 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "WedWeek5EndSplit2");
                 ReportPropertyChanged("WedWeek5EndSplit2");
                 OnWedWeek5EndSplit2Changed();
             }
@@ -3286,7 +3286,7 @@ namespace Payroll_System.Models {
         /// <summary>
         /// Start of the Thursday second shift in week 5. It pairs with ThuWeek5EndSplit2.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> ThuWeek5StartSplit2 {
             get {
@@ -3295,7 +3295,7 @@ namespace Payroll_System.Models {
             set {
                 OnThuWeek5StartSplit2Changing(value);
                 ReportPropertyChanging("ThuWeek5StartSplit2");
-                _ThuWeek5StartSplit2 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "ThuWeek5StartSplit2");
+                _ThuWeek5StartSplit2 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "ThuWeek5StartSplit2");
                 ReportPropertyChanged("ThuWeek5StartSplit2");
                 OnThuWeek5StartSplit2Changed();
             }
@@ -3308,7 +3308,7 @@ namespace Payroll_System.Models {
         /// End of the Thursday second shift in week 5. The report name must match the property
         /// name.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> ThuWeek5EndSplit2 {
             get {
@@ -3317,7 +3317,7 @@ namespace Payroll_System.Models {
             set {
                 OnThuWeek5EndSplit2Changing(value);
                 ReportPropertyChanging("ThuWeek5EndSplit2");
-                _ThuWeek5EndSplit2 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "ThuWeek5EndSplit2");
+                _ThuWeek5EndSplit2 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "ThuWeek5EndSplit2");
                 ReportPropertyChanged("ThuWeek5EndSplit2");
                 OnThuWeek5EndSplit2Changed();
             }
@@ -3329,7 +3329,7 @@ namespace Payroll_System.Models {
         /// <summary>
         /// Start of the Friday second shift in week 5. It pairs with FriWeek5EndSplit2.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> FriWeek5StartSplit2 {
             get {
@@ -3338,7 +3338,7 @@ namespace Payroll_System.Models {
             set {
                 OnFriWeek5StartSplit2Changing(value);
                 ReportPropertyChanging("FriWeek5StartSplit2");
-                _FriWeek5StartSplit2 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "FriWeek5StartSplit2");
+                _FriWeek5StartSplit2 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "FriWeek5StartSplit2");
                 ReportPropertyChanged("FriWeek5StartSplit2");
                 OnFriWeek5StartSplit2Changed();
             }
@@ -3350,7 +3350,7 @@ namespace Payroll_System.Models {
         /// <summary>
         /// End of the Friday second shift in week 5. An equal value still reports a change.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> FriWeek5EndSplit2 {
             get {
@@ -3359,7 +3359,7 @@ namespace Payroll_System.Models {
             set {
                 OnFriWeek5EndSplit2Changing(value);
                 ReportPropertyChanging("FriWeek5EndSplit2");
-                _FriWeek5EndSplit2 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "FriWeek5EndSplit2");
+                _FriWeek5EndSplit2 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "FriWeek5EndSplit2");
                 ReportPropertyChanged("FriWeek5EndSplit2");
                 OnFriWeek5EndSplit2Changed();
             }
@@ -3371,7 +3371,7 @@ namespace Payroll_System.Models {
         /// <summary>
         /// Start of the Saturday second shift in week 5. It pairs with SatWeek5EndSplit2.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> SatWeek5StartSplit2 {
             get {
@@ -3380,7 +3380,7 @@ namespace Payroll_System.Models {
             set {
                 OnSatWeek5StartSplit2Changing(value);
                 ReportPropertyChanging("SatWeek5StartSplit2");
-                _SatWeek5StartSplit2 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "SatWeek5StartSplit2");
+                _SatWeek5StartSplit2 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "SatWeek5StartSplit2");
                 ReportPropertyChanged("SatWeek5StartSplit2");
                 OnSatWeek5StartSplit2Changed();
             }
@@ -3392,7 +3392,7 @@ namespace Payroll_System.Models {
         /// <summary>
         /// End of the Saturday second shift in week 5. Nullable.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> SatWeek5EndSplit2 {
             get {
@@ -3401,7 +3401,7 @@ namespace Payroll_System.Models {
             set {
                 OnSatWeek5EndSplit2Changing(value);
                 ReportPropertyChanging("SatWeek5EndSplit2");
-                _SatWeek5EndSplit2 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "SatWeek5EndSplit2");
+                _SatWeek5EndSplit2 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "SatWeek5EndSplit2");
                 ReportPropertyChanged("SatWeek5EndSplit2");
                 OnSatWeek5EndSplit2Changed();
             }
@@ -3413,7 +3413,7 @@ namespace Payroll_System.Models {
         /// <summary>
         /// Start of the Sunday second shift in week 5. It pairs with SunWeek5EndSplit2.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> SunWeek5StartSplit2 {
             get {
@@ -3422,7 +3422,7 @@ namespace Payroll_System.Models {
             set {
                 OnSunWeek5StartSplit2Changing(value);
                 ReportPropertyChanging("SunWeek5StartSplit2");
-                _SunWeek5StartSplit2 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "SunWeek5StartSplit2");
+                _SunWeek5StartSplit2 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "SunWeek5StartSplit2");
                 ReportPropertyChanged("SunWeek5StartSplit2");
                 OnSunWeek5StartSplit2Changed();
             }
@@ -3434,7 +3434,7 @@ namespace Payroll_System.Models {
         /// <summary>
         /// End of the Sunday second shift in week 5, closing that block.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> SunWeek5EndSplit2 {
             get {
@@ -3443,7 +3443,7 @@ namespace Payroll_System.Models {
             set {
                 OnSunWeek5EndSplit2Changing(value);
                 ReportPropertyChanging("SunWeek5EndSplit2");
-                _SunWeek5EndSplit2 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "SunWeek5EndSplit2");
+                _SunWeek5EndSplit2 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "SunWeek5EndSplit2");
                 ReportPropertyChanged("SunWeek5EndSplit2");
                 OnSunWeek5EndSplit2Changed();
             }
@@ -3456,7 +3456,7 @@ namespace Payroll_System.Models {
         /// Week 6 second shifts begin with Monday. This is the last split block, matching the six
         /// weeks of first shifts.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> MonWeek6StartSplit2 {
             get {
@@ -3465,7 +3465,7 @@ namespace Payroll_System.Models {
             set {
                 OnMonWeek6StartSplit2Changing(value);
                 ReportPropertyChanging("MonWeek6StartSplit2");
-                _MonWeek6StartSplit2 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "MonWeek6StartSplit2");
+                _MonWeek6StartSplit2 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "MonWeek6StartSplit2");
                 ReportPropertyChanged("MonWeek6StartSplit2");
                 OnMonWeek6StartSplit2Changed();
             }
@@ -3477,7 +3477,7 @@ namespace Payroll_System.Models {
         /// <summary>
         /// End of the Monday second shift in week 6. It pairs with MonWeek6StartSplit2.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> MonWeek6EndSplit2 {
             get {
@@ -3486,7 +3486,7 @@ namespace Payroll_System.Models {
             set {
                 OnMonWeek6EndSplit2Changing(value);
                 ReportPropertyChanging("MonWeek6EndSplit2");
-                _MonWeek6EndSplit2 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "MonWeek6EndSplit2");
+                _MonWeek6EndSplit2 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "MonWeek6EndSplit2");
                 ReportPropertyChanged("MonWeek6EndSplit2");
                 OnMonWeek6EndSplit2Changed();
             }
@@ -3498,7 +3498,7 @@ namespace Payroll_System.Models {
         /// <summary>
         /// Start of the Tuesday second shift in week 6. It pairs with TueWeek6EndSplit2.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> TueWeek6StartSplit2 {
             get {
@@ -3507,7 +3507,7 @@ namespace Payroll_System.Models {
             set {
                 OnTueWeek6StartSplit2Changing(value);
                 ReportPropertyChanging("TueWeek6StartSplit2");
-                _TueWeek6StartSplit2 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "TueWeek6StartSplit2");
+                _TueWeek6StartSplit2 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "TueWeek6StartSplit2");
                 ReportPropertyChanged("TueWeek6StartSplit2");
                 OnTueWeek6StartSplit2Changed();
             }
@@ -3519,7 +3519,7 @@ namespace Payroll_System.Models {
         /// <summary>
         /// End of the Tuesday second shift in week 6. Nullable.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> TueWeek6EndSplit2 {
             get {
@@ -3528,7 +3528,7 @@ namespace Payroll_System.Models {
             set {
                 OnTueWeek6EndSplit2Changing(value);
                 ReportPropertyChanging("TueWeek6EndSplit2");
-                _TueWeek6EndSplit2 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "TueWeek6EndSplit2");
+                _TueWeek6EndSplit2 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "TueWeek6EndSplit2");
                 ReportPropertyChanged("TueWeek6EndSplit2");
                 OnTueWeek6EndSplit2Changed();
             }
@@ -3540,7 +3540,7 @@ namespace Payroll_System.Models {
         /// <summary>
         /// Start of the Wednesday second shift in week 6. It pairs with WedWeek6EndSplit2.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> WedWeek6StartSplit2 {
             get {
@@ -3549,7 +3549,7 @@ namespace Payroll_System.Models {
             set {
                 OnWedWeek6StartSplit2Changing(value);
                 ReportPropertyChanging("WedWeek6StartSplit2");
-                _WedWeek6StartSplit2 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "WedWeek6StartSplit2");
+                _WedWeek6StartSplit2 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "WedWeek6StartSplit2");
                 ReportPropertyChanged("WedWeek6StartSplit2");
                 OnWedWeek6StartSplit2Changed();
             }
@@ -3561,7 +3561,7 @@ namespace Payroll_System.Models {
         /// <summary>
         /// End of the Wednesday second shift in week 6. Not checked against its start here.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> WedWeek6EndSplit2 {
             get {
@@ -3570,7 +3570,7 @@ namespace Payroll_System.Models {
             set {
                 OnWedWeek6EndSplit2Changing(value);
                 ReportPropertyChanging("WedWeek6EndSplit2");
-                _WedWeek6EndSplit2 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "WedWeek6EndSplit2");
+                _WedWeek6EndSplit2 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "WedWeek6EndSplit2");
                 ReportPropertyChanged("WedWeek6EndSplit2");
                 OnWedWeek6EndSplit2Changed();
             }
@@ -3582,7 +3582,7 @@ namespace Payroll_System.Models {
         /// <summary>
         /// Start of the Thursday second shift in week 6. It pairs with ThuWeek6EndSplit2.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> ThuWeek6StartSplit2 {
             get {
@@ -3591,7 +3591,7 @@ namespace Payroll_System.Models {
             set {
                 OnThuWeek6StartSplit2Changing(value);
                 ReportPropertyChanging("ThuWeek6StartSplit2");
-                _ThuWeek6StartSplit2 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "ThuWeek6StartSplit2");
+                _ThuWeek6StartSplit2 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "ThuWeek6StartSplit2");
                 ReportPropertyChanged("ThuWeek6StartSplit2");
                 OnThuWeek6StartSplit2Changed();
             }
@@ -3604,7 +3604,7 @@ namespace Payroll_System.Models {
         /// End of the Thursday second shift in week 6. The report name must match the property
         /// name.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> ThuWeek6EndSplit2 {
             get {
@@ -3613,7 +3613,7 @@ namespace Payroll_System.Models {
             set {
                 OnThuWeek6EndSplit2Changing(value);
                 ReportPropertyChanging("ThuWeek6EndSplit2");
-                _ThuWeek6EndSplit2 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "ThuWeek6EndSplit2");
+                _ThuWeek6EndSplit2 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "ThuWeek6EndSplit2");
                 ReportPropertyChanged("ThuWeek6EndSplit2");
                 OnThuWeek6EndSplit2Changed();
             }
@@ -3625,7 +3625,7 @@ namespace Payroll_System.Models {
         /// <summary>
         /// Start of the Friday second shift in week 6. It pairs with FriWeek6EndSplit2.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> FriWeek6StartSplit2 {
             get {
@@ -3634,7 +3634,7 @@ namespace Payroll_System.Models {
             set {
                 OnFriWeek6StartSplit2Changing(value);
                 ReportPropertyChanging("FriWeek6StartSplit2");
-                _FriWeek6StartSplit2 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "FriWeek6StartSplit2");
+                _FriWeek6StartSplit2 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "FriWeek6StartSplit2");
                 ReportPropertyChanged("FriWeek6StartSplit2");
                 OnFriWeek6StartSplit2Changed();
             }
@@ -3646,7 +3646,7 @@ namespace Payroll_System.Models {
         /// <summary>
         /// End of the Friday second shift in week 6. An equal value still reports a change.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> FriWeek6EndSplit2 {
             get {
@@ -3655,7 +3655,7 @@ namespace Payroll_System.Models {
             set {
                 OnFriWeek6EndSplit2Changing(value);
                 ReportPropertyChanging("FriWeek6EndSplit2");
-                _FriWeek6EndSplit2 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "FriWeek6EndSplit2");
+                _FriWeek6EndSplit2 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "FriWeek6EndSplit2");
                 ReportPropertyChanged("FriWeek6EndSplit2");
                 OnFriWeek6EndSplit2Changed();
             }
@@ -3667,7 +3667,7 @@ namespace Payroll_System.Models {
         /// <summary>
         /// Start of the Saturday second shift in week 6. It pairs with SatWeek6EndSplit2.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> SatWeek6StartSplit2 {
             get {
@@ -3676,7 +3676,7 @@ namespace Payroll_System.Models {
             set {
                 OnSatWeek6StartSplit2Changing(value);
                 ReportPropertyChanging("SatWeek6StartSplit2");
-                _SatWeek6StartSplit2 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "SatWeek6StartSplit2");
+                _SatWeek6StartSplit2 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "SatWeek6StartSplit2");
                 ReportPropertyChanged("SatWeek6StartSplit2");
                 OnSatWeek6StartSplit2Changed();
             }
@@ -3688,7 +3688,7 @@ namespace Payroll_System.Models {
         /// <summary>
         /// End of the Saturday second shift in week 6. Nullable.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> SatWeek6EndSplit2 {
             get {
@@ -3697,7 +3697,7 @@ namespace Payroll_System.Models {
             set {
                 OnSatWeek6EndSplit2Changing(value);
                 ReportPropertyChanging("SatWeek6EndSplit2");
-                _SatWeek6EndSplit2 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "SatWeek6EndSplit2");
+                _SatWeek6EndSplit2 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "SatWeek6EndSplit2");
                 ReportPropertyChanged("SatWeek6EndSplit2");
                 OnSatWeek6EndSplit2Changed();
             }
@@ -3709,7 +3709,7 @@ namespace Payroll_System.Models {
         /// <summary>
         /// Start of the Sunday second shift in week 6. It pairs with SunWeek6EndSplit2.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> SunWeek6StartSplit2 {
             get {
@@ -3718,7 +3718,7 @@ namespace Payroll_System.Models {
             set {
                 OnSunWeek6StartSplit2Changing(value);
                 ReportPropertyChanging("SunWeek6StartSplit2");
-                _SunWeek6StartSplit2 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "SunWeek6StartSplit2");
+                _SunWeek6StartSplit2 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "SunWeek6StartSplit2");
                 ReportPropertyChanged("SunWeek6StartSplit2");
                 OnSunWeek6StartSplit2Changed();
             }
@@ -3731,7 +3731,7 @@ namespace Payroll_System.Models {
         /// Last persisted scalar. The row holds exactly six weeks of second shifts, each day with
         /// an independent nullable start and end.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> SunWeek6EndSplit2 {
             get {
@@ -3740,7 +3740,7 @@ namespace Payroll_System.Models {
             set {
                 OnSunWeek6EndSplit2Changing(value);
                 ReportPropertyChanging("SunWeek6EndSplit2");
-                _SunWeek6EndSplit2 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "SunWeek6EndSplit2");
+                _SunWeek6EndSplit2 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "SunWeek6EndSplit2");
                 ReportPropertyChanged("SunWeek6EndSplit2");
                 OnSunWeek6EndSplit2Changed();
             }
@@ -3759,19 +3759,19 @@ namespace Payroll_System.Models {
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("PayrollDataModel", "FK__ShiftSche__DayOf__09746778", "DayOff")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("PayrollDataModel", "FK__ShiftSche__DayOf__09746778", "DayOff")]
         public DayOff DayOff {
             // Resolved through RelationshipManager by relationship and role name, not from
             // DayOffId. Both strings must match the model exactly. The value is null when no
             // related row is loaded; whether it loads on access depends on the context's
             // lazy-loading option.
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<DayOff>("PayrollDataModel.FK__ShiftSche__DayOf__09746778", "DayOff").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<DayOff>("PayrollDataModel.FK__ShiftSche__DayOf__09746778", "DayOff").Value;
             }
             // Assigning null removes the link. Assigning an entity tracked by a different context
             // is refused by the library.
             set {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<DayOff>("PayrollDataModel.FK__ShiftSche__DayOf__09746778", "DayOff").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<DayOff>("PayrollDataModel.FK__ShiftSche__DayOf__09746778", "DayOff").Value = value;
             }
         }
         /// <summary>
@@ -3779,12 +3779,12 @@ namespace Payroll_System.Models {
         /// </summary>
         [global::System.ComponentModel.Browsable(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<DayOff> DayOffReference {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<DayOff> DayOffReference {
             // Gives the EntityReference itself, so callers can check IsLoaded or call Load
             // explicitly. Browsable(false) keeps it out of property grids and other views that
             // honour that attribute.
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<DayOff>("PayrollDataModel.FK__ShiftSche__DayOf__09746778", "DayOff");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<DayOff>("PayrollDataModel.FK__ShiftSche__DayOf__09746778", "DayOff");
             }
             // Exists so DataContractSerializer, which sees the DataMember attribute, can restore
             // the reference when rebuilding the entity.
@@ -3794,7 +3794,7 @@ namespace Payroll_System.Models {
                 // deserializers rebuilding an entity, not for re-pointing one in use. To change or
                 // clear the target, use the DayOff property instead.
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<DayOff>("PayrollDataModel.FK__ShiftSche__DayOf__09746778", "DayOff", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<DayOff>("PayrollDataModel.FK__ShiftSche__DayOf__09746778", "DayOff", value);
                 }
             }
         }
@@ -3804,19 +3804,19 @@ namespace Payroll_System.Models {
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("PayrollDataModel", "FK_ShiftScheduleAssigneds_ShiftSchedules", "ShiftSchedule")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("PayrollDataModel", "FK_ShiftScheduleAssigneds_ShiftSchedules", "ShiftSchedule")]
         public ShiftSchedule ShiftSchedule {
             // Read through RelationshipManager, not from ShiftScheduleId. Null when the schedule
             // has not been loaded. XmlIgnore and SoapIgnore keep the related entity out of XML and
             // SOAP output, while DataContract serialization with IsReference=true can carry it
             // without looping on shared objects.
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ShiftSchedule>("PayrollDataModel.FK_ShiftScheduleAssigneds_ShiftSchedules", "ShiftSchedule").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ShiftSchedule>("PayrollDataModel.FK_ShiftScheduleAssigneds_ShiftSchedules", "ShiftSchedule").Value;
             }
             // Assigning null removes the link. The scalar ShiftScheduleId is declared
             // non-nullable, so keep the two in step when changing either.
             set {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ShiftSchedule>("PayrollDataModel.FK_ShiftScheduleAssigneds_ShiftSchedules", "ShiftSchedule").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ShiftSchedule>("PayrollDataModel.FK_ShiftScheduleAssigneds_ShiftSchedules", "ShiftSchedule").Value = value;
             }
         }
         /// <summary>
@@ -3824,11 +3824,11 @@ namespace Payroll_System.Models {
         /// </summary>
         [global::System.ComponentModel.Browsable(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<ShiftSchedule> ShiftScheduleReference {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<ShiftSchedule> ShiftScheduleReference {
             // Gives the EntityReference for explicit IsLoaded and Load use. It is hidden from
             // views that honour Browsable.
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ShiftSchedule>("PayrollDataModel.FK_ShiftScheduleAssigneds_ShiftSchedules", "ShiftSchedule");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ShiftSchedule>("PayrollDataModel.FK_ShiftScheduleAssigneds_ShiftSchedules", "ShiftSchedule");
             }
             // Used when a serializer restores the reference on a rebuilt entity.
             set {
@@ -3836,7 +3836,7 @@ namespace Payroll_System.Models {
                 // InitializeRelatedReference for deserialization. Assign through ShiftSchedule to
                 // change which schedule is linked.
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<ShiftSchedule>("PayrollDataModel.FK_ShiftScheduleAssigneds_ShiftSchedules", "ShiftSchedule", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<ShiftSchedule>("PayrollDataModel.FK_ShiftScheduleAssigneds_ShiftSchedules", "ShiftSchedule", value);
                 }
             }
         }
@@ -3846,18 +3846,18 @@ namespace Payroll_System.Models {
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("PayrollDataModel", "FK_ShiftScheduleAssigneds_Employees", "Employee")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("PayrollDataModel", "FK_ShiftScheduleAssigneds_Employees", "Employee")]
         public Employee Employee {
             // Read through RelationshipManager, not from EmployeeId. Null either when no employee
             // is linked or when the related row has not been loaded, so a null here does not by
             // itself mean EmployeeId is null.
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Employee>("PayrollDataModel.FK_ShiftScheduleAssigneds_Employees", "Employee").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Employee>("PayrollDataModel.FK_ShiftScheduleAssigneds_Employees", "Employee").Value;
             }
             // Assigning null unlinks the employee. EmployeeId is nullable, so an unlinked
             // assignment is a representable state.
             set {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Employee>("PayrollDataModel.FK_ShiftScheduleAssigneds_Employees", "Employee").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Employee>("PayrollDataModel.FK_ShiftScheduleAssigneds_Employees", "Employee").Value = value;
             }
         }
         /// <summary>
@@ -3865,11 +3865,11 @@ namespace Payroll_System.Models {
         /// </summary>
         [global::System.ComponentModel.Browsable(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<Employee> EmployeeReference {
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Employee> EmployeeReference {
             // Gives the EntityReference for explicit IsLoaded and Load use. It is hidden from
             // views that honour Browsable.
             get {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Employee>("PayrollDataModel.FK_ShiftScheduleAssigneds_Employees", "Employee");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Employee>("PayrollDataModel.FK_ShiftScheduleAssigneds_Employees", "Employee");
             }
             // Present so DataContract deserialization can restore the reference; it is not meant
             // for re-pointing a live entity.
@@ -3878,7 +3878,7 @@ namespace Payroll_System.Models {
                 // goes to InitializeRelatedReference. Use the Employee property to link or unlink
                 // an employee on a live entity.
                 if ((value != null)) {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Employee>("PayrollDataModel.FK_ShiftScheduleAssigneds_Employees", "Employee", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Employee>("PayrollDataModel.FK_ShiftScheduleAssigneds_Employees", "Employee", value);
                 }
             }
         }

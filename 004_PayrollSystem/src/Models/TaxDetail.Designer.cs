@@ -8,9 +8,9 @@ namespace Payroll_System.Models
     /// No Metadata Documentation available.
     /// </summary>
     [global::System.Serializable]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="PayrollDataModel", Name="TaxDetail")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="PayrollDataModel", Name="TaxDetail")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public partial class TaxDetail : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class TaxDetail : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -31,7 +31,7 @@ namespace Payroll_System.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 TaxDetailId
         {
@@ -45,7 +45,7 @@ namespace Payroll_System.Models
                 {
                     OnTaxDetailIdChanging(value);
                     ReportPropertyChanging("TaxDetailId");
-                    _TaxDetailId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "TaxDetailId");
+                    _TaxDetailId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "TaxDetailId");
                     ReportPropertyChanged("TaxDetailId");
                     OnTaxDetailIdChanged();
                 }
@@ -58,7 +58,7 @@ namespace Payroll_System.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Title
         {
@@ -70,7 +70,7 @@ namespace Payroll_System.Models
             {
                 OnTitleChanging(value);
                 ReportPropertyChanging("Title");
-                _Title = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Title");
+                _Title = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Title");
                 ReportPropertyChanged("Title");
                 OnTitleChanged();
             }
@@ -82,7 +82,7 @@ namespace Payroll_System.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String NTNNumber
         {
@@ -94,7 +94,7 @@ namespace Payroll_System.Models
             {
                 OnNTNNumberChanging(value);
                 ReportPropertyChanging("NTNNumber");
-                _NTNNumber = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "NTNNumber");
+                _NTNNumber = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "NTNNumber");
                 ReportPropertyChanged("NTNNumber");
                 OnNTNNumberChanged();
             }
@@ -106,7 +106,7 @@ namespace Payroll_System.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Int32> MaritalStateId
         {
@@ -118,7 +118,7 @@ namespace Payroll_System.Models
             {
                 OnMaritalStateIdChanging(value);
                 ReportPropertyChanging("MaritalStateId");
-                _MaritalStateId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "MaritalStateId");
+                _MaritalStateId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "MaritalStateId");
                 ReportPropertyChanged("MaritalStateId");
                 OnMaritalStateIdChanged();
             }
@@ -137,16 +137,16 @@ namespace Payroll_System.Models
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("PayrollDataModel", "FK_TaxDetails_MaritalStates", "MaritalState")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("PayrollDataModel", "FK_TaxDetails_MaritalStates", "MaritalState")]
         public global::Payroll_System.Models.MaritalState MaritalState
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::Payroll_System.Models.MaritalState>("PayrollDataModel.FK_TaxDetails_MaritalStates", "MaritalState").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::Payroll_System.Models.MaritalState>("PayrollDataModel.FK_TaxDetails_MaritalStates", "MaritalState").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::Payroll_System.Models.MaritalState>("PayrollDataModel.FK_TaxDetails_MaritalStates", "MaritalState").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::Payroll_System.Models.MaritalState>("PayrollDataModel.FK_TaxDetails_MaritalStates", "MaritalState").Value = value;
             }
         }
         /// <summary>
@@ -154,17 +154,17 @@ namespace Payroll_System.Models
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<global::Payroll_System.Models.MaritalState> MaritalStateReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::Payroll_System.Models.MaritalState> MaritalStateReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::Payroll_System.Models.MaritalState>("PayrollDataModel.FK_TaxDetails_MaritalStates", "MaritalState");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::Payroll_System.Models.MaritalState>("PayrollDataModel.FK_TaxDetails_MaritalStates", "MaritalState");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::Payroll_System.Models.MaritalState>("PayrollDataModel.FK_TaxDetails_MaritalStates", "MaritalState", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::Payroll_System.Models.MaritalState>("PayrollDataModel.FK_TaxDetails_MaritalStates", "MaritalState", value);
                 }
             }
         }
@@ -174,18 +174,18 @@ namespace Payroll_System.Models
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("PayrollDataModel", "FK_Companies_TaxDetails", "Company")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<global::Payroll_System.Models.Company> Companies
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("PayrollDataModel", "FK_Companies_TaxDetails", "Company")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::Payroll_System.Models.Company> Companies
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::Payroll_System.Models.Company>("PayrollDataModel.FK_Companies_TaxDetails", "Company");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::Payroll_System.Models.Company>("PayrollDataModel.FK_Companies_TaxDetails", "Company");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::Payroll_System.Models.Company>("PayrollDataModel.FK_Companies_TaxDetails", "Company", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::Payroll_System.Models.Company>("PayrollDataModel.FK_Companies_TaxDetails", "Company", value);
                 }
             }
         }
@@ -195,18 +195,18 @@ namespace Payroll_System.Models
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("PayrollDataModel", "FK_Clients_TaxDetails", "Client")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<global::Payroll_System.Models.Client> Clients
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("PayrollDataModel", "FK_Clients_TaxDetails", "Client")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::Payroll_System.Models.Client> Clients
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::Payroll_System.Models.Client>("PayrollDataModel.FK_Clients_TaxDetails", "Client");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::Payroll_System.Models.Client>("PayrollDataModel.FK_Clients_TaxDetails", "Client");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::Payroll_System.Models.Client>("PayrollDataModel.FK_Clients_TaxDetails", "Client", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::Payroll_System.Models.Client>("PayrollDataModel.FK_Clients_TaxDetails", "Client", value);
                 }
             }
         }

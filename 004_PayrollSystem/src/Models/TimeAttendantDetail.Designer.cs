@@ -8,9 +8,9 @@ namespace Payroll_System.Models
     /// No Metadata Documentation available.
     /// </summary>
     [global::System.Serializable]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="PayrollDataModel", Name="TimeAttendantDetail")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="PayrollDataModel", Name="TimeAttendantDetail")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public partial class TimeAttendantDetail : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class TimeAttendantDetail : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -31,7 +31,7 @@ namespace Payroll_System.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 TimeAttendantDetailId
         {
@@ -45,7 +45,7 @@ namespace Payroll_System.Models
                 {
                     OnTimeAttendantDetailIdChanging(value);
                     ReportPropertyChanging("TimeAttendantDetailId");
-                    _TimeAttendantDetailId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "TimeAttendantDetailId");
+                    _TimeAttendantDetailId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "TimeAttendantDetailId");
                     ReportPropertyChanged("TimeAttendantDetailId");
                     OnTimeAttendantDetailIdChanged();
                 }
@@ -58,7 +58,7 @@ namespace Payroll_System.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Int32> TimeAttendantId
         {
@@ -70,7 +70,7 @@ namespace Payroll_System.Models
             {
                 OnTimeAttendantIdChanging(value);
                 ReportPropertyChanging("TimeAttendantId");
-                _TimeAttendantId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "TimeAttendantId");
+                _TimeAttendantId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "TimeAttendantId");
                 ReportPropertyChanged("TimeAttendantId");
                 OnTimeAttendantIdChanged();
             }
@@ -82,7 +82,7 @@ namespace Payroll_System.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.DateTime> TimeInformation
         {
@@ -94,7 +94,7 @@ namespace Payroll_System.Models
             {
                 OnTimeInformationChanging(value);
                 ReportPropertyChanging("TimeInformation");
-                _TimeInformation = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "TimeInformation");
+                _TimeInformation = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "TimeInformation");
                 ReportPropertyChanged("TimeInformation");
                 OnTimeInformationChanged();
             }
@@ -106,7 +106,7 @@ namespace Payroll_System.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Detail
         {
@@ -118,7 +118,7 @@ namespace Payroll_System.Models
             {
                 OnDetailChanging(value);
                 ReportPropertyChanging("Detail");
-                _Detail = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Detail");
+                _Detail = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Detail");
                 ReportPropertyChanged("Detail");
                 OnDetailChanged();
             }
@@ -137,16 +137,16 @@ namespace Payroll_System.Models
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("PayrollDataModel", "FK__TimeAtten__TimeA__10216507", "TimeAttendant")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("PayrollDataModel", "FK__TimeAtten__TimeA__10216507", "TimeAttendant")]
         public global::Payroll_System.Models.TimeAttendant TimeAttendant
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::Payroll_System.Models.TimeAttendant>("PayrollDataModel.FK__TimeAtten__TimeA__10216507", "TimeAttendant").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::Payroll_System.Models.TimeAttendant>("PayrollDataModel.FK__TimeAtten__TimeA__10216507", "TimeAttendant").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::Payroll_System.Models.TimeAttendant>("PayrollDataModel.FK__TimeAtten__TimeA__10216507", "TimeAttendant").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::Payroll_System.Models.TimeAttendant>("PayrollDataModel.FK__TimeAtten__TimeA__10216507", "TimeAttendant").Value = value;
             }
         }
         /// <summary>
@@ -154,17 +154,17 @@ namespace Payroll_System.Models
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<global::Payroll_System.Models.TimeAttendant> TimeAttendantReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::Payroll_System.Models.TimeAttendant> TimeAttendantReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::Payroll_System.Models.TimeAttendant>("PayrollDataModel.FK__TimeAtten__TimeA__10216507", "TimeAttendant");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::Payroll_System.Models.TimeAttendant>("PayrollDataModel.FK__TimeAtten__TimeA__10216507", "TimeAttendant");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::Payroll_System.Models.TimeAttendant>("PayrollDataModel.FK__TimeAtten__TimeA__10216507", "TimeAttendant", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::Payroll_System.Models.TimeAttendant>("PayrollDataModel.FK__TimeAtten__TimeA__10216507", "TimeAttendant", value);
                 }
             }
         }

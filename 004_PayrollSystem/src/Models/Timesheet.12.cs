@@ -1,5 +1,5 @@
-using System.Data.Objects;
-using System.Data.Objects.DataClasses;
+using System.Data.Entity.Core.Objects;
+using System.Data.Entity.Core.Objects.DataClasses;
 using System.Xml.Serialization;
 
 namespace Payroll_System.Models

@@ -3,7 +3,7 @@
 namespace Payroll_System.Models
 {
     using System;
-    using System.Data.Objects.DataClasses;
+    using System.Data.Entity.Core.Objects.DataClasses;
     using Payroll_System.Entities;
     using Payroll_System.Utilities;
     

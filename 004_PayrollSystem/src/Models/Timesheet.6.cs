@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using System.Data.Objects.DataClasses;
+using System.Data.Entity.Core.Objects.DataClasses;
 using System.Linq;
 
 namespace Payroll_System.Models
@@ -96,7 +96,7 @@ namespace Payroll_System.Models
         /// when null nothing is stored. The method only writes the fields for bands up to the one
         /// that applies, so shares from an earlier, higher call stay in place.
         /// </summary>
-        private decimal CalculateAnnualTax(decimal annualTaxableAmount, bool? isNormal)
+        private decimal CalculateAnnualTax(decimal annualTaxableAmount, bool? isNormal = null)
         {
             var annualTax = default(decimal);
 

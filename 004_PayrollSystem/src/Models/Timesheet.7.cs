@@ -1,5 +1,5 @@
 using System.Collections.Generic;
-using System.Data.Objects.DataClasses;
+using System.Data.Entity.Core.Objects.DataClasses;
 using System.Linq;
 using Payroll_System.Utilities;
 

@@ -1,5 +1,5 @@
 using System;
-using System.Data.Objects.DataClasses;
+using System.Data.Entity.Core.Objects.DataClasses;
 using System.Runtime.Serialization;
 
 namespace Payroll_System.Models
@@ -31,7 +31,7 @@ namespace Payroll_System.Models
                 this.ReportPropertyChanging("TrainingStartUpAmount");
                 // SetValidValue on a nullable value type passes the value through unchanged, null
                 // included. The name argument is used only for error reporting.
-                this._TrainingStartUpAmount = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "TrainingStartUpAmount");
+                this._TrainingStartUpAmount = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "TrainingStartUpAmount");
                 // Must come after the assignment. The tracker then marks the property as modified
                 // so SaveChanges writes it. If this call is left out, the change stays in memory
                 // and is never saved.
@@ -51,7 +51,7 @@ namespace Payroll_System.Models
                 // The string must match the model property name exactly. A mismatch makes the
                 // tracker reject the report instead of recording the change.
                 this.ReportPropertyChanging("TrainingFieldBreakAmount");
-                this._TrainingFieldBreakAmount = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "TrainingFieldBreakAmount");
+                this._TrainingFieldBreakAmount = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "TrainingFieldBreakAmount");
                 // The Changing and Changed calls come in pairs, with the same name in both. An
                 // unpaired Changing leaves the tracker waiting for the matching Changed.
                 this.ReportPropertyChanged("TrainingFieldBreakAmount");
@@ -68,7 +68,7 @@ namespace Payroll_System.Models
             set
             {
                 this.ReportPropertyChanging("PublicHolidayAmount");
-                this._PublicHolidayAmount = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "PublicHolidayAmount");
+                this._PublicHolidayAmount = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "PublicHolidayAmount");
                 this.ReportPropertyChanged("PublicHolidayAmount");
             }
         }
@@ -83,7 +83,7 @@ namespace Payroll_System.Models
             set
             {
                 this.ReportPropertyChanging("VacationAmount");
-                this._VacationAmount = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "VacationAmount");
+                this._VacationAmount = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "VacationAmount");
                 this.ReportPropertyChanged("VacationAmount");
             }
         }
@@ -104,7 +104,7 @@ namespace Payroll_System.Models
                 // A setter on a detached entity still runs these calls. The change is only kept
                 // for saving once the entity is attached to a context.
                 this.ReportPropertyChanging("WorkingMonth");
-                this._WorkingMonth = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "WorkingMonth");
+                this._WorkingMonth = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "WorkingMonth");
                 this.ReportPropertyChanged("WorkingMonth");
             }
         }
@@ -119,7 +119,7 @@ namespace Payroll_System.Models
             set
             {
                 this.ReportPropertyChanging("UnpaidLeaveAmount");
-                this._UnpaidLeaveAmount = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "UnpaidLeaveAmount");
+                this._UnpaidLeaveAmount = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "UnpaidLeaveAmount");
                 this.ReportPropertyChanged("UnpaidLeaveAmount");
             }
         }
@@ -134,7 +134,7 @@ namespace Payroll_System.Models
             set
             {
                 this.ReportPropertyChanging("TotalPreviousIncome");
-                this._TotalPreviousIncome = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "TotalPreviousIncome");
+                this._TotalPreviousIncome = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "TotalPreviousIncome");
                 this.ReportPropertyChanged("TotalPreviousIncome");
             }
         }
@@ -149,7 +149,7 @@ namespace Payroll_System.Models
             set
             {
                 this.ReportPropertyChanging("TotalPreviousTax");
-                this._TotalPreviousTax = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "TotalPreviousTax");
+                this._TotalPreviousTax = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "TotalPreviousTax");
                 this.ReportPropertyChanged("TotalPreviousTax");
             }
         }
@@ -168,7 +168,7 @@ namespace Payroll_System.Models
             set
             {
                 this.ReportPropertyChanging("IsManpowerInvoiced");
-                this._IsManpowerInvoiced = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "IsManpowerInvoiced");
+                this._IsManpowerInvoiced = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "IsManpowerInvoiced");
                 this.ReportPropertyChanged("IsManpowerInvoiced");
             }
         }
@@ -183,7 +183,7 @@ namespace Payroll_System.Models
             set
             {
                 this.ReportPropertyChanging("AnnualSalary");
-                this._AnnualSalary = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "AnnualSalary");
+                this._AnnualSalary = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "AnnualSalary");
                 this.ReportPropertyChanged("AnnualSalary");
             }
         }
@@ -198,7 +198,7 @@ namespace Payroll_System.Models
             set
             {
                 this.ReportPropertyChanging("AnnualDeduction");
-                this._AnnualDeduction = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "AnnualDeduction");
+                this._AnnualDeduction = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "AnnualDeduction");
                 this.ReportPropertyChanged("AnnualDeduction");
             }
         }
@@ -213,7 +213,7 @@ namespace Payroll_System.Models
             set
             {
                 this.ReportPropertyChanging("AnnualTaxableAmount");
-                this._AnnualTaxableAmount = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "AnnualTaxableAmount");
+                this._AnnualTaxableAmount = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "AnnualTaxableAmount");
                 this.ReportPropertyChanged("AnnualTaxableAmount");
             }
         }
@@ -228,7 +228,7 @@ namespace Payroll_System.Models
             set
             {
                 this.ReportPropertyChanging("AnnualTaxAmount");
-                this._AnnualTaxAmount = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "AnnualTaxAmount");
+                this._AnnualTaxAmount = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "AnnualTaxAmount");
                 this.ReportPropertyChanged("AnnualTaxAmount");
             }
         }
@@ -243,7 +243,7 @@ namespace Payroll_System.Models
             set
             {
                 this.ReportPropertyChanging("FutureSalary");
-                this._FutureSalary = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "FutureSalary");
+                this._FutureSalary = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "FutureSalary");
                 this.ReportPropertyChanged("FutureSalary");
             }
         }
@@ -262,7 +262,7 @@ namespace Payroll_System.Models
             set
             {
                 this.ReportPropertyChanging("OnshoreDaysWorked");
-                this._OnshoreDaysWorked = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "OnshoreDaysWorked");
+                this._OnshoreDaysWorked = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "OnshoreDaysWorked");
                 this.ReportPropertyChanged("OnshoreDaysWorked");
             }
         }
@@ -277,7 +277,7 @@ namespace Payroll_System.Models
             set
             {
                 this.ReportPropertyChanging("OnshoreDaysWorkedAmount");
-                this._OnshoreDaysWorkedAmount = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "OnshoreDaysWorkedAmount");
+                this._OnshoreDaysWorkedAmount = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "OnshoreDaysWorkedAmount");
                 this.ReportPropertyChanged("OnshoreDaysWorkedAmount");
             }
         }
@@ -292,7 +292,7 @@ namespace Payroll_System.Models
             set
             {
                 this.ReportPropertyChanging("SundayDaysWorked");
-                this._SundayDaysWorked = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "SundayDaysWorked");
+                this._SundayDaysWorked = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "SundayDaysWorked");
                 this.ReportPropertyChanged("SundayDaysWorked");
             }
         }
@@ -307,7 +307,7 @@ namespace Payroll_System.Models
             set
             {
                 this.ReportPropertyChanging("SundayDaysWorkedAmount");
-                this._SundayDaysWorkedAmount = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "SundayDaysWorkedAmount");
+                this._SundayDaysWorkedAmount = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "SundayDaysWorkedAmount");
                 this.ReportPropertyChanged("SundayDaysWorkedAmount");
             }
         }
@@ -322,7 +322,7 @@ namespace Payroll_System.Models
             set
             {
                 this.ReportPropertyChanging("TotalUnpaidLeaveAmount");
-                this._TotalUnpaidLeaveAmount = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "TotalUnpaidLeaveAmount");
+                this._TotalUnpaidLeaveAmount = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "TotalUnpaidLeaveAmount");
                 this.ReportPropertyChanged("TotalUnpaidLeaveAmount");
             }
         }
@@ -343,7 +343,7 @@ namespace Payroll_System.Models
                 this.ReportPropertyChanging("FromDate");
                 // A DateTime passes through SetValidValue unchanged. Range limits come from the
                 // database column type, so an out-of-range date fails at SaveChanges, not here.
-                this._FromDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "FromDate");
+                this._FromDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "FromDate");
                 this.ReportPropertyChanged("FromDate");
             }
         }
@@ -358,7 +358,7 @@ namespace Payroll_System.Models
             set
             {
                 this.ReportPropertyChanging("ToDate");
-                this._ToDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "ToDate");
+                this._ToDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "ToDate");
                 this.ReportPropertyChanged("ToDate");
             }
         }
@@ -373,7 +373,7 @@ namespace Payroll_System.Models
             set
             {
                 this.ReportPropertyChanging("PersonalExpense");
-                this._PersonalExpense = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "PersonalExpense");
+                this._PersonalExpense = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "PersonalExpense");
                 this.ReportPropertyChanged("PersonalExpense");
             }
         }
@@ -388,7 +388,7 @@ namespace Payroll_System.Models
             set
             {
                 this.ReportPropertyChanging("PersonalAllowance");
-                this._PersonalAllowance = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "PersonalAllowance");
+                this._PersonalAllowance = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "PersonalAllowance");
                 this.ReportPropertyChanged("PersonalAllowance");
             }
         }
@@ -407,7 +407,7 @@ namespace Payroll_System.Models
             set
             {
                 this.ReportPropertyChanging("SSFPercent");
-                this._SSFPercent = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "SSFPercent");
+                this._SSFPercent = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "SSFPercent");
                 this.ReportPropertyChanged("SSFPercent");
             }
         }
@@ -426,7 +426,7 @@ namespace Payroll_System.Models
             set
             {
                 this.ReportPropertyChanging("SSFDeductionTypeId");
-                this._SSFDeductionTypeId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "SSFDeductionTypeId");
+                this._SSFDeductionTypeId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "SSFDeductionTypeId");
                 this.ReportPropertyChanged("SSFDeductionTypeId");
             }
         }
@@ -441,7 +441,7 @@ namespace Payroll_System.Models
             set
             {
                 this.ReportPropertyChanging("PVFPercent");
-                this._PVFPercent = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "PVFPercent");
+                this._PVFPercent = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "PVFPercent");
                 this.ReportPropertyChanged("PVFPercent");
             }
         }
@@ -459,7 +459,7 @@ namespace Payroll_System.Models
             set
             {
                 this.ReportPropertyChanging("PVFDeductionTypeId");
-                this._PVFDeductionTypeId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "PVFDeductionTypeId");
+                this._PVFDeductionTypeId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "PVFDeductionTypeId");
                 this.ReportPropertyChanged("PVFDeductionTypeId");
             }
         }
@@ -478,7 +478,7 @@ namespace Payroll_System.Models
             set
             {
                 this.ReportPropertyChanging("ExpatSalary");
-                this._ExpatSalary = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "ExpatSalary");
+                this._ExpatSalary = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "ExpatSalary");
                 this.ReportPropertyChanged("ExpatSalary");
             }
         }
@@ -493,7 +493,7 @@ namespace Payroll_System.Models
             set
             {
                 this.ReportPropertyChanging("ExpatFutureSalary");
-                this._ExpatFutureSalary = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "ExpatFutureSalary");
+                this._ExpatFutureSalary = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "ExpatFutureSalary");
                 this.ReportPropertyChanged("ExpatFutureSalary");
             }
         }
@@ -508,7 +508,7 @@ namespace Payroll_System.Models
             set
             {
                 this.ReportPropertyChanging("ExpatSSF");
-                this._ExpatSSF = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "ExpatSSF");
+                this._ExpatSSF = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "ExpatSSF");
                 this.ReportPropertyChanged("ExpatSSF");
             }
         }
@@ -523,7 +523,7 @@ namespace Payroll_System.Models
             set
             {
                 this.ReportPropertyChanging("ExpatAnnualSSF");
-                this._ExpatAnnualSSF = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "ExpatAnnualSSF");
+                this._ExpatAnnualSSF = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "ExpatAnnualSSF");
                 this.ReportPropertyChanged("ExpatAnnualSSF");
             }
         }
@@ -538,7 +538,7 @@ namespace Payroll_System.Models
             set
             {
                 this.ReportPropertyChanging("ExpatTotalEarnings");
-                this._ExpatTotalEarnings = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "ExpatTotalEarnings");
+                this._ExpatTotalEarnings = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "ExpatTotalEarnings");
                 this.ReportPropertyChanged("ExpatTotalEarnings");
             }
         }
@@ -553,7 +553,7 @@ namespace Payroll_System.Models
             set
             {
                 this.ReportPropertyChanging("ExpatAnnualSalary");
-                this._ExpatAnnualSalary = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "ExpatAnnualSalary");
+                this._ExpatAnnualSalary = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "ExpatAnnualSalary");
                 this.ReportPropertyChanged("ExpatAnnualSalary");
             }
         }
@@ -568,7 +568,7 @@ namespace Payroll_System.Models
             set
             {
                 this.ReportPropertyChanging("ExpatUnpaidLeaveAmount");
-                this._ExpatUnpaidLeaveAmount = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "ExpatUnpaidLeaveAmount");
+                this._ExpatUnpaidLeaveAmount = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "ExpatUnpaidLeaveAmount");
                 this.ReportPropertyChanged("ExpatUnpaidLeaveAmount");
             }
         }
@@ -583,7 +583,7 @@ namespace Payroll_System.Models
             set
             {
                 this.ReportPropertyChanging("TotalExpatUnpaidLeaveAmount");
-                this._TotalExpatUnpaidLeaveAmount = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "TotalExpatUnpaidLeaveAmount");
+                this._TotalExpatUnpaidLeaveAmount = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "TotalExpatUnpaidLeaveAmount");
                 this.ReportPropertyChanged("TotalExpatUnpaidLeaveAmount");
             }
         }
@@ -598,7 +598,7 @@ namespace Payroll_System.Models
             set
             {
                 this.ReportPropertyChanging("ExpatAnnualDeduction");
-                this._ExpatAnnualDeduction = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "ExpatAnnualDeduction");
+                this._ExpatAnnualDeduction = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "ExpatAnnualDeduction");
                 this.ReportPropertyChanged("ExpatAnnualDeduction");
             }
         }
@@ -613,7 +613,7 @@ namespace Payroll_System.Models
             set
             {
                 this.ReportPropertyChanging("ExpatAnnualTaxableAmount");
-                this._ExpatAnnualTaxableAmount = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "ExpatAnnualTaxableAmount");
+                this._ExpatAnnualTaxableAmount = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "ExpatAnnualTaxableAmount");
                 this.ReportPropertyChanged("ExpatAnnualTaxableAmount");
             }
         }
@@ -628,7 +628,7 @@ namespace Payroll_System.Models
             set
             {
                 this.ReportPropertyChanging("ExpatAnnualTaxAmount");
-                this._ExpatAnnualTaxAmount = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "ExpatAnnualTaxAmount");
+                this._ExpatAnnualTaxAmount = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "ExpatAnnualTaxAmount");
                 this.ReportPropertyChanged("ExpatAnnualTaxAmount");
             }
         }
@@ -643,7 +643,7 @@ namespace Payroll_System.Models
             set
             {
                 this.ReportPropertyChanging("ExpatAnnualTaxPayableInCurrentCompany");
-                this._ExpatAnnualTaxPayableInCurrentCompany = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "ExpatAnnualTaxPayableInCurrentCompany");
+                this._ExpatAnnualTaxPayableInCurrentCompany = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "ExpatAnnualTaxPayableInCurrentCompany");
                 this.ReportPropertyChanged("ExpatAnnualTaxPayableInCurrentCompany");
             }
         }
@@ -658,7 +658,7 @@ namespace Payroll_System.Models
             set
             {
                 this.ReportPropertyChanging("ExpatTaxPercentage");
-                this._ExpatTaxPercentage = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "ExpatTaxPercentage");
+                this._ExpatTaxPercentage = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "ExpatTaxPercentage");
                 this.ReportPropertyChanged("ExpatTaxPercentage");
             }
         }
@@ -673,7 +673,7 @@ namespace Payroll_System.Models
             set
             {
                 this.ReportPropertyChanging("ExpatTax");
-                this._ExpatTax = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "ExpatTax");
+                this._ExpatTax = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "ExpatTax");
                 this.ReportPropertyChanged("ExpatTax");
             }
         }
@@ -688,7 +688,7 @@ namespace Payroll_System.Models
             set
             {
                 this.ReportPropertyChanging("ExpatTotalDeductions");
-                this._ExpatTotalDeductions = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "ExpatTotalDeductions");
+                this._ExpatTotalDeductions = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "ExpatTotalDeductions");
                 this.ReportPropertyChanged("ExpatTotalDeductions");
             }
         }
@@ -707,7 +707,7 @@ namespace Payroll_System.Models
             set
             {
                 this.ReportPropertyChanging("ExpatGrandTotal");
-                this._ExpatGrandTotal = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "ExpatGrandTotal");
+                this._ExpatGrandTotal = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "ExpatGrandTotal");
                 this.ReportPropertyChanged("ExpatGrandTotal");
             }
         }
@@ -722,7 +722,7 @@ namespace Payroll_System.Models
             set
             {
                 this.ReportPropertyChanging("ExpatCombinedGrandTotal");
-                this._ExpatCombinedGrandTotal = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "ExpatCombinedGrandTotal");
+                this._ExpatCombinedGrandTotal = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "ExpatCombinedGrandTotal");
                 this.ReportPropertyChanged("ExpatCombinedGrandTotal");
             }
         }
@@ -737,7 +737,7 @@ namespace Payroll_System.Models
             set
             {
                 this.ReportPropertyChanging("TotalReimbursementsPaidOffshore");
-                this._TotalReimbursementsPaidOffshore = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "TotalReimbursementsPaidOffshore");
+                this._TotalReimbursementsPaidOffshore = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "TotalReimbursementsPaidOffshore");
                 this.ReportPropertyChanged("TotalReimbursementsPaidOffshore");
             }
         }
@@ -755,7 +755,7 @@ namespace Payroll_System.Models
             set
             {
                 this.ReportPropertyChanging("MarkUpRate");
-                this._MarkUpRate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "MarkUpRate");
+                this._MarkUpRate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "MarkUpRate");
                 this.ReportPropertyChanged("MarkUpRate");
             }
         }
@@ -770,7 +770,7 @@ namespace Payroll_System.Models
             set
             {
                 this.ReportPropertyChanging("PayDate");
-                this._PayDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "PayDate");
+                this._PayDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "PayDate");
                 this.ReportPropertyChanged("PayDate");
             }
         }
@@ -790,7 +790,7 @@ namespace Payroll_System.Models
                 this.ReportPropertyChanging("TimesheetPeriod");
                 // The true argument is the nullable flag, so null is accepted and stored as a
                 // database null. If it were false, assigning null would throw on assignment.
-                this._TimesheetPeriod = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "TimesheetPeriod");
+                this._TimesheetPeriod = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "TimesheetPeriod");
                 this.ReportPropertyChanged("TimesheetPeriod");
             }
         }
@@ -809,7 +809,7 @@ namespace Payroll_System.Models
             set
             {
                 this.ReportPropertyChanging("IsReimbursementInvoiced");
-                this._IsReimbursementInvoiced = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "IsReimbursementInvoiced");
+                this._IsReimbursementInvoiced = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "IsReimbursementInvoiced");
                 this.ReportPropertyChanged("IsReimbursementInvoiced");
             }
         }
@@ -824,7 +824,7 @@ namespace Payroll_System.Models
             set
             {
                 this.ReportPropertyChanging("TotalOtherDeductions");
-                this._TotalOtherDeductions = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "TotalOtherDeductions");
+                this._TotalOtherDeductions = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "TotalOtherDeductions");
                 this.ReportPropertyChanged("TotalOtherDeductions");
             }
         }
@@ -846,7 +846,7 @@ namespace Payroll_System.Models
                 this.ReportPropertyChanging("ManpowerInvoiceId");
                 // Null is allowed, as for TimesheetPeriod. An empty string is kept as an empty
                 // string, not turned into null.
-                this._ManpowerInvoiceId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "ManpowerInvoiceId");
+                this._ManpowerInvoiceId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "ManpowerInvoiceId");
                 this.ReportPropertyChanged("ManpowerInvoiceId");
             }
         }
@@ -861,7 +861,7 @@ namespace Payroll_System.Models
             set
             {
                 this.ReportPropertyChanging("ReimbursementInvoiceId");
-                this._ReimbursementInvoiceId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "ReimbursementInvoiceId");
+                this._ReimbursementInvoiceId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "ReimbursementInvoiceId");
                 this.ReportPropertyChanged("ReimbursementInvoiceId");
             }
         }
@@ -880,7 +880,7 @@ namespace Payroll_System.Models
             set
             {
                 this.ReportPropertyChanging("AnnualPVFIncome");
-                this._AnnualPVFIncome = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "AnnualPVFIncome");
+                this._AnnualPVFIncome = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "AnnualPVFIncome");
                 this.ReportPropertyChanged("AnnualPVFIncome");
             }
         }
@@ -895,7 +895,7 @@ namespace Payroll_System.Models
             set
             {
                 this.ReportPropertyChanging("AnnualSSFIncome");
-                this._AnnualSSFIncome = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "AnnualSSFIncome");
+                this._AnnualSSFIncome = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "AnnualSSFIncome");
                 this.ReportPropertyChanged("AnnualSSFIncome");
             }
         }

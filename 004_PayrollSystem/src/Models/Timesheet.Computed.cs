@@ -1,10 +1,8 @@
-using AutoMapper;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using Payroll_System.Utilities;
 using Payroll_System.Entities;
-using Payroll_System.PRReports.DataModels;
 
 namespace Payroll_System.Models {
     public partial class Timesheet {

@@ -5,13 +5,10 @@ namespace Payroll_System.Models
     using Payroll_System.Utilities;
     using System;
     using System.Collections.Generic;
-    using System.Data.Objects.DataClasses;
+    using System.Data.Entity.Core.Objects.DataClasses;
     using System.Linq;
     using System.Runtime.Serialization;
 
-    [EdmEntityTypeAttribute(NamespaceName = "PayrollDataModel", Name = "Timesheet")]
-    [Serializable()]
-    [DataContractAttribute(IsReference = true)]
     public partial class Timesheet : EntityObject
     {
         /// <summary>
@@ -141,58 +138,6 @@ namespace Payroll_System.Models
         private string _ReimbursementInvoiceId;
         private global::System.Nullable<decimal> _AnnualPVFIncome;
         private global::System.Nullable<decimal> _AnnualSSFIncome;
-        private global::System.Nullable<decimal> _PVFIncome;
-        private global::System.Nullable<decimal> _SSFIncome;
-        private global::System.Nullable<decimal> _FuturePVFIncome;
-        private global::System.Nullable<decimal> _FutureSSFIncome;
-        private string _Department;
-        private string _AccountNo;
-        private global::System.Nullable<decimal> _SSFIncomeReimbursement;
-        private global::System.Nullable<decimal> _PayRateOnshoreFromContract;
-        private global::System.Nullable<decimal> _PayRateOffshoreFromContract;
-        private global::System.Nullable<decimal> _SeverancePayAmount;
-        private global::System.Nullable<decimal> _SeverancePayTaxAmount;
-        private global::System.Nullable<decimal> _TotalTaxableDeduction;
-        private global::System.Nullable<decimal> _SSFIncomeOtherDeduction;
-        private global::System.Nullable<decimal> _FutureSSFIncomeReimbursement;
-        private global::System.Nullable<decimal> _FutureTaxableReimbursement;
-        private global::System.Nullable<decimal> _CompanyTax;
-        private string _TimeAttendanceIds;
-        private string _RequestIds;
-        private global::System.Nullable<decimal> _EmployerPVF;
-        private string _TimesheetType;
-        private global::System.Nullable<decimal> _DaysOffWorked;
-        private global::System.Nullable<decimal> _TotalPaymentsRecurring;
-        private global::System.Nullable<decimal> _TotalPaymentsNonRecurring;
-        private global::System.Nullable<decimal> _AnnualTaxableWithoutNonRecurringAmount;
-        private global::System.Nullable<decimal> _AnnualTaxWithoutNonRecurringAmount;
-        private global::System.Nullable<decimal> _TaxWithoutNonRecurring;
-        private global::System.Nullable<decimal> _RMFAmount;
-        private global::System.Nullable<decimal> _LTFAmount;
-        private global::System.Nullable<decimal> _PIPWithoutNonRecurringAmount;
-        private global::System.Nullable<decimal> _PIPAmount;
-        private global::System.Nullable<decimal> _NSFWithoutNonRecurringAmount;
-        private global::System.Nullable<decimal> _NSFAmount;
-        private global::System.Nullable<decimal> _DEWithoutNonRecurringAmount;
-        private global::System.Nullable<decimal> _DEAmount;
-        private global::System.Nullable<decimal> _DCWithoutNonRecurringAmount;
-        private global::System.Nullable<decimal> _DCAmount;
-        private global::System.Nullable<decimal> _AnnualDeductionWithoutNonRecurring;
-        private global::System.Nullable<decimal> _PersonalExpenseWithoutNonRecurring;
-        private global::System.Nullable<decimal> _RMFWithoutNonRecurringAmount;
-        private global::System.Nullable<decimal> _LTFWithoutNonRecurringAmount;
-        private global::System.Nullable<int> _ClientId;
-        private global::System.Nullable<bool> _CompanyCoversTax;
-        private global::System.Nullable<bool> _CompanyCoversSSF;
-        private global::System.Nullable<decimal> _TotalPaymentsCover;
-        private global::System.Nullable<decimal> _TotalPaymentsCoverNonRecurring;
-        private global::System.Nullable<decimal> _AnnualTaxableBlance;
-        private global::System.Nullable<decimal> _AnnualTaxableWithoutNonRecurringBlance;
-        private global::System.Nullable<decimal> _AnnualTaxAmountBlance;
-        private global::System.Nullable<decimal> _AnnualTaxWithoutNonRecurringAmountBlance;
-        private global::System.Nullable<decimal> _AnnualTaxPayableInCurrentCompanyBlance;
-        private global::System.Nullable<decimal> _AnnualTaxNonRecurringPayableInCurrentCompanyBalance;
-        private global::System.Nullable<decimal> _FuturePaymentsCover;
         private string _UnitType;
         private global::System.Nullable<decimal> _TaxOnTaxWithoutNonRecurring;
         private global::System.Nullable<decimal> _OtherBenefitSSFWithoutNonRecurring;

@@ -8,9 +8,9 @@ namespace Payroll_System.Models
     /// No Metadata Documentation available.
     /// </summary>
     [global::System.Serializable]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="PayrollDataModel", Name="TimesheetThailand")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="PayrollDataModel", Name="TimesheetThailand")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public partial class TimesheetThailand : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class TimesheetThailand : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -31,7 +31,7 @@ namespace Payroll_System.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 TimesheetId
         {
@@ -45,7 +45,7 @@ namespace Payroll_System.Models
                 {
                     OnTimesheetIdChanging(value);
                     ReportPropertyChanging("TimesheetId");
-                    _TimesheetId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "TimesheetId");
+                    _TimesheetId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "TimesheetId");
                     ReportPropertyChanged("TimesheetId");
                     OnTimesheetIdChanged();
                 }
@@ -58,7 +58,7 @@ namespace Payroll_System.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> EWFIncome
         {
@@ -70,7 +70,7 @@ namespace Payroll_System.Models
             {
                 OnEWFIncomeChanging(value);
                 ReportPropertyChanging("EWFIncome");
-                _EWFIncome = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "EWFIncome");
+                _EWFIncome = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "EWFIncome");
                 ReportPropertyChanged("EWFIncome");
                 OnEWFIncomeChanged();
             }
@@ -82,7 +82,7 @@ namespace Payroll_System.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> EWFEmployee
         {
@@ -94,7 +94,7 @@ namespace Payroll_System.Models
             {
                 OnEWFEmployeeChanging(value);
                 ReportPropertyChanging("EWFEmployee");
-                _EWFEmployee = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "EWFEmployee");
+                _EWFEmployee = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "EWFEmployee");
                 ReportPropertyChanged("EWFEmployee");
                 OnEWFEmployeeChanged();
             }
@@ -106,7 +106,7 @@ namespace Payroll_System.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> EWFEmployer
         {
@@ -118,7 +118,7 @@ namespace Payroll_System.Models
             {
                 OnEWFEmployerChanging(value);
                 ReportPropertyChanging("EWFEmployer");
-                _EWFEmployer = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "EWFEmployer");
+                _EWFEmployer = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "EWFEmployer");
                 ReportPropertyChanged("EWFEmployer");
                 OnEWFEmployerChanged();
             }
@@ -130,7 +130,7 @@ namespace Payroll_System.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> EWFEmployeePercent
         {
@@ -142,7 +142,7 @@ namespace Payroll_System.Models
             {
                 OnEWFEmployeePercentChanging(value);
                 ReportPropertyChanging("EWFEmployeePercent");
-                _EWFEmployeePercent = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "EWFEmployeePercent");
+                _EWFEmployeePercent = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "EWFEmployeePercent");
                 ReportPropertyChanged("EWFEmployeePercent");
                 OnEWFEmployeePercentChanged();
             }
@@ -154,7 +154,7 @@ namespace Payroll_System.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> EWFEmployerPercent
         {
@@ -166,7 +166,7 @@ namespace Payroll_System.Models
             {
                 OnEWFEmployerPercentChanging(value);
                 ReportPropertyChanging("EWFEmployerPercent");
-                _EWFEmployerPercent = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "EWFEmployerPercent");
+                _EWFEmployerPercent = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "EWFEmployerPercent");
                 ReportPropertyChanged("EWFEmployerPercent");
                 OnEWFEmployerPercentChanged();
             }
@@ -185,16 +185,16 @@ namespace Payroll_System.Models
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("PayrollDataModel", "FK_TimesheetThailands_Timesheets", "Timesheet")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("PayrollDataModel", "FK_TimesheetThailands_Timesheets", "Timesheet")]
         public global::Payroll_System.Models.Timesheet Timesheet
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::Payroll_System.Models.Timesheet>("PayrollDataModel.FK_TimesheetThailands_Timesheets", "Timesheet").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::Payroll_System.Models.Timesheet>("PayrollDataModel.FK_TimesheetThailands_Timesheets", "Timesheet").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::Payroll_System.Models.Timesheet>("PayrollDataModel.FK_TimesheetThailands_Timesheets", "Timesheet").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::Payroll_System.Models.Timesheet>("PayrollDataModel.FK_TimesheetThailands_Timesheets", "Timesheet").Value = value;
             }
         }
         /// <summary>
@@ -202,17 +202,17 @@ namespace Payroll_System.Models
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<global::Payroll_System.Models.Timesheet> TimesheetReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::Payroll_System.Models.Timesheet> TimesheetReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::Payroll_System.Models.Timesheet>("PayrollDataModel.FK_TimesheetThailands_Timesheets", "Timesheet");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::Payroll_System.Models.Timesheet>("PayrollDataModel.FK_TimesheetThailands_Timesheets", "Timesheet");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::Payroll_System.Models.Timesheet>("PayrollDataModel.FK_TimesheetThailands_Timesheets", "Timesheet", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::Payroll_System.Models.Timesheet>("PayrollDataModel.FK_TimesheetThailands_Timesheets", "Timesheet", value);
                 }
             }
         }

@@ -6,9 +6,9 @@ namespace Payroll_System.Models
     /// No Metadata Documentation available.
     /// </summary>
     [global::System.Serializable]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="PayrollDataModel", Name="Training")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="PayrollDataModel", Name="Training")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public partial class Training : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class Training : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -29,7 +29,7 @@ namespace Payroll_System.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 TrainingId
         {
@@ -43,7 +43,7 @@ namespace Payroll_System.Models
                 {
                     OnTrainingIdChanging(value);
                     ReportPropertyChanging("TrainingId");
-                    _TrainingId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "TrainingId");
+                    _TrainingId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "TrainingId");
                     ReportPropertyChanged("TrainingId");
                     OnTrainingIdChanged();
                 }
@@ -56,7 +56,7 @@ namespace Payroll_System.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Name
         {
@@ -68,7 +68,7 @@ namespace Payroll_System.Models
             {
                 OnNameChanging(value);
                 ReportPropertyChanging("Name");
-                _Name = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Name");
+                _Name = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Name");
                 ReportPropertyChanged("Name");
                 OnNameChanged();
             }
@@ -87,18 +87,18 @@ namespace Payroll_System.Models
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("PayrollDataModel", "FK__EmployeeC__Train__76C185B7", "EmployeeContractTraining")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<global::Payroll_System.Models.EmployeeContractTraining> EmployeeContractTrainings
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("PayrollDataModel", "FK__EmployeeC__Train__76C185B7", "EmployeeContractTraining")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<global::Payroll_System.Models.EmployeeContractTraining> EmployeeContractTrainings
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::Payroll_System.Models.EmployeeContractTraining>("PayrollDataModel.FK__EmployeeC__Train__76C185B7", "EmployeeContractTraining");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<global::Payroll_System.Models.EmployeeContractTraining>("PayrollDataModel.FK__EmployeeC__Train__76C185B7", "EmployeeContractTraining");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::Payroll_System.Models.EmployeeContractTraining>("PayrollDataModel.FK__EmployeeC__Train__76C185B7", "EmployeeContractTraining", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<global::Payroll_System.Models.EmployeeContractTraining>("PayrollDataModel.FK__EmployeeC__Train__76C185B7", "EmployeeContractTraining", value);
                 }
             }
         }

@@ -8,9 +8,9 @@ namespace Payroll_System.Models
     /// No Metadata Documentation available.
     /// </summary>
     [global::System.Serializable]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="PayrollDataModel", Name="UpdatedLeaveAccrual")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="PayrollDataModel", Name="UpdatedLeaveAccrual")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public partial class UpdatedLeaveAccrual : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class UpdatedLeaveAccrual : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -31,7 +31,7 @@ namespace Payroll_System.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 Id
         {
@@ -45,7 +45,7 @@ namespace Payroll_System.Models
                 {
                     OnIdChanging(value);
                     ReportPropertyChanging("Id");
-                    _Id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Id");
+                    _Id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Id");
                     ReportPropertyChanged("Id");
                     OnIdChanged();
                 }
@@ -58,7 +58,7 @@ namespace Payroll_System.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Int32> EmployeeContractId
         {
@@ -70,7 +70,7 @@ namespace Payroll_System.Models
             {
                 OnEmployeeContractIdChanging(value);
                 ReportPropertyChanging("EmployeeContractId");
-                _EmployeeContractId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "EmployeeContractId");
+                _EmployeeContractId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "EmployeeContractId");
                 ReportPropertyChanged("EmployeeContractId");
                 OnEmployeeContractIdChanged();
             }
@@ -82,7 +82,7 @@ namespace Payroll_System.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Int32> LeaveTypeId
         {
@@ -94,7 +94,7 @@ namespace Payroll_System.Models
             {
                 OnLeaveTypeIdChanging(value);
                 ReportPropertyChanging("LeaveTypeId");
-                _LeaveTypeId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "LeaveTypeId");
+                _LeaveTypeId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "LeaveTypeId");
                 ReportPropertyChanged("LeaveTypeId");
                 OnLeaveTypeIdChanged();
             }
@@ -106,7 +106,7 @@ namespace Payroll_System.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.DateTime> StartDate
         {
@@ -118,7 +118,7 @@ namespace Payroll_System.Models
             {
                 OnStartDateChanging(value);
                 ReportPropertyChanging("StartDate");
-                _StartDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "StartDate");
+                _StartDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "StartDate");
                 ReportPropertyChanged("StartDate");
                 OnStartDateChanged();
             }
@@ -130,7 +130,7 @@ namespace Payroll_System.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.DateTime> ProbationDate
         {
@@ -142,7 +142,7 @@ namespace Payroll_System.Models
             {
                 OnProbationDateChanging(value);
                 ReportPropertyChanging("ProbationDate");
-                _ProbationDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "ProbationDate");
+                _ProbationDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "ProbationDate");
                 ReportPropertyChanged("ProbationDate");
                 OnProbationDateChanged();
             }
@@ -154,7 +154,7 @@ namespace Payroll_System.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.DateTime> UpdatedDate
         {
@@ -166,7 +166,7 @@ namespace Payroll_System.Models
             {
                 OnUpdatedDateChanging(value);
                 ReportPropertyChanging("UpdatedDate");
-                _UpdatedDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "UpdatedDate");
+                _UpdatedDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "UpdatedDate");
                 ReportPropertyChanged("UpdatedDate");
                 OnUpdatedDateChanged();
             }

@@ -8,9 +8,9 @@ namespace Payroll_System.Models
     /// No Metadata Documentation available.
     /// </summary>
     [global::System.Serializable]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="PayrollDataModel", Name="UserClientPermission")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="PayrollDataModel", Name="UserClientPermission")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public partial class UserClientPermission : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class UserClientPermission : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -31,7 +31,7 @@ namespace Payroll_System.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 UserClientPermId
         {
@@ -45,7 +45,7 @@ namespace Payroll_System.Models
                 {
                     OnUserClientPermIdChanging(value);
                     ReportPropertyChanging("UserClientPermId");
-                    _UserClientPermId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "UserClientPermId");
+                    _UserClientPermId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "UserClientPermId");
                     ReportPropertyChanged("UserClientPermId");
                     OnUserClientPermIdChanged();
                 }
@@ -58,7 +58,7 @@ namespace Payroll_System.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Int32> UserId
         {
@@ -70,7 +70,7 @@ namespace Payroll_System.Models
             {
                 OnUserIdChanging(value);
                 ReportPropertyChanging("UserId");
-                _UserId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "UserId");
+                _UserId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "UserId");
                 ReportPropertyChanged("UserId");
                 OnUserIdChanged();
             }
@@ -82,7 +82,7 @@ namespace Payroll_System.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Int32> ClientId
         {
@@ -94,7 +94,7 @@ namespace Payroll_System.Models
             {
                 OnClientIdChanging(value);
                 ReportPropertyChanging("ClientId");
-                _ClientId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "ClientId");
+                _ClientId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "ClientId");
                 ReportPropertyChanged("ClientId");
                 OnClientIdChanged();
             }
@@ -113,16 +113,16 @@ namespace Payroll_System.Models
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("PayrollDataModel", "FK_UserClientPermissions_Clients", "Client")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("PayrollDataModel", "FK_UserClientPermissions_Clients", "Client")]
         public global::Payroll_System.Models.Client Client
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::Payroll_System.Models.Client>("PayrollDataModel.FK_UserClientPermissions_Clients", "Client").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::Payroll_System.Models.Client>("PayrollDataModel.FK_UserClientPermissions_Clients", "Client").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::Payroll_System.Models.Client>("PayrollDataModel.FK_UserClientPermissions_Clients", "Client").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::Payroll_System.Models.Client>("PayrollDataModel.FK_UserClientPermissions_Clients", "Client").Value = value;
             }
         }
         /// <summary>
@@ -130,17 +130,17 @@ namespace Payroll_System.Models
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<global::Payroll_System.Models.Client> ClientReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::Payroll_System.Models.Client> ClientReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::Payroll_System.Models.Client>("PayrollDataModel.FK_UserClientPermissions_Clients", "Client");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::Payroll_System.Models.Client>("PayrollDataModel.FK_UserClientPermissions_Clients", "Client");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::Payroll_System.Models.Client>("PayrollDataModel.FK_UserClientPermissions_Clients", "Client", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::Payroll_System.Models.Client>("PayrollDataModel.FK_UserClientPermissions_Clients", "Client", value);
                 }
             }
         }
@@ -150,16 +150,16 @@ namespace Payroll_System.Models
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("PayrollDataModel", "FK_UserClientPermissions_Users", "User")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("PayrollDataModel", "FK_UserClientPermissions_Users", "User")]
         public global::Payroll_System.Models.User User
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::Payroll_System.Models.User>("PayrollDataModel.FK_UserClientPermissions_Users", "User").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::Payroll_System.Models.User>("PayrollDataModel.FK_UserClientPermissions_Users", "User").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::Payroll_System.Models.User>("PayrollDataModel.FK_UserClientPermissions_Users", "User").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::Payroll_System.Models.User>("PayrollDataModel.FK_UserClientPermissions_Users", "User").Value = value;
             }
         }
         /// <summary>
@@ -167,17 +167,17 @@ namespace Payroll_System.Models
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<global::Payroll_System.Models.User> UserReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::Payroll_System.Models.User> UserReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::Payroll_System.Models.User>("PayrollDataModel.FK_UserClientPermissions_Users", "User");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::Payroll_System.Models.User>("PayrollDataModel.FK_UserClientPermissions_Users", "User");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::Payroll_System.Models.User>("PayrollDataModel.FK_UserClientPermissions_Users", "User", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::Payroll_System.Models.User>("PayrollDataModel.FK_UserClientPermissions_Users", "User", value);
                 }
             }
         }

@@ -5,10 +5,10 @@ namespace Payroll_System.Models
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="PayrollDataModel", Name="ReimbursementType")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="PayrollDataModel", Name="ReimbursementType")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class ReimbursementType : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class ReimbursementType : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -29,7 +29,7 @@ namespace Payroll_System.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 ReimbursementTypeId
         {
@@ -43,7 +43,7 @@ namespace Payroll_System.Models
                 {
                     OnReimbursementTypeIdChanging(value);
                     ReportPropertyChanging("ReimbursementTypeId");
-                    _ReimbursementTypeId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "ReimbursementTypeId");
+                    _ReimbursementTypeId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "ReimbursementTypeId");
                     ReportPropertyChanged("ReimbursementTypeId");
                     OnReimbursementTypeIdChanged();
                 }
@@ -56,7 +56,7 @@ namespace Payroll_System.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Name
         {
@@ -68,7 +68,7 @@ namespace Payroll_System.Models
             {
                 OnNameChanging(value);
                 ReportPropertyChanging("Name");
-                _Name = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Name");
+                _Name = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "Name");
                 ReportPropertyChanged("Name");
                 OnNameChanged();
             }
@@ -80,7 +80,7 @@ namespace Payroll_System.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Boolean> IsTaxable
         {
@@ -92,7 +92,7 @@ namespace Payroll_System.Models
             {
                 OnIsTaxableChanging(value);
                 ReportPropertyChanging("IsTaxable");
-                _IsTaxable = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "IsTaxable");
+                _IsTaxable = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "IsTaxable");
                 ReportPropertyChanged("IsTaxable");
                 OnIsTaxableChanged();
             }
@@ -104,7 +104,7 @@ namespace Payroll_System.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Boolean> IsRecurring
         {
@@ -116,7 +116,7 @@ namespace Payroll_System.Models
             {
                 OnIsRecurringChanging(value);
                 ReportPropertyChanging("IsRecurring");
-                _IsRecurring = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "IsRecurring");
+                _IsRecurring = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "IsRecurring");
                 ReportPropertyChanged("IsRecurring");
                 OnIsRecurringChanged();
             }
@@ -128,7 +128,7 @@ namespace Payroll_System.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Double> FixedAmount
         {
@@ -140,7 +140,7 @@ namespace Payroll_System.Models
             {
                 OnFixedAmountChanging(value);
                 ReportPropertyChanging("FixedAmount");
-                _FixedAmount = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "FixedAmount");
+                _FixedAmount = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "FixedAmount");
                 ReportPropertyChanged("FixedAmount");
                 OnFixedAmountChanged();
             }
@@ -152,7 +152,7 @@ namespace Payroll_System.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Double> MinAmount
         {
@@ -164,7 +164,7 @@ namespace Payroll_System.Models
             {
                 OnMinAmountChanging(value);
                 ReportPropertyChanging("MinAmount");
-                _MinAmount = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "MinAmount");
+                _MinAmount = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "MinAmount");
                 ReportPropertyChanged("MinAmount");
                 OnMinAmountChanged();
             }
@@ -176,7 +176,7 @@ namespace Payroll_System.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Double> MaxAmount
         {
@@ -188,7 +188,7 @@ namespace Payroll_System.Models
             {
                 OnMaxAmountChanging(value);
                 ReportPropertyChanging("MaxAmount");
-                _MaxAmount = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "MaxAmount");
+                _MaxAmount = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "MaxAmount");
                 ReportPropertyChanged("MaxAmount");
                 OnMaxAmountChanged();
             }
@@ -200,7 +200,7 @@ namespace Payroll_System.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> StartDate
         {
@@ -212,7 +212,7 @@ namespace Payroll_System.Models
             {
                 OnStartDateChanging(value);
                 ReportPropertyChanging("StartDate");
-                _StartDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "StartDate");
+                _StartDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "StartDate");
                 ReportPropertyChanged("StartDate");
                 OnStartDateChanged();
             }
@@ -224,7 +224,7 @@ namespace Payroll_System.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> EndDate
         {
@@ -236,7 +236,7 @@ namespace Payroll_System.Models
             {
                 OnEndDateChanging(value);
                 ReportPropertyChanging("EndDate");
-                _EndDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "EndDate");
+                _EndDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "EndDate");
                 ReportPropertyChanged("EndDate");
                 OnEndDateChanged();
             }
@@ -248,7 +248,7 @@ namespace Payroll_System.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> ClientId
         {
@@ -260,7 +260,7 @@ namespace Payroll_System.Models
             {
                 OnClientIdChanging(value);
                 ReportPropertyChanging("ClientId");
-                _ClientId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "ClientId");
+                _ClientId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "ClientId");
                 ReportPropertyChanged("ClientId");
                 OnClientIdChanged();
             }
@@ -272,7 +272,7 @@ namespace Payroll_System.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Boolean> IsReimbursement
         {
@@ -284,7 +284,7 @@ namespace Payroll_System.Models
             {
                 OnIsReimbursementChanging(value);
                 ReportPropertyChanging("IsReimbursement");
-                _IsReimbursement = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "IsReimbursement");
+                _IsReimbursement = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "IsReimbursement");
                 ReportPropertyChanged("IsReimbursement");
                 OnIsReimbursementChanged();
             }
@@ -296,7 +296,7 @@ namespace Payroll_System.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Boolean> IsSSF
         {
@@ -308,7 +308,7 @@ namespace Payroll_System.Models
             {
                 OnIsSSFChanging(value);
                 ReportPropertyChanging("IsSSF");
-                _IsSSF = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "IsSSF");
+                _IsSSF = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "IsSSF");
                 ReportPropertyChanged("IsSSF");
                 OnIsSSFChanged();
             }
@@ -320,7 +320,7 @@ namespace Payroll_System.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Boolean> IsTaxOnTax
         {
@@ -332,7 +332,7 @@ namespace Payroll_System.Models
             {
                 OnIsTaxOnTaxChanging(value);
                 ReportPropertyChanging("IsTaxOnTax");
-                _IsTaxOnTax = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "IsTaxOnTax");
+                _IsTaxOnTax = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "IsTaxOnTax");
                 ReportPropertyChanged("IsTaxOnTax");
                 OnIsTaxOnTaxChanged();
             }
@@ -344,7 +344,7 @@ namespace Payroll_System.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ClientIds
         {
@@ -356,7 +356,7 @@ namespace Payroll_System.Models
             {
                 OnClientIdsChanging(value);
                 ReportPropertyChanging("ClientIds");
-                _ClientIds = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "ClientIds");
+                _ClientIds = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "ClientIds");
                 ReportPropertyChanged("ClientIds");
                 OnClientIdsChanged();
             }
@@ -368,7 +368,7 @@ namespace Payroll_System.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Boolean> CompanyCoversTax
         {
@@ -380,7 +380,7 @@ namespace Payroll_System.Models
             {
                 OnCompanyCoversTaxChanging(value);
                 ReportPropertyChanging("CompanyCoversTax");
-                _CompanyCoversTax = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "CompanyCoversTax");
+                _CompanyCoversTax = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "CompanyCoversTax");
                 ReportPropertyChanged("CompanyCoversTax");
                 OnCompanyCoversTaxChanged();
             }
@@ -392,7 +392,7 @@ namespace Payroll_System.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Boolean> IsPVF
         {
@@ -404,7 +404,7 @@ namespace Payroll_System.Models
             {
                 OnIsPVFChanging(value);
                 ReportPropertyChanging("IsPVF");
-                _IsPVF = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "IsPVF");
+                _IsPVF = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "IsPVF");
                 ReportPropertyChanged("IsPVF");
                 OnIsPVFChanged();
             }
@@ -416,7 +416,7 @@ namespace Payroll_System.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Boolean> IsBonus
         {
@@ -428,7 +428,7 @@ namespace Payroll_System.Models
             {
                 OnIsBonusChanging(value);
                 ReportPropertyChanging("IsBonus");
-                _IsBonus = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "IsBonus");
+                _IsBonus = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "IsBonus");
                 ReportPropertyChanged("IsBonus");
                 OnIsBonusChanged();
             }
@@ -440,7 +440,7 @@ namespace Payroll_System.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Boolean> IsMPF
         {
@@ -452,7 +452,7 @@ namespace Payroll_System.Models
             {
                 OnIsMPFChanging(value);
                 ReportPropertyChanging("IsMPF");
-                _IsMPF = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "IsMPF");
+                _IsMPF = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "IsMPF");
                 ReportPropertyChanged("IsMPF");
                 OnIsMPFChanged();
             }
@@ -464,7 +464,7 @@ namespace Payroll_System.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Boolean> Income402
         {
@@ -476,7 +476,7 @@ namespace Payroll_System.Models
             {
                 OnIncome402Changing(value);
                 ReportPropertyChanging("Income402");
-                _Income402 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "Income402");
+                _Income402 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "Income402");
                 ReportPropertyChanged("Income402");
                 OnIncome402Changed();
             }
@@ -488,7 +488,7 @@ namespace Payroll_System.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Boolean> IsContract
         {
@@ -500,7 +500,7 @@ namespace Payroll_System.Models
             {
                 OnIsContractChanging(value);
                 ReportPropertyChanging("IsContract");
-                _IsContract = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "IsContract");
+                _IsContract = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "IsContract");
                 ReportPropertyChanged("IsContract");
                 OnIsContractChanged();
             }
@@ -512,7 +512,7 @@ namespace Payroll_System.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Boolean> IsHolidayPay
         {
@@ -524,7 +524,7 @@ namespace Payroll_System.Models
             {
                 OnIsHolidayPayChanging(value);
                 ReportPropertyChanging("IsHolidayPay");
-                _IsHolidayPay = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "IsHolidayPay");
+                _IsHolidayPay = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "IsHolidayPay");
                 ReportPropertyChanged("IsHolidayPay");
                 OnIsHolidayPayChanged();
             }
@@ -536,7 +536,7 @@ namespace Payroll_System.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Boolean> IsIR56B
         {
@@ -548,7 +548,7 @@ namespace Payroll_System.Models
             {
                 OnIsIR56BChanging(value);
                 ReportPropertyChanging("IsIR56B");
-                _IsIR56B = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "IsIR56B");
+                _IsIR56B = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "IsIR56B");
                 ReportPropertyChanged("IsIR56B");
                 OnIsIR56BChanged();
             }
@@ -560,7 +560,7 @@ namespace Payroll_System.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> IncomeId
         {
@@ -572,7 +572,7 @@ namespace Payroll_System.Models
             {
                 OnIncomeIdChanging(value);
                 ReportPropertyChanging("IncomeId");
-                _IncomeId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "IncomeId");
+                _IncomeId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "IncomeId");
                 ReportPropertyChanged("IncomeId");
                 OnIncomeIdChanged();
             }
@@ -584,7 +584,7 @@ namespace Payroll_System.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Byte> ManagerLv1
         {
@@ -596,7 +596,7 @@ namespace Payroll_System.Models
             {
                 OnManagerLv1Changing(value);
                 ReportPropertyChanging("ManagerLv1");
-                _ManagerLv1 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "ManagerLv1");
+                _ManagerLv1 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "ManagerLv1");
                 ReportPropertyChanged("ManagerLv1");
                 OnManagerLv1Changed();
             }
@@ -608,7 +608,7 @@ namespace Payroll_System.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Byte> ManagerLv2
         {
@@ -620,7 +620,7 @@ namespace Payroll_System.Models
             {
                 OnManagerLv2Changing(value);
                 ReportPropertyChanging("ManagerLv2");
-                _ManagerLv2 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "ManagerLv2");
+                _ManagerLv2 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "ManagerLv2");
                 ReportPropertyChanged("ManagerLv2");
                 OnManagerLv2Changed();
             }
@@ -632,7 +632,7 @@ namespace Payroll_System.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Boolean> IsEWF
         {
@@ -644,7 +644,7 @@ namespace Payroll_System.Models
             {
                 OnIsEWFChanging(value);
                 ReportPropertyChanging("IsEWF");
-                _IsEWF = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "IsEWF");
+                _IsEWF = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "IsEWF");
                 ReportPropertyChanged("IsEWF");
                 OnIsEWFChanged();
             }
@@ -663,16 +663,16 @@ namespace Payroll_System.Models
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("PayrollDataModel", "FK_ReimbursementTypes_Clients", "Client")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("PayrollDataModel", "FK_ReimbursementTypes_Clients", "Client")]
         public Client Client
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Client>("PayrollDataModel.FK_ReimbursementTypes_Clients", "Client").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Client>("PayrollDataModel.FK_ReimbursementTypes_Clients", "Client").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Client>("PayrollDataModel.FK_ReimbursementTypes_Clients", "Client").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Client>("PayrollDataModel.FK_ReimbursementTypes_Clients", "Client").Value = value;
             }
         }
         /// <summary>
@@ -680,17 +680,17 @@ namespace Payroll_System.Models
         /// </summary>
         [global::System.ComponentModel.Browsable(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<Client> ClientReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Client> ClientReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Client>("PayrollDataModel.FK_ReimbursementTypes_Clients", "Client");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Client>("PayrollDataModel.FK_ReimbursementTypes_Clients", "Client");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Client>("PayrollDataModel.FK_ReimbursementTypes_Clients", "Client", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Client>("PayrollDataModel.FK_ReimbursementTypes_Clients", "Client", value);
                 }
             }
         }
@@ -700,18 +700,18 @@ namespace Payroll_System.Models
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("PayrollDataModel", "FK_TReimnursementTYpe_GradeStepReimb", "GradeStepReimbursement")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<GradeStepReimbursement> GradeStepReimbursements
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("PayrollDataModel", "FK_TReimnursementTYpe_GradeStepReimb", "GradeStepReimbursement")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<GradeStepReimbursement> GradeStepReimbursements
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<GradeStepReimbursement>("PayrollDataModel.FK_TReimnursementTYpe_GradeStepReimb", "GradeStepReimbursement");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<GradeStepReimbursement>("PayrollDataModel.FK_TReimnursementTYpe_GradeStepReimb", "GradeStepReimbursement");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<GradeStepReimbursement>("PayrollDataModel.FK_TReimnursementTYpe_GradeStepReimb", "GradeStepReimbursement", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<GradeStepReimbursement>("PayrollDataModel.FK_TReimnursementTYpe_GradeStepReimb", "GradeStepReimbursement", value);
                 }
             }
         }
@@ -723,10 +723,10 @@ namespace Payroll_System.Models
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="PayrollDataModel", Name="ReportInfo")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="PayrollDataModel", Name="ReportInfo")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class ReportInfo : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class ReportInfo : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -747,7 +747,7 @@ namespace Payroll_System.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 ReportInfoId
         {
@@ -761,7 +761,7 @@ namespace Payroll_System.Models
                 {
                     OnReportInfoIdChanging(value);
                     ReportPropertyChanging("ReportInfoId");
-                    _ReportInfoId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "ReportInfoId");
+                    _ReportInfoId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "ReportInfoId");
                     ReportPropertyChanged("ReportInfoId");
                     OnReportInfoIdChanged();
                 }
@@ -774,7 +774,7 @@ namespace Payroll_System.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> EmployeeId
         {
@@ -786,7 +786,7 @@ namespace Payroll_System.Models
             {
                 OnEmployeeIdChanging(value);
                 ReportPropertyChanging("EmployeeId");
-                _EmployeeId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "EmployeeId");
+                _EmployeeId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "EmployeeId");
                 ReportPropertyChanged("EmployeeId");
                 OnEmployeeIdChanged();
             }
@@ -798,7 +798,7 @@ namespace Payroll_System.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> SerialNumber
         {
@@ -810,7 +810,7 @@ namespace Payroll_System.Models
             {
                 OnSerialNumberChanging(value);
                 ReportPropertyChanging("SerialNumber");
-                _SerialNumber = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "SerialNumber");
+                _SerialNumber = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "SerialNumber");
                 ReportPropertyChanged("SerialNumber");
                 OnSerialNumberChanged();
             }
@@ -822,7 +822,7 @@ namespace Payroll_System.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String KeySetting
         {
@@ -834,7 +834,7 @@ namespace Payroll_System.Models
             {
                 OnKeySettingChanging(value);
                 ReportPropertyChanging("KeySetting");
-                _KeySetting = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "KeySetting");
+                _KeySetting = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "KeySetting");
                 ReportPropertyChanged("KeySetting");
                 OnKeySettingChanged();
             }
@@ -846,7 +846,7 @@ namespace Payroll_System.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> ContractTypeId
         {
@@ -858,7 +858,7 @@ namespace Payroll_System.Models
             {
                 OnContractTypeIdChanging(value);
                 ReportPropertyChanging("ContractTypeId");
-                _ContractTypeId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "ContractTypeId");
+                _ContractTypeId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "ContractTypeId");
                 ReportPropertyChanged("ContractTypeId");
                 OnContractTypeIdChanged();
             }
@@ -870,7 +870,7 @@ namespace Payroll_System.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Decimal> ValueSetting
         {
@@ -882,7 +882,7 @@ namespace Payroll_System.Models
             {
                 OnValueSettingChanging(value);
                 ReportPropertyChanging("ValueSetting");
-                _ValueSetting = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "ValueSetting");
+                _ValueSetting = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "ValueSetting");
                 ReportPropertyChanged("ValueSetting");
                 OnValueSettingChanged();
             }
@@ -894,7 +894,7 @@ namespace Payroll_System.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> DateGenerate
         {
@@ -906,7 +906,7 @@ namespace Payroll_System.Models
             {
                 OnDateGenerateChanging(value);
                 ReportPropertyChanging("DateGenerate");
-                _DateGenerate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "DateGenerate");
+                _DateGenerate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "DateGenerate");
                 ReportPropertyChanged("DateGenerate");
                 OnDateGenerateChanged();
             }
@@ -918,7 +918,7 @@ namespace Payroll_System.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> CompanyId
         {
@@ -930,7 +930,7 @@ namespace Payroll_System.Models
             {
                 OnCompanyIdChanging(value);
                 ReportPropertyChanging("CompanyId");
-                _CompanyId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "CompanyId");
+                _CompanyId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "CompanyId");
                 ReportPropertyChanged("CompanyId");
                 OnCompanyIdChanged();
             }
@@ -942,7 +942,7 @@ namespace Payroll_System.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> ClientId
         {
@@ -954,7 +954,7 @@ namespace Payroll_System.Models
             {
                 OnClientIdChanging(value);
                 ReportPropertyChanging("ClientId");
-                _ClientId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, "ClientId");
+                _ClientId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, "ClientId");
                 ReportPropertyChanged("ClientId");
                 OnClientIdChanged();
             }
@@ -966,7 +966,7 @@ namespace Payroll_System.Models
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ClientIds
         {
@@ -978,7 +978,7 @@ namespace Payroll_System.Models
             {
                 OnClientIdsChanging(value);
                 ReportPropertyChanging("ClientIds");
-                _ClientIds = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "ClientIds");
+                _ClientIds = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true, "ClientIds");
                 ReportPropertyChanged("ClientIds");
                 OnClientIdsChanged();
             }

@@ -21,7 +21,7 @@ using System.Data.Entity;
 using MessagingToolkit.QRCode.Codec;
 using MessagingToolkit.QRCode.Codec.Data;
 using DevExpress.XtraBars.Docking2010.Views.WindowsUI;
-using System.Data.Objects;
+using System.Data.Entity.Core.Objects;
 using AutoMapper.Mappers;
 using DevExpress.XtraBars.Docking2010.Views.Widget;
 using DevExpress.XtraScheduler.Drawing;

@@ -9,7 +9,7 @@ using Payroll_System.NestedLookup;
 using Payroll_System.Utilities;
 using System;
 using System.Collections.Generic;
-using System.Data.Objects.DataClasses;
+using System.Data.Entity.Core.Objects.DataClasses;
 using System.Data.SqlClient;
 using System.Linq;
 using System.Transactions;

@@ -951,7 +951,7 @@ namespace Payroll_System.TimeAttendance
                 Comment = comment,
                 ShiftScheduleAssignedId = shiftScheduleAssigned.ShiftScheduleAssignedId,
                 RequestIds = requestIds,
-                TimeAttendantDetails = new System.Data.Objects.DataClasses.EntityCollection<TimeAttendantDetail>(),
+                TimeAttendantDetails = new System.Data.Entity.Core.Objects.DataClasses.EntityCollection<TimeAttendantDetail>(),
                 GracePeriod = gracePeriod,
                 MinOTHours = minHour,
                 OTBreak = otBreak,

@@ -11,7 +11,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using NLog;
-using System.Data.Objects;
+using System.Data.Entity.Core.Objects;
 
 namespace Payroll_System.Timesheets
 {

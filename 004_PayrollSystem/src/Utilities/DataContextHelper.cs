@@ -512,7 +512,7 @@ namespace Payroll_System.Utilities
             var blobName = $"{Guid.NewGuid()}{Path.GetExtension(fileName)}";
             var excelBlob = StaticUtil.UploadFilesBlobContainer.GetBlockBlobReference(blobName);
 
-            await excelBlob.UploadFromFileAsync(fileName, FileMode.Open);
+            await excelBlob.UploadFromFileAsync(fileName);
 
             return excelBlob;
         }

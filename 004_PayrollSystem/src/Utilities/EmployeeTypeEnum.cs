@@ -17,5 +17,12 @@ namespace Payroll_System.Utilities
         ExEmployee = 3,
         [StringValue("Dependent")]
         Dependent = 4,
+        [StringValue("Ex-temp employee")]
+        ExTempEmployee = 5,
+
+        // The names the upload and lookup code uses: casual (daily) workers are kept under the
+        // first type and permanent staff under the second.
+        Casual = Applicant,
+        Permanent = Employee,
     }
 }

@@ -39,7 +39,7 @@ namespace Payroll_System.Utilities
         public Southwest southwest { get; set; }
     }
 
-    public class Location
+    public class GeoLocationPoint
     {
         public double lat { get; set; }
         public double lng { get; set; }
@@ -69,7 +69,7 @@ namespace Payroll_System.Utilities
     public class Geometry
     {
         public Bounds bounds { get; set; }
-        public Location location { get; set; }
+        public GeoLocationPoint location { get; set; }
         public string location_type { get; set; }
         public Viewport viewport { get; set; }
     }
@@ -117,7 +117,7 @@ namespace Payroll_System.Utilities
 
         internal static GeoLocation GetLocation(string address)
         {
-            string url = "https://maps.googleapis.com/maps/api/geocode/json?address={0}&key=YOUR_GOOGLE_API_KEY";
+            string url = System.Configuration.ConfigurationManager.AppSettings["GeocodeUrl"] + "?address={0}&key=YOUR_GOOGLE_API_KEY";
             using (WebClient wc = new WebClient())
             {
                 wc.Encoding = Encoding.UTF8;

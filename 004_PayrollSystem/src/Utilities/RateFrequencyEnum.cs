@@ -10,6 +10,7 @@ namespace Payroll_System.Utilities
         /// </summary>
         Daily = 1,
         Monthly = 2,
-        Hourly = 3
+        Hourly = 3,
+        Weekly = 4
     }
 }

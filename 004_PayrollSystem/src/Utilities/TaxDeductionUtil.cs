@@ -11,7 +11,7 @@ namespace Payroll_System.Utilities
         /// Stored categories are lower-cased before comparing, so only a lower-case argument can
         /// match.
         /// </summary>
-        public static decimal GetDefaultAmount(string category, PayrollEntities db, bool isEmployerAmount = false)
+        public static decimal GetDefaultAmount(this string category, PayrollEntities db, bool isEmployerAmount = false)
         {
             if (string.IsNullOrEmpty(category))
                 return decimal.Zero;

@@ -82,8 +82,8 @@ namespace Payroll_System.Utilities
 
                 EmployeeContract employeeContract = new EmployeeContract
                 {
-                    EmployeeContractDeductions = new System.Data.Objects.DataClasses.EntityCollection<EmployeeContractDeduction>(),
-                    EmployeeContractLeaveDetails = new System.Data.Objects.DataClasses.EntityCollection<EmployeeContractLeaveDetail>()
+                    EmployeeContractDeductions = new System.Data.Entity.Core.Objects.DataClasses.EntityCollection<EmployeeContractDeduction>(),
+                    EmployeeContractLeaveDetails = new System.Data.Entity.Core.Objects.DataClasses.EntityCollection<EmployeeContractLeaveDetail>()
                 };
                 Employee employee = new Employee
                 {
@@ -370,8 +370,8 @@ namespace Payroll_System.Utilities
                     };
                     EmployeeContract contract = new EmployeeContract
                     {
-                        EmployeeContractDeductions = new System.Data.Objects.DataClasses.EntityCollection<EmployeeContractDeduction>(),
-                        EmployeeContractLeaveDetails = new System.Data.Objects.DataClasses.EntityCollection<EmployeeContractLeaveDetail>()
+                        EmployeeContractDeductions = new System.Data.Entity.Core.Objects.DataClasses.EntityCollection<EmployeeContractDeduction>(),
+                        EmployeeContractLeaveDetails = new System.Data.Entity.Core.Objects.DataClasses.EntityCollection<EmployeeContractLeaveDetail>()
                     };
 
                     decimal? ssfPercent = null;
@@ -1746,7 +1746,7 @@ namespace Payroll_System.Utilities
                 {
                     if (!string.IsNullOrEmpty(plusCode))
                     {
-                        GeoLocation geoLocation = GeoLocation.GetLocation(HttpUtility.UrlEncode(plusCode));
+                        GeoLocation geoLocation = GeoLocation.GetLocation(plusCode);
                         if (geoLocation != null && geoLocation.status == "OK" && geoLocation.results.Count > 0)
                         {
                             latitude = geoLocation.results[0].geometry.location.lat.ToString();

@@ -1,0 +1,142 @@
+using System;
+using System.Linq;
+using Payroll_System.Models;
+using Payroll_System.Utilities;
+using Xunit;
+
+namespace Payroll.Tests.Data
+{
+    /// <summary>
+    /// The payroll data model on the database, through PayrollEntities as the program creates it.
+    /// </summary>
+    public class PayrollEntitiesTests
+    {
+        private static string Unique(string prefix)
+        {
+            return prefix + " " + Guid.NewGuid().ToString("N").Substring(0, 8);
+        }
+
+        private static Employee AddEmployeeWithContract(PayrollEntities db, string lastName, string employeeCode)
+        {
+            var employee = new Employee { FirstName = "Somchai", LastName = lastName, EmployeeCode = employeeCode, BirthDate = new DateTime(1990, 5, 17) };
+            employee.EmployeeContracts.Add(new EmployeeContract
+            {
+                StartDate = new DateTime(2031, 1, 1),
+                PayRateOnshore = 45000.50m,
+                WorkDaysPerMonth = 22m,
+                IsCalendarDays = false,
+                JobTitle = "Accountant"
+            });
+            db.Employees.AddObject(employee);
+            db.SaveChanges();
+            return employee;
+        }
+
+        [Fact]
+        public void AnEmployeeAddedWithAContractReadsBackWithItsNavigationProperties()
+        {
+            string lastName = Unique("Jaidee");
+            int employeeId;
+            using (var db = PayrollEntities.CreateEntities())
+            {
+                employeeId = AddEmployeeWithContract(db, lastName, null).EmployeeId;
+            }
+
+            using (var db = PayrollEntities.CreateEntities())
+            {
+                var employee = db.Employees.Single(e => e.EmployeeId == employeeId);
+                Assert.Equal(lastName, employee.LastName);
+                Assert.Equal(new DateTime(1990, 5, 17), employee.BirthDate);
+                var contract = Assert.Single(employee.EmployeeContracts);
+                Assert.Equal(employeeId, contract.EmployeeId);
+                Assert.Equal(45000.50m, contract.PayRateOnshore);
+                Assert.Equal("Accountant", contract.JobTitle);
+                Assert.Same(employee, contract.Employee);
+                Assert.Equal(lastName, db.viewEmployees.Single(v => v.EmployeeId == employeeId).LastName);
+            }
+        }
+
+        [Fact]
+        public void ThePreviousSsfIncomeDeductionsAddUpTheEarlierTimesheetsOfTheYear()
+        {
+            int marchId;
+            using (var db = PayrollEntities.CreateEntities())
+            {
+                var employee = AddEmployeeWithContract(db, Unique("Boonmee"), null);
+                var contract = employee.EmployeeContracts.Single();
+                Func<DateTime, Timesheet> timesheet = date =>
+                {
+                    var t = new Timesheet { EmployeeId = employee.EmployeeId, EmployeeContractId = contract.EmployeeContractId, ContractTypeId = 1, TimesheetDate = date, Year = date.Year };
+                    db.Timesheets.AddObject(t);
+                    return t;
+                };
+                var december = timesheet(new DateTime(2030, 12, 31));
+                var january = timesheet(new DateTime(2031, 1, 31));
+                var february = timesheet(new DateTime(2031, 2, 28));
+                var march = timesheet(new DateTime(2031, 3, 31));
+                db.SaveChanges();
+                Action<Timesheet, decimal, bool> deduction = (t, amount, ssf) =>
+                    db.OtherDeductions.AddObject(new OtherDeduction { TimesheetId = t.TimesheetId, Amount = amount, IsSSFIncome = ssf });
+                deduction(december, 70m, true);    // another year
+                deduction(january, 100m, true);
+                deduction(february, 250.25m, true);
+                deduction(february, 50m, false);   // not SSF income
+                deduction(march, 999m, true);      // the timesheet itself
+                db.SaveChanges();
+                marchId = march.TimesheetId;
+            }
+
+            using (var db = PayrollEntities.CreateEntities())
+            {
+                var march = db.Timesheets.Single(t => t.TimesheetId == marchId);
+                Assert.Equal(0m, march.TotalPreviousSSFIncomeOtherDeduction);   // no data context yet
+                Assert.NotNull(march.LoadEmployeeContract(db));
+                Assert.Equal(350.25m, march.TotalPreviousSSFIncomeOtherDeduction);
+            }
+        }
+
+        [Fact]
+        public void TheNextEmployeeNumberFollowsTheHighestNumberInTheEmployeeCodes()
+        {
+            using (var db = PayrollEntities.CreateEntities())
+            {
+                AddEmployeeWithContract(db, Unique("Srisuk"), "EMP 8800041");
+                AddEmployeeWithContract(db, Unique("Srisuk"), "F 8800007");
+            }
+
+            Assert.Equal(8800042, DataContextHelper.GetMaxEmployeeId(null));
+            Assert.Equal(12, DataContextHelper.GetMaxEmployeeId("F 0012"));
+        }
+
+        [Fact]
+        public void SaveChangesWritesAnUpdateAndADelete()
+        {
+            int employeeId, contractId;
+            using (var db = PayrollEntities.CreateEntities())
+            {
+                var employee = AddEmployeeWithContract(db, Unique("Wongsa"), null);
+                employeeId = employee.EmployeeId;
+                contractId = employee.EmployeeContracts.Single().EmployeeContractId;
+            }
+
+            string newLastName = Unique("Rattana");
+            using (var db = PayrollEntities.CreateEntities())
+            {
+                var employee = db.Employees.Single(e => e.EmployeeId == employeeId);
+                employee.LastName = newLastName;
+                employee.IsEPortal = true;
+                db.DeleteObject(db.EmployeeContracts.Single(c => c.EmployeeContractId == contractId));
+                Assert.Equal(2, db.SaveChanges());
+            }
+
+            using (var db = PayrollEntities.CreateEntities())
+            {
+                var employee = db.Employees.Single(e => e.EmployeeId == employeeId);
+                Assert.Equal(newLastName, employee.LastName);
+                Assert.True(employee.IsEPortal);
+                Assert.False(db.EmployeeContracts.Any(c => c.EmployeeContractId == contractId));
+                Assert.Empty(employee.EmployeeContracts);
+            }
+        }
+    }
+}
