@@ -2,7 +2,7 @@ namespace Nevron.Fakes
 {
     using Microsoft.QualityTools.Testing.Fakes;
     using Microsoft.QualityTools.Testing.Fakes.Stubs;
-    using Nevron.System.Serialization;
+    using Nevron;
     using global::System;
     using global::System.Diagnostics;
     
@@ -80,7 +80,7 @@ namespace Nevron.Fakes
         }
         
         /// <summary>Sets the stub of INReferenceHolder.GetReferenceProvider()</summary>
-        Nevron.System.Serialization.INReferenceProvider INReferenceHolder.GetReferenceProvider() {
+        Nevron.INReferenceProvider INReferenceHolder.GetReferenceProvider() {
             IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
             FakesDelegates.Func<INReferenceProvider> callParamsDelegate;
             if (((object)(observer)) != null)
@@ -98,7 +98,7 @@ namespace Nevron.Fakes
             }
             IStubBehavior behavior = ((IStub)(this)).InstanceBehavior;
             // With no delegate, the returned provider comes entirely from the instance behaviour.
-            return behavior.Result<StubINReferenceHolder, Nevron.System.Serialization.INReferenceProvider>(this, "Nevron.INReferenceHolder.GetReferenceProvider");
+            return behavior.Result<StubINReferenceHolder, Nevron.INReferenceProvider>(this, "Nevron.INReferenceHolder.GetReferenceProvider");
         }
         
         /// <summary>Sets the stub of INReferenceHolder.UpdateFieldReferences(INReferenceProvider provider)</summary>

@@ -2,7 +2,7 @@ namespace Nevron.Fakes
 {
     using Microsoft.QualityTools.Testing.Fakes;
     using Microsoft.QualityTools.Testing.Fakes.Stubs;
-    using Nevron.System;
+    using Nevron;
     using global::System;
     using global::System.Diagnostics;
     

@@ -1,7 +1,7 @@
 namespace Nevron.Fakes
 {
     using Microsoft.QualityTools.Testing.Fakes.Stubs;
-    using Nevron.System;
+    using Nevron;
     using global::System.Diagnostics;
     
     

@@ -2,7 +2,7 @@ namespace Nevron.Fakes
 {
     using Microsoft.QualityTools.Testing.Fakes;
     using Microsoft.QualityTools.Testing.Fakes.Stubs;
-    using Nevron.System;
+    using Nevron;
     using global::System;
     using global::System.Diagnostics;
     
@@ -72,7 +72,7 @@ namespace Nevron.Fakes
         }
         
         /// <summary>Sets the stub of NDateTimeUnit.get_DateTimeUnit()</summary>
-        public override Nevron.System.DateTimeUnit DateTimeUnit {
+        public override Nevron.DateTimeUnit DateTimeUnit {
             get {
                 IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
                 FakesDelegates.Func<DateTimeUnit> callParamsDelegate;

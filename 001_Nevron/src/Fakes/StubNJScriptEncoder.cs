@@ -2,14 +2,14 @@ namespace Nevron.Fakes
 {
     using Microsoft.QualityTools.Testing.Fakes;
     using FakesDelegates = Microsoft.QualityTools.Testing.Fakes.FakesDelegates;
-    using Nevron.System.Json;
+    using Nevron.Json;
     
     
     /// <summary>Stub type of Nevron.System.Json.NJScriptEncoder</summary>
-    [Microsoft.QualityTools.Testing.Fakes.Stubs.StubClassAttribute(typeof(global::Nevron.System.Json.NJScriptEncoder))]
+    [Microsoft.QualityTools.Testing.Fakes.Stubs.StubClassAttribute(typeof(global::Nevron.Json.NJScriptEncoder))]
     [System.Diagnostics.DebuggerDisplayAttribute("Stub of NJScriptEncoder")]
     [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    public class StubNJScriptEncoder : NJScriptEncoder, Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<global::Nevron.System.Json.NJScriptEncoder>, Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub, Microsoft.QualityTools.Testing.Fakes.Stubs.IStub
+    public class StubNJScriptEncoder : NJScriptEncoder, Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<global::Nevron.Json.NJScriptEncoder>, Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub, Microsoft.QualityTools.Testing.Fakes.Stubs.IStub
     {
         /// <summary>
         /// When true, members without a delegate are meant to run the real implementation rather

@@ -1,3 +1,4 @@
+using Microsoft.QualityTools.Testing.Fakes;
 namespace Nevron.Compression.Fakes
 {
 	/// <summary>Shim type for <see cref="T:Nevron.Compression.InflaterInputBuffer"></see></summary>

@@ -1,5 +1,5 @@
 using Microsoft.QualityTools.Testing.Fakes;
-using Microsoft.QualityTools.Testing.Fakes.FakesDelegates;
+using static Microsoft.QualityTools.Testing.Fakes.FakesDelegates;
 using Microsoft.QualityTools.Testing.Fakes.Stubs;
 using Nevron.Dom;
 using Nevron.Filters;

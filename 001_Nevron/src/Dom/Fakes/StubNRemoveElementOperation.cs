@@ -5,7 +5,6 @@ namespace Nevron.Dom.Fakes
     using System.Xml.Schema;
     using System.Xml.Serialization;
     using Microsoft.QualityTools.Testing.Fakes.Stubs;
-    using Nevron;
     using Nevron.Dom;
 
     /// <summary>

@@ -49,6 +49,14 @@ namespace Nevron.Interop.Win32
 
 		#region Public methods
 
+		/// <summary>
+		/// Gets the device context handle taken from the graphics in the constructor.
+		/// </summary>
+		public IntPtr GetHdc()
+		{
+			return m_Hdc;
+		}
+
 		public void Dispose()
 		{
 			// A container exists only when the transform was reset; in that case the saved state
