@@ -20,15 +20,20 @@ bash scripts/services.sh start || { echo "0 passed, 1 failed"; exit 1; }
 trap 'bash scripts/services.sh stop >/dev/null 2>&1' EXIT
 
 runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
-out=$(mktemp)
-xvfb-run -a mono "$runner" tests/bin/Debug/Payroll.Tests.dll -noshadow -xml "$out.xml" 2>&1 | tee "$out"
-status=${PIPESTATUS[0]}
-total=$(grep -o 'total="[0-9]*"' "$out.xml" | head -1 | grep -o '[0-9]*')
-failed=$(grep -o 'failed="[0-9]*"' "$out.xml" | head -1 | grep -o '[0-9]*')
-errors=$(grep -o 'errors="[0-9]*"' "$out.xml" | head -1 | grep -o '[0-9]*')
-skipped=$(grep -o 'skipped="[0-9]*"' "$out.xml" | head -1 | grep -o '[0-9]*')
-total=${total:-0}; failed=$(( ${failed:-0} + ${errors:-0} )); skipped=${skipped:-0}
-passed=$(( total - failed - skipped ))
-if [ "$total" -eq 0 ]; then failed=$(( failed + 1 )); fi
+# Each area of tests/ (one folder, one namespace) runs in its own process, so that one area's windows,
+# message-box answers and detours never meet another's.
+passed=0; failed=0; skipped=0; status=0
+out=$(mktemp -d)
+for dir in tests/*/; do
+  area=$(basename "$dir")
+  case "$area" in bin|obj) continue ;; esac
+  ls "$dir"*.cs >/dev/null 2>&1 || continue
+  xvfb-run -a mono "$runner" tests/bin/Debug/Payroll.Tests.dll -noshadow -namespace "Payroll.Tests.$area" \
+    -xml "$out/$area.xml" 2>&1 | tee "$out/$area.log" || status=1
+  attr() { grep -o "$1=\"[0-9]*\"" "$out/$area.xml" 2>/dev/null | head -1 | grep -o '[0-9]*' || echo 0; }
+  t=$(attr total); f=$(( $(attr failed) + $(attr errors) )); k=$(attr skipped)
+  [ "$t" -eq 0 ] && { f=$(( f + 1 )); echo "no test ran in $area"; }
+  passed=$(( passed + t - f - k )); failed=$(( failed + f )); skipped=$(( skipped + k ))
+done
 echo "$passed passed, $failed failed"
 [ "$status" -eq 0 ] && [ "$failed" -eq 0 ]

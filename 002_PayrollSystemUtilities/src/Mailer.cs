@@ -1,4 +1,5 @@
 using System;
+using System.Configuration;
 using System.Data;
 using RestSharp;
 using RestSharp.Authenticators;
@@ -13,10 +14,10 @@ namespace Payroll_System.Utilities
                 sender = "ElnoZo Payroll <no-reply@elnozo.example>";
 
             RestClient client = new RestClient();
-            client.BaseUrl = new Uri("https://api.mailgun.net/v3");
+            client.BaseUrl = new Uri(ConfigurationManager.AppSettings["MailApiUrl"]);
             client.Authenticator = new HttpBasicAuthenticator("api", "YOUR_MAILGUN_API_KEY");
             RestRequest request = new RestRequest();
-            request.AddParameter("domain", "mail.elnozo.example", ParameterType.UrlSegment);
+            request.AddParameter("domain", ConfigurationManager.AppSettings["MailDomain"], ParameterType.UrlSegment);
             request.Resource = "{domain}/messages";
             request.AddParameter("from", sender);
 
@@ -77,10 +78,10 @@ namespace Payroll_System.Utilities
                 sender = "ElnoZo Payroll <no-reply@elnozo.example>";
 
             RestClient client = new RestClient();
-            client.BaseUrl = new Uri("https://api.mailgun.net/v3");
+            client.BaseUrl = new Uri(ConfigurationManager.AppSettings["MailApiUrl"]);
             client.Authenticator = new HttpBasicAuthenticator("api", "YOUR_MAILGUN_API_KEY");
             RestRequest request = new RestRequest();
-            request.AddParameter("domain", "mail.elnozo.example", ParameterType.UrlSegment);
+            request.AddParameter("domain", ConfigurationManager.AppSettings["MailDomain"], ParameterType.UrlSegment);
             request.Resource = "{domain}/messages";
             request.AddParameter("from", sender);
             request.AddParameter("to", to);

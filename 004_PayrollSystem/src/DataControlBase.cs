@@ -7,6 +7,7 @@ using System.Data.Entity.Core.Objects.DataClasses;
 using System.Linq;
 using System.Windows.Forms;
 using Payroll_System.Models;
+using Payroll_System.Utilities;
 using DataLayoutControl = DevExpress.XtraDataLayout.DataLayoutControl;
 
 namespace Payroll_System

@@ -556,7 +556,7 @@ namespace Payroll_System
                         }
                         // One casual daily worker is enough to require confirmation, so the scan
                         // stops there.
-                        if(employee.EmployeeTypeID == (int)EmployeeType.CasualDaily)
+                        if(employee.EmployeeTypeID == (int)EmployeeTypeEnum.Casual)
                         {
                             containsCasual = true;
                             break;

@@ -39,23 +39,23 @@ namespace Payroll_System
             {
                 switch (item.RequestTypeId)
                 {
-                    case (int)Payroll_System.ManagerRequest.RequestType.Leave:
+                    case (int)RequestTypeEnum.Leave:
                         {
                             comments.Add("Leave Request ID: " + item.RequestCode);
                             isLeave = true;
                             break;
                         }
-                    case (int)Payroll_System.ManagerRequest.RequestType.Overtime:
+                    case (int)RequestTypeEnum.Overtime:
                         {
                             comments.Add("Overtime Request ID: " + item.RequestCode);
                             break;
                         }
-                    case (int)Payroll_System.ManagerRequest.RequestType.Reimbursement:
+                    case (int)RequestTypeEnum.Reimbursement:
                         {
                             comments.Add("Reimbursement Request ID: " + item.RequestCode);
                             break;
                         }
-                    case (int)Payroll_System.ManagerRequest.RequestType.DayOff:
+                    case (int)RequestTypeEnum.DayOff:
                         {
                             if (item.SwapDayOff == null)
                             {
@@ -113,7 +113,7 @@ namespace Payroll_System
 
             // Only the first approved leave request decides leaveName and the flag below, even
             // when several leave requests match this date.
-            var leave = requestsApply.FirstOrDefault(request => request.RequestTypeId == (int)Payroll_System.ManagerRequest.RequestType.Leave);
+            var leave = requestsApply.FirstOrDefault(request => request.RequestTypeId == (int)RequestTypeEnum.Leave);
             if (leave == null) return;
             var leaveType = leaveTypes.FirstOrDefault(c => c.LeaveTypeId == leave.LeaveTypeId);
             if (leaveType != null) leaveName = leaveType.Name;
@@ -139,7 +139,7 @@ namespace Payroll_System
                 // not recorded.
                 var leaveRequests =
                        requestsFull.Where(c => requestIds.Contains(c.RequestId)
-                                          && c.RequestTypeId == (int)Payroll_System.ManagerRequest.RequestType.Leave)
+                                          && c.RequestTypeId == (int)RequestTypeEnum.Leave)
                            .OrderBy(c => c.RequestId)
                            .ToList();
                 if (leaveRequests.Count > 0)

@@ -1,5 +1,4 @@
 using DevExpress.XtraEditors;
-using GMap.NET.MapProviders;
 using Payroll_System.Entities;
 using Payroll_System.ManagerRequest;
 using Payroll_System.Utilities;

@@ -147,7 +147,7 @@ namespace Payroll_System
             // the local file.
             var blobName = (Guid.NewGuid() + System.IO.Path.GetExtension(fileName));
             var excelBlob = StaticUtil.UploadFilesBlobContainer.GetBlockBlobReference(blobName);
-            await excelBlob.UploadFromFileAsync(fileName, System.IO.FileMode.Open);
+            await excelBlob.UploadFromFileAsync(fileName);
             return excelBlob;
         }
 

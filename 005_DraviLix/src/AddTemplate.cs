@@ -10,7 +10,7 @@ using DevExpress.XtraGrid.Views.Layout.ViewInfo;
 using DevExpress.XtraGrid.Views.Card.ViewInfo;
 using DevExpress.XtraBars;
 using Microsoft.VisualBasic;
-using System.Data.SqlClient;
+using SqlServer.SqlClient;
 
 
 namespace DraviLix
@@ -35,12 +35,12 @@ namespace DraviLix
 
         public void InitializeTemplates(string ConnectionString)
         {
-            da = new System.Data.SqlClient.SqlDataAdapter("Select * from MergeColumns Where MergeColumnTable = " + "'" + "Invoice" + "'", ConnectionString);
+            da = new SqlServer.SqlClient.SqlDataAdapter("Select * from MergeColumns Where MergeColumnTable = " + "'" + "Invoice" + "'", ConnectionString);
             // Fill adds rows to an existing table, so calling this method twice lists every merge
             // field twice.
             da.Fill(ds, "Invoice");
 
-            da = new System.Data.SqlClient.SqlDataAdapter("Select * from MergeColumns Where MergeColumnTable = " + "'" + "InvoiceDetails" + "'", ConnectionString);
+            da = new SqlServer.SqlClient.SqlDataAdapter("Select * from MergeColumns Where MergeColumnTable = " + "'" + "InvoiceDetails" + "'", ConnectionString);
             da.Fill(ds, "InvoiceDetails");
 
             this.GridControl1.DataSource = ds.Tables["Invoice"];
@@ -72,7 +72,7 @@ namespace DraviLix
                     this.conn.ConnectionString = this.Conns;
                     this.conn.Open();
                     this.cmd = conn.CreateCommand();
-                    this.cmd = new System.Data.SqlClient.SqlCommand("InsertInvoiceTemplate", this.conn);
+                    this.cmd = new SqlServer.SqlClient.SqlCommand("InsertInvoiceTemplate", this.conn);
                     this.cmd.CommandType = System.Data.CommandType.StoredProcedure;
                     this.cmd.Parameters.AddWithValue("@TemplateName", this.txtTemplateText.Text);
                     // RTF is stored rather than plain text so formatting and the <<...>>

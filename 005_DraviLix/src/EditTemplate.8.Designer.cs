@@ -3,29 +3,8 @@ using System.Runtime.CompilerServices;
 
 namespace DraviLix
 {
-    [global::Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
     public partial class EditTemplate : System.Windows.Forms.UserControl
     {
-
-        // UserControl overrides dispose to clean up the component list.
-        [System.Diagnostics.DebuggerNonUserCode()]
-        protected override void Dispose(bool disposing)
-        {
-            try
-            {
-                if (disposing && components != null)
-                {
-                    components.Dispose();
-                }
-            }
-            finally
-            {
-                base.Dispose(disposing);
-            }
-        }
-
-        // Required by the Windows Form Designer
-        private System.ComponentModel.IContainer components;
 
         internal virtual DevExpress.XtraRichEdit.UI.TableCellSizeRibbonPageGroup TableCellSizeRibbonPageGroup1
         {

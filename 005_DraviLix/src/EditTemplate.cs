@@ -1,6 +1,6 @@
 using System.ComponentModel;
 using System.Data;
-using System.Data.SqlClient;
+using SqlServer.SqlClient;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Docking;
 using DevExpress.XtraBars.Ribbon;
@@ -374,13 +374,13 @@ namespace DraviLix
         /// other control only if the controller is pointed at it.
         /// </summary>
         private RichEditBarController _RichEditBarController1;
-        private System.Data.SqlClient.SqlCommand cmd;
+        private SqlServer.SqlClient.SqlCommand cmd;
         /// <summary>
         /// A SqlConnection runs one command at a time unless the connection string enables multiple
         /// active result sets. If cmd and da share this connection, a reader left open on it makes
         /// the next command fail.
         /// </summary>
-        private System.Data.SqlClient.SqlConnection conn;
+        private SqlServer.SqlClient.SqlConnection conn;
         private string Conns;
         private DevExpress.XtraGrid.GridControl _GridControl1;
         private DevExpress.XtraGrid.Views.Grid.GridView _GridView1;
@@ -390,7 +390,7 @@ namespace DraviLix
         /// Fill opens the connection itself when it is closed and closes it again afterwards. If
         /// the connection was already open, Fill leaves it open.
         /// </summary>
-        private System.Data.SqlClient.SqlDataAdapter da;
+        private SqlServer.SqlClient.SqlDataAdapter da;
         /// <summary>
         /// This one DataSet may serve several fills. SqlDataAdapter.Fill appends rows to an
         /// existing table of the same name, or updates matching rows when a primary key is set.

@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using System.Data.SqlClient;
+using SqlServer.SqlClient;
 using System.Diagnostics;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;

@@ -10,7 +10,6 @@ using DevExpress.XtraGrid;
 
 namespace DraviLix
 {
-    [global::Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
     public partial class InvoiceControl : System.Windows.Forms.UserControl
     {
 

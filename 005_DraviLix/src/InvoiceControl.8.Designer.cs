@@ -4,7 +4,6 @@ using DevExpress.XtraRichEdit.Forms.Design;
 
 namespace DraviLix
 {
-	[global::Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
 	public partial class InvoiceControl : System.Windows.Forms.UserControl
 	{
 		internal virtual MergeTableCellsItem MergeTableCellsItem1 {

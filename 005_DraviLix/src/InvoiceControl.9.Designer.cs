@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using DevExpress.XtraRichEdit.API.Native;
 using DraviLix.My;
 using System.Data;
-using System.Data.SqlClient;
+using SqlServer.SqlClient;
 using DevExpress.XtraRichEdit;
 
 namespace DraviLix {

@@ -320,12 +320,41 @@ namespace DraviLix
         private DevExpress.XtraLayout.LayoutControlItem _LayoutControlItem2;
         private DevExpress.XtraGrid.Columns.GridColumn _GridColumn1;
 
-        private System.Data.SqlClient.SqlDataAdapter da;
+        private SqlServer.SqlClient.SqlDataAdapter da;
         private System.Data.DataSet ds;
         private string Conns;
         private string CurrentInvoiceId;
         private string CurrentTemplateId;
         private string CurrentInvoicetype;
         private bool isLoading;
+
+        private static System.Collections.Generic.List<System.WeakReference> __ENCList = new System.Collections.Generic.List<System.WeakReference>();
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private static void __ENCAddToList(object value)
+        {
+            lock (__ENCList)
+            {
+                if (__ENCList.Count == __ENCList.Capacity)
+                {
+                    int __ENCPos = 0;
+                    int __ENCLast = __ENCList.Count - 1;
+                    for (int __ENCIndex = 0; __ENCIndex <= __ENCLast; __ENCIndex++)
+                    {
+                        var __ENCItem = __ENCList[__ENCIndex];
+                        if (__ENCItem.IsAlive)
+                        {
+                            if (__ENCIndex != __ENCPos)
+                                __ENCList[__ENCPos] = __ENCItem;
+                            __ENCPos += 1;
+                        }
+                    }
+
+                    __ENCList.RemoveRange(__ENCPos, __ENCList.Count - __ENCPos);
+                    __ENCList.Capacity = __ENCList.Count;
+                }
+
+                __ENCList.Add(new System.WeakReference(System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(value)));
+            }
+        }
     }
 }

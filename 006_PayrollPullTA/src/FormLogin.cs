@@ -117,6 +117,7 @@ namespace Payroll_Pull_TA
                 }
 
                 // The login form is hidden, not closed, before the main window opens.
+                StaticUtil.BaseConnectionString = _connectionString;
                 Hide();
                 var form = new FormHome();
                 form.Show();

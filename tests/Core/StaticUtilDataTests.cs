@@ -50,7 +50,7 @@ namespace Payroll.Tests.Core
                 db.Clients.AddObject(allowed);
                 db.Clients.AddObject(restricted);
                 db.Users.AddObject(user);
-                var employee = new Employee { FirstName = "Malee", LastName = Unique("Suksan"), EmployeeCode = Unique("E") };
+                var employee = new Employee { FirstName = "Malee", LastName = Unique("Suksan") };
                 var contract = new EmployeeContract { StartDate = new DateTime(2032, 1, 1), PayRateOnshore = 30000m };
                 employee.EmployeeContracts.Add(contract);
                 db.Employees.AddObject(employee);
@@ -61,7 +61,7 @@ namespace Payroll.Tests.Core
                     var t = new Timesheet
                     {
                         EmployeeId = employee.EmployeeId, EmployeeContractId = contract.EmployeeContractId, ContractTypeId = 1,
-                        ClientId = client.ClientId, TimesheetDate = date, EmployeeCode = employee.EmployeeCode, GrandTotal = grandTotal
+                        ClientId = client.ClientId, TimesheetDate = date, GrandTotal = grandTotal
                     };
                     db.Timesheets.AddObject(t);
                     return t;
@@ -82,6 +82,60 @@ namespace Payroll.Tests.Core
             var row = Assert.Single(table.Rows.Cast<DataRow>());
             Assert.Equal(januaryId, row["TimesheetId"]);
             Assert.Equal(28500m, row["Grand Total"]);
+        }
+
+        [Fact]
+        public void Reimbursement_invoice_sums_each_payment_type_per_employee_paid_in_the_range()
+        {
+            int clientId, employeeId;
+            string travel = Unique("Travel"), phone = Unique("Phone");
+            using (var db = PayrollEntities.CreateEntities())
+            {
+                var client = new Client { ClientName = Unique("Branch") };
+                db.Clients.AddObject(client);
+                var travelType = new ReimbursementType { Name = travel };
+                var phoneType = new ReimbursementType { Name = phone };
+                db.ReimbursementTypes.AddObject(travelType);
+                db.ReimbursementTypes.AddObject(phoneType);
+                var employee = new Employee { FirstName = "Anong", LastName = Unique("Chaiyo") };
+                var contract = new EmployeeContract { StartDate = new DateTime(2033, 1, 1) };
+                employee.EmployeeContracts.Add(contract);
+                db.Employees.AddObject(employee);
+                db.SaveChanges();
+
+                Func<DateTime, Timesheet> timesheet = payDate =>
+                {
+                    var t = new Timesheet
+                    {
+                        EmployeeId = employee.EmployeeId, EmployeeContractId = contract.EmployeeContractId, ContractTypeId = 1,
+                        ClientId = client.ClientId, TimesheetDate = payDate, PayDate = payDate, EmployeeName = "Anong Chaiyo"
+                    };
+                    db.Timesheets.AddObject(t);
+                    return t;
+                };
+                var january = timesheet(new DateTime(2033, 1, 25));
+                var february = timesheet(new DateTime(2033, 2, 25));
+                var april = timesheet(new DateTime(2033, 4, 25));
+                db.SaveChanges();
+                Action<Timesheet, ReimbursementType, decimal> pay = (t, type, amount) => db.ReImbursements.AddObject(
+                    new ReImbursement { TimesheetId = t.TimesheetId, EmployeeId = employee.EmployeeId, ReimbursementTypeId = type.ReimbursementTypeId, ReImbAmount = amount });
+                pay(january, travelType, 1200m);
+                pay(february, travelType, 800m);
+                pay(february, phoneType, 300m);
+                pay(april, phoneType, 999m);       // paid after the range
+                db.SaveChanges();
+                clientId = client.ClientId;
+                employeeId = employee.EmployeeId;
+            }
+
+            DataTable table = StaticUtil.GetReimbursementInvoice(clientId, 0, new DateTime(2033, 1, 1), new DateTime(2033, 3, 31));
+
+            var row = Assert.Single(table.Rows.Cast<DataRow>());
+            Assert.Equal(employeeId, row["EmployeeId"]);
+            Assert.Equal(2000m, row[travel]);
+            Assert.Equal(300m, row[phone]);
+            Assert.Equal(2300m, row["SubAmount"]);
+            Assert.True((bool)row["IsChecked"]);
         }
     }
 }

@@ -10,7 +10,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using Payroll_System.Models;
 using Payroll_System.Utilities;
-using ThemeKit.Base;
 
 namespace Payroll_System.Admin
 {
@@ -223,6 +222,7 @@ namespace Payroll_System.Admin
             this.gvBankAccountTypeList.OptionsEditForm.EditFormColumnCount = 2;
             this.gvBankAccountTypeList.OptionsView.ShowButtonMode = DevExpress.XtraGrid.Views.Base.ShowButtonModeEnum.ShowAlways;
             this.gvBankAccountTypeList.OptionsView.ShowGroupPanel = false;
+            this.gvBankAccountTypeList.ValidateRow += new DevExpress.XtraGrid.Views.Base.ValidateRowEventHandler(this.gridView1_ValidateRow);
             // 
             // colBankAccountTypeId
             // 

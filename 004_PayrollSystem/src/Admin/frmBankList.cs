@@ -9,7 +9,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using Payroll_System.Models;
 using Payroll_System.Utilities;
-using ThemeKit.Base;
 
 namespace Payroll_System.Admin
 {
@@ -219,6 +218,7 @@ namespace Payroll_System.Admin
             this.gvBankList.OptionsEditForm.EditFormColumnCount = 2;
             this.gvBankList.OptionsView.ShowButtonMode = DevExpress.XtraGrid.Views.Base.ShowButtonModeEnum.ShowAlways;
             this.gvBankList.OptionsView.ShowGroupPanel = false;
+            this.gvBankList.ValidateRow += new DevExpress.XtraGrid.Views.Base.ValidateRowEventHandler(this.gridView1_ValidateRow);
             // 
             // colBankId
             // 

@@ -7,7 +7,6 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid;
 using Payroll_System.Models;
 using Payroll_System.Utilities;
-using Payroll_System.Controllers;
 using System.Collections.Generic;
 using DevExpress.XtraBars.Docking2010;
 using DevExpress.XtraEditors.ButtonPanel;

@@ -1,6 +1,6 @@
 namespace Payroll_System.Admin
 {
-    partial class frmLeaveTypeDetails : Forms.frmBusyIndicator
+    partial class frmLeaveTypeDetails : frmBusyIndicator
     {
         private System.ComponentModel.IContainer components = null;
 

@@ -13,7 +13,7 @@ using DevExpress.XtraEditors.Controls;
 
 namespace Payroll_System.Admin
 {
-    public partial class frmLeaveTypeDetails : Forms.frmBusyIndicator
+    public partial class frmLeaveTypeDetails : frmBusyIndicator
     {
         public Models.LeaveType LeaveType { get; set; }
         public string FormTitle { get; set; }

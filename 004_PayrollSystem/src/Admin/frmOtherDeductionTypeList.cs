@@ -11,7 +11,6 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using Payroll_System.Models;
 using Payroll_System.Entities;
-using Payroll_System.Core;
 using Payroll_System.Utilities;
 
 namespace Payroll_System.Admin

@@ -217,6 +217,7 @@ namespace Payroll_System.Admin
             this.gvSalutationsList.OptionsEditForm.EditFormColumnCount = 2;
             this.gvSalutationsList.OptionsView.ShowButtonMode = DevExpress.XtraGrid.Views.Base.ShowButtonModeEnum.ShowForFocusedCell;
             this.gvSalutationsList.OptionsView.ShowGroupPanel = false;
+            this.gvSalutationsList.ValidateRow += new DevExpress.XtraGrid.Views.Base.ValidateRowEventHandler(this.gridView1_ValidateRow);
             // 
             // colSalutationId
             // 

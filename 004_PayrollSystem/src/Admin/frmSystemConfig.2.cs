@@ -236,11 +236,11 @@ namespace Payroll_System.Admin
                             {
                                 // Hourly contracts become daily. RateFrequencyId itself changes,
                                 // but the rate amount is not touched here.
-                                var employeeList = db.EmployeeContracts.Where(_ => _.RateFrequencyId == (int)RateFrequency.Hourly);
+                                var employeeList = db.EmployeeContracts.Where(_ => _.RateFrequencyId == (int)RateFrequencyEnum.Hourly);
 
                                 foreach (var ec in employeeList)
                                 {
-                                    ec.RateFrequencyId = (int)RateFrequency.Daily;
+                                    ec.RateFrequencyId = (int)RateFrequencyEnum.Daily;
                                     Models.Audit.AddEmployeeContractHistoryRecord(db, ec, StaticUtil.CurrentUser, ActionEnum.Edit);
                                 }
                             }

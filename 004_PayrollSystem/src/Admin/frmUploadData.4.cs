@@ -26,10 +26,8 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.Drawing;
 using DevExpress.XtraLayout.Utils;
 using DevExpress.XtraPrinting;
-using Payroll_System.Admin.Leaves;
 using Payroll_System.Entities;
 using Payroll_System.Models;
-using Payroll_System.PayCalculate;
 using Payroll_System.Utilities;
 
 #endregion

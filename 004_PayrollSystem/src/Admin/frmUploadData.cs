@@ -11,13 +11,10 @@ using System.Data;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
-using Payroll_System.Reporting;
 using DevExpress.XtraGrid.Columns;
 using System.Data.Entity;
 using Payroll_System.Entities;
 using Payroll_System.CustomTemplates.CustomGrid;
-using static Payroll_System.Entities.EmployeeUploadFormat;
-using static Payroll_System.Utilities.ElnoZoExceptions;
 using static Payroll_System.Utilities.Log;
 using static Payroll_System.Utilities.StaticUtil;
 using DevExpress.XtraEditors.Repository;
@@ -25,8 +22,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Layout;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid;
-using Payroll_System.Utilities.Predicates;
-using static Payroll_System.BusinessLogicLayer.BhdUlApi;
 
 namespace Payroll_System.Admin
 {
@@ -415,7 +410,7 @@ namespace Payroll_System.Admin
                         CustomField9 = StaticUtil.ToString(work.Cells[rowStart, 71].Value),
                     };
                     var customField3 = work.Cells[rowStart, 61].Value;
-                    if (customField3 != null) employeeContract.CustomField3 = ToDecimal(customField3);
+                    if (customField3 != null) employeeContract.CustomField3 = StaticUtil.ToDecimal(customField3);
 
                     if (work.Cells[rowStart, 62].Value != null)
                         employeeContract.CustomField4 = ToDateTime(StaticUtil.ToString(work.Cells[rowStart, 62].Text), false);

@@ -11,12 +11,9 @@ using Payroll_System.Models;
 using Payroll_System.Utilities;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraGrid.Views.Layout;
-using Payroll_System.Reports;
 using DevExpress.XtraBars;
 using Payroll_System.Entities;
 using DevExpress.XtraReports.UI;
-using Payroll_System.Auxillary;
-using Payroll_System.Entities.Utilities;
 
 namespace Payroll_System.Admin
 {

@@ -5,7 +5,6 @@ using Payroll_System.Entities;
 using DevExpress.XtraNavBar;
 using DevExpress.XtraEditors;
 using Payroll_System.Utilities;
-using PS = RecruitCraft.Crypto.Passwords;
 using Payroll_System.CustomTemplates.CustomNavBar;
 
 namespace Payroll_System.Admin

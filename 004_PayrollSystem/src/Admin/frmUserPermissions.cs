@@ -2,7 +2,6 @@ using DevExpress.Data.Filtering;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using Payroll_System.Models;
-using Payroll_System.Models.Payroll;
 using Payroll_System.Properties;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -4,14 +4,15 @@ using Quartz;
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Data.SqlClient;
+using SqlServer.SqlClient;
 using System.Linq;
+using System.Threading.Tasks;
 
 namespace Payroll_Pull_TA.Utilities
 {
     public class NitGenSync : IJob
     {
-        public void Execute(IJobExecutionContext context)
+        public Task Execute(IJobExecutionContext context)
         {
             foreach (var fs in StaticUtil.FingerScanners)
             {
@@ -69,6 +70,7 @@ namespace Payroll_Pull_TA.Utilities
                     StaticUtil.SetOutputMessage("Error on " + fs.Name + ": " + ex.Message);
                 }
             }
+            return Task.CompletedTask;
         }
 
         public static bool SendNitGenTimeStamps(List<NitGenTimeStamp> nitGenTimeStamps)

@@ -8,7 +8,7 @@ using Quartz;
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Data.SqlClient;
+using SqlServer.SqlClient;
 using System.Globalization;
 using System.IO;
 using System.Linq;
@@ -27,7 +27,7 @@ namespace Payroll_Pull_TA.Utilities
     public static partial class StaticUtil
     {
         public static AuthenticateModel Authentication { get; set; }
-        public static string BaseConnectionString { get; private set; }
+        public static string BaseConnectionString { get; set; }
         public static TextEdit MessageTextEdit { get; set; }
         public static int Interval { get; set; }
         public static CloudBlobContainer UploadFilesBlobContainer { get; set; }

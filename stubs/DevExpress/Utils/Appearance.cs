@@ -86,7 +86,7 @@ namespace DevExpress.Utils
         public AppearanceOptions Options { get; } = new AppearanceOptions();
         public TextOptions TextOptions { get; } = new TextOptions();
 
-        public Font GetFont() => font ?? Parent?.GetFont() ?? Control.DefaultFontOrNull();
+        public Font GetFont() => font ?? Parent?.GetFont() ?? System.Windows.Forms.Control.DefaultFont;
         public Color GetBackColor() => backColor.IsEmpty && Parent != null ? Parent.GetBackColor() : backColor;
         public Color GetForeColor() => foreColor.IsEmpty && Parent != null ? Parent.GetForeColor() : foreColor;
 
@@ -116,8 +116,6 @@ namespace DevExpress.Utils
             if (font != null) c.Font = font;
         }
         public void Dispose() { }
-
-        static class Control { public static Font DefaultFontOrNull() => System.Windows.Forms.Control.DefaultFont; }
     }
 
     public class SerializableAppearanceObject : AppearanceObject

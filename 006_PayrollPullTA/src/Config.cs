@@ -1,0 +1,19 @@
+using System.Configuration;
+
+namespace Payroll_Pull_TA
+{
+    /// <summary>
+    /// Reads each setting from the application configuration on every access.
+    /// </summary>
+    public static class Config
+    {
+        public static string ApiEndPoint
+        {
+            get
+            {
+                var val = Utilities.StaticUtil.ToString(ConfigurationManager.AppSettings["ApiEndPoint"]);
+                return val;
+            }
+        }
+    }
+}
