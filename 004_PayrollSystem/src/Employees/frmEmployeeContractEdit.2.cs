@@ -5,14 +5,12 @@ using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
-using AutoMapper;
 using DevExpress.Data;
 using DevExpress.Utils.Menu;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraTab;
-using Payroll_System.Classes;
 using Payroll_System.Entities;
 using Payroll_System.Models;
 using Payroll_System.Properties;
@@ -25,7 +23,6 @@ using DevExpress.XtraEditors.Calendar;
 using DevExpress.XtraLayout.Utils;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraPrinting.Native;
-using Payroll_System.Utilities.PayrollUtil;
 using DevExpress.Utils;
 using Newtonsoft.Json;
 using DevExpress.XtraEditors.Validation;
@@ -467,7 +464,7 @@ namespace Payroll_System.Employees
         {
             if (chkCompanyConverTax.Checked && EmployeeContract.EmployeeContractReimbursements != null)
             {
-                EmployeeContract.EmployeeContractReimbursements.Where(c => c.IsTaxable == true)
+                EmployeeContract.EmployeeContractReimbursements.Where(c => c.IsTaxable == true).ToList()
                  .ForEach(c => c.CompanyCoversTax = true);
             }
             ContractField_EditValueChanged(sender, e);
@@ -576,7 +573,7 @@ namespace Payroll_System.Employees
         {
             // The leave allowances are prorated from the new start date before the form is marked
             // changed.
-            _leaveDetailView.ProrateLeaves(StartDateDateEdit.DateTime);
+            _leaveDetailView?.ProrateLeaves(StartDateDateEdit.DateTime);
             ContractField_EditValueChanged(sender, e);
         }
 

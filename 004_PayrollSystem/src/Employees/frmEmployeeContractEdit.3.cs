@@ -3,23 +3,15 @@ namespace Payroll_System.Employees
     using System;
     using System.Windows.Forms;
     using DevExpress.XtraEditors.ButtonPanel;
-    using Presenters;
-    using Presenters.Attendances;
     using Payroll_System.Models;
-    using Models.Views;
     using DevExpress.XtraGrid.Columns;
     using Utilities;
     using Microsoft.Win32;
-    using Login;
     using DevExpress.XtraEditors;
     using DevExpress.XtraEditors.Repository;
     using DevExpress.XtraEditors.Controls;
     using DevExpress.XtraGrid.Views.Grid;
     using Payroll_System.Properties;
-    using Payroll_System.Models.Setups;
-    using BundlesController.TimeRecording;
-    using Presenters.Employees;
-    using BundlesController.Administration;
 
     public partial class frmEmployeeContractEdit : frmBusyIndicator
     {

@@ -10,7 +10,6 @@ using Payroll_System.Utilities;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.ButtonPanel;
 using DevExpress.XtraTab;
-using Payroll_System.Controls;
 using DevExpress.XtraGrid.Views.Grid;
 
 namespace Payroll_System.Employees

@@ -201,7 +201,7 @@ namespace Payroll_System.Employees
 			// The panel is added to the page before the address fields are hidden and before it is
 			// docked. LoadCustomLayout runs after both panels are in place.
 			page_Contact.Controls.Add(_addressView);
-			_addressView.ShowByteHrAddressFields(false);
+			_addressView.ShowCyteNoAddressFields(false);
 			_addressView.Dock = DockStyle.Fill;
 
 			_bankDetailView = new BankDetailView()

@@ -12,16 +12,12 @@ using DevExpress.XtraEditors.ButtonPanel;
 using Microsoft.WindowsAzure.Storage.Blob;
 using Payroll_System.DataViews;
 using Payroll_System.Models;
-using Payroll_System.Models.SP.BLL;
 using Payroll_System.Properties;
-using Payroll_System.ServiceAccessAdapters;
 using Payroll_System.Utilities;
 using System.Drawing.Imaging;
 using System.Xml.Linq;
 using DevExpress.Data;
-using Payroll_System.Pay_Additionals.Clients;
-using Payroll_System.Report_Viewers.Formula;
-using Payroll_System.UI_Helpers;
+using System.Data.Entity;
 
 namespace Payroll_System.Employees
 {
@@ -275,7 +271,7 @@ namespace Payroll_System.Employees
                             if (existingEmp != null)
                             {
                                 // constraint over Some child tables, in order to prevent exceptions is roll back this data.
-                                existingEmp.EmployeeContracts.ForEach(c =>
+                                existingEmp.EmployeeContracts.ToList().ForEach(c =>
                                 {
                                     c.EmployeeContractDeductions.Clear();
                                     c.EmployeeContractFiles.Clear();

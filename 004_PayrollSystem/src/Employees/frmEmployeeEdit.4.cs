@@ -8,7 +8,6 @@ namespace Payroll_System.Employees
     using DevExpress.XtraGrid.Views.Grid;
     using Properties;
     using Utilities;
-    using TableNames = Utilities.TableNames;
 
     public partial class frmEmployeeEdit : frmBusyIndicator
     {

@@ -19,22 +19,12 @@ using System.Drawing.Printing;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using SelectionMode = DevExpress.XtraGrid.Views.Grid.SelectionMode;
-using Payroll_System.UserControls;
 using RestSharp;
-using Payroll_System.Process;
-using AutoMapper;
-using Google.Apis.Auth;
 
 namespace Payroll_System.Employees
 {
  public partial class frmEmployeeEdit : frmBusyIndicator
  {
-  /// <summary>
-  /// Must be set before CanEdit runs on a type-3 employee, since that check reads its reporting
-  /// fields.
-  /// </summary>
-  public Employee Employee { get; set; }
-
   /// <summary>
   /// Any listed employee whose type ID is not 3 is editable; a type-3 employee is editable only
   /// when they are this Employee's ReportingToEmployeeId or ReportingToLevel2.

@@ -1,12 +1,9 @@
-using AutoMapper;
 using DevExpress.LookAndFeel;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraTab;
-using Payroll_System.Bll;
-using Payroll_System.Bll.Common;
 using Payroll_System.DataViews;
 using Payroll_System.Models;
 using Payroll_System.Utilities;

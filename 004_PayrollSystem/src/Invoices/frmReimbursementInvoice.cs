@@ -88,6 +88,7 @@ namespace Payroll_System.Invoices
         public ContractTypeEnum ContractType { get; set; }
 
         private Invoice _invoice = null;
+        private FormStatus _formStatus;
         DataTable _reimbursementDataTable = null;
         private System.ComponentModel.IContainer components = null;
         public frmReimbursementInvoice()
@@ -153,7 +154,7 @@ namespace Payroll_System.Invoices
                 PayDateFrom = new DateTime(Now.Year, Now.Month, 1),
                 PayDateTo = Now,
                 InvoiceDate = Now,
-                Status = (int)InvoiceStatus.NEW,
+                Status = (int)InvoiceStatus.Unpaid,
                 InvoiceDetails = new System.Data.Entity.Core.Objects.DataClasses.EntityCollection<InvoiceDetail>()
             };
             invoiceBindingSource.DataSource = _invoice;

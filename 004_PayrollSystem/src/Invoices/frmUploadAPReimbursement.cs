@@ -20,6 +20,7 @@ namespace Payroll_System.Invoices
         private System.Collections.Generic.IList<Entities.DateTimeDTO> _uploadedDates;
         System.Collections.Generic.IList<ReimbursementType> _reimbursementTypes;
         private bool _isValidatePassed;
+        private FormStatus _formStatus;
 
         #endregion
 

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using Payroll_System.Utilities;
 
 namespace Payroll_System.ManagerRequest
 {
@@ -18,13 +19,13 @@ namespace Payroll_System.ManagerRequest
                 // string rather than throwing.
                 switch (RequestTypeId)
                 {
-                    case (int)RequestTypeENum.Leave:
+                    case (int)RequestTypeEnum.Leave:
                         return LeaveType;
-                    case (int)RequestTypeENum.Reimbursement:
+                    case (int)RequestTypeEnum.Reimbursement:
                         return ReimbursementType;
-                    case (int)RequestTypeENum.Overtime:
+                    case (int)RequestTypeEnum.Overtime:
                         return OTType;
-                    case (int)RequestTypeENum.DayOff:
+                    case (int)RequestTypeEnum.DayOff:
                         // A day-off request counts as a swap only when both dates are present; a
                         // missing RegularDayOff alone still reads as a regular day off.
                         if (RegularDayOff != null && SwapDayOff != null)
@@ -108,10 +109,10 @@ namespace Payroll_System.ManagerRequest
             {
                 switch (RequestTypeId)
                 {
-                    case (int)RequestTypeENum.Reimbursement:
-                    case (int)RequestTypeENum.Overtime:
+                    case (int)RequestTypeEnum.Reimbursement:
+                    case (int)RequestTypeEnum.Overtime:
                         return OrderDate;
-                    case (int)RequestTypeENum.DayOff:
+                    case (int)RequestTypeEnum.DayOff:
                         if (SwapDayOff == null && RegularDayOff != null)
                         {
                             return RegularDayOff;

@@ -5,7 +5,6 @@ using Payroll_System.Utilities;
 
 using System.ServiceModel;
 using System.Collections.Generic;
-using DraviLix.PayslipWebService;
 using Payroll_System.Entities;
 using Payroll_System.Models;
 using System.Net;

@@ -54,7 +54,7 @@ namespace Payroll_System.ManagerRequest
                 // and SendEmail below is still called with those empty strings.
                 switch (request.RequestTypeId)
                 {
-                    case (int)RequestType.Leave:
+                    case (int)RequestTypeEnum.Leave:
                         // First() throws when the leave type row is missing. The exception is
                         // caught and logged, and no mail goes out. The same holds for the
                         // reimbursement type lookup.
@@ -183,7 +183,7 @@ namespace Payroll_System.ManagerRequest
                         body += mailBodyTh2;
                         break;
 
-                    case (int)RequestType.Reimbursement:
+                    case (int)RequestTypeEnum.Reimbursement:
                         string reimbursementTypeName = DataContext.ReimbursementTypes.Where(_ => _.ReimbursementTypeId == request.ReimbursementTypeId).Select(_ => _.Name).First();
                         subject = ((RequestStatusEnum)StaticUtil.ToInt(request.Status)).ToString() + " Reimbursement Request - " + reimbursementTypeName + " - Request ID: " + request.RequestCode;
                         // mailBodyEn, mailBodyTh and mailBodyTh2 are declared in the Leave
@@ -263,7 +263,7 @@ namespace Payroll_System.ManagerRequest
                         body += mailBodyTh2;
                         break;
 
-                    case (int)RequestType.OverTime:
+                    case (int)RequestTypeEnum.Overtime:
                         // The subject is plain text, so the raw OTType goes in here. The HTML body
                         // uses the encoded otTypeName below.
                         subject = ((RequestStatusEnum)StaticUtil.ToInt(request.Status)).ToString() + " Overtime Request - " + request.OTType + " - Request ID: " + request.RequestCode;
@@ -340,7 +340,7 @@ namespace Payroll_System.ManagerRequest
                         body += mailBodyTh2;
                         break;
 
-                    case (int)RequestType.DayOff:
+                    case (int)RequestTypeEnum.DayOff:
                         // A null SwapDayOff means a regular day-off request. Otherwise it is a
                         // swap, which also names the employee being swapped with and the target
                         // date.

@@ -7,12 +7,10 @@ using Payroll_System.Utilities;
 using Payroll_System.Models;
 using DevExpress.XtraGrid.Columns;
 using Payroll_System.Entities;
-using Payroll_System.Helper;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using RestSharp;
 using RestSharp.Authenticators;
 
-using Microsoft.Reporting.WinForms;
 using DevExpress.DataAccess.Sql;
 using System.Drawing.Imaging;
 using System.Drawing;

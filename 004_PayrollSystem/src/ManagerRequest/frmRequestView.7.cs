@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Linq;
-using Payroll_System.Controllers;
 using Payroll_System.Entities;
 using Payroll_System.Models;
 using DevExpress.XtraEditors;
@@ -9,12 +8,7 @@ using System.Data.Entity.Core.Objects.DataClasses;
 using System.Data.Entity;
 using Payroll_System.Utilities;
 using DevExpress.XtraPrinting;
-using Payroll_System.Devexpress.Input;
-using PdfSharp.Pdf;
-using RequestStatus = Payroll_System.Models.Request.RequestStatus;
 using System.Windows.Forms;
-using Payroll_System.Entities.Request;
-using Payroll_System.Entities.Calculation;
 
 namespace Payroll_System.ManagerRequest
 {
@@ -39,7 +33,7 @@ namespace Payroll_System.ManagerRequest
                 return;
             }
 
-            if (item.RequestTypeId == (int)RequestType.HolidayOrPermission)
+            if (item.RequestTypeId == (int)RequestTypeEnum.Leave)
             {
                 // The punch window reaches one day past each end so that shifts crossing midnight
                 // keep their other punch. Only FromDate..ToDate are regenerated. For example, with
@@ -63,7 +57,7 @@ namespace Payroll_System.ManagerRequest
 
                 GenerateAndSaveData(dateTimeMachines, dates, employeeRequester, employeeContract, backGrdDb);
             }
-            else if (item.RequestTypeId == (int)RequestType.Overtime)
+            else if (item.RequestTypeId == (int)RequestTypeEnum.Overtime)
             {
                 // Only an unapproved record whose DateOfWork equals OrderDate exactly is
                 // recalculated. Approved records are never touched.
@@ -234,7 +228,7 @@ namespace Payroll_System.ManagerRequest
                     backGrdDb.SaveChanges();
                 }
             }
-            else if (item.RequestTypeId == (int)RequestType.EmployeeSwap)
+            else if (item.RequestTypeId == (int)RequestTypeEnum.DayOff)
             {
                 // RegularDayOff is always regenerated. SwapDayOff is added only when it is set.
                 var isSwap = item.SwapDayOff != null;

@@ -1,7 +1,6 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using NLog;
-using Payroll_System.Controls;
 using Payroll_System.Entities;
 using Payroll_System.Models;
 using Payroll_System.Utilities;
@@ -11,7 +10,6 @@ using System.Data.Entity;
 using System.Data.Entity.Core.Objects.DataClasses;
 using System.Linq;
 using System.Windows.Forms;
-using Time_Attendance.ManagerSide;
 
 namespace Payroll_System.ManagerRequest
 {
@@ -110,7 +108,7 @@ namespace Payroll_System.ManagerRequest
             timeAttendant.StartShiftBreak = new TimeSpan(shiftSchedule.StartShiftBreak.Hours, shiftSchedule.StartShiftBreak.Minutes, 0);
             timeAttendant.EndShiftBreak = new TimeSpan(shiftSchedule.EndShiftBreak.Hours, shiftSchedule.EndShiftBreak.Minutes, 0);
 
-            var shiftBreakTime = shiftSchedule.GetShiftBreakTime();
+            var shiftBreakTime = StaticUtil.GetShiftBreakTime(shiftSchedule);
             var isSignOutDuringBreak = shiftSchedule.SignOutDuringBreak ?? false;
 
             // This only applies with the older scan method and a single rule type. The break is

@@ -13,94 +13,9 @@ namespace Payroll_System.Reports
 {
 	public partial class frmTaxCalculationReport : frmBusyIndicator
     {
-		private DevExpress.XtraLayout.LayoutControl layoutControl1;
-		private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup1;
-		private DevExpress.XtraLayout.LayoutControlItem layoutControlItem13;
-		private DevExpress.XtraLayout.LayoutControlItem layoutControlItem1;
-		private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup2;
-		private DevExpress.XtraEditors.SpinEdit offshoreRateEdit;
-		private DevExpress.XtraEditors.SpinEdit txtDaysWorked;
-		private DevExpress.XtraEditors.SpinEdit txtOTRate;
-		private DevExpress.XtraEditors.SpinEdit txtPayRateOnshore;
-		private DevExpress.XtraEditors.SpinEdit txtUnpaidLeaves;
-		private DevExpress.XtraEditors.SpinEdit txtPaidLeaves;
-		private DevExpress.XtraEditors.SpinEdit txtOverTime15;
-		private DevExpress.XtraEditors.SpinEdit txtOverTime20;
-		private DevExpress.XtraEditors.SpinEdit txtOverTime30;
-		private DevExpress.XtraEditors.SpinEdit txtOverTime10;
-		private DevExpress.XtraEditors.SpinEdit txtVacation;
-		private DevExpress.XtraEditors.SpinEdit txtPublicHoliday;
-		private DevExpress.XtraEditors.SpinEdit txtTrainingFieldBreak;
-		private DevExpress.XtraEditors.SpinEdit txtTrainingStartUp;
-		private DevExpress.XtraEditors.SpinEdit txtSickLeave;
-		private DevExpress.XtraEditors.SpinEdit txtWaitingDate;
-		private DevExpress.XtraEditors.SpinEdit txtRegularRate2;
-		private DevExpress.XtraEditors.SpinEdit txtRegularRate1;
-		private DevExpress.XtraEditors.SpinEdit txtExchangeRate;
-		private DevExpress.XtraGrid.GridControl gcTaxCalculationResult;
-		private DevExpress.XtraGrid.Views.Grid.GridView gvTaxCalculation;
-		private DevExpress.XtraLayout.LayoutControlItem layoutControlItem18;
-		private System.Windows.Forms.BindingSource timesheetBindingSource;
-		private DevExpress.XtraEditors.SimpleButton btnCalculateTax;
-		private DevExpress.XtraGrid.Columns.GridColumn colItem;
-		private DevExpress.XtraGrid.Columns.GridColumn colValue;
-		private DevExpress.XtraGrid.Columns.GridColumn colValueWithoutNonRecurring;
 		private Timesheet _selectedTimesheet = null;
 		private readonly IList<TaxCalculationReportDTO> _taxCalculationReports = null;
 		private readonly string _basicSpaces = "    ";
-		private BindingSource employeeBindingSource;
-		private BindingSource timesheetInfoBindingSource;
-		private LookUpEdit cboTimesheets;
-		private SpinEdit txtWorkOverRate2;
-		private SpinEdit txtWorkOverRate1;
-		private SimpleButton btnExport;
-		private SpinEdit txtWorkingMonths;
-		private DevExpress.XtraGrid.Columns.GridColumn colId;
-		private SimpleButton btnRefresh;
-        private SpinEdit txtMarkupRate;
-        private DevExpress.XtraLayout.LayoutControl layoutControl2;
-        private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup3;
-        private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup4;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem26;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem25;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem30;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem28;
-        private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem3;
-        private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup5;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem11;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem14;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem10;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem4;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem7;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem3;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem16;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem17;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem9;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem31;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem5;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem6;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem27;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem15;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem19;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem2;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem23;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem20;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem21;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem29;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem8;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem24;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem22;
-        private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem4;
-        private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem2;
-        private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem1;
-        private DevExpress.XtraBars.Docking.DockManager dockManager1;
-        private DevExpress.XtraBars.Docking.DockPanel dockPanel1;
-        private DevExpress.XtraBars.Docking.ControlContainer dockPanel1_Container;
-        private SearchLookUpEdit cboEmployees;
-        private DevExpress.XtraGrid.Views.Grid.GridView searchLookUpEdit1View;
-        private DevExpress.XtraLayout.LayoutControlItem layoutControlItem12;
-        private DevExpress.XtraGrid.Columns.GridColumn colFullName;
-        private System.ComponentModel.IContainer components = null;
 
         public frmTaxCalculationReport()
         {
@@ -180,7 +95,7 @@ namespace Payroll_System.Reports
                     // keep the blank entry at the top; it is placed by its default date and id.
                     this.timesheetInfoBindingSource.DataSource = timesheets
                                                                     .OrderByDescending(c => c.TimesheetDate)
-                                                                    .ThenByDescending(c => c.TimesheetId);
+                                                                    .ThenByDescending(c => c.TimesheetId).ToList();
                 }
             }
             catch (Exception ex)

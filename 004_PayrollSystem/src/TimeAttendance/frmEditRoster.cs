@@ -8,7 +8,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using Payroll_System.Entities;
 using Payroll_System.Models;
-using Payroll_System.Services;
 using Payroll_System.Utilities;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;

@@ -5,8 +5,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using Payroll_System;
-using TablesORM.ViewModels.TimeAttendance;
-using TablesORM.Views.TimeAttendance;
 
 #endregion
 

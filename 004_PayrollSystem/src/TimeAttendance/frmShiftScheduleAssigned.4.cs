@@ -456,7 +456,7 @@ namespace Payroll_System.TimeAttendance
             {
                 // The view acted on follows ViewMode: the banded grid in Grid mode, and
                 // gvEmployees otherwise.
-                var view = ViewMode == ShiftViewMode.Grid ? bandedGridViewShiftScheduleAssigned : gvEmployees;
+                var view = ViewMode == ShiftViewMode.Normal ? bandedGridViewShiftScheduleAssigned : gvEmployees;
 
                 if (view.RowCount == 0)
                 {

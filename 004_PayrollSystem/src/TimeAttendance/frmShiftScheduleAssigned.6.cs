@@ -8,8 +8,6 @@ using System.Globalization;
 using System.IO;
 using System.Windows.Forms;
 using Payroll_System.Entities;
-using Payroll_System.Resources;
-using Payroll_System.BusinessLogic;
 using DevExpress.Data.Summary;
 using DevExpress.XtraScheduler;
 using Appointment = DevExpress.XtraScheduler.Appointment;

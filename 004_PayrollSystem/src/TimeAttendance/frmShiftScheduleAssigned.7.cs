@@ -9,7 +9,6 @@ using Payroll_System.Entities;
 using Payroll_System.Models;
 using Payroll_System.Properties;
 using Payroll_System.Utilities;
-using Payroll_System.Utils.Helpers;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

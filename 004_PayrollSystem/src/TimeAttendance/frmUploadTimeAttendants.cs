@@ -2,7 +2,7 @@ using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Data;
-using System.Data.SqlClient;
+using SqlServer.SqlClient;
 using System.Linq;
 using System.Drawing;
 using System.Text.RegularExpressions;

@@ -8,28 +8,11 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraExport;
 using DevExpress.XtraTab;
-using Payroll_System.EmployeeService;
-using Payroll_System.SharedSystemService;
-using Payroll_System.AccountsService;
-using Payroll_System.GlobalSearcherService;
-using Payroll_System.TimesheetManagementService;
-using Payroll_System.KRAService;
-using Payroll_System.NSSFService;
-using Payroll_System.QuickbooksIntegrationService;
-using Payroll_System.NHIFService;
-using Payroll_System.Helpers;
-using Payroll_System.LoginService;
 using GMap.NET;
-using GMap.NET.MapProviders;
-using GMap.NET.WindowsForms;
-using GMap.NET.WindowsForms.Markers;
 using System.Drawing;
-using Payroll_System.Classes;
 using System.Drawing.Imaging;
 using System.Data.Entity;
-using Payroll_System.WindowsFormHelpers;
 using DevExpress.XtraLayout;
-using Payroll_System.Timesheets.Timesheets;
 
 namespace Payroll_System.Timesheets
 {

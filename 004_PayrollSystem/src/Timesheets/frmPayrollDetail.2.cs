@@ -56,7 +56,7 @@ namespace Payroll_System.Timesheets
 
                         // Each leave is cloned one by one, so this snapshot does not share objects
                         // with the editable list.
-                        _readonlyLeaves = _leaves.Select(c => c.Clone()).ToList();  
+                        _leavesReadOnly = _leaves.Select(c => c.Clone()).ToList();  
 
 
 

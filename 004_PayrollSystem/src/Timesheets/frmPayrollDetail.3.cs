@@ -13,12 +13,12 @@ namespace Payroll_System.Timesheets
     using DevExpress.XtraEditors.Repository;
     using DevExpress.XtraGrid.Columns;
     using DevExpress.XtraGrid.Views.Layout;
-    using DevExpress.XtraLayout.Customization.Controls;
     using DevExpress.XtraSplashScreen;
 
     using System;
     using System.Collections.Generic;
     using System.Data;
+    using System.Data.Entity;
     using System.Data.Common;
     using System.Linq;
 
@@ -182,7 +182,7 @@ namespace Payroll_System.Timesheets
 
                     // Remaining leave days are recalculated after the leave rows have been saved,
                     // so the new rows are counted.
-                    this.UpdateRemainingDays(this._dirtyTimesheet.EmployeeContractId, this._dirtyTimesheet.TimesheetId, this.bcm);
+                    this.UpdateRemainingDays(this._dirtyTimesheet.EmployeeContractId, this._dirtyTimesheet.TimesheetId, this._leavesReadOnly);
 
                     // Each timesheet normally counts as one loan instalment. For rate frequency 2
                     // with a bi-monthly schedule, one month's instalment is spread over two

@@ -4,7 +4,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using Payroll_System.CustomTemplates.CustomGrid;
 using Payroll_System.Entities;
 using Payroll_System.Models;
-using Payroll_System.Repositories;
 using Payroll_System.Utilities;
 using System;
 using System.Collections.Generic;
@@ -15,7 +14,7 @@ using System.Data.Entity.Core.Objects;
 
 namespace Payroll_System.Timesheets
 {
-    public partial class frmPayrollDetail : Payroll_System.Utilities.frmBusyIndicator
+    public partial class frmPayrollDetail : frmBusyIndicator
     {
         private void DeleteData()
         {
@@ -138,7 +137,7 @@ namespace Payroll_System.Timesheets
                         var arrRequestIs = StaticUtil.Split(requestIds, ',').Select(StaticUtil.ToInt).ToList();
                         // Only approved leave requests from this timesheet are reconsidered. Those
                         // with an empty Reason are skipped in the loop below.
-                        var listRequestApproved = DataContext.Requests.Where(_ => arrRequestIs.Contains(_.RequestId) && _.RequestTypeId == (int)RequestEnum.Leave).ToList();
+                        var listRequestApproved = DataContext.Requests.Where(_ => arrRequestIs.Contains(_.RequestId) && _.RequestTypeId == (int)RequestTypeEnum.Leave).ToList();
 
 
                         #region convert Approved request that are only allowed first day off to another day off after deleting timesheet record.
@@ -153,7 +152,7 @@ namespace Payroll_System.Timesheets
                         #region minus Employee Hour Work On SwapDayOff                       
                         // Change-shift requests with a swap day off store their days off in Reason
                         // as a comma list of "dd-MM" values.
-                        var listRequest = DataContext.Requests.Where(_ => arrRequestIs.Contains(_.RequestId) && _.RequestTypeId == (int)RequestEnum.ChangeShift && _.SwapDayOff != null);
+                        var listRequest = DataContext.Requests.Where(_ => arrRequestIs.Contains(_.RequestId) && _.RequestTypeId == (int)RequestTypeEnum.ChangeShift && _.SwapDayOff != null);
 
                         #region update list Employee Hour Work In Timesheet depend on Swap day off and working day            
                         foreach (var r in listRequest)

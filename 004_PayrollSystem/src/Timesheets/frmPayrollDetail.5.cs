@@ -7,7 +7,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using Payroll_System.CustomTemplates.CustomGrid;
 using Payroll_System.Entities;
 using Payroll_System.Models;
-using Payroll_System.Services;
 using Payroll_System.Utilities;
 
 namespace Payroll_System.Timesheets
@@ -16,7 +15,7 @@ namespace Payroll_System.Timesheets
     {
         private void btnAddLeave_Click(object sender, EventArgs e)
         {
-            if (_contractId == 0)
+            if (_employeeContractId == 0)
             {
                 ShowInfo("Please select employee before adding leaves");
                 return;
@@ -28,7 +27,7 @@ namespace Payroll_System.Timesheets
             if (!(FormStatus == FormStatus.Add || FormStatus == FormStatus.Edit))
                 _leaves = FormStatus == FormStatus.Add ? new List<LeaveDTO>() : GetLeaves(_readonlyTimesheet.TimesheetId);
 
-            var frm = new frmLeaves(_readonlyTimesheet, _leaves, FormStatus, _contractId);
+            var frm = new frmLeaves(_readonlyTimesheet, _leaves, FormStatus, _employeeContractId);
             // This is read before ShowDialog so it holds the unpaid total from before the edit.
             // CalculateLeaves compares it with the total after the dialog closes.
             _oldUnpaidLeave = _leaves.Where(c => c.Status != RecordStatus.Delete && !c.IsPaid).Sum(leave => leave.Value.ToDecimal());
@@ -104,7 +103,7 @@ namespace Payroll_System.Timesheets
 
             // A new timesheet may not have a contract id yet, so the id of the selected contract
             // is used instead.
-            var recurringReimbursementTypeIds = GetReimbursementTypeIds(_readonlyTimesheet.EmployeeContractId == 0 ? _contractId : _readonlyTimesheet.EmployeeContractId, null);
+            var recurringReimbursementTypeIds = GetReimbursementTypeIds(_readonlyTimesheet.EmployeeContractId == 0 ? _employeeContractId : _readonlyTimesheet.EmployeeContractId, null);
             foreach (var reimbursement in _reimbursements.Where(c => c.Status != RecordStatus.Delete))
             {
                 if (reimbursement.IsSeverancePay.GetValueOrDefault())
@@ -239,7 +238,7 @@ namespace Payroll_System.Timesheets
         {
             try
             {
-                if (!_isCalculationRequired || _contractId <= 0 || FormStatus == FormStatus.None) return;
+                if (!_isCalculationRequired || _employeeContractId <= 0 || FormStatus == FormStatus.None) return;
 
                 var control = sender as DevExpress.XtraEditors.SpinEdit;
                 if (control != null)

@@ -1,10 +1,8 @@
 using DevExpress.XtraEditors.ViewInfo;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using Payroll_System.CustomTemplates.CustomControl;
 using Payroll_System.CustomTemplates.CustomGrid;
 using Payroll_System.Entities;
 using Payroll_System.Models;
-using Payroll_System.Repository;
 using Payroll_System.Utilities;
 using System;
 using System.Collections.Generic;
@@ -96,7 +94,7 @@ namespace Payroll_System.Timesheets
 
                 _isCalculationRequired = true;
 
-                if (_FormStatus == FormStatus.Add)
+                if (_formStatus == FormStatus.Add)
                 {
                     DateTime endDate = _selectedEmployee.EndDate.GetValueOrDefault();
                     // Dates from the first day of the month after the employee's end month onward
@@ -112,13 +110,13 @@ namespace Payroll_System.Timesheets
                     }
                     else
                     {
-                        _reimbursements = GetDefaultReimbursements(_contractId, _selectedEmployee.RateFrequencyId, _selectedEmployee.PaymentSchedule, dtTimesheetDate.DateTime, null, null, null, _selectedEmployee.ExchangeRate);
-                        _deductions = GetLoansFromContract(_contractId, _selectedEmployee.RateFrequencyId, _selectedEmployee.PaymentSchedule, dtTimesheetDate.DateTime, null, _selectedEmployee.ExchangeRate);
+                        _reimbursements = GetDefaultReimbursements(_employeeContractId, _selectedEmployee.RateFrequencyId, _selectedEmployee.PaymentSchedule, dtTimesheetDate.DateTime, null, null, null, _selectedEmployee.ExchangeRate);
+                        _deductions = GetLoansFromContract(_employeeContractId, _selectedEmployee.RateFrequencyId, _selectedEmployee.PaymentSchedule, dtTimesheetDate.DateTime, null, _selectedEmployee.ExchangeRate);
                     }
 
                     _readonlyTimesheet.TotalTaxOnTaxAmount = 0m;
                     _leaves = new List<LeaveDTO>();
-                    _timeKeepingLogsData = new List<LeaveDTO>();
+                    _leavesRequests = new List<LeaveDTO>();
 
                     //Always  call this method to ensure
                     //that contract default reimbursements amounts are add

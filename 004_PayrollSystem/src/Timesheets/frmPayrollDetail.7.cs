@@ -8,14 +8,9 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraPrinting.Preview;
 using DevExpress.XtraScheduler;
-using Payroll_System.Base;
 using Payroll_System.Entities;
-using Payroll_System.Helpers;
 using Payroll_System.Models;
 using Payroll_System.Utilities;
-using Payroll_System.Utilities.Extensions;
-using PdfSharp.Drawing;
-using PdfSharp.Pdf;
 using RestSharp;
 using System;
 using System.Collections.Concurrent;
@@ -82,7 +77,7 @@ namespace Payroll_System.Timesheets
                         string comment = string.Empty;
                         switch (oldApprovedRequest.RequestTypeId)
                         {
-                            case (int)Models.RequestType.Leave:
+                            case (int)RequestTypeEnum.Leave:
                                 LeaveDTO leaveOld = _leaves.FirstOrDefault(c => c.RequestId == oldApprovedRequest.RequestId && c.Status != RecordStatus.Delete);
                                 if (leaveOld != null)
                                 {
@@ -101,7 +96,7 @@ namespace Payroll_System.Timesheets
                                     // the apply step.
                                     if (!leaveOld.IsPaid)
                                     {
-                                        if (_readonlyTimesheet.EmployeeContract != null && _readonlyTimesheet.EmployeeContract.RateFrequencyId == (int)PayRateFrequency.Weekly)
+                                        if (_readonlyTimesheet.EmployeeContract != null && _readonlyTimesheet.EmployeeContract.RateFrequencyId == (int)RateFrequencyEnum.Weekly)
                                             txtDaysWorked.EditValue = StaticUtil.ToDecimal(txtDaysWorked.EditValue) + StaticUtil.ToDecimal(oldApprovedRequest.TotalDays);
                                         txtAbsentDays.EditValue = StaticUtil.ToDecimal(txtAbsentDays.EditValue) - StaticUtil.ToDecimal(oldApprovedRequest.TotalDays);
                                     }
@@ -163,7 +158,7 @@ namespace Payroll_System.Timesheets
 
                                 comment = "Leave Request ID: " + oldApprovedRequest.RequestCode;
                                 break;
-                            case (int)Models.RequestType.ReImbusment:
+                            case (int)RequestTypeEnum.Reimbursement:
                                 ReImbursementDTO reimbursementOld = _reimbursements.FirstOrDefault(c => c.RequestId == oldApprovedRequest.RequestId && c.Status != RecordStatus.Delete);
                                 if (reimbursementOld != null)
                                 {
@@ -178,7 +173,7 @@ namespace Payroll_System.Timesheets
 
                                 comment = "Reimbursement Request ID: " + oldApprovedRequest.RequestCode;
                                 break;
-                            case (int)Models.RequestType.Overtime:
+                            case (int)RequestTypeEnum.Overtime:
                                 comment = "Overtime Request ID: " + oldApprovedRequest.RequestCode;
                                 // An OT type that matches none of the four known labels changes no
                                 // hours.
@@ -202,7 +197,7 @@ namespace Payroll_System.Timesheets
 
                                 }
                                 break;
-                            case (int)Models.RequestType.DayOff:
+                            case (int)RequestTypeEnum.DayOff:
                                 if (oldApprovedRequest.SwapDayOff == null)
                                     comment = "Regular DayOff Request ID: " + oldApprovedRequest.RequestCode;
                                 else
@@ -239,7 +234,7 @@ namespace Payroll_System.Timesheets
                         int id = StaticUtil.GetTickCount();
                         switch (item.RequestTypeId)
                         {
-                            case (int)Models.RequestType.Leave:
+                            case (int)RequestTypeEnum.Leave:
                                 {
                                     AddComments("Leave Request ID: " + item.RequestCode);
                                     var leaveType = DataContext.LeaveTypes.FirstOrDefault(_ => _.LeaveTypeId == item.LeaveTypeId);
@@ -250,7 +245,7 @@ namespace Payroll_System.Timesheets
                                     // weekly contracts, takes them off worked days.
                                     if (leaveType != null && leaveType.IsPaid != true)
                                     {
-                                        if (_readonlyTimesheet.EmployeeContract != null && _readonlyTimesheet.EmployeeContract.RateFrequencyId == (int)PayRateFrequency.Weekly)
+                                        if (_readonlyTimesheet.EmployeeContract != null && _readonlyTimesheet.EmployeeContract.RateFrequencyId == (int)RateFrequencyEnum.Weekly)
                                             txtDaysWorked.EditValue = StaticUtil.ToDecimal(txtDaysWorked.EditValue) - StaticUtil.ToDecimal(item.TotalDays);
                                         txtAbsentDays.EditValue = StaticUtil.ToDecimal(txtAbsentDays.EditValue) + StaticUtil.ToDecimal(item.TotalDays);
                                     }
@@ -293,7 +288,7 @@ namespace Payroll_System.Timesheets
                                 }
 
                                 break;
-                            case (int)Models.RequestType.ReImbusment:
+                            case (int)RequestTypeEnum.Reimbursement:
                                 {
                                     AddComments("Reimbursement Request ID: " + item.RequestCode);
                                     var type = DataContext.ReimbursementTypes.FirstOrDefault(_ => _.ReimbursementTypeId == item.ReimbursementTypeId);
@@ -335,7 +330,7 @@ namespace Payroll_System.Timesheets
                                 }
 
                                 break;
-                            case (int)Models.RequestType.Overtime:
+                            case (int)RequestTypeEnum.Overtime:
                                 AddComments("Overtime Request ID: " + item.RequestCode);
                                 switch (item.OTType)
                                 {
@@ -368,7 +363,7 @@ namespace Payroll_System.Timesheets
 
                                 }
                                 break;
-                            case (int)Models.RequestType.DayOff:
+                            case (int)RequestTypeEnum.DayOff:
                                 if (item.SwapDayOff == null)
                                     AddComments("Regular DayOff Request ID: " + item.RequestCode);
                                 else
@@ -424,7 +419,7 @@ namespace Payroll_System.Timesheets
                     // the period. A leave can start inside and end after it, start before and end
                     // inside it, or span the whole period. A leave that lies fully inside the
                     // period is not matched here.
-                    var nonTransferedApprovedRequests = DataContext.Requests.Where(_ => _.EmployeeIdRequester == _readonlyTimesheet.EmployeeId && _.Status == (int)RequestStatus.Approved && (_.IsTransferredToPayroll == null || _.IsTransferredToPayroll == false) && _.RequestTypeId == (int)Models.RequestType.Leave
+                    var nonTransferedApprovedRequests = DataContext.Requests.Where(_ => _.EmployeeIdRequester == _readonlyTimesheet.EmployeeId && _.Status == (int)RequestStatus.Approved && (_.IsTransferredToPayroll == null || _.IsTransferredToPayroll == false) && _.RequestTypeId == (int)RequestTypeEnum.Leave
                         && ((_.FromDate >= fromDate && _.FromDate <= toDate && _.ToDate > toDate)
                             || (_.FromDate < fromDate && _.ToDate >= fromDate && _.ToDate <= toDate)
                             || (_.FromDate < fromDate && _.ToDate > toDate))).ToList();

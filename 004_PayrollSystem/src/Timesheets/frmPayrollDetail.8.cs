@@ -126,7 +126,7 @@ namespace Payroll_System.Timesheets
                     UserId = StaticUtil.CurrentUser.UserId,
                     QueueAction = "Delete " + timesheetIds.Count + " pay detail(s)",
                     QueueDate = StaticUtil.GetInternetTime(),
-                    QueueStatus = (int)MassProcess.Unknown
+                    QueueStatus = (int)QueueStatus.NotStarted
                 };
                 db.QueueMessages.AddObject(messageQueue);
                 // Saved before the Azure message is sent so the generated QueueMessageId can go
@@ -261,7 +261,7 @@ namespace Payroll_System.Timesheets
 
                 // The date picker drives a reload only in Filter status. The early return still
                 // goes through finally, so the wait form is closed.
-                bool valid = Convert.ToInt32(rdStatus.EditValue) == (int)RecordStatus.Filter;
+                bool valid = Convert.ToInt32(rdStatus.EditValue) == 1; // 1 = the filter view (rdStatus)
                 if (!valid)
                     return;
 
@@ -350,10 +350,10 @@ namespace Payroll_System.Timesheets
 
         private void txtEWFEmployer_EditValueChanged(object sender, EventArgs e)
         {
-            // Edits are recorded only while recalculation is on, bck is positive and the form is
+            // Edits are recorded only while recalculation is on, a contract is chosen and the form is
             // in a non-None status. This keeps values loaded into the editor from being marked as
             // user changes.
-            if (!_isCalculationRequired || bck <= 0 ||
+            if (!_isCalculationRequired || _employeeContractId <= 0 ||
                 FormStatus == FormStatus.None)
                 return;
             SpinEdit txtEWFEmployer = sender as SpinEdit;
@@ -370,7 +370,7 @@ namespace Payroll_System.Timesheets
 
         private void txtPVFEmployer_EditValueChanged(object sender, EventArgs e)
         {
-            if (!_isCalculationRequired || bck <= 0 ||
+            if (!_isCalculationRequired || _employeeContractId <= 0 ||
                 FormStatus == FormStatus.None)
                 return;
             SpinEdit txtPVFEmployer = sender as SpinEdit;

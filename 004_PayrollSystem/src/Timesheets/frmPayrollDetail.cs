@@ -35,6 +35,9 @@ namespace Payroll_System.Timesheets
         decimal _actuaPayRate;
         decimal _oldUnpaidLeave;
         private OtherDeductionType _absentOtherDeductionType = null;
+        private FormStatus _formStatus = FormStatus.None;
+        private int _employeeContractId = 0;
+        private IList<LeaveDTO> _leavesRequests = null;
 
         private DevExpress.XtraEditors.SimpleButton btnAdd;
         private Payroll_System.CustomTemplates.CustomGrid.CustomGridControl gcTimesheet;
@@ -292,7 +295,7 @@ namespace Payroll_System.Timesheets
             _reimbursements = null;
             _perdiems = null;
             _leaves = null;
-            _otherDeductions = null;
+            _deductions = null;
 
             // "N/A" is the default comment shown for a cleared record.
             txtComments.Text = "N/A";

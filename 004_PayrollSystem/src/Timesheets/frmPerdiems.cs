@@ -19,6 +19,7 @@ namespace Payroll_System.Timesheets
     public partial class frmPerdiems : frmBusyIndicator
     {
         private PerdiemDTO _selectedPerdiem = null;
+        private FormStatus _formStatus = FormStatus.None;
 
         public frmPerdiems(int clientId, IList<PerdiemDTO> perdiems)
         {

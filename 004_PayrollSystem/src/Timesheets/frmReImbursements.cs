@@ -22,7 +22,6 @@ using LayoutControl = DevExpress.XtraLayout.LayoutControl;
 using System.Data.Entity;
 using DevExpress.XtraLayout;
 using DevExpress.XtraLayout.Converter;
-using DevExpress.XtraLayout.Customization;
 using DevExpress.XtraLayout.Utils;
 using DevExpress.XtraTab;
 
@@ -91,6 +90,7 @@ namespace Payroll_System.Timesheets
         ReImbursementDTO _selectedReImbursement = null;
         private bool _companyCoversTax = false;
         private bool _showSeverancePay = false;
+        private FormStatus formStatus = FormStatus.None;
         private System.ComponentModel.IContainer components = null;
 
         public frmReImbursements(IList<ReImbursementDTO> reimbursements, int employeeContractId, FormStatus formStatus)
@@ -362,7 +362,7 @@ namespace Payroll_System.Timesheets
                     reImbursementDTO.ReImbusmentId = _selectedReImbursement.ReImbusmentId;
                     // Editing an item that was added in this session keeps it as Add rather than
                     // Modified, so the caller still inserts it instead of updating it.
-                    reImbursementDTO.Status = _selectedReImbursement.ReImbusmentId <= 0 ? RecordStatus.Add : RecordStatus.Modified;
+                    reImbursementDTO.Status = _selectedReImbursement.ReImbusmentId <= 0 ? RecordStatus.Add : RecordStatus.Edit;
                     _reImbursements.Add(reImbursementDTO);
                     recentlyAdd = reImbursementDTO;
                 }

@@ -27,10 +27,5 @@ namespace DevExpress.Data
         public object FieldValue { get; }
         public object Item { get; }
         public CustomSummaryProcess SummaryProcess { get; }
-        public object TotalValue { get; set; }
-        public bool TotalValueReady { get; set; }
-        public bool IsTotalSummary { get; set; } = true;
-        public bool IsGroupSummary => !IsTotalSummary;
     }
-    public delegate void CustomSummaryEventHandler(object sender, CustomSummaryEventArgs e);
 }

@@ -44,8 +44,8 @@ namespace DevExpress.Data
         public static bool SetValue(object row, string member, object value)
         {
             if (row == null || string.IsNullOrEmpty(member)) return false;
-            if (row is DataRowView drv) { drv[member] = value ?? DBNull.Value; return true; }
-            if (row is DataRow dr) { dr[member] = value ?? DBNull.Value; return true; }
+            if (row is DataRowView drv) { if (!drv.Row.Table.Columns.Contains(member)) return false; drv[member] = value ?? DBNull.Value; return true; }
+            if (row is DataRow dr) { if (!dr.Table.Columns.Contains(member)) return false; dr[member] = value ?? DBNull.Value; return true; }
             var p = TypeDescriptor.GetProperties(row)[member];
             if (p == null || p.IsReadOnly) return false;
             p.SetValue(row, ConvertTo(value, p.PropertyType));

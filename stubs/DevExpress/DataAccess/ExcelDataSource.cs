@@ -56,7 +56,6 @@ namespace DevExpress.DataAccess.Excel
         DataView view;
         public string FileName { get; set; }
         public Stream Stream { get; set; }
-        public ExcelDocumentFormat StreamDocumentFormat { get; set; }
         public ExcelSourceOptionsBase SourceOptions { get; set; } = new ExcelSourceOptions();
         public FieldInfoList Schema { get; } = new FieldInfoList();
         public string Name { get; set; }

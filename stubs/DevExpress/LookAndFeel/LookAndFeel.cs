@@ -6,7 +6,6 @@ using System.Windows.Forms;
 namespace DevExpress.LookAndFeel
 {
     public enum LookAndFeelStyle { Flat, UltraFlat, Style3D, Office2003, Skin }
-    public enum ActiveLookAndFeelStyle { Flat, UltraFlat, Style3D, Office2003, WindowsXP, Skin }
 
     /// <summary>The look-and-feel settings of a control (or the application's default ones).</summary>
     public class UserLookAndFeel
@@ -17,16 +16,8 @@ namespace DevExpress.LookAndFeel
         public static UserLookAndFeel Default { get; } = new UserLookAndFeel(null);
         public string SkinName { get => useDefault && this != Default ? Default.SkinName : skinName; set { skinName = value; useDefault = false; OnStyleChanged(); } }
         public LookAndFeelStyle Style { get => style; set { style = value; OnStyleChanged(); } }
-        public bool UseDefaultLookAndFeel { get => useDefault; set { useDefault = value; OnStyleChanged(); } }
-        public bool UseWindowsXPTheme { get => useXp; set { useXp = value; OnStyleChanged(); } }
-        public string ActiveSkinName => SkinName;
-        public ActiveLookAndFeelStyle ActiveStyle => (ActiveLookAndFeelStyle)(style == LookAndFeelStyle.Skin ? (int)ActiveLookAndFeelStyle.Skin : (int)style);
-        public UserLookAndFeel ParentLookAndFeel { get; set; }
         public event EventHandler StyleChanged;
         void OnStyleChanged() { StyleChanged?.Invoke(this, EventArgs.Empty); if (Owner is Control c) c.Invalidate(true); }
-        public void SetSkinStyle(string skinName) => SkinName = skinName;
-        public void SetSkinStyle(string skinName, string paletteName) => SkinName = skinName;
-        public void SetDefaultStyle() { useDefault = true; OnStyleChanged(); }
         public void Assign(UserLookAndFeel source) { skinName = source.skinName; style = source.style; useDefault = source.useDefault; OnStyleChanged(); }
         public void Reset() { skinName = "DevExpress Style"; style = LookAndFeelStyle.Skin; useDefault = true; OnStyleChanged(); }
     }
@@ -37,6 +28,5 @@ namespace DevExpress.LookAndFeel
         public DefaultLookAndFeel() { }
         public DefaultLookAndFeel(IContainer container) { container?.Add(this); }
         public UserLookAndFeel LookAndFeel => UserLookAndFeel.Default;
-        public bool EnableBonusSkins { get; set; }
     }
 }

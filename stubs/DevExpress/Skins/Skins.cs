@@ -28,10 +28,6 @@ namespace DevExpress.Skins
         public SkinContainerCollection Skins { get; } = new SkinContainerCollection();
         public static bool AllowFormSkins { get; private set; }
         public static void EnableFormSkins() => AllowFormSkins = true;
-        public static void DisableFormSkins() => AllowFormSkins = false;
-        public static void EnableMdiFormSkins() { }
-        public void RegisterSkins(object assembly) { }
-        public SkinContainer GetSkin(string name) => Skins[name];
     }
 }
 

@@ -15,7 +15,6 @@ namespace DevExpress.Utils
     public enum Locations { Default, Left, Top, Right, Bottom }
     public enum ToolTipIconType { None, Application, Asterisk, Error, Exclamation, Hand, Information, Question, Warning, WindowsLogo }
     public enum GroupElementLocation { Default, BeforeText, AfterText }
-    public enum ToolTipType { Default, Standard, SuperTip, Flyout }
 
     /// <summary>Formats a value by a .NET format string (DisplayFormat / EditFormat of editors and columns).</summary>
     public class FormatInfo

@@ -30,7 +30,6 @@ namespace DevExpress.XtraEditors
         public AppearanceObject AppearanceFocused { get; } = new AppearanceObject();
         public AppearanceObject AppearanceDisabled { get; } = new AppearanceObject();
         public AppearanceObject AppearanceReadOnly { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceDropDown { get; } = new AppearanceObject();
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel(null);
         public BorderStyles BorderStyle { get; set; }
         public event EventHandler PropertiesChanged;
@@ -58,7 +57,6 @@ namespace DevExpress.XtraEditors
         public string ToolTip { get => toolTip; set { toolTip = value; sharedToolTip.SetToolTip(this, value); } }
         public string ToolTipTitle { get; set; }
         public SuperToolTip SuperTip { get; set; }
-        public ToolTipController ToolTipController { get; set; }
         public ToolTipIconType ToolTipIconType { get; set; }
         public DefaultBoolean AllowHtmlTextInToolTip { get; set; }
         public bool ShowToolTips { get; set; } = true;
@@ -98,7 +96,6 @@ namespace DevExpress.XtraEditors
 
         protected virtual RepositoryItem CreateRepositoryItem() => new RepositoryItem();
         public RepositoryItem Properties => properties;
-        public virtual string EditorTypeName => GetType().Name;
 
         /// <summary>Makes the editor use a repository item's settings and events (grids and bar items hand theirs in).</summary>
         internal void UseRepositoryItem(RepositoryItem item)
@@ -119,17 +116,12 @@ namespace DevExpress.XtraEditors
 
         public event EventHandler EditValueChanged { add => properties.EditValueChanged += value; remove => properties.EditValueChanged -= value; }
         public event ChangingEventHandler EditValueChanging { add => properties.EditValueChanging += value; remove => properties.EditValueChanging -= value; }
-        public event ConvertEditValueEventHandler ParseEditValue { add => properties.ParseEditValue += value; remove => properties.ParseEditValue -= value; }
-        public event ConvertEditValueEventHandler FormatEditValue { add => properties.FormatEditValue += value; remove => properties.FormatEditValue -= value; }
-        public event CustomDisplayTextEventHandler CustomDisplayText { add => properties.CustomDisplayText += value; remove => properties.CustomDisplayText -= value; }
         public event InvalidValueExceptionEventHandler InvalidValue;
 
         public object OldEditValue { get; private set; }
         public bool IsModified { get; set; }
         public bool EnterMoveNextControl { get; set; }
         public DevExpress.Utils.Menu.IDXMenuManager MenuManager { get; set; }
-        public bool InplaceType => false;
-        public bool IsEditorActive => ContainsFocus;
         public bool ReadOnly { get => properties.ReadOnly; set => properties.ReadOnly = value; }
 
         [Bindable(true)]
@@ -204,16 +196,7 @@ namespace DevExpress.XtraEditors
             }
         }
         public Image ErrorIcon { get; set; }
-        public ErrorIconAlignment ErrorIconAlignment { get; set; } = ErrorIconAlignment.MiddleRight;
 
-        /// <summary>Raises Validating for this editor; true when no handler cancels.</summary>
-        public virtual bool DoValidate()
-        {
-            var e = new CancelEventArgs();
-            OnValidating(e);
-            if (!e.Cancel) OnValidated(EventArgs.Empty);
-            return !e.Cancel;
-        }
         protected override void OnValidating(CancelEventArgs e)
         {
             base.OnValidating(e);
@@ -223,7 +206,6 @@ namespace DevExpress.XtraEditors
 
         public virtual void Reset() => EditValue = null;
         public virtual void SelectAll() { }
-        public virtual void SendKey(object message, EventArgs e) { }
         public void RefreshEditValue() => UpdateDisplay();
         public new void Refresh() { UpdateDisplay(); base.Refresh(); }
 

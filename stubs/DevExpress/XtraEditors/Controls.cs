@@ -29,14 +29,6 @@ namespace DevExpress.XtraEditors.Controls
     public enum PictureSizeMode { Clip, Stretch, Zoom, StretchHorizontal, StretchVertical, Squeeze }
     public enum FilterButtonShowMode { Default, Button, SmartTag }
     public enum ExceptionMode { Default, DisplayError, ThrowException, NoAction, Ignore }
-    public enum BestFitMode { None, BestFit, BestFitResizePopup }
-    public enum SearchMode { AutoFilter, AutoComplete, OnlyInPopup, AutoSearch }
-    public enum PopupFilterMode { Default, StartsWith, Contains }
-    public enum CheckStyles { Standard, Style1, Radio, UserDefined }
-    public enum CheckBoxOptionsStyle { Default, CheckBox, Radio, SvgCheckBox1, SvgToggle1, Custom }
-    public enum PopupBorderStyles { Default, NoBorder, Simple, Flat, Style3D }
-    public enum ShowDropDown { Never, SingleClick, DoubleClick }
-    public enum HighlightStyle { Default, Standard, Skinned }
 
     public class EditorButtonImageOptions : ImageOptions
     {
@@ -123,7 +115,6 @@ namespace DevExpress.XtraEditors.Controls
         public void Remove(EditorButton button) { DefaultsOnly = false; List.Remove(button); }
         public int IndexOf(EditorButton button) => List.IndexOf(button);
         public bool Contains(EditorButton button) => List.Contains(button);
-        public int VisibleCount { get { int n = 0; foreach (EditorButton b in List) if (b.Visible) n++; return n; } }
         protected override void OnInsertComplete(int index, object value) { var b = (EditorButton)value; b.Collection = this; b.Changed += OnButtonChanged; Raise(CollectionChangeAction.Add, value); }
         protected override void OnRemoveComplete(int index, object value) { var b = (EditorButton)value; b.Collection = null; b.Changed -= OnButtonChanged; Raise(CollectionChangeAction.Remove, value); }
         protected override void OnClear() { foreach (EditorButton b in List) { b.Collection = null; b.Changed -= OnButtonChanged; } }
@@ -230,7 +221,6 @@ namespace DevExpress.XtraEditors.Controls
     {
         public LookUpColumnInfo this[string fieldName] => Find(c => c.FieldName == fieldName);
         public void AddRange(LookUpColumnInfo[] columns) => base.AddRange(columns);
-        public int VisibleCount => FindAll(c => c.Visible).Count;
     }
 
     /// <summary>An item of a ComboBoxEdit.</summary>
@@ -352,7 +342,6 @@ namespace DevExpress.XtraEditors.Controls
         public int IndexOf(CheckedListBoxItem item) => List.IndexOf(item);
         public CheckedListBoxItem GetItem(object value) => this[value];
         public CheckedListBoxItem GetItem(int index) => this[index];
-        public IEnumerable<object> GetCheckedValues() { foreach (CheckedListBoxItem i in List) if (i.Checked) yield return i.Value; }
         protected override void OnInsertComplete(int index, object value) => Raise();
         protected override void OnRemoveComplete(int index, object value) => Raise();
         protected override void OnClearComplete() => Raise();

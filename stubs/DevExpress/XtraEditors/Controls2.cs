@@ -11,7 +11,6 @@ namespace DevExpress.XtraEditors
     public class SimpleButtonImageOptions : ImageOptions
     {
         public ImageLocation Location { get; set; }
-        public ImageAlignToText ImageToTextAlignment { get; set; }
     }
     public enum ImageAlignToText { None, LeftCenter, RightCenter, TopCenter, BottomCenter, LeftTop, LeftBottom, RightTop, RightBottom }
 
@@ -23,7 +22,6 @@ namespace DevExpress.XtraEditors
             Appearance.Changed += (s, e) => { Appearance.ApplyTo(this); Invalidate(); };
         }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceHovered { get; } = new AppearanceObject();
         public AppearanceObject AppearancePressed { get; } = new AppearanceObject();
         public AppearanceObject AppearanceDisabled { get; } = new AppearanceObject();
     }
@@ -43,10 +41,8 @@ namespace DevExpress.XtraEditors
         public SimpleButtonImageOptions ImageOptions { get; } = new SimpleButtonImageOptions();
         public Image Image { get => ImageOptions.Image; set => ImageOptions.Image = value; }
         public int ImageIndex { get => ImageOptions.ImageIndex; set { ImageOptions.ImageIndex = value; UpdateImage(); } }
-        public object ImageList { get => ImageOptions.Images; set { ImageOptions.Images = value; UpdateImage(); } }
         public ImageLocation ImageLocation { get => ImageOptions.Location; set => ImageOptions.Location = value; }
         public bool AllowFocus { get => button.TabStop; set => button.TabStop = value; }
-        public bool AutoWidthInLayoutControl { get; set; }
         public DialogResult DialogResult { get => button.DialogResult; set => button.DialogResult = value; }
         public override string Text { get => button?.Text ?? base.Text; set { base.Text = value; if (button != null) button.Text = value; } }
         void UpdateImage()
@@ -80,12 +76,8 @@ namespace DevExpress.XtraEditors
         LabelAutoSizeMode autoSizeMode = LabelAutoSizeMode.Default;
         public LabelControl() { SetStyle(ControlStyles.Selectable, false); TabStop = false; Size = new Size(63, 13); }
         public LabelAutoSizeMode AutoSizeMode { get => autoSizeMode; set { autoSizeMode = value; AdjustSize(); } }
-        public bool AllowHtmlString { get; set; }
-        public LabelLineStyle LineStyle { get; set; }
-        public bool LineVisible { get; set; }
         public LabelControlImageOptions ImageOptions { get; } = new LabelControlImageOptions();
         public Image Image { get => ImageOptions.Image; set { ImageOptions.Image = value; Invalidate(); } }
-        public ImageAlignToText ImageAlignToText { get; set; }
         protected override void OnTextChanged(EventArgs e) { base.OnTextChanged(e); AdjustSize(); Invalidate(); }
         protected override void OnFontChanged(EventArgs e) { base.OnFontChanged(e); AdjustSize(); }
         void AdjustSize()
@@ -107,7 +99,6 @@ namespace DevExpress.XtraEditors
         }
     }
     public class LabelControlImageOptions : ImageOptions { public ImageAlignToText Alignment { get; set; } }
-    public enum LabelLineStyle { Default, Solid, Dashed }
 
     /// <summary>A panel with a border.</summary>
     public class PanelControl : Panel
@@ -121,7 +112,6 @@ namespace DevExpress.XtraEditors
             set { borderStyle = value; base.BorderStyle = value == DevExpress.XtraEditors.Controls.BorderStyles.NoBorder ? System.Windows.Forms.BorderStyle.None : System.Windows.Forms.BorderStyle.FixedSingle; }
         }
         DevExpress.XtraEditors.Controls.BorderStyles borderStyle;
-        public bool AllowTouchScroll { get; set; }
         public bool ShowCaption { get; set; }
         public IStyleController StyleController { get; set; }
     }
@@ -131,7 +121,6 @@ namespace DevExpress.XtraEditors
     {
         public GroupControl() { Padding = new Padding(2, 20, 2, 2); ShowCaption = true; }
         public AppearanceObject AppearanceCaption { get; } = new AppearanceObject();
-        public Locations CaptionLocation { get; set; }
         protected override void OnTextChanged(EventArgs e) { base.OnTextChanged(e); Invalidate(); }
         protected override void OnPaint(PaintEventArgs e)
         {
@@ -188,22 +177,12 @@ namespace DevExpress.XtraEditors
             set { split.Panel1Collapsed = value == SplitPanelVisibility.Panel2; split.Panel2Collapsed = value == SplitPanelVisibility.Panel1; }
         }
         public bool Collapsed { get => PanelVisibility != SplitPanelVisibility.Both; set => PanelVisibility = value ? (fixedPanel == SplitFixedPanel.Panel2 ? SplitPanelVisibility.Panel1 : SplitPanelVisibility.Panel2) : SplitPanelVisibility.Both; }
-        public bool IsSplitterFixed { get => split.IsSplitterFixed; set => split.IsSplitterFixed = value; }
         public event EventHandler SplitterPositionChanged;
-        public event EventHandler SplitterMoved { add => SplitterPositionChanged += value; remove => SplitterPositionChanged -= value; }
         internal void ApplyMinSize() { try { split.Panel1MinSize = Panel1.MinSize; split.Panel2MinSize = Panel2.MinSize; } catch (InvalidOperationException) { } }
         public void BeginInit() { }
         public void EndInit() { }
     }
 
-    /// <summary>A panel that scrolls its content.</summary>
-    public class XtraScrollableControl : ScrollableControl
-    {
-        public XtraScrollableControl() { AutoScroll = true; }
-        public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel(null);
-        public bool AlwaysScrollActiveControlIntoView { get; set; }
-    }
 
     /// <summary>A form with look-and-feel settings.</summary>
     public class XtraForm : Form
@@ -212,10 +191,6 @@ namespace DevExpress.XtraEditors
         public UserLookAndFeel LookAndFeel { get; }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public FormBorderEffect FormBorderEffect { get; set; }
-        public bool AllowFormGlass { get; set; }
-        public DefaultBoolean ShowMdiChildCaptionInParentTitle { get; set; }
-        public Image IconOptionsImage { get; set; }
-        public FormIconOptions IconOptions { get; } = new FormIconOptions();
         public bool AllowMdiBar { get; set; }
         public string HtmlText { get; set; }
     }
@@ -251,7 +226,6 @@ namespace DevExpress.XtraEditors.ButtonPanel
 
 namespace DevExpress.XtraEditors
 {
-    public enum NavigatorButtonType { Custom, First, PrevPage, Prev, Next, NextPage, Last, Append, Remove, Edit, EndEdit, CancelEdit }
 
     /// <summary>A record navigator bar shown under a grid: its buttons move through the records.</summary>
     public class ControlNavigator : BaseControl

@@ -26,10 +26,6 @@ namespace DevExpress.XtraEditors.DXErrorProvider
         public abstract bool Validate(Control control, object value);
     }
 
-    public class ValidationRule : ValidationRuleBase
-    {
-        public override bool Validate(Control control, object value) => true;
-    }
 
     /// <summary>Compares the value with Value1 (and Value2) by ConditionOperator.</summary>
     public class ConditionValidationRule : ValidationRuleBase
@@ -137,7 +133,6 @@ namespace DevExpress.XtraEditors.DXErrorProvider
         public ContainerControl ContainerControl { get => provider.ContainerControl; set => provider.ContainerControl = value; }
         public object DataSource { get; set; }
         public string DataMember { get; set; }
-        public bool HasErrors => errors.Count > 0;
         public void SetError(Control control, string errorText) => SetError(control, errorText, ErrorType.Default);
         public void SetError(Control control, string errorText, ErrorType errorType)
         {
@@ -150,10 +145,7 @@ namespace DevExpress.XtraEditors.DXErrorProvider
             if (control is BaseEdit be) be.ErrorText = errorText;
             else fallback.SetError(control, errorText ?? "");
         }
-        public string GetError(Control control) => errors.TryGetValue(control, out var e) ? e.text : "";
-        public ErrorType GetErrorType(Control control) => errors.TryGetValue(control, out var e) ? e.type : ErrorType.None;
         public void ClearErrors() { foreach (var c in errors.Keys.ToList()) ShowError(c, "", provider); errors.Clear(); }
-        public void SetIconAlignment(Control control, ErrorIconAlignment alignment) => provider.SetIconAlignment(control, alignment);
         public void BeginInit() { }
         public void EndInit() { }
         protected override void Dispose(bool disposing) { if (disposing) provider.Dispose(); base.Dispose(disposing); }
@@ -185,9 +177,7 @@ namespace DevExpress.XtraEditors.DXErrorProvider
             if (!rules.ContainsKey(control)) control.Validating += OnControlValidating;
             rules[control] = rule;
         }
-        public ValidationRuleBase GetValidationRule(Control control) => control != null && rules.TryGetValue(control, out var r) ? r : null;
         public IList<Control> GetInvalidControls() => invalid.ToList();
-        public IList<Control> GetValidatedControls() => rules.Keys.ToList();
 
         void OnControlValidating(object sender, CancelEventArgs e)
         {
@@ -222,7 +212,6 @@ namespace DevExpress.XtraEditors.DXErrorProvider
             return false;
         }
         public void RemoveControlError(Control control) { if (control == null) return; invalid.Remove(control); DXErrorProvider.ShowError(control, "", provider); }
-        public void RemoveControlError(string controlName) { foreach (var c in rules.Keys.Where(k => k.Name == controlName).ToList()) RemoveControlError(c); }
         public void BeginInit() { }
         public void EndInit() { }
         protected override void Dispose(bool disposing) { if (disposing) provider.Dispose(); base.Dispose(disposing); }

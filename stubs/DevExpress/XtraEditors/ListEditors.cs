@@ -97,18 +97,9 @@ namespace DevExpress.XtraEditors
             if (TextControl == null) return;
             SelectIndex(Properties.GetDataSourceRowIndex(EditValue), "");
         }
-        /// <summary>The index of the chosen row, or -1; setting it chooses that row.</summary>
-        public int ItemIndex
-        {
-            get => Properties.GetDataSourceRowIndex(EditValue);
-            set { var r = Properties.GetRows(); EditValue = value >= 0 && value < r.Count ? DataSourceHelper.GetValue(r[value], Properties.ValueMember) : null; }
-        }
         /// <summary>The row whose ValueMember equals EditValue, or null.</summary>
         public object GetSelectedDataRow() => Properties.GetDataSourceRowByKeyValue(EditValue);
-        public object GetColumnValue(string fieldName) { var row = GetSelectedDataRow(); return row == null ? null : DataSourceHelper.GetValue(row, fieldName); }
         public override string Text { get => DisplayText; set => EditValue = Properties.GetKeyValueByDisplayText(value); }
-        public object ProcessNewValueText(string text) { var e = new ProcessNewValueEventArgs(text); Properties.RaiseProcessNewValue(this, e); return e.DisplayValue; }
-        public event ProcessNewValueEventHandler ProcessNewValue { add => Properties.ProcessNewValue += value; remove => Properties.ProcessNewValue -= value; }
     }
 
     public class LookUpEdit : LookUpEditBase
@@ -225,10 +216,6 @@ namespace DevExpress.XtraEditors
         }
         /// <summary>Sets EditValue from the ticked items.</summary>
         public new void RefreshEditValue() => SetEditValue(Properties.GetCheckedValuesString(), true);
-        public void CheckAll() { foreach (CheckedListBoxItem i in Properties.Items) i.Checked = true; RefreshEditValue(); }
-        public void SetItemChecked(int index, bool value) { Properties.Items[index].Checked = value; RefreshEditValue(); }
-        public IList<object> GetCheckedValues() => Properties.Items.GetCheckedValues().ToList();
-        public event ItemCheckEventHandler ItemCheck { add => Properties.ItemCheck += value; remove => Properties.ItemCheck -= value; }
         protected override Control CreatePopupControl()
         {
             var list = new CheckedListBox { CheckOnClick = true, Height = Math.Min(Properties.Items.Count, Properties.DropDownRows) * 18 + 6, Width = Math.Max(Width, 120) };

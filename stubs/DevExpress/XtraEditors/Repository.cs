@@ -187,12 +187,8 @@ namespace DevExpress.XtraEditors.Repository
         public CharacterCasing CharacterCasing { get => casing; set { casing = value; OnPropertiesChanged(); } }
         public string NullValuePrompt { get; set; }
         public bool NullValuePromptShowForEmptyValue { get; set; }
-        public bool ValidateOnEnterKey { get; set; }
         public bool HideSelection { get; set; } = true;
-        public bool ShowNullValuePromptWhenFocused { get; set; }
         public bool AllowNullInput { get; set; } = true;
-        public HorzAlignment TextAlignment => Appearance.TextOptions.HAlignment;
-        public Utils.ImageOptions ContextImageOptions { get; } = new Utils.ImageOptions();
         protected override BaseEdit CreateEditorCore() => new TextEdit();
 
         /// <summary>A value shown with the numeric or date mask when the mask is also the display format.</summary>
@@ -216,8 +212,6 @@ namespace DevExpress.XtraEditors.Repository
     {
         public ScrollBars ScrollBars { get; set; } = ScrollBars.Vertical;
         public bool WordWrap { get; set; } = true;
-        public int LinesCount { get; set; }
-        public bool AcceptsReturn { get; set; } = true;
         public bool AcceptsTab { get; set; }
         protected override BaseEdit CreateEditorCore() => new MemoEdit();
     }
@@ -234,7 +228,6 @@ namespace DevExpress.XtraEditors.Repository
         public EditorButtonCollection Buttons { get; } = new EditorButtonCollection();
         protected override void OnLoadingChanged() => Buttons.Loading = IsLoading;
         public TextEditStyles TextEditStyle { get => textEditStyle; set { textEditStyle = value; OnPropertiesChanged(); } }
-        public BorderStyles ButtonsStyle { get; set; }
         public event ButtonPressedEventHandler ButtonClick;
         public event ButtonPressedEventHandler ButtonPressed;
         internal void RaiseButtonPressed(object sender, ButtonPressedEventArgs e) => ButtonPressed?.Invoke(sender, e);
@@ -252,16 +245,8 @@ namespace DevExpress.XtraEditors.Repository
         public RepositoryItemPopupBase() { Buttons[0].Kind = ButtonPredefines.Combo; }
         public bool ShowPopupShadow { get; set; } = true;
         public Size PopupFormSize { get; set; }
-        public Size PopupFormMinSize { get; set; }
         public bool PopupSizeable { get; set; } = true;
-        public ShowDropDown ShowDropDown { get; set; } = ShowDropDown.SingleClick;
-        public bool CloseOnOuterMouseClick { get; set; } = true;
-        public DefaultBoolean ImmediatePopup { get; set; }
-        public bool ShowPopupCloseButton { get; set; }
-        public PopupBorderStyles PopupBorderStyle { get; set; }
-        public AppearanceObject AppearanceDropDown { get; } = new AppearanceObject();
         public event CancelEventHandler QueryPopUp;
-        public event CancelEventHandler QueryCloseUp;
         public event EventHandler Popup;
         public event ClosedEventHandler Closed;
         public event CloseUpEventHandler CloseUp;
@@ -279,9 +264,6 @@ namespace DevExpress.XtraEditors.Repository
         public int DropDownRows { get; set; } = 7;
         public bool Sorted { get; set; }
         public bool AutoComplete { get; set; } = true;
-        public bool CaseSensitiveSearch { get; set; }
-        public bool UseCtrlScroll { get; set; }
-        public int DropDownItemHeight { get; set; }
         public event EventHandler SelectedIndexChanged;
         public event EventHandler SelectedValueChanged;
         internal void RaiseSelectedIndexChanged(object sender) { SelectedIndexChanged?.Invoke(sender, EventArgs.Empty); SelectedValueChanged?.Invoke(sender, EventArgs.Empty); }
@@ -299,7 +281,6 @@ namespace DevExpress.XtraEditors.Repository
         public new ImageComboBoxItemCollection Items { get; } = new ImageComboBoxItemCollection();
         internal ComboBoxItemCollection BaseItems => base.Items;
         public object SmallImages { get; set; }
-        public object LargeImages { get; set; }
         public HorzAlignment GlyphAlignment { get; set; }
         protected override BaseEdit CreateEditorCore() => new ImageComboBoxEdit();
         protected override string FormatValue(FormatInfo format, object value)
@@ -321,8 +302,6 @@ namespace DevExpress.XtraEditors.Repository
         public decimal MaxValue { get; set; }
         public decimal Increment { get; set; } = 1;
         public bool IsFloatValue { get; set; } = true;
-        public SpinStyles SpinStyle { get; set; }
-        public bool AllowMouseWheelSpin { get; set; } = true;
         /// <summary>The value held within MinValue..MaxValue (no limits when both are 0).</summary>
         public decimal CheckMinMax(decimal value)
         {
@@ -338,26 +317,17 @@ namespace DevExpress.XtraEditors.Repository
             if (item is RepositoryItemSpinEdit s) { MinValue = s.MinValue; MaxValue = s.MaxValue; Increment = s.Increment; IsFloatValue = s.IsFloatValue; }
         }
     }
-    public enum SpinStyles { Vertical, Horizontal }
 
     public class RepositoryItemCalcEdit : RepositoryItemPopupBase
     {
-        public int Precision { get; set; } = 6;
-        public bool ShowCloseButton { get; set; }
         protected override BaseEdit CreateEditorCore() => new CalcEdit();
     }
 
-    public enum TimeEditStyle { SpinButtons, TouchUI }
 
     public class RepositoryItemTimeEdit : RepositoryItemButtonEdit
     {
         public RepositoryItemTimeEdit() { Buttons[0].Kind = ButtonPredefines.SpinUp; Buttons.Add(new EditorButton(ButtonPredefines.SpinDown)); Buttons.DefaultsOnly = true; Mask.EditMask = "T"; Mask.MaskType = MaskType.DateTime; }
-        public TimeEditStyle TimeEditStyle { get; set; }
         public int TouchUIMinuteIncrement { get; set; } = 1;
-        public int TouchUISecondIncrement { get; set; } = 1;
-        public bool ShowMeridian { get; set; }
-        public DevExpress.XtraEditors.Repository.TimeFormat TimeFormat { get; set; }
-        public DefaultBoolean ShowDropDown { get; set; }
         protected override BaseEdit CreateEditorCore() => new TimeEdit();
         protected override string FormatValue(FormatInfo format, object value)
         {
@@ -367,13 +337,10 @@ namespace DevExpress.XtraEditors.Repository
             return base.FormatValue(format, value);
         }
     }
-    public enum TimeFormat { HourMinSec, HourMin, Hour }
 
     public class RepositoryItemTimeSpanEdit : RepositoryItemTimeEdit
     {
         public bool AllowEditDays { get; set; } = true;
-        public bool AllowEditHours { get; set; } = true;
-        public bool AllowEditMinutes { get; set; } = true;
         public bool AllowEditSeconds { get; set; } = true;
         public TimeSpan MinValue { get; set; }
         public TimeSpan MaxValue { get; set; }
@@ -390,8 +357,6 @@ namespace DevExpress.XtraEditors.Repository
         }
     }
 
-    public enum VistaCalendarViewStyle { Default, MonthView, YearView, QuarterView, YearsGroupView, CenturyView }
-    public enum CalendarView { Default, Classic, Vista, TouchUI, Fluent }
 
     public class RepositoryItemDateEdit : RepositoryItemPopupBase
     {
@@ -405,16 +370,7 @@ namespace DevExpress.XtraEditors.Repository
         public DateTime MinValue { get; set; } = DateTime.MinValue;
         public DateTime MaxValue { get; set; } = DateTime.MinValue;
         public DateTime NullDate { get; set; } = DateTime.MinValue;
-        public DefaultBoolean VistaDisplayMode { get; set; }
-        public bool VistaEditTime { get; set; }
-        public DefaultBoolean CalendarTimeEditing { get; set; }
-        public CalendarView CalendarView { get; set; }
-        public VistaCalendarViewStyle VistaCalendarViewStyle { get; set; }
-        public bool ShowClear { get; set; } = true;
-        public bool ShowToday { get; set; } = true;
-        public bool ShowWeekNumbers { get; set; }
         public DayOfWeek FirstDayOfWeek { get; set; }
-        public DateOnError DateOnError { get; set; }
         protected override BaseEdit CreateEditorCore() => new DateEdit();
         protected override string FormatValue(FormatInfo format, object value)
         {
@@ -423,7 +379,6 @@ namespace DevExpress.XtraEditors.Repository
             return base.FormatValue(format, value);
         }
     }
-    public enum DateOnError { Today, NullDate, Undo }
 
     public class BaseRepositoryItemCheckEdit : RepositoryItem
     {
@@ -443,12 +398,7 @@ namespace DevExpress.XtraEditors.Repository
         public object ValueUnchecked { get; set; } = false;
         public object ValueGrayed { get; set; }
         public StyleIndeterminate NullStyle { get; set; } = StyleIndeterminate.Grayed;
-        public CheckStyles CheckStyle { get; set; }
-        public CheckBoxOptions CheckBoxOptions { get; } = new CheckBoxOptions();
         public HorzAlignment GlyphAlignment { get; set; }
-        public VertAlignment GlyphVAlignment { get; set; }
-        public int RadioGroupIndex { get; set; } = -1;
-        public bool FullFocusRect { get; set; }
         public event EventHandler CheckedChanged;
         public event EventHandler CheckStateChanged;
         internal void RaiseCheckedChanged(object sender) { CheckedChanged?.Invoke(sender, EventArgs.Empty); CheckStateChanged?.Invoke(sender, EventArgs.Empty); }
@@ -474,11 +424,6 @@ namespace DevExpress.XtraEditors.Repository
             if (item is RepositoryItemCheckEdit c) { allowGrayed = c.allowGrayed; ValueChecked = c.ValueChecked; ValueUnchecked = c.ValueUnchecked; ValueGrayed = c.ValueGrayed; CheckedChanged = c.CheckedChanged; CheckStateChanged = c.CheckStateChanged; }
         }
     }
-    public class CheckBoxOptions
-    {
-        public CheckBoxOptionsStyle Style { get; set; }
-        public Image SvgImageChecked { get; set; }
-    }
 
     public class RepositoryItemToggleSwitch : RepositoryItemCheckEdit
     {
@@ -496,8 +441,6 @@ namespace DevExpress.XtraEditors.Repository
         public RepositoryItemRadioGroup() { Items.CollectionChanged += (s, e) => OnPropertiesChanged(); }
         public RadioGroupItemCollection Items { get; } = new RadioGroupItemCollection();
         public int Columns { get; set; }
-        public bool EnableFocusRect { get; set; }
-        public RadioGroupItemsLayout ItemsLayout { get; set; }
         public HorzAlignment GlyphAlignment { get; set; }
         public event EventHandler SelectedIndexChanged;
         internal void RaiseSelectedIndexChanged(object sender) => SelectedIndexChanged?.Invoke(sender, EventArgs.Empty);
@@ -508,7 +451,6 @@ namespace DevExpress.XtraEditors.Repository
             return i >= 0 ? Items[i].Description : base.FormatValue(format, value);
         }
     }
-    public enum RadioGroupItemsLayout { Default, Column, Flow }
 
     /// <summary>Settings of lookups: rows from DataSource, the shown text from DisplayMember, the value from ValueMember.</summary>
     public class RepositoryItemLookUpEditBase : RepositoryItemPopupBase
@@ -517,8 +459,6 @@ namespace DevExpress.XtraEditors.Repository
         public object DataSource { get => dataSource; set { dataSource = value; OnPropertiesChanged(); } }
         public string DisplayMember { get => displayMember; set { displayMember = value ?? ""; OnPropertiesChanged(); } }
         public string ValueMember { get => valueMember; set { valueMember = value ?? ""; OnPropertiesChanged(); } }
-        public BestFitMode BestFitMode { get; set; }
-        public TextEditStyles TextEditStyleDefault => TextEditStyle;
         public bool CaseSensitiveSearch { get; set; }
         public int DropDownRows { get; set; } = 7;
         public bool ShowHeader { get; set; } = true;
@@ -529,9 +469,6 @@ namespace DevExpress.XtraEditors.Repository
         /// <summary>The rows of DataSource.</summary>
         public IList GetRows() => DataSourceHelper.GetRows(dataSource);
         public int RowCount => GetRows().Count;
-        public object GetKeyValue(int rowIndex) { var rows = GetRows(); return rowIndex >= 0 && rowIndex < rows.Count ? DataSourceHelper.GetValue(rows[rowIndex], valueMember) : null; }
-        public object GetDataSourceValue(string fieldName, int rowIndex) { var rows = GetRows(); return rowIndex >= 0 && rowIndex < rows.Count ? DataSourceHelper.GetValue(rows[rowIndex], fieldName) : null; }
-        public object GetDataSourceValue(object column, int rowIndex) => GetDataSourceValue(column is LookUpColumnInfo c ? c.FieldName : Convert.ToString(column), rowIndex);
         /// <summary>The index of the row whose ValueMember equals the key, or -1.</summary>
         public int GetDataSourceRowIndex(object keyValue) => GetRowIndex(valueMember, keyValue);
         public int GetDataSourceRowIndex(string fieldName, object value) => GetRowIndex(fieldName, value);
@@ -543,16 +480,12 @@ namespace DevExpress.XtraEditors.Repository
             return -1;
         }
         public object GetDataSourceRowByKeyValue(object keyValue) { int i = GetDataSourceRowIndex(keyValue); return i < 0 ? null : GetRows()[i]; }
-        public object GetDataSourceRowByDisplayValue(object displayValue) { int i = GetRowIndex(displayMember, displayValue); return i < 0 ? null : GetRows()[i]; }
-        public object GetDataSourceRow(int rowIndex) { var rows = GetRows(); return rowIndex >= 0 && rowIndex < rows.Count ? rows[rowIndex] : null; }
-        public object GetDisplayValueByKeyValue(object keyValue) { var row = GetDataSourceRowByKeyValue(keyValue); return row == null ? null : DataSourceHelper.GetValue(row, displayMember); }
         public object GetKeyValueByDisplayText(string displayText)
         {
             var rows = GetRows();
             foreach (var r in rows) if (string.Equals(Convert.ToString(DataSourceHelper.GetValue(r, displayMember)), displayText, CaseSensitiveSearch ? StringComparison.CurrentCulture : StringComparison.CurrentCultureIgnoreCase)) return DataSourceHelper.GetValue(r, valueMember);
             return null;
         }
-        public object GetKeyValueByDisplayValue(object displayValue) => GetKeyValueByDisplayText(Convert.ToString(displayValue));
         public string GetRowDisplayText(object row) => Convert.ToString(DataSourceHelper.GetValue(row, string.IsNullOrEmpty(displayMember) ? valueMember : displayMember));
 
         protected override string FormatValue(FormatInfo format, object value)
@@ -569,19 +502,10 @@ namespace DevExpress.XtraEditors.Repository
         }
     }
 
-    public enum HeaderClickMode { Sorting, AutoSearch }
 
     public class RepositoryItemLookUpEdit : RepositoryItemLookUpEditBase
     {
         public LookUpColumnInfoCollection Columns { get; } = new LookUpColumnInfoCollection();
-        public bool ShowLines { get; set; } = true;
-        public SearchMode SearchMode { get; set; }
-        public int AutoSearchColumnIndex { get; set; }
-        public int SortColumnIndex { get; set; }
-        public HeaderClickMode HeaderClickMode { get; set; }
-        public PopupFilterMode PopupFilterMode { get; set; }
-        public bool HighlightedItemStyle { get; set; }
-        public AppearanceObject AppearanceDropDownHeader { get; } = new AppearanceObject();
         public void PopulateColumns()
         {
             Columns.Clear();
@@ -603,8 +527,6 @@ namespace DevExpress.XtraEditors.Repository
     {
         DevExpress.XtraGrid.Views.Grid.GridView view;
         public DevExpress.XtraGrid.Views.Grid.GridView View { get => view ?? (view = new DevExpress.XtraGrid.Views.Grid.GridView()); set => view = value; }
-        public DevExpress.XtraGrid.Views.Grid.GridView PopupView => View;
-        public PopupFilterMode PopupFilterMode { get; set; }
         public bool AutoComplete { get; set; }
     }
 
@@ -616,9 +538,7 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemSearchLookUpEdit : RepositoryItemGridLookUpEditBase
     {
         public bool ShowClearButton { get; set; } = true;
-        public bool ShowAddNewButton { get; set; }
         public DevExpress.XtraEditors.FindMode FindMode { get; set; }
-        public event EventHandler AddNewValue;
         protected override BaseEdit CreateEditorCore() => new SearchLookUpEdit();
     }
 
@@ -632,13 +552,7 @@ namespace DevExpress.XtraEditors.Repository
         public string DisplayMember { get => displayMember; set { displayMember = value ?? ""; LoadItemsFromDataSource(); } }
         public string ValueMember { get => valueMember; set { valueMember = value ?? ""; LoadItemsFromDataSource(); } }
         public char SeparatorChar { get; set; } = ',';
-        public bool SelectAllItemVisible { get; set; } = true;
-        public string SelectAllItemCaption { get; set; }
-        public bool ShowButtons { get; set; } = true;
-        public bool AllowMultiSelect { get; set; }
-        public bool IncrementalSearch { get; set; }
         public int DropDownRows { get; set; } = 7;
-        public EditValueTypeCollection EditValueType { get; set; }
         public event ItemCheckEventHandler ItemCheck;
         internal void RaiseItemCheck(object sender, ItemCheckEventArgs e) => ItemCheck?.Invoke(sender, e);
         protected override BaseEdit CreateEditorCore() => new CheckedComboBoxEdit();
@@ -671,13 +585,10 @@ namespace DevExpress.XtraEditors.Repository
             return text;
         }
     }
-    public enum EditValueTypeCollection { CSV, List }
 
     public class RepositoryItemHyperLinkEdit : RepositoryItemTextEdit
     {
         public string Caption { get; set; }
-        public bool SingleClick { get; set; }
-        public Color LinkColor { get; set; }
         public event OpenLinkEventHandler OpenLink;
         internal void RaiseOpenLink(object sender, OpenLinkEventArgs e) => OpenLink?.Invoke(sender, e);
         protected override BaseEdit CreateEditorCore() => new HyperLinkEdit();
@@ -686,16 +597,11 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemPictureEdit : RepositoryItem
     {
         public PictureSizeMode SizeMode { get; set; }
-        public HorzAlignment PictureAlignment { get; set; }
         public bool ShowMenu { get; set; } = true;
-        public bool ShowZoomSubMenu { get; set; }
         public double ZoomAccelerationFactor { get; set; } = 1;
-        public DefaultBoolean AllowScrollViaMouseDrag { get; set; }
         public Image NullImage { get; set; }
-        public PictureStoreMode PictureStoreMode { get; set; }
         protected override BaseEdit CreateEditorCore() => new PictureEdit();
     }
-    public enum PictureStoreMode { Default, Image, ByteArray }
 
     public class RepositoryItemFontEdit : RepositoryItemComboBox
     {
@@ -703,8 +609,6 @@ namespace DevExpress.XtraEditors.Repository
         {
             foreach (var f in FontFamily.Families) Items.Add(f.Name);
         }
-        public bool ShowOnlyTrueTypeFonts { get; set; }
-        public int RecentlyUsedItemCount { get; set; }
         protected override BaseEdit CreateEditorCore() => new FontEdit();
     }
 
@@ -720,7 +624,6 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemMarqueeProgressBar : RepositoryItemProgressBar
     {
         public int MarqueeAnimationSpeed { get; set; } = 100;
-        public bool Stopped { get; set; }
         protected override BaseEdit CreateEditorCore() => new MarqueeProgressBarControl();
     }
 }

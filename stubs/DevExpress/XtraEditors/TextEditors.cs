@@ -97,7 +97,6 @@ namespace DevExpress.XtraEditors
         public int SelectionStart { get => MaskBox?.SelectionStart ?? 0; set { if (MaskBox != null) MaskBox.SelectionStart = value; } }
         public int SelectionLength { get => MaskBox?.SelectionLength ?? 0; set { if (MaskBox != null) MaskBox.SelectionLength = value; } }
         public override void SelectAll() => MaskBox?.SelectAll();
-        public void DeselectAll() { if (MaskBox != null) MaskBox.SelectionLength = 0; }
         public void Select(int start, int length) => MaskBox?.Select(start, length);
         public void Copy() => MaskBox?.Copy();
         public void Paste() => MaskBox?.Paste();
@@ -139,7 +138,6 @@ namespace DevExpress.XtraEditors
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemButtonEdit();
         public new RepositoryItemButtonEdit Properties => (RepositoryItemButtonEdit)base.Properties;
         public event ButtonPressedEventHandler ButtonClick { add => Properties.ButtonClick += value; remove => Properties.ButtonClick -= value; }
-        public event ButtonPressedEventHandler ButtonPressed { add => Properties.ButtonPressed += value; remove => Properties.ButtonPressed -= value; }
         protected override bool IsTextReadOnly => Properties.TextEditStyle != TextEditStyles.Standard;
 
         protected override void ApplyProperties()
@@ -198,7 +196,6 @@ namespace DevExpress.XtraEditors
         ToolStripDropDown dropDown;
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemPopupBase();
         public new RepositoryItemPopupBase Properties => (RepositoryItemPopupBase)base.Properties;
-        public event CancelEventHandler QueryPopUp { add => Properties.QueryPopUp += value; remove => Properties.QueryPopUp -= value; }
         public event EventHandler Popup { add => Properties.Popup += value; remove => Properties.Popup -= value; }
         public event CloseUpEventHandler CloseUp { add => Properties.CloseUp += value; remove => Properties.CloseUp -= value; }
         public event ClosedEventHandler Closed { add => Properties.Closed += value; remove => Properties.Closed -= value; }
@@ -233,7 +230,6 @@ namespace DevExpress.XtraEditors
             Properties.RaisePopup(this);
         }
         public virtual void ClosePopup() { if (IsPopupOpen) dropDown.Close(ToolStripDropDownCloseReason.CloseCalled); }
-        public void CancelPopup() { if (IsPopupOpen) dropDown.Close(ToolStripDropDownCloseReason.Keyboard); }
     }
 
     /// <summary>A numeric editor: Value (decimal) within MinValue..MaxValue, spin buttons step by Increment.</summary>
@@ -299,7 +295,6 @@ namespace DevExpress.XtraEditors
             get => EditValue is DateTime d ? d : EditValue is DateTimeOffset o ? o.DateTime : EditValue == null || EditValue == DBNull.Value ? DateTime.MinValue : Convert.ToDateTime(EditValue);
             set => EditValue = value;
         }
-        public DateTimeOffset DateTimeOffset { get => new DateTimeOffset(DateTime); set => DateTime = value.DateTime; }
         protected override Control CreatePopupControl()
         {
             var cal = new MonthCalendar { MaxSelectionCount = 1 };
@@ -368,7 +363,6 @@ namespace DevExpress.XtraEditors
     {
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemHyperLinkEdit();
         public new RepositoryItemHyperLinkEdit Properties => (RepositoryItemHyperLinkEdit)base.Properties;
-        public event OpenLinkEventHandler OpenLink { add => Properties.OpenLink += value; remove => Properties.OpenLink -= value; }
         public void ShowBrowser() => Properties.RaiseOpenLink(this, new OpenLinkEventArgs(EditValue));
         protected override void OnDoubleClick(EventArgs e) { base.OnDoubleClick(e); ShowBrowser(); }
     }

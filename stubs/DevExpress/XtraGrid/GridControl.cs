@@ -59,6 +59,10 @@ namespace DevExpress.XtraGrid
             table.CellBeginEdit += OnCellBeginEdit;
             table.CellEndEdit += (s, e) => (mainView as ColumnView)?.RaiseHiddenEditor();
             table.CellFormatting += OnCellFormatting;
+            table.CellErrorTextNeeded += (s, e) =>
+            {
+                if (View != null && e.RowIndex >= 0 && e.ColumnIndex >= 0 && table.Columns[e.ColumnIndex].Tag is GridColumn c) e.ErrorText = View.GetCellError(e.RowIndex, c) ?? "";
+            };
             table.ColumnHeaderMouseClick += OnColumnHeaderMouseClick;
             table.DataError += (s, e) => { e.ThrowException = false; };
             table.CurrentCellDirtyStateChanged += (s, e) =>
@@ -108,13 +112,10 @@ namespace DevExpress.XtraGrid
         public RepositoryItemCollection RepositoryItems { get; } = new RepositoryItemCollection();
         public DevExpress.XtraEditors.ControlNavigator EmbeddedNavigator { get; } = new DevExpress.XtraEditors.ControlNavigator();
         public object MenuManager { get; set; }
-        public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; private set; }
         public BaseView DefaultView => MainView;
         public IList<BaseView> Views => ViewCollection;
         public BaseView FocusedView { get => MainView; set { } }
 
-        /// <summary>The DataGridView the stand-in draws the main view with.</summary>
-        public DataGridView DataGridView => table;
 
         public object DataSource
         {
@@ -211,7 +212,6 @@ namespace DevExpress.XtraGrid
         public void EndUpdate() { table.ResumeLayout(); Rebuild(); }
         public void ForceInitialize() { if (!initializing) { EnsureMainView(); Rebuild(); } }
         public override void Refresh() { base.Refresh(); if (!initializing) Rebuild(); }
-        public void Print() { }
         public void ExportToXlsx(string filePath) { EnsureMainView(); mainView.ExportToXlsx(filePath); }
         public void ExportToCsv(string filePath) { EnsureMainView(); mainView.ExportToCsv(filePath); }
 
@@ -353,8 +353,6 @@ namespace DevExpress.XtraGrid
             }
             var item = (view as GridView)?.HasCustomRowCellEdit == true ? ((GridView)view).GetRowCellRepositoryItem(e.RowIndex, c) : c.ColumnEdit;
             e.Value = item != null ? item.GetDisplayText(view.GetRowCellValue(e.RowIndex, c)) : view.GetRowCellDisplayText(e.RowIndex, c);
-            var error = view.GetCellError(e.RowIndex, c);
-            table.Rows[e.RowIndex].Cells[e.ColumnIndex].ErrorText = error ?? "";
         }
 
         void OnCellValuePushed(object sender, DataGridViewCellValueEventArgs e)
@@ -366,7 +364,7 @@ namespace DevExpress.XtraGrid
             else if (value is string s) value = ParseCellText(c, s);
             if (!view.RaiseValidatingEditor(ref value, out var error))
             {
-                table.Rows[e.RowIndex].Cells[e.ColumnIndex].ErrorText = error ?? "Invalid value";
+                view.SetColumnError(c, error ?? "Invalid value");
                 return;
             }
             syncing = true;

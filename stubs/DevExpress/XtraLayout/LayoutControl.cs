@@ -19,56 +19,25 @@ namespace DevExpress.XtraLayout
     public class OptionsCustomizationForm
     {
         public Rectangle DesignTimeCustomizationFormPositionAndSize { get; set; }
-        public bool ShowPropertyGrid { get; set; }
-        public bool ShowLoadButton { get; set; } = true;
-        public bool ShowSaveButton { get; set; } = true;
-        public bool ShowUndoButton { get; set; } = true;
-        public bool ShowRedoButton { get; set; } = true;
-        public bool EnableUndoManager { get; set; } = true;
-        public bool AllowHandleDeleteKey { get; set; }
-        public bool AllowUndoManager { get; set; } = true;
-        public bool QuickModeLoadIndicatorSize { get; set; }
     }
     public class OptionsView
     {
         public bool UseDefaultDragAndDropRendering { get; set; } = true;
-        public bool AllowItemSkinning { get; set; } = true;
-        public bool AlwaysScrollActiveControlIntoView { get; set; } = true;
-        public bool DrawItemBorders { get; set; }
-        public bool HighlightFocusedItem { get; set; }
-        public bool ShareLookAndFeelWithChildren { get; set; } = true;
-        public bool UseParentAutoScaleFactor { get; set; }
-        public bool EnableIndentsInGroupsWithoutBorders { get; set; }
-        public bool AutoSizeInLayoutControl { get; set; }
         public ItemDragDropMode ItemDragDropMode { get; set; }
         public bool IsReadOnly { get; set; }
         public bool AllowHotTrack { get; set; } = true;
-        public bool AllowScaleControlsToDisplayArea { get; set; }
-        public bool DrawAdornerLayer { get; set; }
         public bool UseSkinIndents { get; set; } = true;
     }
-    public class OptionsFocus
-    {
-        public bool AllowFocusGroups { get; set; } = true;
-        public bool AllowFocusControlOnLabelClick { get; set; }
-        public bool AllowFocusControlOnActivatedTabPage { get; set; }
-        public bool EnableAutoTabOrder { get; set; } = true;
-        public bool ActivateSelectedControlOnGotFocus { get; set; } = true;
-        public MoveFocusDirection MoveFocusDirection { get; set; }
-    }
-    public enum MoveFocusDirection { AcrossThenDown, DownThenAcross }
     public class OptionsItemText
     {
         public int TextToControlDistance { get; set; } = 5;
         public TextAlignModeGroup TextAlignMode { get; set; }
-        public bool AllowFormatting { get; set; }
     }
     public class OptionsSerialization { public bool RestoreLayoutItemText { get; set; } = true; public bool RestoreAppearanceItemCaption { get; set; } }
     public class OptionsPrintControl
     {
         public AppearanceObject AppearanceGroupCaption { get; } = new AppearanceObject();
         public AppearanceObject AppearanceItemCaption { get; } = new AppearanceObject();
-        public bool OldPrinting { get; set; }
     }
 
     /// <summary>Appearances of the layout's parts.</summary>
@@ -78,11 +47,8 @@ namespace DevExpress.XtraLayout
         public AppearanceObject ControlFocused { get; } = new AppearanceObject();
         public AppearanceObject ControlDisabled { get; } = new AppearanceObject();
         public AppearanceObject ControlReadOnly { get; } = new AppearanceObject();
-        public AppearanceObject ControlDropDown { get; } = new AppearanceObject();
-        public AppearanceObject ControlDropDownHeader { get; } = new AppearanceObject();
         public AppearanceObject DisabledLayoutItem { get; } = new AppearanceObject();
         public AppearanceObject DisabledLayoutGroupCaption { get; } = new AppearanceObject();
-        public AppearanceObject HiddenItem { get; } = new AppearanceObject();
     }
 
     public class PopupMenuShowingEventArgs : EventArgs
@@ -98,7 +64,6 @@ namespace DevExpress.XtraLayout
     {
         public LayoutHitInfo(BaseLayoutItem item) { Item = item; }
         public BaseLayoutItem Item { get; }
-        public bool IsGroup => Item is LayoutGroup;
     }
 
     public class LayoutAllowHideCustomizationEventArgs : EventArgs { public bool Allow { get; set; } = true; }
@@ -136,15 +101,11 @@ namespace DevExpress.XtraLayout
         public LayoutAppearanceCollection Appearance { get; } = new LayoutAppearanceCollection();
         public OptionsCustomizationForm OptionsCustomizationForm { get; } = new OptionsCustomizationForm();
         public OptionsView OptionsView { get; } = new OptionsView();
-        public OptionsFocus OptionsFocus { get; } = new OptionsFocus();
         public OptionsItemText OptionsItemText { get; } = new OptionsItemText();
         public OptionsSerialization OptionsSerialization { get; } = new OptionsSerialization();
         public OptionsPrintControl OptionsPrint { get; } = new OptionsPrintControl();
         public List<BaseLayoutItem> HiddenItems { get; } = new HiddenItemsCollection();
         public bool AllowCustomizationMenu { get; set; } = true;
-        public bool AllowCustomization { get; set; } = true;
-        public bool IsUpdateLocked => updateCount > 0;
-        public bool IsInitialized => !initializing;
         public event PopupMenuShowingEventHandler PopupMenuShowing;
         public event EventHandler ShowCustomization;
         public event EventHandler HideCustomization;
@@ -172,8 +133,6 @@ namespace DevExpress.XtraLayout
         public void EndInit() { initializing = false; RequestLayout(); }
         public void BeginUpdate() => updateCount++;
         public void EndUpdate() { if (--updateCount <= 0) { updateCount = 0; RequestLayout(); } }
-        public void CancelUpdate() { if (updateCount > 0) updateCount--; }
-        public void BestFit() => RequestLayout();
         public new void Refresh() { RequestLayout(); base.Refresh(); }
 
         internal void RequestLayout()
@@ -230,13 +189,8 @@ namespace DevExpress.XtraLayout
         /// <summary>The control of an item whose control has the given name.</summary>
         public Control GetControlByName(string name) => Items.OfType<LayoutControlItem>().Select(i => i.Control).FirstOrDefault(c => c != null && c.Name == name) ?? Controls.Cast<Control>().FirstOrDefault(c => c.Name == name && !captions.ContainsValue(c as Label));
         public LayoutControlItem AddItem() => Root.AddItem();
-        public LayoutControlGroup AddGroup(string text = "") => Root.AddGroup(text);
-        public TabbedControlGroup AddTabbedGroup() => Root.AddTabbedGroup();
         public void Remove(BaseLayoutItem item) { item.Parent?.Remove(item); HiddenItems.Remove(item); ItemRemoved?.Invoke(item, EventArgs.Empty); RequestLayout(); }
-        public LayoutControlGroup CreateLayoutGroup(LayoutGroup parent) { var g = new LayoutControlGroup(); (parent ?? Root).Add(g); return g; }
-        public TabbedControlGroup CreateTabbedGroup(LayoutGroup parent) { var g = new TabbedControlGroup(); (parent ?? Root).Add(g); return g; }
         public void ShowCustomizationForm() => ShowCustomization?.Invoke(this, EventArgs.Empty);
-        public void HideCustomizationForm() => HideCustomization?.Invoke(this, EventArgs.Empty);
 
         // ---- layout ----
         void DoLayout()
@@ -425,12 +379,8 @@ namespace DevExpress.XtraLayout
         }
 
         // ---- saving and restoring the layout ----
-        /// <summary>Writes each item's name, position, size, caption and visibility.</summary>
-        public void SaveLayoutToStream(Stream stream) => ToXml().Save(stream);
         public void SaveLayoutToXml(string path) => ToXml().Save(path);
-        public void RestoreLayoutFromStream(Stream stream) => FromXml(XDocument.Load(stream));
         public void RestoreLayoutFromXml(string path) { if (File.Exists(path)) FromXml(XDocument.Load(path)); }
-        public void RestoreDefaultLayout() => RequestLayout();
 
         XDocument ToXml()
         {
@@ -484,12 +434,10 @@ namespace DevExpress.XtraLayout.Converter
 
 namespace DevExpress.XtraLayout.Customization
 {
-    public class CustomizationForm : Form { }
 }
 
 namespace DevExpress.XtraLayout.Customization.Controls
 {
-    public class HiddenItemsList : ListBox { }
 }
 
 namespace DevExpress.XtraDataLayout
@@ -500,32 +448,7 @@ namespace DevExpress.XtraDataLayout
         object dataSource;
         public object DataSource { get => dataSource; set { dataSource = value; DataSourceChanged?.Invoke(this, EventArgs.Empty); } }
         public string DataMember { get; set; }
-        public bool AutoRetrieveFields { get; set; }
-        public bool AllowGeneratingNestedGroups { get; set; }
-        public bool AllowGeneratingCollectionProperties { get; set; }
         public event EventHandler DataSourceChanged;
-        public event FieldRetrievingEventHandler FieldRetrieving;
-        public event FieldRetrievedEventHandler FieldRetrieved;
-        /// <summary>Adds an item with a text editor bound to each field of the data source that has no item yet.</summary>
-        public void RetrieveFields()
-        {
-            var bound = new HashSet<string>(Controls.OfType<Control>().SelectMany(c => c.DataBindings.Cast<Binding>()).Select(b => b.BindingMemberInfo.BindingField));
-            var rows = DevExpress.Data.DataSourceHelper.GetRows(dataSource);
-            PropertyDescriptorCollection props = rows is ITypedList tl ? tl.GetItemProperties(null) : rows.Count > 0 ? TypeDescriptor.GetProperties(rows[0]) : null;
-            if (props == null) return;
-            foreach (PropertyDescriptor p in props)
-            {
-                if (bound.Contains(p.Name)) continue;
-                var e = new FieldRetrievingEventArgs(p.Name, typeof(TextEdit));
-                FieldRetrieving?.Invoke(this, e);
-                if (!e.Visible) continue;
-                var edit = (Control)Activator.CreateInstance(e.EditorType ?? typeof(TextEdit));
-                edit.Name = p.Name + "TextEdit";
-                edit.DataBindings.Add(e.DataSourceUpdateMode == DataSourceUpdateMode.Never ? "Text" : (edit is BaseEdit ? "EditValue" : "Text"), dataSource, p.Name, true, e.DataSourceUpdateMode);
-                var item = AddItem(p.DisplayName, edit);
-                FieldRetrieved?.Invoke(this, new FieldRetrievedEventArgs(p.Name, edit, item));
-            }
-        }
     }
     public class FieldRetrievingEventArgs : EventArgs
     {
@@ -534,10 +457,7 @@ namespace DevExpress.XtraDataLayout
         public Type EditorType { get; set; }
         public bool Visible { get; set; } = true;
         public bool Handled { get; set; }
-        public string PropertyName { get; set; } = "EditValue";
-        public DataSourceUpdateMode DataSourceUpdateMode { get; set; } = DataSourceUpdateMode.OnValidation;
     }
-    public delegate void FieldRetrievingEventHandler(object sender, FieldRetrievingEventArgs e);
     public class FieldRetrievedEventArgs : EventArgs
     {
         public FieldRetrievedEventArgs(string fieldName, Control control, DevExpress.XtraLayout.LayoutControlItem item) { FieldName = fieldName; Control = control; Item = item; }
@@ -545,5 +465,4 @@ namespace DevExpress.XtraDataLayout
         public Control Control { get; }
         public DevExpress.XtraLayout.LayoutControlItem Item { get; }
     }
-    public delegate void FieldRetrievedEventHandler(object sender, FieldRetrievedEventArgs e);
 }

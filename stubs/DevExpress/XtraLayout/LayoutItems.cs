@@ -12,8 +12,6 @@ using DevExpress.XtraLayout.Utils;
 namespace DevExpress.XtraLayout.Utils
 {
     public enum LayoutVisibility { Always, Never, OnlyInCustomization, OnlyInRuntime }
-    public enum LayoutMode { Regular, Flow, Table }
-    public enum LayoutType { Horizontal, Vertical }
 
     /// <summary>Space inside or around a layout item.</summary>
     public struct Padding
@@ -45,35 +43,15 @@ namespace DevExpress.XtraLayout
         public string ToolTip { get; set; }
         public string ToolTipTitle { get; set; }
         public ToolTipIconType ToolTipIconType { get; set; }
-        public bool AllowHtmlString { get; set; }
-        public DefaultBoolean EnableIconToolTip { get; set; }
-        public string IconToolTip { get; set; }
-        public string IconToolTipTitle { get; set; }
-        public ToolTipIconType IconToolTipIconType { get; set; }
-        public Locations IconToolTipLocation { get; set; }
-        public bool IconImmediateToolTip { get; set; }
-        public Image IconImage { get; set; }
     }
     public class LayoutItemOptionsPrint
     {
         public AppearanceObject AppearanceItemCaption { get; } = new AppearanceObject();
         public AppearanceObject AppearanceGroupCaption { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceItem { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceItemControl { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceItemText { get; } = new AppearanceObject();
-        public bool AllowPrint { get; set; } = true;
-    }
-    public class OptionsTableLayoutItem
-    {
-        public int RowIndex { get; set; }
-        public int ColumnIndex { get; set; }
-        public int RowSpan { get; set; } = 1;
-        public int ColumnSpan { get; set; } = 1;
     }
     public class OptionsCustomization
     {
         public ItemDragDropMode AllowDrag { get; set; }
-        public ItemDragDropMode AllowDrop { get; set; }
     }
 
     /// <summary>Base of layout items and groups: position and size within the parent group, caption, visibility.</summary>
@@ -124,23 +102,17 @@ namespace DevExpress.XtraLayout
         protected virtual void OnEnabledChanged() { }
         public bool ContentVisible { get; set; } = true;
         public bool AllowHotTrack { get; set; } = true;
-        public bool AllowHide { get; set; } = true;
         public bool ShowInCustomizationForm { get; set; } = true;
-        public bool StartNewLine { get; set; }
-        public bool AllowHtmlStringInCaption { get; set; }
         public bool IsHidden { get; internal set; }
         public AppearanceObject AppearanceItemCaption { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceItemCaptionDisabled { get; } = new AppearanceObject();
         public LayoutItemOptionsPrint OptionsPrint { get; } = new LayoutItemOptionsPrint();
         public BaseLayoutItemOptionsToolTip OptionsToolTip { get; } = new BaseLayoutItemOptionsToolTip();
-        public OptionsTableLayoutItem OptionsTableLayoutItem { get; } = new OptionsTableLayoutItem();
         public OptionsCustomization OptionsCustomization { get; } = new OptionsCustomization();
         public ImageOptions ImageOptions { get; } = new ImageOptions();
         public Image Image { get => ImageOptions.Image; set => ImageOptions.Image = value; }
         public int ImageIndex { get => ImageOptions.ImageIndex; set => ImageOptions.ImageIndex = value; }
         public object Images { get => ImageOptions.Images; set => ImageOptions.Images = value; }
         public virtual string TypeName => GetType().Name;
-        public bool IsGroup => this is LayoutGroup;
 
         public void BeginInit() { }
         public void EndInit() { Changed(); }
@@ -159,7 +131,6 @@ namespace DevExpress.XtraLayout
             IsHidden = false;
             group?.Add(this);
         }
-        public void RestoreFromCustomization() => RestoreFromCustomization(Owner?.Root);
         public void Move(BaseLayoutItem baseItem, InsertType type)
         {
             var g = baseItem.Parent;
@@ -189,10 +160,6 @@ namespace DevExpress.XtraLayout
                 Changed();
             }
         }
-        public System.Drawing.ContentAlignment ControlAlignment { get; set; }
-        public bool FillControlToClientArea { get; set; } = true;
-        public Size ControlMaxSize { get; set; }
-        public Size ControlMinSize { get; set; }
         protected override void OnEnabledChanged() { if (control != null) control.Enabled = Enabled; }
     }
 
@@ -221,7 +188,6 @@ namespace DevExpress.XtraLayout
         public bool Contains(BaseLayoutItem item) => items.Contains(item);
         public int IndexOf(BaseLayoutItem item) => items.IndexOf(item);
         public void Clear() { foreach (var i in items.ToList()) Remove(i); }
-        public BaseLayoutItem FindByName(string name) => this[name];
         public IEnumerator<BaseLayoutItem> GetEnumerator() => items.GetEnumerator();
         IEnumerator IEnumerable.GetEnumerator() => items.GetEnumerator();
     }
@@ -235,20 +201,13 @@ namespace DevExpress.XtraLayout
         public bool GroupBordersVisible { get => groupBordersVisible; set { groupBordersVisible = value; Changed(); } }
         public DefaultBoolean EnableIndentsWithoutBorders { get; set; }
         public AppearanceObject AppearanceGroup { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceTabPage { get; } = new AppearanceObject();
-        public LayoutMode LayoutMode { get; set; }
-        public LayoutType DefaultLayoutType { get; set; } = LayoutType.Vertical;
         public bool ExpandButtonVisible { get; set; }
         public bool Expanded { get => expanded; set { expanded = value; Changed(); } }
         public bool AllowDrawBackground { get; set; } = true;
         public GroupElementLocation HeaderButtonsLocation { get; set; }
-        public ImageOptions CaptionImageOptions { get; } = new ImageOptions();
-        public TextAlignModeGroup TextAlignModeGroup { get; set; }
-        public Utils.Padding GroupPadding { get; set; }
         public OptionsItemText OptionsItemText { get; } = new OptionsItemText();
         public bool ExpandOnDoubleClick { get; set; }
         internal TabbedGroup TabbedParent { get; set; }
-        public int ItemCount => Items.Count;
 
         internal virtual bool IsShownChild(BaseLayoutItem item) => Visible && expanded && (TabbedParent == null || (TabbedParent.Visible && TabbedParent.SelectedTabPage == this));
         internal void OnItemAdded(BaseLayoutItem item)
@@ -278,22 +237,6 @@ namespace DevExpress.XtraLayout
         public LayoutControlItem AddItem() => AddItem("", null);
         public BaseLayoutItem AddItem(BaseLayoutItem item) { Add(item); return item; }
         public BaseLayoutItem AddItem(BaseLayoutItem item, BaseLayoutItem baseItem, InsertType type) { Add(item); item.Move(baseItem, type); return item; }
-        public LayoutControlGroup AddGroup(string text = "")
-        {
-            var g = new LayoutControlGroup { Text = text };
-            var bottom = Items.Count == 0 ? 0 : Items.Max(i => i.Y + i.Height);
-            g.Location = new Point(0, bottom); g.Size = new Size(Math.Max(Width - 20, 100), 60);
-            Add(g);
-            return g;
-        }
-        public TabbedControlGroup AddTabbedGroup()
-        {
-            var t = new TabbedControlGroup();
-            var bottom = Items.Count == 0 ? 0 : Items.Max(i => i.Y + i.Height);
-            t.Location = new Point(0, bottom); t.Size = new Size(Math.Max(Width - 20, 100), 100);
-            Add(t);
-            return t;
-        }
         public void BeginUpdate() => Owner?.BeginUpdate();
         public void EndUpdate() => Owner?.EndUpdate();
         /// <summary>All items in the group and its sub-groups.</summary>
@@ -353,9 +296,6 @@ namespace DevExpress.XtraLayout
         int selectedIndex;
         public TabbedGroup() { TabPages = new TabbedGroupsCollection(this); }
         public TabbedGroupsCollection TabPages { get; }
-        public AppearanceObject AppearanceTabPage { get; } = new AppearanceObject();
-        public DefaultBoolean ShowTabHeader { get; set; }
-        public DefaultBoolean MultiLine { get; set; }
         public LayoutGroup SelectedTabPage
         {
             get => selectedIndex >= 0 && selectedIndex < TabPages.Count ? TabPages[selectedIndex] : null;
@@ -380,14 +320,6 @@ namespace DevExpress.XtraLayout
         public event LayoutTabPageChangedEventHandler SelectedPageChanged;
         public event LayoutTabPageChangingEventHandler SelectedPageChanging;
         internal void OnPagesChanged() { var o = Owner; if (o != null) foreach (var p in TabPages) foreach (var i in p.Flatten().Prepend(p)) o.OnItemAdded(i); Changed(); }
-        public LayoutControlGroup AddTabPage(string text = "")
-        {
-            var p = new LayoutControlGroup { Text = text, Size = new Size(Math.Max(Width - 10, 50), Math.Max(Height - 30, 50)) };
-            TabPages.Add(p);
-            return p;
-        }
-        public LayoutGroup InsertTabPage(int index, LayoutGroup page) { TabPages.Insert(index, page); return page; }
-        public bool RemoveTabPage(LayoutGroup page) => TabPages.Remove(page);
     }
 
     public class TabbedControlGroup : TabbedGroup

@@ -8,8 +8,6 @@ using DevExpress.XtraEditors;
 
 namespace DevExpress.XtraSplashScreen
 {
-    public enum SplashFormStartPosition { Default, Manual }
-    public enum ParentFormState { Locked, Unlocked }
 
     /// <summary>A splash form: a borderless, top-most window.</summary>
     public class SplashFormBase : XtraForm
@@ -27,9 +25,6 @@ namespace DevExpress.XtraSplashScreen
 
     public class SplashScreen : SplashFormBase
     {
-        public bool ShowMode { get; set; }
-        public bool AllowControlsInImageMode { get; set; }
-        public Image SplashImage { get; set; }
     }
 
     /// <summary>Shows one splash or wait form at a time; Default is the manager of the form shown.</summary>
@@ -45,14 +40,8 @@ namespace DevExpress.XtraSplashScreen
 
         /// <summary>The manager of the form that is shown (null when none is).</summary>
         public static SplashScreenManager Default => current;
-        public Type ActiveSplashFormTypeInfo => form?.GetType() ?? formType;
         public bool IsSplashFormVisible => form != null && !form.IsDisposed && form.Visible;
         public Form ParentForm => parentForm;
-        public SplashFormStartPosition SplashFormStartPosition { get; set; }
-        public Point SplashFormLocation { get; set; }
-        public ParentFormState ParentFormState { get; set; }
-        /// <summary>The form being shown (for tests and callers that need to reach it).</summary>
-        public SplashFormBase SplashForm => form;
 
         public static void ShowForm(Type type) => ShowForm(null, type, true, true, false);
         public static void ShowForm(Type type, bool useFadeIn, bool useFadeOut) => ShowForm(null, type, useFadeIn, useFadeOut, false);
@@ -69,8 +58,6 @@ namespace DevExpress.XtraSplashScreen
             var m = new SplashScreenManager(parentForm, type, useFadeIn, useFadeOut);
             m.ShowCore();
         }
-        public static void ShowDefaultWaitForm() => ShowForm(typeof(DemoWaitForm));
-        public static void ShowDefaultWaitForm(string caption, string description) { ShowForm(typeof(DemoWaitForm)); current?.SetWaitFormCaption(caption); current?.SetWaitFormDescription(description); }
         public static void CloseForm() => CloseForm(false);
         /// <summary>Closes the shown form.</summary>
         public static void CloseForm(bool throwExceptionIfAlreadyClosed)
@@ -118,7 +105,6 @@ namespace DevExpress.XtraSplashScreen
         }
 
         public void SetWaitFormCaption(string caption) { if (form is DevExpress.XtraWaitForm.WaitForm w) w.SetCaption(caption); }
-        public void SetWaitFormDescription(string description) { if (form is DevExpress.XtraWaitForm.WaitForm w) w.SetDescription(description); }
         /// <summary>Hands a command to the shown form's ProcessCommand.</summary>
         public void SendCommand(Enum cmd, object arg) { if (form != null && !form.IsDisposed) { form.ProcessCommand(cmd, arg); form.Refresh(); } }
         protected override void Dispose(bool disposing) { if (disposing && IsSplashFormVisible) CloseCore(); base.Dispose(disposing); }
@@ -146,7 +132,6 @@ namespace DevExpress.XtraWaitForm
         public virtual void SetDescription(string description) => Description = description;
     }
 
-    public enum WaitAnimationType { Default, Line, Ring, Bar }
 
     /// <summary>An animated-marquee panel showing a caption and a description.</summary>
     public class ProgressPanel : BaseStyleControl
@@ -159,10 +144,6 @@ namespace DevExpress.XtraWaitForm
         public bool ShowCaption { get; set; } = true;
         public bool ShowDescription { get; set; } = true;
         public bool AutoHeight { get; set; }
-        public bool AutoWidth { get; set; }
-        public int ImageHorzOffset { get; set; }
-        public int LineAnimationElementHeight { get; set; }
-        public WaitAnimationType WaitAnimationType { get; set; }
         public AppearanceObject AppearanceCaption { get; } = new AppearanceObject();
         public AppearanceObject AppearanceDescription { get; } = new AppearanceObject();
         protected override void OnLayout(LayoutEventArgs e) { base.OnLayout(e); bar.Location = new Point(8, Math.Max(0, (Height - bar.Height) / 2)); }

@@ -11,9 +11,6 @@ using DevExpress.Utils;
 
 namespace DevExpress.XtraTab
 {
-    public enum TabHeaderLocation { Top, Bottom, Left, Right }
-    public enum TabOrientation { Default, Horizontal, Vertical }
-    public enum ClosePageButtonShowMode { Default, InActiveTabPageHeader, InAllTabPageHeaders, InTabControlHeader, InAllTabPagesAndTabControlHeader, InActiveTabPageHeaderAndOnMouseHover, InAllTabPagesAndOnMouseHover }
 
     /// <summary>A tab page; PageVisible hides its tab.</summary>
     public class XtraTabPage : TabPage
@@ -23,12 +20,9 @@ namespace DevExpress.XtraTab
         public XtraTabPage(string text) : this() { Text = text; }
         internal XtraTabControl Owner;
         public bool PageVisible { get => pageVisible; set { pageVisible = value; Owner?.SyncPages(); } }
-        public bool PageEnabled { get => pageEnabled; set { pageEnabled = value; Enabled = value; } }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public ImageOptions ImageOptions { get; } = new ImageOptions();
         public Image Image { get => ImageOptions.Image; set => ImageOptions.Image = value; }
-        public string Tooltip { get => ToolTipText; set => ToolTipText = value; }
-        public DefaultBoolean ShowCloseButton { get; set; }
         public XtraTabControl TabControl => Owner;
     }
 
@@ -72,7 +66,6 @@ namespace DevExpress.XtraTab
         public TabPageEventArgs(XtraTabPage page) { Page = page; }
         public XtraTabPage Page { get; }
     }
-    public delegate void TabPageEventHandler(object sender, TabPageEventArgs e);
 
     /// <summary>Shows the visible pages as tabs; raises SelectedPageChanging/SelectedPageChanged.</summary>
     public class XtraTabControl : TabControl, ISupportInitialize
@@ -87,16 +80,9 @@ namespace DevExpress.XtraTab
         public new XtraTabPageCollection TabPages { get; }
         public UserLookAndFeel LookAndFeel { get; }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public AppearanceObject AppearancePage { get; } = new AppearanceObject();
-        public TabHeaderLocation HeaderLocation { get => (TabHeaderLocation)(int)Alignment; set => Alignment = (TabAlignment)(int)value; }
-        public TabOrientation HeaderOrientation { get; set; }
-        public DefaultBoolean ShowTabHeader { get; set; }
-        public ClosePageButtonShowMode ClosePageButtonShowMode { get; set; }
-        public DefaultBoolean MultiLine { get => Multiline ? DefaultBoolean.True : DefaultBoolean.False; set => Multiline = value == DefaultBoolean.True; }
         public object Images { get; set; }
         public event TabPageChangedEventHandler SelectedPageChanged;
         public event TabPageChangingEventHandler SelectedPageChanging;
-        public event EventHandler CloseButtonClick;
 
         public XtraTabPage SelectedTabPage
         {

@@ -209,7 +209,6 @@ namespace DevExpress.XtraBars.Ribbon
             ScheduleRebuild();
         }
 
-        public void ShowCustomizationForm() { }
     }
 
     public class RibbonPageCollection : IEnumerable<RibbonPage>

@@ -124,7 +124,6 @@ namespace DevExpress.XtraGrid.Columns
         }
 
         public string GetCaption() => string.IsNullOrEmpty(Caption) ? FieldName : Caption;
-        public void BestFit() { }
         public override string ToString() => GetCaption();
     }
 

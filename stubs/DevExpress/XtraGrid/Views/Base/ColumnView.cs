@@ -171,13 +171,10 @@ namespace DevExpress.XtraGrid.Views.Base
         internal void RaiseGotFocus() => GotFocus?.Invoke(this, EventArgs.Empty);
         internal void RaiseLostFocus() => LostFocus?.Invoke(this, EventArgs.Empty);
 
-        /// <summary>Writes the columns' layout (visibility, order, width, sort) as XML.</summary>
-        public virtual void SaveLayoutToXml(string xmlFile) { }
-        public virtual void RestoreLayoutFromXml(string xmlFile) { }
-
-        public virtual void Print() { }
-        public virtual void ExportToXlsx(string filePath) { }
-        public virtual void ExportToCsv(string filePath) { }
+        public abstract void SaveLayoutToXml(string xmlFile);
+        public abstract void RestoreLayoutFromXml(string xmlFile);
+        public abstract void ExportToXlsx(string filePath);
+        public abstract void ExportToCsv(string filePath);
     }
 
     /// <summary>A view of rows and columns over the grid's data source. Row handles 0..RowCount-1 number the shown
@@ -830,6 +827,45 @@ namespace DevExpress.XtraGrid.Views.Base
             var table = new List<string[]> { cols.Select(c => c.GetCaption()).ToArray() };
             for (int h = 0; h < RowCount; h++) table.Add(cols.Select(c => GetRowCellDisplayText(h, c)).ToArray());
             return table;
+        }
+
+        /// <summary>Writes the columns' layout (shown, order, width, sort, group) as XML.</summary>
+        public override void SaveLayoutToXml(string xmlFile)
+        {
+            new System.Xml.Linq.XElement("GridLayout",
+                Columns.Select(c => new System.Xml.Linq.XElement("Column",
+                    new System.Xml.Linq.XAttribute("Name", c.Name ?? ""),
+                    new System.Xml.Linq.XAttribute("FieldName", c.FieldName),
+                    new System.Xml.Linq.XAttribute("Visible", c.Visible),
+                    new System.Xml.Linq.XAttribute("VisibleIndex", c.VisibleIndex),
+                    new System.Xml.Linq.XAttribute("Width", c.Width),
+                    new System.Xml.Linq.XAttribute("SortOrder", c.SortOrder),
+                    new System.Xml.Linq.XAttribute("SortIndex", c.SortIndex),
+                    new System.Xml.Linq.XAttribute("GroupIndex", c.GroupIndex)))).Save(xmlFile);
+        }
+
+        /// <summary>Applies a layout written by SaveLayoutToXml to the columns it names.</summary>
+        public override void RestoreLayoutFromXml(string xmlFile)
+        {
+            var root = System.Xml.Linq.XElement.Load(xmlFile);
+            BeginUpdate();
+            try
+            {
+                foreach (var e in root.Elements("Column"))
+                {
+                    var name = (string)e.Attribute("Name");
+                    var column = (!string.IsNullOrEmpty(name) ? Columns.ColumnByName(name) : null) ?? Columns.ColumnByFieldName((string)e.Attribute("FieldName"));
+                    if (column == null) continue;
+                    column.Width = (int?)e.Attribute("Width") ?? column.Width;
+                    column.GroupIndex = (int?)e.Attribute("GroupIndex") ?? column.GroupIndex;
+                    var visible = (bool?)e.Attribute("Visible") ?? column.Visible;
+                    column.VisibleIndex = visible ? (int?)e.Attribute("VisibleIndex") ?? column.VisibleIndex : -1;
+                    column.SortIndex = (int?)e.Attribute("SortIndex") ?? -1;
+                    if (Enum.TryParse((string)e.Attribute("SortOrder"), out ColumnSortOrder order)) column.SortOrder = order;
+                }
+            }
+            finally { EndUpdate(); }
+            if (list != null) BuildHandles();
         }
 
         public override void LayoutChanged()

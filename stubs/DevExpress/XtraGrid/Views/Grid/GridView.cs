@@ -135,6 +135,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         public event EventHandler LeftCoordChanged;
         public event EventHandler TopRowChanged;
         public event EventHandler EndGrouping;
+        /// <summary>Raised when the column chooser opens; the stand-in has none, so it never fires.</summary>
+        public event EventHandler ShowCustomizationForm;
         public event ColumnEventHandler ColumnWidthChanged;
         public event EventHandler ColumnPositionChanged;
 
@@ -162,10 +164,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         /// <summary>Grouped columns (GroupIndex &gt;= 0) in group order; the stand-in shows rows ungrouped.</summary>
         public IList<GridColumn> GroupedColumns => Columns.Where(c => c.GroupIndex >= 0).OrderBy(c => c.GroupIndex).ToList();
         public int GroupCount { get => GroupedColumns.Count; set => SortInfo.GroupCount = value; }
-        public void ShowCustomizationForm() { }
         public void ExpandAllGroups() { }
-        public void ShowCustomization() { }
-        public void HideCustomization() { }
         public void CopyToClipboard()
         {
             var table = ShownTable();

@@ -1,0 +1,226 @@
+using System;
+using System.ComponentModel;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraBars.Docking2010;
+using DevExpress.XtraEditors.ButtonPanel;
+using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Base;
+using DevExpress.XtraGrid.Views.Grid;
+using Payroll_System.Models;
+using Payroll_System.Utilities;
+
+namespace Payroll_System.Admin
+{
+    /// <summary>
+    /// The countries: added, edited and deleted in the grid and saved with SAVE.
+    /// </summary>
+    public class frmCountryList : frmBusyIndicator
+    {
+        public frmCountryList()
+        {
+            // The wait form covers InitializeComponent and the first load.
+            this.ShowWaitForm();
+            this.InitializeComponent();
+            CheckForIllegalCrossThreadCalls = false;
+            this.buttonsPanel.ButtonClick += new ButtonEventHandler(this.buttonsPanel_ButtonClick);
+            this.LoadData();
+            this.CloseWaitForm();
+        }
+
+        protected override void DisplayData()
+        {
+            this.bindingSource.DataSource = DataContext.Countries;
+        }
+
+        private void buttonsPanel_ButtonClick(object sender, ButtonEventArgs e)
+        {
+            if (e.Button == null) return;
+            switch (StaticUtil.ToString(e.Button.Properties.Tag))
+            {
+                case "SAVE":
+                    // A pending cell edit is committed first, so the row is validated with it.
+                    this.ClearFocus(this.gvCountries);
+                    if (this.gvCountries.UpdateCurrentRow())
+                        this.SaveData();
+                    break;
+                case "CLOSE":
+                    this.Close();
+                    break;
+                case "DELETE":
+                    DeleteSelection();
+                    break;
+                case "ADD":
+                    this.SmoothToPosition(this.gvCountries);
+                    this.gvCountries.AddNewRow();
+                    break;
+            }
+        }
+
+        private void DeleteSelection()
+        {
+            var editing = this.gvCountries.GetFocusedRow() as Country;
+            if (editing == null) return;
+
+            if (ShowQuestion(Config.IsEnglish ? "Are you sure you want to delete this item?" : "คุณแน่ใจว่าต้องการให้ลบรายการนี้ใช่ไหม") != DialogResult.Yes)
+                return;
+            if (editing.CountryId != 0 && (DataContext.Addresses.Any(_ => _.CountryId == editing.CountryId) || DataContext.Employees.Any(_ => _.CountryId == editing.CountryId)))
+            {
+                MessageBox.Show("You may not delete this item as there are other records that are linked to it.",
+                    "Delete", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
+            this.gvCountries.DeleteRow(this.gvCountries.FocusedRowHandle);
+        }
+
+        private void gvCountries_ValidateRow(object sender, ValidateRowEventArgs e)
+        {
+            var view = sender as GridView;
+            if (view == null) return;
+
+            var column = view.Columns["Name"];
+            var value = StaticUtil.ToString(view.GetRowCellValue(e.RowHandle, column)).Trim();
+            _message = "";
+
+            if (string.IsNullOrEmpty(value))
+            {
+                _message = "The value is required";
+            }
+            else
+            {
+                var editing = view.GetRow(e.RowHandle) as Country;
+                // The name is checked against the saved rows and the rows of this grid.
+                var same = DataContext.Countries.FirstOrDefault(_ => _.Name == value);
+                if (editing == null || (same != null && same.CountryId != editing.CountryId))
+                    _message = "The value is duplicate";
+            }
+
+            view.SetColumnError(column, _message);
+            e.Valid = _message == "";
+            if (!e.Valid) e.ErrorText = _message;
+        }
+
+
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.bindingSource = new BindingSource(this.components);
+            this.buttonsPanel = new WindowsUIButtonPanel();
+            this.gridControl1 = new GridControl();
+            this.gvCountries = new GridView();
+            this.colCode = new GridColumn();
+            this.colName = new GridColumn();
+            this.colNameThai = new GridColumn();
+            this.colOrderId = new GridColumn();
+            ((ISupportInitialize)(this.bindingSource)).BeginInit();
+            ((ISupportInitialize)(this.gridControl1)).BeginInit();
+            ((ISupportInitialize)(this.gvCountries)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // bindingSource
+            // 
+            this.bindingSource.DataSource = typeof(Country);
+            // 
+            // buttonsPanel
+            // 
+            this.buttonsPanel.Buttons.AddRange(new IBaseButton[] {
+            new WindowsUIButton("Add", global::Payroll_System.Properties.Resources.additem_32x32, -1, ButtonStyle.PushButton, "Add", true, "ADD"),
+            new WindowsUIButton("Delete", global::Payroll_System.Properties.Resources.delete_32x32, -1, ButtonStyle.PushButton, "Delete", true, "DELETE"),
+            new WindowsUIButton("Save", global::Payroll_System.Properties.Resources.save_32x32, -1, ButtonStyle.PushButton, "Save", true, "SAVE"),
+            new WindowsUIButton("Close", global::Payroll_System.Properties.Resources.close_32x32, -1, ButtonStyle.PushButton, "Close", true, "CLOSE")});
+            this.buttonsPanel.Dock = DockStyle.Bottom;
+            this.buttonsPanel.Name = "buttonsPanel";
+            this.buttonsPanel.Size = new System.Drawing.Size(1000, 70);
+            // 
+            // gridControl1
+            // 
+            this.gridControl1.DataSource = this.bindingSource;
+            this.gridControl1.Dock = DockStyle.Fill;
+            this.gridControl1.MainView = this.gvCountries;
+            this.gridControl1.Name = "gridControl1";
+            this.gridControl1.RepositoryItems.AddRange(new RepositoryItem[] {  });
+            this.gridControl1.ViewCollection.AddRange(new BaseView[] { this.gvCountries });
+            // 
+            // gvCountries
+            // 
+            this.gvCountries.Columns.AddRange(new GridColumn[] { this.colCode, this.colName, this.colNameThai, this.colOrderId });
+            this.gvCountries.GridControl = this.gridControl1;
+            this.gvCountries.Name = "gvCountries";
+            this.gvCountries.OptionsView.ShowGroupPanel = false;
+            this.gvCountries.ValidateRow += new ValidateRowEventHandler(this.gvCountries_ValidateRow);
+            // 
+            // colCode
+            // 
+            this.colCode.FieldName = "Code";
+            this.colCode.Name = "colCode";
+            this.colCode.Caption = "Code";
+            this.colCode.Visible = true;
+            this.colCode.VisibleIndex = 0;
+            // 
+            // colName
+            // 
+            this.colName.FieldName = "Name";
+            this.colName.Name = "colName";
+            this.colName.Caption = "Name";
+            this.colName.Visible = true;
+            this.colName.VisibleIndex = 1;
+            // 
+            // colNameThai
+            // 
+            this.colNameThai.FieldName = "NameThai";
+            this.colNameThai.Name = "colNameThai";
+            this.colNameThai.Caption = "Name (Thai)";
+            this.colNameThai.Visible = true;
+            this.colNameThai.VisibleIndex = 2;
+            // 
+            // colOrderId
+            // 
+            this.colOrderId.FieldName = "OrderId";
+            this.colOrderId.Name = "colOrderId";
+            this.colOrderId.Caption = "Order";
+            this.colOrderId.Visible = true;
+            this.colOrderId.VisibleIndex = 3;
+            // 
+            // frmCountryList
+            // 
+            this.AutoScaleMode = AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(1000, 600);
+            this.Controls.Add(this.gridControl1);
+            this.Controls.Add(this.buttonsPanel);
+            this.Name = "frmCountryList";
+            this.Text = "Countries";
+            ((ISupportInitialize)(this.bindingSource)).EndInit();
+            ((ISupportInitialize)(this.gridControl1)).EndInit();
+            ((ISupportInitialize)(this.gvCountries)).EndInit();
+            this.ResumeLayout(false);
+        }
+
+        #endregion
+
+        private BindingSource bindingSource;
+        private WindowsUIButtonPanel buttonsPanel;
+        private GridControl gridControl1;
+        private GridView gvCountries;
+        private GridColumn colCode;
+        private GridColumn colName;
+        private GridColumn colNameThai;
+        private GridColumn colOrderId;
+        private IContainer components = null;
+    }
+}
