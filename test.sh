@@ -28,6 +28,7 @@ for dir in tests/*/; do
   area=$(basename "$dir")
   case "$area" in bin|obj) continue ;; esac
   ls "$dir"*.cs >/dev/null 2>&1 || continue
+  grep -q "<Compile Remove=\"$area/\*\*\"" tests/Tests.csproj && { echo "$area: not built yet"; continue; }
   xvfb-run -a mono "$runner" tests/bin/Debug/Payroll.Tests.dll -noshadow -namespace "Payroll.Tests.$area" \
     -xml "$out/$area.xml" 2>&1 | tee "$out/$area.log" || status=1
   attr() { grep -o "$1=\"[0-9]*\"" "$out/$area.xml" 2>/dev/null | head -1 | grep -o '[0-9]*' || echo 0; }

@@ -23,6 +23,7 @@ using DevExpress.Utils;
 using System.Security.Cryptography;
 using System.Device.Location;
 using Payroll_System.Entities;
+using AutoMapper;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraPrinting;
 using System.Web.UI.WebControls;

@@ -153,7 +153,6 @@ namespace Payroll_System.Admin
             this.gridControl1.Dock = DockStyle.Fill;
             this.gridControl1.MainView = this.gvPerDiemRegions;
             this.gridControl1.Name = "gridControl1";
-            this.gridControl1.RepositoryItems.AddRange(new RepositoryItem[] {  });
             this.gridControl1.ViewCollection.AddRange(new BaseView[] { this.gvPerDiemRegions });
             // 
             // gvPerDiemRegions

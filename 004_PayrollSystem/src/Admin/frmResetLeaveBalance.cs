@@ -55,8 +55,10 @@ namespace Payroll_System.Admin
         /// <summary>The leave details of the type on contracts still running at the reset date.</summary>
         private IQueryable<EmployeeContractLeaveDetail> GetLeaveDetails(int leaveTypeId, DateTime resetDate)
         {
-            return DataContext.EmployeeContractLeaveDetails
-                .Where(_ => _.LeaveTypeId == leaveTypeId && (_.EmployeeContract.EndDate == null || _.EmployeeContract.EndDate >= resetDate));
+            return from detail in DataContext.EmployeeContractLeaveDetails
+                   join contract in DataContext.EmployeeContracts on detail.EmployeeContractId equals (int?)contract.EmployeeContractId
+                   where detail.LeaveTypeId == leaveTypeId && (contract.EndDate == null || contract.EndDate >= resetDate)
+                   select detail;
         }
 
         private void DisplayBalances()
@@ -65,7 +67,8 @@ namespace Payroll_System.Admin
             var resetDate = this.dteResetDate.EditValue as DateTime? ?? DateTime.Today;
 
             var rows = from detail in GetLeaveDetails(leaveTypeId, resetDate)
-                       join employee in DataContext.Employees on detail.EmployeeContract.EmployeeId equals employee.EmployeeId
+                       join contract in DataContext.EmployeeContracts on detail.EmployeeContractId equals (int?)contract.EmployeeContractId
+                       join employee in DataContext.Employees on contract.EmployeeId equals (int?)employee.EmployeeId
                        orderby employee.EmployeeCode
                        select new LeaveBalanceRow
                        {

@@ -195,7 +195,6 @@ namespace Payroll_System.Admin
             this.gridControl1.Dock = DockStyle.Fill;
             this.gridControl1.MainView = this.gvList;
             this.gridControl1.Name = "gridControl1";
-            this.gridControl1.RepositoryItems.AddRange(new RepositoryItem[] {  });
             this.gridControl1.ViewCollection.AddRange(new BaseView[] { this.gvList });
             // 
             // gvList

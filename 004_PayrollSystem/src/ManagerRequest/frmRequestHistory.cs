@@ -21,6 +21,7 @@ namespace Payroll_System.ManagerRequest
         {
             InitializeComponent();
 
+            if (DataContext == null) DataContext = Models.PayrollEntities.CreateEntities();
             var requestHistories = GetRequestHistoryByRequestId(requestId);
             requestHistoryBindingSource.DataSource = requestHistories;
             UpdateLayout(requestTypeEnum);

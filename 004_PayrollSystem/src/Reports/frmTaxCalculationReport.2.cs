@@ -2,8 +2,6 @@ using DevExpress.XtraReports.UI;
 using Payroll_System.Entities;
 using Payroll_System.Models;
 using Payroll_System.Utilities;
-using PdfSharp.Pdf.Content;
-using PdfSharp.Pdf.Content.Objects;
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -77,8 +77,8 @@ namespace Payroll_System.TimeAttendance
                     {
                         // A recorded attendance time takes precedence over the planned shift. Only
                         // when it is missing does the schedule supply the time.
-                        var startTime = att.StartShift ?? ssa.GetStartTime(date, SplitShift.First);
-                        var endTime = att.EndShift ?? ssa.GetEndTime(date, SplitShift.First);
+                        var startTime = att.StartShift ?? ObjectHelper.GetStartTime(ssa, date, SplitShift.First);
+                        var endTime = att.EndShift ?? ObjectHelper.GetEndTime(ssa, date, SplitShift.First);
                         // Keeps the time of day but moves it onto the loop date, so that .Date
                         // below is always the calendar day being built.
                         startTime = new DateTime(date.Year, date.Month, date.Day, startTime.Hour, startTime.Minute, startTime.Second);
@@ -110,8 +110,8 @@ namespace Payroll_System.TimeAttendance
 
                         if (isSplitShift)
                         {
-                            var startTime2 = att.StartShift ?? ssa.GetStartTime(date, SplitShift.Second);
-                            var endTime2 = att.EndShift ?? ssa.GetEndTime(date, SplitShift.Second);
+                            var startTime2 = att.StartShift ?? ObjectHelper.GetStartTime(ssa, date, SplitShift.Second);
+                            var endTime2 = att.EndShift ?? ObjectHelper.GetEndTime(ssa, date, SplitShift.Second);
                             startTime2 = new DateTime(date.Year, date.Month, date.Day, startTime2.Hour, startTime2.Minute, startTime2.Second);
                             endTime2 = new DateTime(date.Year, date.Month, date.Day, endTime2.Hour, endTime2.Minute, endTime2.Second);
                             var spt = new CarScheduling
@@ -155,8 +155,8 @@ namespace Payroll_System.TimeAttendance
                     }
                     else
                     {
-                        var startTime = ssa.GetStartTime(date, SplitShift.First);
-                        var endTime = ssa.GetEndTime(date, SplitShift.First);
+                        var startTime = ObjectHelper.GetStartTime(ssa, date, SplitShift.First);
+                        var endTime = ObjectHelper.GetEndTime(ssa, date, SplitShift.First);
                         var ac = new CarScheduling
                         {
                             EventType = (int)eCarEventType.CAR_EVENT,
@@ -176,8 +176,8 @@ namespace Payroll_System.TimeAttendance
 
                         if (isSplitShift)
                         {
-                            var startTime2 = ssa.GetStartTime(date, SplitShift.Second);
-                            var endTime2 = ssa.GetEndTime(date, SplitShift.Second);
+                            var startTime2 = ObjectHelper.GetStartTime(ssa, date, SplitShift.Second);
+                            var endTime2 = ObjectHelper.GetEndTime(ssa, date, SplitShift.Second);
                             var spt = new CarScheduling
                             {
                                 EventType = (int)eCarEventType.CAR_EVENT,

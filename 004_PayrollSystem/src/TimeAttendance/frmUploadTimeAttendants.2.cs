@@ -75,7 +75,6 @@ namespace Payroll_System.TimeAttendance
                 }
 
                 gcRosters.DataSource = dataTable;
-                helper = new RefreshHelper(gvRoster, "Reference ID");
                 btnSave.Enabled = dataTable.Rows.Count > 0;
             }
             catch (Exception ex)

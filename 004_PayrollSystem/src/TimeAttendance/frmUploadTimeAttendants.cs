@@ -32,6 +32,8 @@ namespace Payroll_System.TimeAttendance
             InitializeComponent();
             // Overrides the designer's header height of 50 at runtime.
             gvRoster.ColumnPanelRowHeight = 22;
+            // Keeps the roster's selection across its column filters (by reference id).
+            helper = new RefreshHelper(gvRoster, "Reference ID");
 
             _timeAttendants = new List<TimeAttendant>();
             DataContext = PayrollEntities.CreateEntities();

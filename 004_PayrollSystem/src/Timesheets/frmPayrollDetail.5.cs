@@ -428,6 +428,8 @@ namespace Payroll_System.Timesheets
                 // Payments are recalculated first without calling Calculate, so the deduction
                 // dialog works from current totals.
                 CalculateOtherPayments(false);
+                // The base dialog opener checks the selected employee under its own name.
+                _employeeId = employee.EmployeeId;
                 AddOtherDeductions();
 
                 txtTotalTaxableOtherDeduction.EditValue = _readonlyTimesheet.TotalTaxableDeduction.GetValueOrDefault();

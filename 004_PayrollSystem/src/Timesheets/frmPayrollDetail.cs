@@ -183,6 +183,8 @@ namespace Payroll_System.Timesheets
             private set
             {
                 _formStatus = value;
+                // The base's dialog openers (AddOtherDeductions) read the status under its own name.
+                base.FormStatus = value;
                 if (_formStatus == FormStatus.Add)
                 {
                     // When "All" (id 0) is selected, no stored contract type matches. The new

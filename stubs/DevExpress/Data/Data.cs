@@ -18,6 +18,9 @@ namespace DevExpress.Data
     }
     public delegate void SelectionChangedEventHandler(object sender, SelectionChangedEventArgs e);
 
+    /// <summary>Called when an asynchronous operation (such as loading a row) has completed.</summary>
+    public delegate void OperationCompleted(object arguments);
+
     public class CustomSummaryEventArgs : EventArgs
     {
         public CustomSummaryEventArgs() { }

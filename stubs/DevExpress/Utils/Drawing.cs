@@ -5,6 +5,12 @@ using System.Drawing;
 
 namespace DevExpress.Utils.Drawing
 {
+    /// <summary>Colours used when painting control backgrounds; DefaultDisabledColor is held for the disabled state.</summary>
+    public static class BackgroundPaintHelper
+    {
+        public static Color DefaultDisabledColor { get; set; }
+    }
+
     /// <summary>Draws on a Graphics, reusing pens and brushes per colour.</summary>
     public class GraphicsCache : IDisposable
     {

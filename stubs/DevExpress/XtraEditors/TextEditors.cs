@@ -93,7 +93,12 @@ namespace DevExpress.XtraEditors
             finally { UpdatingDisplay = false; }
         }
         public override string Text { get => textControl?.Text ?? ""; set => EditValue = ParseText(value ?? ""); }
-        public string SelectedText { get => MaskBox?.SelectedText ?? ""; set { if (MaskBox != null) MaskBox.SelectedText = value; } }
+        /// <summary>The selected part of the text; a pick from a drop-down list selects its whole text.</summary>
+        public string SelectedText
+        {
+            get => MaskBox != null ? MaskBox.SelectedText : textControl is ComboBox cb ? (cb.DropDownStyle == ComboBoxStyle.DropDownList ? cb.Text : cb.SelectedText) : "";
+            set { if (MaskBox != null) MaskBox.SelectedText = value; }
+        }
         public int SelectionStart { get => MaskBox?.SelectionStart ?? 0; set { if (MaskBox != null) MaskBox.SelectionStart = value; } }
         public int SelectionLength { get => MaskBox?.SelectionLength ?? 0; set { if (MaskBox != null) MaskBox.SelectionLength = value; } }
         public override void SelectAll() => MaskBox?.SelectAll();

@@ -25,6 +25,14 @@ namespace DevExpress.XtraSplashScreen
 
     public class SplashScreen : SplashFormBase
     {
+        /// <summary>When true, the Esc key closes the form (a splash screen shown as an About box).</summary>
+        public bool EscapeToClose { get; set; }
+
+        protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
+        {
+            if (EscapeToClose && keyData == Keys.Escape) { Close(); return true; }
+            return base.ProcessCmdKey(ref msg, keyData);
+        }
     }
 
     /// <summary>Shows one splash or wait form at a time; Default is the manager of the form shown.</summary>

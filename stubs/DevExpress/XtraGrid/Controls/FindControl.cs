@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraLayout;
+using DevExpress.XtraLayout.Utils;
 
 namespace DevExpress.XtraGrid.Controls
 {
@@ -29,14 +30,22 @@ namespace DevExpress.XtraGrid.Controls
             Height = 36;
             layoutControl1 = new LayoutControl { Dock = DockStyle.Fill, Name = "layoutControl1" };
             lcGroupMain = layoutControl1.Root;
+            // One row: close, find text, Find, Clear.
+            closeButton.Size = new System.Drawing.Size(24, 22);
+            findEdit.Width = 300;
             lciCloseButton = layoutControl1.AddItem("", closeButton);
             lciCloseButton.TextVisible = false;
-            lciFind = layoutControl1.AddItem("", findEdit);
+            lciFind = layoutControl1.AddItem("", findEdit, lciCloseButton, InsertType.Right);
             lciFind.TextVisible = false;
-            lciFindButton = layoutControl1.AddItem("", findButton);
+            lciFindButton = layoutControl1.AddItem("", findButton, lciFind, InsertType.Right);
             lciFindButton.TextVisible = false;
-            lciClearButton = layoutControl1.AddItem("", clearButton);
+            lciClearButton = layoutControl1.AddItem("", clearButton, lciFindButton, InsertType.Right);
             lciClearButton.TextVisible = false;
+            // Fixed widths in one row; the Clear item keeps the rest of the row, for items added beside it.
+            lciCloseButton.Location = new Point(0, 0); lciCloseButton.Size = new Size(30, 26);
+            lciFind.Location = new Point(30, 0); lciFind.Size = new Size(320, 26);
+            lciFindButton.Location = new Point(350, 0); lciFindButton.Size = new Size(70, 26);
+            lciClearButton.Location = new Point(420, 0); lciClearButton.Size = new Size(400, 26);
             Controls.Add(layoutControl1);
             findButton.Click += (s, e) => View.ApplyFindFilter(findEdit.Text);
             clearButton.Click += (s, e) => { findEdit.Text = ""; View.ApplyFindFilter(""); };

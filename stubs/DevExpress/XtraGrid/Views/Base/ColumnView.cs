@@ -877,6 +877,8 @@ namespace DevExpress.XtraGrid.Views.Base
         public void RefreshRow(int rowHandle) { rowsVersion++; RowsChanged?.Invoke(this, EventArgs.Empty); }
         public void InvalidateRow(int rowHandle) => RefreshRow(rowHandle);
         public void EnsureRowLoaded(int rowHandle) { }
+        /// <summary>Rows are always loaded here, so completed runs at once with the row.</summary>
+        public void EnsureRowLoaded(int rowHandle, DevExpress.Data.OperationCompleted completed) => completed?.Invoke(GetRow(rowHandle));
 
         protected override void OnEndInit() { if (GridControl != null) RefreshData(); }
     }

@@ -1,0 +1,12 @@
+using System;
+using System.Windows.Forms;
+
+namespace Payroll_System.Invoices
+{
+    public class frmViewInvoicesList : frmBusyIndicator
+    {
+        public frmViewInvoicesList()
+        {
+        }
+    }
+}

@@ -1,0 +1,12 @@
+using System;
+using System.Windows.Forms;
+
+namespace Payroll_System.Reports
+{
+    public class frmDashboardDesigner : frmBusyIndicator
+    {
+        public frmDashboardDesigner()
+        {
+        }
+    }
+}

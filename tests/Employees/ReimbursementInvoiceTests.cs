@@ -1,0 +1,82 @@
+using System;
+using System.Linq;
+using DevExpress.XtraEditors;
+using Payroll_System.Invoices;
+using Payroll_System.Models;
+using Xunit;
+using static Payroll.Tests.Employees.EmployeesUi;
+
+namespace Payroll.Tests.Employees
+{
+    /// <summary>
+    /// The reimbursement invoice screen: the reimbursements paid in a period are loaded per employee,
+    /// and Generate saves an invoice of them and marks the period's timesheets as invoiced.
+    /// </summary>
+    [Collection("WinForms")]
+    public class ReimbursementInvoiceTests
+    {
+        [Fact]
+        public void The_reimbursements_of_a_period_are_invoiced()
+        {
+            // A period of its own, so that only this test's reimbursements are loaded.
+            var year = 2100 + new Random().Next(0, 800);
+            var employeeIds = new int[2];
+            var timesheetIds = new int[2];
+            var amounts = new[] { 1500m, 700m };
+            using (var db = PayrollEntities.CreateEntities())
+            {
+                // The screen offers the stored invoice templates and needs one.
+                db.InvoiceTemplates.AddObject(new InvoiceTemplate { TemplateName = Unique("Reimbursement template"), Template = "{\\rtf1 Invoice}" });
+                var client = new Client { ClientName = Unique("Rayong branch") };
+                db.Clients.AddObject(client);
+                var travelType = new ReimbursementType { Name = Unique("Travel") };
+                db.ReimbursementTypes.AddObject(travelType);
+                db.SaveChanges();
+                for (var i = 0; i < 2; i++)
+                {
+                    var employee = new Employee { FirstName = "Anong", LastName = Unique("Chaiyo") };
+                    var contract = new EmployeeContract { StartDate = new DateTime(year, 1, 1) };
+                    employee.EmployeeContracts.Add(contract);
+                    db.Employees.AddObject(employee);
+                    db.SaveChanges();
+                    var timesheet = new Timesheet
+                    {
+                        EmployeeId = employee.EmployeeId, EmployeeContractId = contract.EmployeeContractId, ContractTypeId = 1, ClientId = client.ClientId,
+                        TimesheetDate = new DateTime(year, 2, 25), PayDate = new DateTime(year, 2, 25), EmployeeName = "Anong " + employee.LastName
+                    };
+                    db.Timesheets.AddObject(timesheet);
+                    db.SaveChanges();
+                    db.ReImbursements.AddObject(new ReImbursement
+                    {
+                        TimesheetId = timesheet.TimesheetId, EmployeeId = employee.EmployeeId, ReimbursementTypeId = travelType.ReimbursementTypeId, ReImbAmount = amounts[i]
+                    });
+                    db.SaveChanges();
+                    employeeIds[i] = employee.EmployeeId;
+                    timesheetIds[i] = timesheet.TimesheetId;
+                }
+            }
+
+            Run(() => new frmReimbursementInvoice(), form =>
+            {
+                // A later period: its end first, as the screen keeps From no later than To.
+                Enter(Get<DateEdit>(form, "dtPayDateTo"), new DateTime(year, 3, 31));
+                Enter(Get<DateEdit>(form, "dtPayDateFrom"), new DateTime(year, 1, 1));
+                Get<SimpleButton>(form, "btnLoad").PerformClick();
+                Get<SimpleButton>(form, "btnGenerate").PerformClick();
+                Assert.Contains("Information: Invoice has been generated successfully", Boxes);
+            });
+
+            using (var db = PayrollEntities.CreateEntities())
+            {
+                var lines = db.InvoiceDetails.Where(_ => employeeIds.Contains(_.EmployeeId.Value)).ToList();
+                Assert.Equal(amounts.OrderBy(_ => _), lines.Select(_ => _.Subtotal.Value).OrderBy(_ => _));
+                var invoiceId = Assert.Single(lines.Select(_ => _.InvoiceId).Distinct());
+                var invoice = db.Invoices.Single(_ => _.InvoiceId == invoiceId);
+                Assert.Equal("Reimbursement", invoice.InvoiceType);
+                Assert.Equal(2200m, invoice.SubtotalAmount);
+                Assert.Equal(new DateTime(year, 1, 1), invoice.PayDateFrom);
+                Assert.True(db.Timesheets.Where(_ => timesheetIds.Contains(_.TimesheetId)).All(_ => _.IsReimbursementInvoiced == true));
+            }
+        }
+    }
+}
