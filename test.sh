@@ -20,7 +20,8 @@ bash scripts/services.sh start || { echo "0 passed, 1 failed"; exit 1; }
 trap 'bash scripts/services.sh stop >/dev/null 2>&1' EXIT
 
 runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
-# Each area of tests/ (one folder, one namespace) runs in its own process, so that one area's windows,
+# Each area of tests/ (one folder, one namespace) runs in its own process, its tests one at a time (WinForms
+# under Mono is not safe on several threads at once), so that one area's windows,
 # message-box answers and detours never meet another's.
 passed=0; failed=0; skipped=0; status=0
 out=$(mktemp -d)
@@ -29,7 +30,7 @@ for dir in tests/*/; do
   case "$area" in bin|obj) continue ;; esac
   ls "$dir"*.cs >/dev/null 2>&1 || continue
   grep -q "<Compile Remove=\"$area/\*\*\"" tests/Tests.csproj && { echo "$area: not built yet"; continue; }
-  xvfb-run -a mono "$runner" tests/bin/Debug/Payroll.Tests.dll -noshadow -namespace "Payroll.Tests.$area" \
+  xvfb-run -a mono "$runner" tests/bin/Debug/Payroll.Tests.dll -noshadow -parallel none -namespace "Payroll.Tests.$area" \
     -xml "$out/$area.xml" 2>&1 | tee "$out/$area.log" || status=1
   attr() { grep -o "$1=\"[0-9]*\"" "$out/$area.xml" 2>/dev/null | head -1 | grep -o '[0-9]*' || echo 0; }
   t=$(attr total); f=$(( $(attr failed) + $(attr errors) )); k=$(attr skipped)

@@ -49,6 +49,7 @@ case "${1:-start}" in
   stop)
     stop_one queue
     stop_one blob
+    rm -rf "$dir/data"   # throwaway, like the database: the next start begins empty
     ;;
   *) echo "usage: $0 start|stop" >&2; exit 2 ;;
 esac

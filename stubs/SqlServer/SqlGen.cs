@@ -259,7 +259,8 @@ namespace SqlServer.Entity
         Source JoinInput(Rel r, bool full)
         {
             // tables join directly; filtered tables join directly with their WHERE moved out; rest derived
-            if (full && !r.IsTable) { string d = NewAlias(); return new Source { From = "(" + Sql(r) + ") AS " + d, Exprs = r.Cols.Select(c => new KeyValuePair<string[], string>(c.Path, d + "." + Q(c.Name))).ToList() }; }
+            // (a SELECT without FROM, e.g. the one-row table of a constant collection, is always derived)
+            if (!r.IsTable && (full || r.From == null)) { string d = NewAlias(); return new Source { From = "(" + Sql(r) + ") AS " + d, Exprs = r.Cols.Select(c => new KeyValuePair<string[], string>(c.Path, d + "." + Q(c.Name))).ToList() }; }
             return AsSource(r, false);
         }
 

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using Payroll_System.Models;
 using Payroll_System.Utilities;
@@ -136,6 +137,79 @@ namespace Payroll.Tests.Data
                 Assert.True(employee.IsEPortal);
                 Assert.False(db.EmployeeContracts.Any(c => c.EmployeeContractId == contractId));
                 Assert.Empty(employee.EmployeeContracts);
+            }
+        }
+
+        [Fact]
+        public void AJoinWithTheListOfOneTickedEmployeeFindsItsUninvoicedTimesheets()
+        {
+            int employeeId, openId;
+            using (var db = PayrollEntities.CreateEntities())
+            {
+                var employee = AddEmployeeWithContract(db, Unique("Kaewmanee"), null);
+                var other = AddEmployeeWithContract(db, Unique("Kaewmanee"), null);
+                Func<Employee, DateTime, bool?, Timesheet> timesheet = (e, date, invoiced) =>
+                {
+                    var t = new Timesheet { EmployeeId = e.EmployeeId, EmployeeContractId = e.EmployeeContracts.Single().EmployeeContractId, ContractTypeId = 1, TimesheetDate = date, Year = date.Year, IsReimbursementInvoiced = invoiced };
+                    db.Timesheets.AddObject(t);
+                    return t;
+                };
+                var open = timesheet(employee, new DateTime(2031, 4, 30), null);
+                timesheet(employee, new DateTime(2031, 4, 15), true);    // already invoiced
+                timesheet(employee, new DateTime(2031, 5, 31), false);   // after the period
+                timesheet(other, new DateTime(2031, 4, 30), null);       // not ticked
+                db.SaveChanges();
+                employeeId = employee.EmployeeId;
+                openId = open.TimesheetId;
+            }
+
+            // frmReimbursementInvoice's query with one ticked employee
+            var empIds = new List<int> { employeeId };
+            DateTime payDateFrom = new DateTime(2031, 4, 1), payDateTo = new DateTime(2031, 4, 30);
+            using (var db = PayrollEntities.CreateEntities())
+            {
+                var timesheets = (from ts in db.Timesheets
+                                  join id in empIds on ts.EmployeeId equals id
+                                  where ts.TimesheetDate >= payDateFrom && ts.TimesheetDate <= payDateTo
+                                        && (ts.IsReimbursementInvoiced == null || ts.IsReimbursementInvoiced == false)
+                                  select ts).ToList();
+                Assert.Equal(openId, Assert.Single(timesheets).TimesheetId);
+            }
+        }
+
+        [Fact]
+        public void LeaveDetailsReachTheirEmployeeThroughTheContractNavigation()
+        {
+            string running = Unique("Chaiyaporn"), ended = Unique("Chaiyaporn");
+            int leaveTypeId;
+            using (var db = PayrollEntities.CreateEntities())
+            {
+                var leaveType = new LeaveType { Name = Unique("Annual") };
+                db.LeaveTypes.AddObject(leaveType);
+                db.SaveChanges();
+                leaveTypeId = leaveType.LeaveTypeId;
+                foreach (var lastName in new[] { running, ended })
+                {
+                    var contract = AddEmployeeWithContract(db, lastName, null).EmployeeContracts.Single();
+                    if (lastName == ended) contract.EndDate = new DateTime(2031, 6, 30);
+                    contract.EmployeeContractLeaveDetails.Add(new EmployeeContractLeaveDetail { LeaveTypeId = leaveTypeId, Value = 10m, RemainingDays = 4m });
+                }
+                db.SaveChanges();
+            }
+
+            // the leave balances of the type on contracts still running at the reset date
+            var resetDate = new DateTime(2031, 12, 31);
+            using (var db = PayrollEntities.CreateEntities())
+            {
+                var details = db.EmployeeContractLeaveDetails
+                    .Where(_ => _.LeaveTypeId == leaveTypeId && (_.EmployeeContract.EndDate == null || _.EmployeeContract.EndDate >= resetDate));
+                var rows = (from detail in details
+                            join employee in db.Employees on detail.EmployeeContract.EmployeeId equals employee.EmployeeId
+                            orderby employee.EmployeeCode
+                            select new { employee.LastName, detail.RemainingDays }).ToList();
+                var row = Assert.Single(rows);
+                Assert.Equal(running, row.LastName);
+                Assert.Equal(4m, row.RemainingDays);
             }
         }
     }

@@ -13,11 +13,22 @@ namespace Payroll_System.Entities
         /// </summary>
         public enum GetEmployeeFrom
         {
+            None = 0,
             [StringValue("ElnoZoID")]
             ElnoZoID = 1,
             [StringValue("EmployeeID")]
             EmployeeID = 2
         }
+
+        /// <summary>
+        /// The data types by name, as the string constants below spell them.
+        /// </summary>
+        public enum DataTypeName { Ignore, String, Date, Int, Email, Phone, Decimal, Boolean, Lookup, Double }
+
+        /// <summary>
+        /// Field names that identify an employee in an upload.
+        /// </summary>
+        public enum FieldNameTable { EmployeeCode, CustomField1, ElnoZoID, EmployeeID, EmployeeTypeID }
 
         public const string Empty = "";
         public const string Ignore = "Ignore";

@@ -12,7 +12,7 @@ namespace Payroll_System.Entities
         public int OtherDeductionId { get; set; }
         public int? OtherDeductionTypeId { get; set; }
         public OtherDeductionType OtherDeductionType { get; set; }
-        public OtherDeduction OtherDeduction { get; set; }
+        public string OtherDeduction { get; set; }
         public decimal? Amount { get; set; }
         public decimal? AmountBeforeEditing { get; set; }
         public bool? IsTaxable { get; set; }

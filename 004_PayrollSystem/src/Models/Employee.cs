@@ -35,6 +35,11 @@ namespace Payroll_System.Models
         public int RowNo { get; set; }
 
         /// <summary>
+        /// Employee code of the supervisor named in an upload row; not mapped to the store.
+        /// </summary>
+        public string ReportingToLevel1Code { get; set; }
+
+        /// <summary>
         /// Contract type and id of the employee's current contract while a timesheet is generated for it;
         /// not mapped to the store.
         /// </summary>

@@ -106,6 +106,23 @@ namespace Payroll_System.Payslips
                         NetIncome = _.GrandTotal.GetValueOrDefault()
                     };
                 }).ToList();
+            FormatColumns();
+        }
+
+        /// <summary>Amounts with two decimals, dates as dd/MM/yyyy, the ids hidden.</summary>
+        private void FormatColumns()
+        {
+            if (this.gvPayslips.Columns.Count == 0) this.gvPayslips.PopulateColumns();
+            foreach (GridColumn column in this.gvPayslips.Columns)
+            {
+                var property = this.bindingSource.GetItemProperties(null).Find(column.FieldName, false);
+                if (property == null) continue;
+                var type = Nullable.GetUnderlyingType(property.PropertyType) ?? property.PropertyType;
+                if (type == typeof(decimal)) FormatNumber(column);
+                else if (type == typeof(DateTime)) FormatDate(column);
+            }
+            foreach (var name in new[] { "TimesheetId" })
+                if (this.gvPayslips.Columns[name] != null) this.gvPayslips.Columns[name].Visible = false;
         }
 
         private void buttonsPanel_ButtonClick(object sender, ButtonEventArgs e)
@@ -123,7 +140,10 @@ namespace Payroll_System.Payslips
             }
         }
 
-        /// <summary>Shows the ticked payslips in the print preview, from which the user prints them.</summary>
+        /// <summary>
+        /// Shows the ticked payslips page by page in a preview window, whose Print button sends them
+        /// to the printer.
+        /// </summary>
         private void PrintPayslips()
         {
             this._printing = this.bindingSource.List.Cast<PayslipRow>().Where(_ => _.Selected).ToList();
@@ -133,10 +153,53 @@ namespace Payroll_System.Payslips
                 return;
             }
             this.printDocument.DocumentName = Text + " " + StaticUtil.ToInt(this.speYear.EditValue) + "-" + StaticUtil.ToInt(this.lueMonth.EditValue).ToString("00");
-            using (var preview = new PrintPreviewDialog { Document = this.printDocument, Width = 900, Height = 700 })
+            var pages = RenderPages();
+            using (var preview = new Form { Text = Config.IsEnglish ? "Print Preview" : "ตัวอย่างก่อนพิมพ์", Width = 900, Height = 700, StartPosition = FormStartPosition.CenterParent })
             {
+                var panel = new FlowLayoutPanel { Dock = DockStyle.Fill, AutoScroll = true, FlowDirection = FlowDirection.TopDown, WrapContents = false };
+                foreach (var page in pages)
+                    panel.Controls.Add(new PictureBox { Image = page, Size = page.Size, BorderStyle = BorderStyle.FixedSingle });
+                var print = new Button { Text = Config.IsEnglish ? "Print" : "พิมพ์", Dock = DockStyle.Top, Height = 32 };
+                print.Click += (s, e) =>
+                {
+                    try
+                    {
+                        this.printDocument.Print();
+                    }
+                    catch (Exception ex)
+                    {
+                        ShowError(ex, true);
+                    }
+                };
+                preview.Controls.Add(panel);
+                preview.Controls.Add(print);
                 preview.ShowDialog(this);
+                pages.ForEach(_ => _.Dispose());
             }
+        }
+
+        /// <summary>The ticked payslips drawn page by page (A4 at 100 dpi), as the printer gets them.</summary>
+        private List<Bitmap> RenderPages()
+        {
+            var pages = new List<Bitmap>();
+            var pageBounds = new Rectangle(0, 0, 827, 1169);
+            var marginBounds = new Rectangle(50, 50, 727, 1069);
+            this._printed = 0;
+            var more = true;
+            while (more)
+            {
+                var page = new Bitmap(pageBounds.Width, pageBounds.Height);
+                using (var graphics = Graphics.FromImage(page))
+                {
+                    graphics.Clear(Color.White);
+                    var args = new PrintPageEventArgs(graphics, marginBounds, pageBounds, null);
+                    printDocument_PrintPage(this, args);
+                    more = args.HasMorePages;
+                }
+                pages.Add(page);
+            }
+            this._printed = 0;
+            return pages;
         }
 
         /// <summary>Draws the next payslips, as many as a page holds, each in its share of the page.</summary>

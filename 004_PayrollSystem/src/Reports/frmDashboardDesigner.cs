@@ -1,12 +1,17 @@
-using System;
-using System.Windows.Forms;
+using Payroll_System.Utilities;
 
 namespace Payroll_System.Reports
 {
-    public class frmDashboardDesigner : frmBusyIndicator
+    /// <summary>
+    /// Dashboard designer: the report designer over the dashboard layouts (the .xml files of the
+    /// Dashboards folder, as on the ePortal site).
+    /// </summary>
+    public class frmDashboardDesigner : frmReportDesigner
     {
-        public frmDashboardDesigner()
-        {
-        }
+        protected override string Title => Config.IsEnglish ? "Dashboard Designer" : "ออกแบบแดชบอร์ด";
+
+        protected override string FolderName => "Dashboards";
+
+        protected override string Extension => ".xml";
     }
 }

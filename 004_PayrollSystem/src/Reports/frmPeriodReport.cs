@@ -31,11 +31,13 @@ namespace Payroll_System.Reports
             this.lueMonth.Properties.DataSource = Enumerable.Range(1, 12)
                 .Select(_ => new HrmsObjectView { Id = _, ValueString = Config.IsEnglish ? MonthEnglish[_ - 1] : MonthThai[_ - 1] }).ToList();
             this.lueMonth.EditValue = DateTime.Today.Month;
+            this.Text = this.ReportTitle;
             this.Load += (s, e) =>
             {
-                this.Text = this.ReportTitle;
                 this.lblMonth.Text = this.MonthCaption;
                 this.lblMonth.Visible = this.lueMonth.Visible = this.MonthCaption != null;
+                // The current period's figures show at once; Load reads them again for another period.
+                LoadReport();
             };
         }
 

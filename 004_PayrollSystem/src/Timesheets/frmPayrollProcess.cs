@@ -97,6 +97,7 @@ namespace Payroll_System.Timesheets
                 })
                 .OrderBy(_ => _.ClientName)
                 .ToList();
+            FormatColumns();
         }
 
         /// <summary>The pay run of a client's timesheets: the one most of them belong to, if any.</summary>
@@ -105,6 +106,22 @@ namespace Payroll_System.Timesheets
             var payrollId = timesheets.Where(_ => _.PayrollId.HasValue).GroupBy(_ => _.PayrollId.Value)
                 .OrderByDescending(_ => _.Count()).Select(_ => (int?)_.Key).FirstOrDefault();
             return payrollId == null ? null : payrolls.FirstOrDefault(_ => _.PayrollId == payrollId);
+        }
+
+        /// <summary>Amounts with two decimals, dates as dd/MM/yyyy, the ids hidden.</summary>
+        private void FormatColumns()
+        {
+            if (this.gvPayrolls.Columns.Count == 0) this.gvPayrolls.PopulateColumns();
+            foreach (GridColumn column in this.gvPayrolls.Columns)
+            {
+                var property = this.bindingSource.GetItemProperties(null).Find(column.FieldName, false);
+                if (property == null) continue;
+                var type = Nullable.GetUnderlyingType(property.PropertyType) ?? property.PropertyType;
+                if (type == typeof(decimal)) FormatNumber(column);
+                else if (type == typeof(DateTime)) FormatDate(column);
+            }
+            foreach (var name in new[] { "ClientId", "PayrollId" })
+                if (this.gvPayrolls.Columns[name] != null) this.gvPayrolls.Columns[name].Visible = false;
         }
 
         private void buttonsPanel_ButtonClick(object sender, ButtonEventArgs e)
@@ -118,11 +135,11 @@ namespace Payroll_System.Timesheets
                     break;
                 case "LOCK":
                     this.ClearFocus(this.gvPayrolls);
-                    ChangeStatus(PayrollBlockStatus.Approved, PayrollBlockStatus.Locked);
+                    LockPayroll();
                     break;
                 case "UNLOCK":
                     this.ClearFocus(this.gvPayrolls);
-                    ChangeStatus(PayrollBlockStatus.Locked, PayrollBlockStatus.Draft);
+                    UnlockPayroll();
                     break;
                 case "CLOSE":
                     this.Close();
@@ -232,6 +249,12 @@ namespace Payroll_System.Timesheets
                 LoadData();
             }
         }
+
+        /// <summary>Locks approved runs: their timesheets become paid, so they can't be changed.</summary>
+        private void LockPayroll() => ChangeStatus(PayrollBlockStatus.Approved, PayrollBlockStatus.Locked);
+
+        /// <summary>Unlocks locked runs back to draft: their timesheets become unpaid again.</summary>
+        private void UnlockPayroll() => ChangeStatus(PayrollBlockStatus.Locked, PayrollBlockStatus.Draft);
 
         /// <summary>
         /// Moves the chosen runs from one status to the next: locking marks their timesheets paid,

@@ -134,6 +134,7 @@ namespace DevExpress.XtraEditors
         /// <summary>Stores a new value: EditValueChanging may cancel or change it; then the display is updated and EditValueChanged raised.</summary>
         protected internal bool SetEditValue(object value, bool updateDisplay)
         {
+            if (postingEditValue) return false;   // the binding hands back the value being posted
             value = NormalizeEditValue(value);
             if (SameValue(value, editValue)) { if (updateDisplay) UpdateDisplay(); return false; }
             var e = new ChangingEventArgs(editValue, value);
@@ -143,7 +144,28 @@ namespace DevExpress.XtraEditors
             IsModified = true;
             if (updateDisplay || !SameValue(e.NewValue, value)) UpdateDisplay();
             OnEditValueChanged();
+            if (!updateDisplay) PostEditValue();   // entered in the editor (typed, picked, clicked)
             return true;
+        }
+
+        bool postingEditValue;
+        /// <summary>Writes a value the user entered to the data bindings that update their source on validation. On .NET
+        /// such a binding takes the value when the editor validates or when its binding source ends the edit (EndEdit);
+        /// Mono's Form.Validate and CurrencyManager.EndCurrentEdit do neither, so the editor hands the value on as it is entered.</summary>
+        void PostEditValue()
+        {
+            if (DataBindings.Count == 0) return;
+            postingEditValue = true;
+            try
+            {
+                foreach (Binding binding in DataBindings)
+                {
+                    if (binding.DataSourceUpdateMode != DataSourceUpdateMode.OnValidation) continue;
+                    try { binding.WriteValue(); }
+                    catch (Exception) { }   // a value the source can't take yet (half-typed): validating the editor reports it
+                }
+            }
+            finally { postingEditValue = false; }
         }
         static bool SameValue(object a, object b) => Equals(a, b) && (a == null || b == null || a.GetType() == b.GetType());
         protected virtual object NormalizeEditValue(object value) => value;

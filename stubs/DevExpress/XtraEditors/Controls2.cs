@@ -101,9 +101,12 @@ namespace DevExpress.XtraEditors
     public class LabelControlImageOptions : ImageOptions { public ImageAlignToText Alignment { get; set; } }
 
     /// <summary>A panel with a border.</summary>
-    public class PanelControl : Panel
+    public class PanelControl : Panel, ISupportInitialize
     {
         public PanelControl() { LookAndFeel = new UserLookAndFeel(this); }
+        // Designers bracket their settings with BeginInit/EndInit; nothing is deferred here.
+        public void BeginInit() { }
+        public void EndInit() { }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public UserLookAndFeel LookAndFeel { get; }
         public new DevExpress.XtraEditors.Controls.BorderStyles BorderStyle

@@ -596,8 +596,25 @@ namespace DevExpress.XtraGrid.Views.Base
                 return false;
             }
             FocusedRowModified = false;
+            CommitNewRow(row);
             RowUpdated?.Invoke(this, new RowObjectEventArgs(h, row));
             return true;
+        }
+
+        /// <summary>Commits a row added by AddNewRow to its list (ICancelAddNew.EndNew), as a valid row leaves the new-row state.</summary>
+        void CommitNewRow(object row)
+        {
+            if (GridControl?.DataSource is BindingSource bs)
+            {
+                var index = bs.IndexOf(row);
+                if (index >= 0) ((ICancelAddNew)bs).EndNew(index);
+                if (bs.List is ICancelAddNew inner && (index = bs.List.IndexOf(row)) >= 0) inner.EndNew(index);
+            }
+            else if (Rows is ICancelAddNew list)
+            {
+                var index = Rows.IndexOf(row);
+                if (index >= 0) list.EndNew(index);
+            }
         }
 
         public override bool PostEditor()

@@ -5,7 +5,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
 using Xunit;
 
-namespace Payroll.Tests.DevExpress
+namespace Payroll.Tests.Controls
 {
     public class EditorTests
     {

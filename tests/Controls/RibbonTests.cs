@@ -4,7 +4,7 @@ using DevExpress.XtraBars;
 using DevExpress.XtraBars.Ribbon;
 using Xunit;
 
-namespace Payroll.Tests.DevExpress
+namespace Payroll.Tests.Controls
 {
     public class RibbonTests
     {

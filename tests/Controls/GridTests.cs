@@ -4,7 +4,7 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using Xunit;
 
-namespace Payroll.Tests.DevExpress
+namespace Payroll.Tests.Controls
 {
     public class GridTests
     {

@@ -1,0 +1,67 @@
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
+using Payroll_System.Entities;
+using Payroll_System.Models;
+using Payroll_System.Reports;
+using Xunit;
+using static Payroll.Tests.Requests.RequestsUi;
+
+namespace Payroll.Tests.Requests
+{
+    /// <summary>"Tax Calculation": the yearly tax worksheet of one employee's timesheet.</summary>
+    [Collection("Requests UI")]
+    public class TaxCalculationReportTests
+    {
+        private static decimal Value(IList<TaxCalculationReportDTO> rows, string item)
+        {
+            var row = rows.First(_ => _.Item != null && _.Item.Trim().StartsWith(item));
+            return decimal.Parse(row.Value, NumberStyles.Any, CultureInfo.CurrentCulture);
+        }
+
+        [Fact]
+        public void The_worksheet_of_a_timesheet_with_a_known_salary_shows_the_tax_the_brackets_give()
+        {
+            int employeeId, timesheetId;
+            using (var db = PayrollEntities.CreateEntities())
+            {
+                var employee = new Employee { FirstName = "Narong", LastName = Unique("Sombat") };
+                var contract = new EmployeeContract { StartDate = new DateTime(2032, 1, 1), PayRateOnshore = 400000m, RateFrequencyId = 2, ContractTypeId = 1 };
+                employee.EmployeeContracts.Add(contract);
+                db.Employees.AddObject(employee);
+                db.SaveChanges();
+                var timesheet = new Timesheet
+                {
+                    EmployeeId = employee.EmployeeId, EmployeeContractId = contract.EmployeeContractId, ContractTypeId = 1,
+                    TimesheetDate = new DateTime(2033, 12, 31), PayRateOnshore = 400000m, DaysWorked = 31, AbsentDays = 0
+                };
+                db.Timesheets.AddObject(timesheet);
+                db.SaveChanges();
+                db.OtherDeductions.AddObject(new OtherDeduction { TimesheetId = timesheet.TimesheetId, Amount = 0m });
+                db.SaveChanges();
+                employeeId = employee.EmployeeId;
+                timesheetId = timesheet.TimesheetId;
+            }
+
+            IList<TaxCalculationReportDTO> rows = null;
+            var boxes = Run(() => new frmTaxCalculationReport(), form =>
+            {
+                Get<SearchLookUpEdit>(form, "cboEmployees").EditValue = employeeId;
+                var timesheets = Get<BindingSource>(form, "timesheetInfoBindingSource").List.Cast<TimesheetDTO>();
+                Get<LookUpEdit>(form, "cboTimesheets").EditValue = timesheets.Single(_ => _.TimesheetId == timesheetId);
+                rows = Get<GridControl>(form, "gcTaxCalculationResult").DataSource as IList<TaxCalculationReportDTO>;
+            });
+
+            Assert.Empty(boxes.Where(_ => _.StartsWith("Error")));
+            Assert.NotNull(rows);
+            Assert.Equal(400000m, Value(rows, "Total Assessable Income"));
+            // No deductions on the contract: the whole income is taxed, 7,500 in the 5% band and 10,000 in the 10% band.
+            Assert.Equal(400000m, Value(rows, "Net Assessable Income"));
+            Assert.Equal(17500m, Value(rows, "Personal Income Tax"));
+        }
+    }
+}

@@ -1,0 +1,74 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using Payroll_System.Entities;
+using Payroll_System.Models;
+using Payroll_System.TimeAttendance;
+using Xunit;
+
+namespace Payroll.Tests.Timesheets
+{
+    /// <summary>
+    /// The roster cell editor (frmEditRoster): typing an employee-day's sign-in and sign-out
+    /// recomputes its hours, and Update stores the day.
+    /// </summary>
+    [Collection("WinForms")]
+    public class EditRosterTests
+    {
+        [Fact]
+        public void Signing_in_and_out_recomputes_the_day_and_update_stores_it()
+        {
+            Ui.LogIn();
+            var day = new DateTime(2030, 3, 4);
+            int employeeId, scheduleId, assignedId;
+            using (var db = PayrollEntities.CreateEntities())
+            {
+                var tag = Guid.NewGuid().ToString("N").Substring(0, 8);
+                var employee = new Employee { FirstName = "Mali", LastName = "Roster " + tag };
+                employee.EmployeeContracts.Add(new EmployeeContract { StartDate = new DateTime(2030, 1, 1), ContractTypeId = 1, RateFrequencyId = 2, WorkHoursPerDay = 8 });
+                // An 08:00-17:00 shift with a 12:00-13:00 break.
+                var schedule = new ShiftSchedule { Name = "Roster " + tag, StartDate = new DateTime(2030, 1, 1), IsActive = true, StartShiftBreak = new TimeSpan(12, 0, 0), EndShiftBreak = new TimeSpan(13, 0, 0) };
+                var assigned = new ShiftScheduleAssigned { Employee = employee, ShiftSchedule = schedule, Date1Start = day.AddHours(8), Date1End = day.AddHours(17) };
+                db.Employees.AddObject(employee);
+                db.ShiftScheduleAssigneds.AddObject(assigned);
+                db.SaveChanges();
+                employeeId = employee.EmployeeId;
+                scheduleId = schedule.ShiftScheduleId;
+                assignedId = assigned.ShiftScheduleAssignedsId;
+            }
+
+            var context = PayrollEntities.CreateEntities();
+            var cell = new TimeAttendant
+            {
+                EmployeeId = employeeId, DateOfWork = day, Year = day.Year, Month = day.Month, Day = day.Day,
+                StartShift = day.AddHours(8), EndShift = day.AddHours(17), ScheduledHours = 8,
+                ShiftScheduleId = scheduleId, ShiftScheduleAssignedId = assignedId
+            };
+            var shift = new ShiftScheduleDTO { ShiftScheduleId = scheduleId, StartShiftBreak = new TimeSpan(12, 0, 0), EndShiftBreak = new TimeSpan(13, 0, 0) };
+            using (var form = new frmEditRoster(context, cell, shift, false, true))
+            {
+                var messages = Ui.Run(() =>
+                {
+                    form.Show();
+                    Application.DoEvents();
+                    Ui.Field<DevExpress.XtraEditors.BaseEdit>(form, "txtSignInSplit1").EditValue = day.AddHours(8);
+                    Ui.Field<DevExpress.XtraEditors.BaseEdit>(form, "txtSignOutSplit1").EditValue = day.AddHours(18);
+                    Ui.Invoke(form, "btnUpdateCell_Click");
+                });
+                Assert.Empty(messages);
+                Assert.Equal(DialogResult.OK, form.DialogResult);
+            }
+
+            using (var db = PayrollEntities.CreateEntities())
+            {
+                var saved = db.TimeAttendants.Single(_ => _.EmployeeId == employeeId);
+                Assert.Equal(day.AddHours(8), saved.SignInTime);
+                Assert.Equal(day.AddHours(18), saved.SignOutTime);
+                // 10 h signed on an 08:00-17:00 shift: 8 regular (the shift less its 1 h break), the other 2 extra.
+                Assert.Equal(8m, saved.RegularHours);
+                Assert.Equal(2m, saved.ExtraHours);
+                Assert.Equal(10m, saved.TotalWorkHours);
+            }
+        }
+    }
+}
