@@ -27,7 +27,9 @@ start_one() { # name port
 stop_one() { # name
   local pidfile="$dir/$1.pid"
   if [ -f "$pidfile" ]; then
-    kill "$(cat "$pidfile")" 2>/dev/null || true
+    local pid; pid=$(cat "$pidfile")
+    kill "$pid" 2>/dev/null || true
+    for _ in $(seq 1 20); do kill -0 "$pid" 2>/dev/null || break; sleep 0.25; done
     rm -f "$pidfile"
   fi
 }
@@ -38,6 +40,8 @@ case "${1:-start}" in
       apt-get update -qq
       DEBIAN_FRONTEND=noninteractive apt-get install -y -qq nodejs npm >/dev/null
     fi
+    # Throwaway, like the database: a start with no emulator running begins with empty storage.
+    [ -f "$dir/queue.pid" ] && kill -0 "$(cat "$dir/queue.pid")" 2>/dev/null || rm -rf "$dir/data"
     mkdir -p "$dir/data"
     if ! cmp -s stubs/Azurite/package-lock.json "$dir/package-lock.json" || [ ! -d "$dir/node_modules/azurite" ]; then
       cp stubs/Azurite/package.json stubs/Azurite/package-lock.json "$dir/"
@@ -49,7 +53,7 @@ case "${1:-start}" in
   stop)
     stop_one queue
     stop_one blob
-    rm -rf "$dir/data"   # throwaway, like the database: the next start begins empty
+    rm -rf "$dir/data"
     ;;
   *) echo "usage: $0 start|stop" >&2; exit 2 ;;
 esac

@@ -154,6 +154,8 @@ namespace Payroll.Tests.Admin
                 var prefix = new HarmonyMethod(typeof(AdminUi).GetMethod(nameof(ShowPrefix), BindingFlags.Static | BindingFlags.NonPublic));
                 foreach (var method in typeof(MessageBox).GetMethods(BindingFlags.Static | BindingFlags.Public).Where(_ => _.Name == "Show"))
                     harmony.Patch(method, prefix: prefix);
+                harmony.Patch(typeof(CommonDialog).GetMethod("ShowDialog", new[] { typeof(IWin32Window) }),
+                    prefix: new HarmonyMethod(typeof(AdminUi).GetMethod(nameof(FileDialogPrefix), BindingFlags.Static | BindingFlags.NonPublic)));
                 harmony.Patch(typeof(Application).GetMethod(nameof(Application.Restart)),
                     prefix: new HarmonyMethod(typeof(AdminUi).GetMethod(nameof(RestartPrefix), BindingFlags.Static | BindingFlags.NonPublic)));
                 _patched = true;
@@ -168,6 +170,35 @@ namespace Payroll.Tests.Admin
         {
             if (_boxes == null) return true;
             _restarted = true;
+            return false;
+        }
+
+        [ThreadStatic] private static string _fileToOpen;
+
+        /// <summary>The next file dialog on this thread is answered OK with this file.</summary>
+        public static void ChooseFile(string path) => _fileToOpen = path;
+
+        /// <summary>Opens the blob containers and queues as the login does (once).</summary>
+        public static void OpenStorage()
+        {
+            if (StaticUtil.UploadRequestQueue == null)
+                foreach (var step in new[] { "SetConnectionStrings", "SetStorage" })
+                    typeof(Payroll_System.frmLogin).GetMethod(step, BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, null);
+        }
+
+        /// <summary>Pumps the screen's messages until the condition holds (an async handler finishing).</summary>
+        public static void WaitFor(Func<bool> condition)
+        {
+            var until = DateTime.Now.AddSeconds(60);
+            while (!condition() && DateTime.Now < until) { Application.DoEvents(); Thread.Sleep(20); }
+        }
+
+        private static bool FileDialogPrefix(CommonDialog __instance, ref DialogResult __result)
+        {
+            if (_fileToOpen == null || !(__instance is FileDialog dialog)) return true;
+            dialog.FileName = _fileToOpen;
+            _fileToOpen = null;
+            __result = DialogResult.OK;
             return false;
         }
 

@@ -81,16 +81,21 @@ namespace DevExpress.XtraBars.Docking2010.Views
         public BaseDocument ActiveDocument { get; protected set; }
         public DocumentProperties DocumentProperties { get; } = new DocumentProperties();
 
+        Form attachedTo;
+
         internal void Attach(DocumentManager manager)
         {
+            if (Manager == manager && attachedTo != null && attachedTo == manager?.MdiParent) return;
             Detach();
             Manager = manager;
-            if (manager?.MdiParent != null) OnAttached(manager.MdiParent);
+            attachedTo = manager?.MdiParent;
+            if (attachedTo != null) OnAttached(attachedTo);
         }
 
         internal void Detach()
         {
-            if (Manager?.MdiParent != null) OnDetached(Manager.MdiParent);
+            if (attachedTo != null) OnDetached(attachedTo);
+            attachedTo = null;
             Manager = null;
         }
 
@@ -109,8 +114,8 @@ namespace DevExpress.XtraBars.Docking2010.Views.Tabbed
         public object Element { get; set; }
     }
 
-    /// <summary>Shows each MDI child as a tab on a strip above the MDI area; picking a tab activates its form,
-    /// activating a form picks its tab, closing a form removes its tab.</summary>
+    /// <summary>Shows each MDI child as a tab on a strip above the MDI area, the form filling the area; picking a tab
+    /// activates its form, activating a form picks its tab, closing a form removes its tab.</summary>
     public class TabbedView : DevExpress.XtraBars.Docking2010.Views.BaseView
     {
         TabControl strip;
@@ -132,6 +137,8 @@ namespace DevExpress.XtraBars.Docking2010.Views.Tabbed
                 if (strip.SelectedTab?.Tag is Form child && !child.IsDisposed) child.Activate();
             };
             parent.Controls.Add(strip);
+            // First in the child order, the strip docks last: right above the MDI area, under ribbons and bars.
+            strip.BringToFront();
             parent.MdiChildActivate += OnMdiChildActivate;
             foreach (var child in parent.MdiChildren) AddDocument(child);
         }
@@ -148,7 +155,6 @@ namespace DevExpress.XtraBars.Docking2010.Views.Tabbed
             var child = parent?.ActiveMdiChild;
             if (child == null) return;
             var doc = Documents.FirstOrDefault(d => d.Control == child) ?? AddDocument(child);
-            if (child.WindowState != FormWindowState.Maximized) child.WindowState = FormWindowState.Maximized;
             ActiveDocument = doc;
             syncing = true;
             foreach (TabPage tp in strip.TabPages) if (tp.Tag == child) strip.SelectedTab = tp;
@@ -159,6 +165,9 @@ namespace DevExpress.XtraBars.Docking2010.Views.Tabbed
         {
             var doc = new DevExpress.XtraBars.Docking2010.Views.BaseDocument(child);
             Documents.Add(doc);
+            // A tabbed document fills the MDI area without a frame of its own.
+            child.FormBorderStyle = FormBorderStyle.None;
+            child.Dock = DockStyle.Fill;
             var tab = new TabPage(child.Text) { Tag = child };
             syncing = true;
             strip.TabPages.Add(tab);

@@ -323,6 +323,11 @@ namespace DevExpress.XtraGrid.Views.Base
             SetFocusedRowHandleCore(newHandle, prevHandle != newHandle || (prevRow == null && newHandle >= 0));
         }
 
+        /// <summary>The row AddNewRow added, until UpdateCurrentRow commits it: GridControl.NewItemRowHandle addresses it.</summary>
+        object newItemRow;
+
+        int ToRowHandle(int rowHandle) => rowHandle == GridControl.NewItemRowHandle && newItemRow != null ? IndexOfRow(newItemRow) : rowHandle;
+
         int IndexOfRow(object row)
         {
             for (int h = 0; h < handles.Count; h++) if (ReferenceEquals(list[handles[h]], row)) return h;
@@ -443,13 +448,14 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public int GetDataSourceRowIndex(int rowHandle) { var _ = Rows; return IsValidRowHandle(rowHandle) ? handles[rowHandle] : -1; }
 
-        public object GetRow(int rowHandle) { var rows = Rows; return IsValidRowHandle(rowHandle) ? rows[handles[rowHandle]] : null; }
+        public object GetRow(int rowHandle) { var rows = Rows; rowHandle = ToRowHandle(rowHandle); return IsValidRowHandle(rowHandle) ? rows[handles[rowHandle]] : null; }
         public object GetFocusedRow() => GetRow(FocusedRowHandle);
 
         public object GetRowCellValue(int rowHandle, GridColumn column) => column == null ? null : GetRowCellValue(rowHandle, column.FieldName);
         public object GetRowCellValue(int rowHandle, string fieldName)
         {
             var _ = Rows;
+            rowHandle = ToRowHandle(rowHandle);
             if (!IsValidRowHandle(rowHandle)) return null;
             return GetListValue(handles[rowHandle], fieldName);
         }
@@ -486,6 +492,7 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             if (column == null) return;
             var _ = Rows;
+            rowHandle = ToRowHandle(rowHandle);
             if (!IsValidRowHandle(rowHandle)) return;
             int listIndex = handles[rowHandle];
             var row = list[listIndex];
@@ -597,6 +604,7 @@ namespace DevExpress.XtraGrid.Views.Base
             }
             FocusedRowModified = false;
             CommitNewRow(row);
+            if (ReferenceEquals(row, newItemRow)) newItemRow = null;
             RowUpdated?.Invoke(this, new RowObjectEventArgs(h, row));
             return true;
         }
@@ -689,6 +697,7 @@ namespace DevExpress.XtraGrid.Views.Base
             var h = IndexOfRow(row);
             if (h < 0) return;
             SetFocusedRowHandleCore(h, true);
+            newItemRow = row;
             InitNewRow?.Invoke(this, new DevExpress.XtraGrid.Views.Grid.InitNewRowEventArgs(h));
             FocusedRowModified = true;
         }
