@@ -186,11 +186,31 @@ namespace Payroll.Tests.Admin
                     typeof(Payroll_System.frmLogin).GetMethod(step, BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, null);
         }
 
-        /// <summary>Pumps the screen's messages until the condition holds (an async handler finishing).</summary>
+        /// <summary>
+        /// Pumps the screen's messages until the condition holds (an async handler finishing). Mono's
+        /// WinForms context posts continuations to the first UI thread of the process, a thread an earlier
+        /// test has ended, so this thread runs its own continuations here.
+        /// </summary>
         public static void WaitFor(Func<bool> condition)
         {
+            var context = SynchronizationContext.Current as PumpContext;
             var until = DateTime.Now.AddSeconds(60);
-            while (!condition() && DateTime.Now < until) { Application.DoEvents(); Thread.Sleep(20); }
+            while (!condition() && DateTime.Now < until)
+            {
+                Application.DoEvents();
+                context?.Run();
+                Thread.Sleep(20);
+            }
+        }
+
+        /// <summary>Makes the continuations of what the screen awaits next run on this thread, in WaitFor.</summary>
+        public static void KeepContinuationsHere() => SynchronizationContext.SetSynchronizationContext(new PumpContext());
+
+        private sealed class PumpContext : SynchronizationContext
+        {
+            private readonly System.Collections.Concurrent.ConcurrentQueue<Action> _posted = new System.Collections.Concurrent.ConcurrentQueue<Action>();
+            public override void Post(SendOrPostCallback d, object state) => _posted.Enqueue(() => d(state));
+            public void Run() { while (_posted.TryDequeue(out var action)) action(); }
         }
 
         private static bool FileDialogPrefix(CommonDialog __instance, ref DialogResult __result)

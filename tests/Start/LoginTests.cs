@@ -15,9 +15,25 @@ namespace Payroll.Tests.Start
     /// Users table and unlocks the navigation only for a good password of an active user.
     /// </summary>
     [Collection("WinForms")]
-    public class LoginTests
+    public class LoginTests : IDisposable
     {
         private const string Password = "Start#Pass1";
+
+        // The session state a log-in sets is shared by the whole test run: it is put back after each test.
+        private readonly User _user = StaticUtil.CurrentUser;
+        private readonly UserSession _session = StaticUtil.CurrentUserSession;
+        private readonly System.Collections.Generic.List<int?> _clientIds = StaticUtil.RestrictionClientIds;
+        private readonly System.Collections.Generic.List<int?> _clientUnitIds = StaticUtil.RestrictionClientUnitIds;
+        private readonly System.Collections.Generic.List<int?> _rateFrequencyIds = StaticUtil.RestrictionRateFrequencyIds;
+
+        public void Dispose()
+        {
+            StaticUtil.CurrentUser = _user;
+            StaticUtil.CurrentUserSession = _session;
+            StaticUtil.RestrictionClientIds = _clientIds;
+            StaticUtil.RestrictionClientUnitIds = _clientUnitIds;
+            StaticUtil.RestrictionRateFrequencyIds = _rateFrequencyIds;
+        }
 
         /// <summary>Adds a user with the password stored as the user screen stores it (hashed).</summary>
         private static string AddUser(bool isActive)
@@ -42,7 +58,6 @@ namespace Payroll.Tests.Start
         /// </summary>
         private static (frmHome home, string[] messages) LogIn(string userName, string password)
         {
-            StaticUtil.CurrentUser = null;
             var home = new frmHome();
             home.Show();
             var login = home.MdiChildren.OfType<frmLogin>().Single();
