@@ -1,0 +1,108 @@
+using System;
+using System.Configuration;
+using System.IO;
+using System.Linq;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid;
+using Microsoft.WindowsAzure.Storage;
+using Newtonsoft.Json.Linq;
+using OfficeOpenXml;
+using Payroll_System.Admin;
+using Payroll_System.Models;
+using Xunit;
+using static Payroll.Tests.Admin.AdminUi;
+
+namespace Payroll.Tests.Admin
+{
+    /// <summary>An other-payments sheet is opened, previewed with its columns mapped, and queued for the upload job.</summary>
+    [Collection("WinForms")]
+    public class UploadDataTests
+    {
+        [Fact]
+        public void An_other_payments_sheet_is_previewed_and_queued_with_its_blob()
+        {
+            // A code in the program's own form ("F 0012"): the next employee number is read from the digits.
+            var code = "U " + new Random().Next(100000, 999999);
+            var remark = Unique("Night shift");
+            int employeeId;
+            using (var db = PayrollEntities.CreateEntities())
+            {
+                var employee = new Employee { EmployeeCode = code, FirstName = "Anong", LastName = "Upload", EmployeeTypeID = 2 };
+                employee.EmployeeContracts.Add(new EmployeeContract { StartDate = new DateTime(2026, 1, 1) });
+                db.Employees.AddObject(employee);
+                db.SaveChanges();
+                employeeId = employee.EmployeeId;
+            }
+            var path = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".xlsx");
+            using (var package = new ExcelPackage(new FileInfo(path)))
+            {
+                var sheet = package.Workbook.Worksheets.Add("Payments");
+                var cells = new[] { new[] { "ElnoZo ID", "Create Date", "Period From Date", "Period To Date", "OT 1.5 Hours", "Comments" },
+                                    new[] { code, "31-Mar-2026", "01-Mar-2026", "31-Mar-2026", "6.5", remark } };
+                for (var r = 0; r < 2; r++)
+                    for (var c = 0; c < cells[r].Length; c++) sheet.Cells[r + 1, c + 1].Value = cells[r][c];
+                package.Save();
+            }
+            OpenStorage();
+            var account = CloudStorageAccount.Parse(ConfigurationManager.AppSettings["StorageConnectionString"]);
+            var queue = account.CreateCloudQueueClient().GetQueueReference("uploadrequest");
+            int lastId;
+            using (var db = PayrollEntities.CreateEntities())
+                lastId = db.QueueMessages.Select(_ => (int?)_.QueueMessageId).Max() ?? 0;
+            string queueAction = null;
+
+            Run(() => new frmUploadData(null), form =>
+            {
+                var type = Get<ImageComboBoxEdit>(form, "cboUploadType");
+                type.EditValue = "UPLOADOTHERPAYMENTS";
+                queueAction = "Upload " + type.Text;
+                ChooseFile(path);
+                Get<SimpleButton>(form, "btnOpenFile").PerformClick();
+
+                var preview = Get<GridView>(form, "gvUpload");
+                Assert.Equal(1, preview.RowCount);
+                Assert.Equal(remark, preview.GetRowCellValue(0, "Comments"));
+                Assert.Equal("ID-ElnoZoID", Get<GridView>(form, "gvFields").GetRowCellValue(0, "ElnoZo ID"));
+                // The user picks the format of each date column.
+                var formats = Get<GridView>(form, "gvFormat");
+                foreach (var column in new[] { "Create Date", "Period From Date", "Period To Date" })
+                    formats.SetRowCellValue(0, column, "d-MMM-yyyy");
+
+                var upload = Get<SimpleButton>(form, "btnUpload");
+                KeepContinuationsHere();
+                upload.PerformClick();
+                // The upload runs on after the click returns, until the screen reports it.
+                WaitFor(() => Boxes.Count > 0);
+                Assert.StartsWith("Information: Successfully submitted.", Boxes.Single());
+                Assert.False(upload.Enabled);
+            });
+
+            QueueMessage row;
+            using (var db = PayrollEntities.CreateEntities())
+                row = db.QueueMessages.Single(_ => _.QueueMessageId > lastId && _.QueueAction == queueAction);
+            Assert.Equal(0, row.QueueStatus);
+            var blob = account.CreateCloudBlobClient().GetBlobReferenceFromServer(new Uri(row.FileBlobId));
+            string text;
+            using (var stream = new MemoryStream()) { blob.DownloadToStream(stream); text = System.Text.Encoding.UTF8.GetString(stream.ToArray()); }
+            Assert.Contains(remark, text);
+            Assert.Contains(employeeId.ToString(), text);
+            JObject message = null;
+            // Nothing here works the queue off (the upload job does), so earlier runs' messages are taken off with it.
+            for (var round = 0; round < 100 && message == null; round++)
+            {
+                var batch = queue.GetMessages(32).ToList();
+                if (batch.Count == 0) break;
+                foreach (var queued in batch)
+                {
+                    var json = JObject.Parse(queued.AsString);
+                    // A delete the storage client sends again after a slow first answer finds the message gone.
+                    try { queue.DeleteMessage(queued); } catch (StorageException) { }
+                    if ((int)json["QueueMessageId"] == row.QueueMessageId) message = json;
+                }
+            }
+            Assert.NotNull(message);
+            Assert.Equal("UPLOADOTHERPAYMENTS", (string)message["UploadName"]);
+            Assert.Equal(row.FileBlobId, (string)message["BlobUri"]);
+        }
+    }
+}
