@@ -20,14 +20,27 @@ namespace Payroll.Tests.Lists
         public void A_position_added_in_the_grid_is_saved()
         {
             var name = Unique("Accountant");
+            int companyId;
+            using (var db = Db())
+            {
+                var company = new Company { CompanyName = Unique("Company") };
+                db.Companies.AddObject(company);
+                db.SaveChanges();
+                companyId = company.CompanyId;
+            }
             Run(() => new frmPositions(), form =>
             {
                 var view = Get<GridView>(form, "gvPositions");
-                AddRow(form, "buttonsPanel", view, "PositionName", name, "PositionDescription", "Books", "BudgetHeadcount", 3);
+                AddRow(form, "buttonsPanel", view, "PositionName", name, "PositionDescription", "Books", "CompanyId", companyId, "BudgetHeadcount", 3);
                 Press(form, "buttonsPanel", "SAVE");
             });
             using (var db = Db())
-                Assert.Equal(3, db.Positions.Single(_ => _.PositionName == name).BudgetHeadcount);
+            {
+                // The contract screen lists the positions of its branch's company.
+                var position = db.Positions.Single(_ => _.PositionName == name);
+                Assert.Equal(3, position.BudgetHeadcount);
+                Assert.Equal(companyId, position.CompanyId);
+            }
         }
 
         [Fact]

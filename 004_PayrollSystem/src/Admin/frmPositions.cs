@@ -34,6 +34,7 @@ namespace Payroll_System.Admin
         {
             this.bindingSource.DataSource = DataContext.Positions;
             this.repoClientId.DataSource = DataContext.Clients.ToList();
+            this.repoCompanyId.DataSource = DataContext.Companies.ToList();
         }
 
         private void buttonsPanel_ButtonClick(object sender, ButtonEventArgs e)
@@ -127,6 +128,8 @@ namespace Payroll_System.Admin
             this.gvPositions = new GridView();
             this.colPositionName = new GridColumn();
             this.colPositionDescription = new GridColumn();
+            this.colCompanyId = new GridColumn();
+            this.repoCompanyId = new RepositoryItemLookUpEdit();
             this.colClientId = new GridColumn();
             this.repoClientId = new RepositoryItemLookUpEdit();
             this.colBudgetHeadcount = new GridColumn();
@@ -156,12 +159,12 @@ namespace Payroll_System.Admin
             this.gridControl1.Dock = DockStyle.Fill;
             this.gridControl1.MainView = this.gvPositions;
             this.gridControl1.Name = "gridControl1";
-            this.gridControl1.RepositoryItems.AddRange(new RepositoryItem[] { this.repoClientId });
+            this.gridControl1.RepositoryItems.AddRange(new RepositoryItem[] { this.repoCompanyId, this.repoClientId });
             this.gridControl1.ViewCollection.AddRange(new BaseView[] { this.gvPositions });
             // 
             // gvPositions
             // 
-            this.gvPositions.Columns.AddRange(new GridColumn[] { this.colPositionName, this.colPositionDescription, this.colClientId, this.colBudgetHeadcount });
+            this.gvPositions.Columns.AddRange(new GridColumn[] { this.colPositionName, this.colPositionDescription, this.colCompanyId, this.colClientId, this.colBudgetHeadcount });
             this.gvPositions.GridControl = this.gridControl1;
             this.gvPositions.Name = "gvPositions";
             this.gvPositions.OptionsView.ShowGroupPanel = false;
@@ -183,13 +186,25 @@ namespace Payroll_System.Admin
             this.colPositionDescription.Visible = true;
             this.colPositionDescription.VisibleIndex = 1;
             // 
+            // colCompanyId (the contract screen lists the positions of its branch's company)
+            //
+            this.colCompanyId.FieldName = "CompanyId";
+            this.colCompanyId.Name = "colCompanyId";
+            this.colCompanyId.Caption = "Company";
+            this.colCompanyId.Visible = true;
+            this.colCompanyId.VisibleIndex = 2;
+            this.repoCompanyId.ValueMember = "CompanyId";
+            this.repoCompanyId.DisplayMember = "CompanyName";
+            this.repoCompanyId.NullText = "";
+            this.colCompanyId.ColumnEdit = this.repoCompanyId;
+            //
             // colClientId
             // 
             this.colClientId.FieldName = "ClientId";
             this.colClientId.Name = "colClientId";
             this.colClientId.Caption = "Branch";
             this.colClientId.Visible = true;
-            this.colClientId.VisibleIndex = 2;
+            this.colClientId.VisibleIndex = 3;
             this.repoClientId.ValueMember = "ClientId";
             this.repoClientId.DisplayMember = "ClientName";
             this.repoClientId.NullText = "";
@@ -201,7 +216,7 @@ namespace Payroll_System.Admin
             this.colBudgetHeadcount.Name = "colBudgetHeadcount";
             this.colBudgetHeadcount.Caption = "Budget Headcount";
             this.colBudgetHeadcount.Visible = true;
-            this.colBudgetHeadcount.VisibleIndex = 3;
+            this.colBudgetHeadcount.VisibleIndex = 4;
             // 
             // frmPositions
             // 
@@ -225,6 +240,8 @@ namespace Payroll_System.Admin
         private GridView gvPositions;
         private GridColumn colPositionName;
         private GridColumn colPositionDescription;
+        private GridColumn colCompanyId;
+        private RepositoryItemLookUpEdit repoCompanyId;
         private GridColumn colClientId;
         private RepositoryItemLookUpEdit repoClientId;
         private GridColumn colBudgetHeadcount;
