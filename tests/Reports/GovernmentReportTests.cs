@@ -9,6 +9,8 @@ using Payroll_System.TimeAttendance;
 using Payroll_System.Utilities;
 using Xunit;
 
+using Payroll.Tests.Timesheets;
+
 namespace Payroll.Tests.Reports
 {
     /// <summary>

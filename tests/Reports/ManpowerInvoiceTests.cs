@@ -5,6 +5,8 @@ using Payroll_System.Invoices;
 using Payroll_System.Models;
 using Xunit;
 
+using Payroll.Tests.Timesheets;
+
 namespace Payroll.Tests.Reports
 {
     /// <summary>

@@ -9,6 +9,8 @@ using Payroll_System.Timesheets;
 using Payroll_System.Utilities;
 using Xunit;
 
+using Payroll.Tests.Timesheets;
+
 namespace Payroll.Tests.Reports
 {
     /// <summary>

@@ -6,6 +6,8 @@ using Payroll_System.Models;
 using Payroll_System.Payslips;
 using Xunit;
 
+using Payroll.Tests.Timesheets;
+
 namespace Payroll.Tests.Reports
 {
     /// <summary>

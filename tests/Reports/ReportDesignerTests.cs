@@ -5,6 +5,8 @@ using System.Windows.Forms;
 using Payroll_System.Reports;
 using Xunit;
 
+using Payroll.Tests.Timesheets;
+
 namespace Payroll.Tests.Reports
 {
     /// <summary>

@@ -6,6 +6,8 @@ using Payroll_System.Models;
 using Payroll_System.TimeAttendance;
 using Xunit;
 
+using Payroll.Tests.Timesheets;
+
 namespace Payroll.Tests.Reports
 {
     /// <summary>
