@@ -44,6 +44,9 @@ namespace Payroll.Tests.Admin
                 Run(() => new frmEportalReport(), form =>
                 {
                     Assert.DoesNotContain(Boxes, _ => _.Contains("Your folder does not exist!"));
+                    // The report picker offers the files of the portal's folder.
+                    Assert.Contains(Get<CheckedComboBoxEdit>(form, "cbbReportMutipleSelect").Properties.Items
+                        .Cast<global::DevExpress.XtraEditors.Controls.CheckedListBoxItem>(), _ => Equals(_.Value, report));
                     var add = Get<SimpleButton>(form, "btnAdd");
                     add.PerformClick();
                     Get<SearchLookUpEdit>(form, "cbbEmployees").EditValue = employeeId;

@@ -45,6 +45,23 @@ namespace Payroll.Tests.Admin
         }
 
         [Fact]
+        public void The_only_holiday_row_still_being_added_is_saved_with_the_calendar()
+        {
+            var name = Unique("Calendar");
+            Run(() => new frmCalendarDates { FormTitle = "New Calendar" }, dialog =>
+            {
+                Set(dialog, "DataFormMode", Payroll_System.DataFormMode.Add);
+                dialog.Start();
+                Enter(Get<TextEdit>(dialog, "txtCalendarName"), name);
+                AddRow(dialog, "UIButtonPanel", Get<GridView>(dialog, "gvHolidayDetails"),
+                    "StartDate", new DateTime(2032, 5, 1), "EndDate", new DateTime(2032, 5, 1), "Reason", "Labour Day");
+                Press(dialog, "UIButtonPanel", "SAVE");
+            });
+            using (var db = PayrollEntities.CreateEntities())
+                Assert.Equal("Labour Day", db.Holidays.Single(_ => _.HolidayName == name).HolidayDetails.Single().Reason);
+        }
+
+        [Fact]
         public void A_holiday_without_dates_or_a_calendar_name_in_use_is_refused()
         {
             var name = Unique("Calendar");

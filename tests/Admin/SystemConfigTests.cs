@@ -62,5 +62,27 @@ namespace Payroll.Tests.Admin
                 }
             }
         }
+
+        [Fact]
+        public void The_add_on_group_the_user_clicks_opens_and_the_others_close()
+        {
+            Run(() => new frmSystemConfig(), form =>
+            {
+                var tabs = Get<global::DevExpress.XtraTab.XtraTabControl>(form, "xtraTabControl1");
+                tabs.SelectedTabPage = Get<global::DevExpress.XtraTab.XtraTabPage>(form, "tabAddOns");
+                Application.DoEvents();
+                var navBar = Get<global::DevExpress.XtraNavBar.NavBarControl>(form, "navBarAddOns");
+                foreach (var name in new[] { "addOnsUploadFingerScan", "addOnsAdministration", "addOnsLeave" })
+                {
+                    var group = Get<global::DevExpress.XtraNavBar.NavBarGroup>(form, name);
+                    var header = navBar.Controls.OfType<Button>().Single(_ => _.Tag == group);
+                    typeof(Control).GetMethod("OnMouseClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                        .Invoke(header, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0) });
+                    Application.DoEvents();
+                    Assert.True(group.Expanded, name);
+                    Assert.Equal(new[] { group }, navBar.Groups.Where(_ => _.Expanded).ToArray());
+                }
+            });
+        }
     }
 }

@@ -290,6 +290,34 @@ namespace Payroll.Tests.Employees
         }
 
         [Fact]
+        public void A_contract_deleted_leaves_a_delete_history_row()
+        {
+            var (employeeId, contractId) = SeedContract(Seed());
+            Run(() =>
+            {
+                var context = PayrollEntities.CreateEntities();
+                var form = new frmEmployeeEdit { DataContext = context, Employee = context.Employees.Single(_ => _.EmployeeId == employeeId) };
+                typeof(frmDataForm).GetProperty("DataFormMode", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                    .SetValue(form, DataFormMode.Edit);
+                form.Start();
+                return form;
+            }, form =>
+            {
+                Get<XtraTabControl>(form, "tabControl").SelectedTabPage = Get<XtraTabPage>(form, "page_Contracts");
+                Application.DoEvents();
+                // the user answers Yes to "Are you sure you want to delete this contract?", then saves the employee
+                Press(Get<EmployeeContractOps>(form, "employeeContractOps"), "contractsButtonsPanel", "DELETE");
+                Assert.Empty(form.Employee.EmployeeContracts);
+                Press(form, "buttonsPanel", "SAVE");
+            });
+            using (var db = PayrollEntities.CreateEntities())
+            {
+                var delete = ActionEnum.Delete.ToStringValue();
+                Assert.True(db.History_EmployeeContracts.Any(_ => _.EmployeeContractId == contractId && _.Action == delete), string.Join(" | ", Boxes));
+            }
+        }
+
+        [Fact]
         public void A_payment_added_on_the_contracts_payments_tab_is_saved_with_the_type_flags()
         {
             var (employeeId, contractId) = SeedContract(Seed());

@@ -42,7 +42,9 @@ namespace Payroll.Tests.Employees
                     var timesheet = new Timesheet
                     {
                         EmployeeId = employee.EmployeeId, EmployeeContractId = contract.EmployeeContractId, ContractTypeId = 1, ClientId = client.ClientId,
-                        TimesheetDate = new DateTime(year, 2, 25), PayDate = new DateTime(year, 2, 25), EmployeeName = "Anong " + employee.LastName
+                        TimesheetDate = new DateTime(year, 2, 25), PayDate = new DateTime(year, 2, 25), EmployeeName = "Anong " + employee.LastName,
+                        // a code as the employee screen numbers employees: digits only; it is no amount
+                        EmployeeCode = (40 + i).ToString("D4")
                     };
                     db.Timesheets.AddObject(timesheet);
                     db.SaveChanges();

@@ -1,6 +1,9 @@
 using System;
+using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraEditors;
 using OfficeOpenXml;
 using Payroll_System.Invoices;
@@ -67,6 +70,33 @@ namespace Payroll.Tests.Employees
                 Assert.Equal(850.5m, line.ReimbursementAmount);
                 Assert.Equal(type, line.ReimbursementName);
             }
+        }
+
+        [Fact]
+        public void The_lines_of_an_upload_date_are_listed_for_editing()
+        {
+            var (lastName, type) = Seed();
+            var firms = Unique("F");
+            var uploadDate = new DateTime(2300 + new Random().Next(0, 600), 4, 2);
+            using (var db = PayrollEntities.CreateEntities())
+            {
+                db.APReimbursements.AddObject(new APReimbursement
+                {
+                    UploadDate = uploadDate, EmployeeFirstName = "Prasert", EmployeeLastName = lastName, FIRMSNo = firms,
+                    PayDate = uploadDate, ReimbursementName = type, ReimbursementAmount = 300m
+                });
+                db.SaveChanges();
+            }
+            Run(() => new frmUploadAPReimbursement(), form =>
+            {
+                Get<RadioGroup>(form, "rdStatus").SelectedIndex = 1;
+                // the user picks the date in "Uploaded on"
+                var uploadedOn = Get<LookUpEdit>(form, "cboUploadedOn").Controls.OfType<ComboBox>().Single();
+                uploadedOn.SelectedIndex = uploadedOn.Items.IndexOf(uploadDate.ToString("dd/MM/yyyy", CultureInfo.InvariantCulture));
+                var lines = Get<GridView>(form, "gvAPReimbursements");
+                Assert.Equal(1, lines.RowCount);
+                Assert.Equal(firms, ((APReimbursement)lines.GetRow(0)).FIRMSNo);
+            });
         }
 
         [Fact]

@@ -1,6 +1,6 @@
 using System;
 using System.Data;
-using System.Data.SqlClient;
+using SqlServer.SqlClient;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraBars.Docking2010;

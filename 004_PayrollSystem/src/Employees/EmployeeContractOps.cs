@@ -503,6 +503,7 @@ namespace Payroll_System.Employees
 
                 if (MessageBox.Show("Are you sure you want to delete this contract?", "Delete contract", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                 {
+                    Audit.HandleDeleteAuditTrial(DataContext, contract);
                     // delete child objects first
                     contract.EmployeeContractDeductions.Clear();
                     contract.EmployeeContractFiles.Clear();

@@ -471,7 +471,7 @@ namespace Payroll_System.Invoices
                 // tag marks it to be summed and saved.
                 if (col.FieldName != "IsChecked" && col.FieldName != "ClientId"
                     && col.FieldName != "PurchaseOrderId" && col.FieldName != "EmployeeId"
-                    && col.FieldName != "Employee ID" && col.FieldName != "EmployeeName" && col.FieldName != "ClientName"
+                    && col.FieldName != "Employee ID" && col.FieldName != "EmployeeCode" && col.FieldName != "EmployeeName" && col.FieldName != "ClientName"
                     && col.FieldName != "PurchaseOrderNumber"
                     && col.FieldName != "~!@#$%^&*"
                     )

@@ -161,7 +161,7 @@ namespace Payroll_System.Invoices
             cboUploadedOn.Properties.NullText = "";
             cboUploadedOn.Properties.ShowFooter = false;
             cboUploadedOn.Properties.ShowHeader = false;
-            cboUploadedOn.Properties.ValueMember = "ReturnValue";
+            cboUploadedOn.Properties.ValueMember = "Value";
             cboUploadedOn.Size = new System.Drawing.Size(184, 20);
             cboUploadedOn.StyleController = frmMonthlyTimeSheetConvertedLayout;
             cboUploadedOn.TabIndex = 1;

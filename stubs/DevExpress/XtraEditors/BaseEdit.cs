@@ -158,6 +158,7 @@ namespace DevExpress.XtraEditors
             postingEditValue = true;
             try
             {
+                ParseEmptyAsNull();
                 foreach (Binding binding in DataBindings)
                 {
                     if (binding.DataSourceUpdateMode != DataSourceUpdateMode.OnValidation) continue;
@@ -167,6 +168,23 @@ namespace DevExpress.XtraEditors
             }
             finally { postingEditValue = false; }
         }
+        /// <summary>An empty editor (null or DBNull) hands the data source null where the field is of a reference or Nullable
+        /// type, as .NET's Binding does. Mono's Binding hands on DBNull (the value it also shows an empty field as), which such a
+        /// field refuses; the refusal cancels the editor's validation, so the focus could not leave the editor.</summary>
+        void ParseEmptyAsNull()
+        {
+            foreach (Binding binding in DataBindings)
+            {
+                if (nullParsing.Contains(binding)) continue;
+                nullParsing.Add(binding);
+                binding.Parse += (s, e) =>
+                {
+                    if (e.Value == DBNull.Value && e.DesiredType != null && (!e.DesiredType.IsValueType || Nullable.GetUnderlyingType(e.DesiredType) != null))
+                        e.Value = null;
+                };
+            }
+        }
+        readonly System.Collections.Generic.HashSet<Binding> nullParsing = new System.Collections.Generic.HashSet<Binding>();
         static bool SameValue(object a, object b) => Equals(a, b) && (a == null || b == null || a.GetType() == b.GetType());
         protected virtual object NormalizeEditValue(object value) => value;
         protected virtual void OnEditValueChanged()
@@ -221,6 +239,7 @@ namespace DevExpress.XtraEditors
 
         protected override void OnValidating(CancelEventArgs e)
         {
+            ParseEmptyAsNull();
             base.OnValidating(e);
             properties.RaiseValidating(this, e);
         }

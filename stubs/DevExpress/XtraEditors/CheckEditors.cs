@@ -1,5 +1,6 @@
 // Stand-in for DevExpress XtraEditors: check box, toggle switch, radio group, picture and progress editors.
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.IO;
@@ -74,11 +75,13 @@ namespace DevExpress.XtraEditors
     /// <summary>Radio buttons for Properties.Items: EditValue is the chosen item's Value.</summary>
     public class RadioGroup : BaseEdit
     {
-        readonly FlowLayoutPanel panel = new FlowLayoutPanel { Dock = DockStyle.Fill, WrapContents = true };
+        readonly Panel panel = new Panel { Dock = DockStyle.Fill };
+        readonly List<RadioButton> buttons = new List<RadioButton>();
         public RadioGroup()
         {
             Controls.Add(panel);
             ForwardEvents(panel);
+            panel.Layout += (s, e) => ArrangeItems();
             Size = new Size(100, 96);
         }
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemRadioGroup();
@@ -88,16 +91,31 @@ namespace DevExpress.XtraEditors
         {
             panel.SuspendLayout();
             panel.Controls.Clear();
-            panel.FlowDirection = Properties.Columns == 1 ? FlowDirection.TopDown : FlowDirection.LeftToRight;
+            buttons.Clear();
             for (int i = 0; i < Properties.Items.Count; i++)
             {
                 var item = Properties.Items[i];
-                var rb = new RadioButton { Text = item.Description, Tag = i, AutoSize = true, Enabled = item.Enabled && !Properties.ReadOnly, Visible = item.Visible };
+                var rb = new RadioButton { Text = item.Description, Tag = i, AutoSize = false, Enabled = item.Enabled && !Properties.ReadOnly, Visible = item.Visible };
                 rb.CheckedChanged += (s, e) => { var r = (RadioButton)s; if (r.Checked && !UpdatingDisplay) SelectedIndex = (int)r.Tag; };
                 panel.Controls.Add(rb);
+                if (item.Visible) buttons.Add(rb);
             }
             panel.ResumeLayout();
             base.OnPropertiesChanged();
+        }
+        /// <summary>Arranges the items down then across in columns of equal width: Properties.Columns of them, or with
+        /// Columns 0 as many as the items need when each column holds the rows that fit the editor's height.</summary>
+        void ArrangeItems()
+        {
+            if (buttons.Count == 0) return;
+            var room = panel.ClientSize;
+            int itemHeight = Math.Max(16, buttons[0].PreferredSize.Height);
+            int columns = Properties.Columns > 0 ? Properties.Columns
+                : (int)Math.Ceiling(buttons.Count / (double)Math.Max(1, room.Height / itemHeight));
+            int rows = (int)Math.Ceiling(buttons.Count / (double)columns);
+            int width = Math.Max(1, room.Width / columns), rowHeight = Math.Max(1, room.Height / rows), height = Math.Min(itemHeight, rowHeight);
+            for (int i = 0; i < buttons.Count; i++)
+                buttons[i].SetBounds(i / rows * width, i % rows * rowHeight + (rowHeight - height) / 2, width, height);
         }
         public int SelectedIndex
         {

@@ -548,7 +548,19 @@ namespace DevExpress.XtraEditors.Repository
         object dataSource; string displayMember = "", valueMember = "";
         public RepositoryItemCheckedComboBoxEdit() { Items.CollectionChanged += (s, e) => OnPropertiesChanged(); }
         public CheckedListBoxItemCollection Items { get; } = new CheckedListBoxItemCollection();
-        public object DataSource { get => dataSource; set { dataSource = value; LoadItemsFromDataSource(); OnPropertiesChanged(); } }
+        /// <summary>The list the items come from; a binding list (BindingSource) is followed as its rows change.</summary>
+        public object DataSource
+        {
+            get => dataSource;
+            set
+            {
+                if (dataSource is IBindingList old) old.ListChanged -= OnDataSourceListChanged;
+                dataSource = value;
+                if (dataSource is IBindingList list) list.ListChanged += OnDataSourceListChanged;
+                LoadItemsFromDataSource(); OnPropertiesChanged();
+            }
+        }
+        void OnDataSourceListChanged(object sender, ListChangedEventArgs e) { LoadItemsFromDataSource(); OnPropertiesChanged(); }
         public string DisplayMember { get => displayMember; set { displayMember = value ?? ""; LoadItemsFromDataSource(); } }
         public string ValueMember { get => valueMember; set { valueMember = value ?? ""; LoadItemsFromDataSource(); } }
         public char SeparatorChar { get; set; } = ',';

@@ -425,8 +425,13 @@ namespace DevExpress.XtraGrid
                 finally { syncing = false; }
             }
             editor.BringToFront();
-            // Focus leaving the grid closes the editor (a move to another cell closes it through the current cell).
-            editor.Leave += (s, e) => BeginInvokeIfCreated(() => { if (inplaceEditor == editor && !ContainsFocus) CloseInplaceEditor(true); });
+            // Focus leaving the grid closes the editor (a move to another cell closes it through the current cell). Its value
+            // goes into the cell at once, so a button clicked next (a form's Save) reads it.
+            editor.Leave += (s, e) =>
+            {
+                if (inplaceEditor == editor) PostInplaceEditor();
+                BeginInvokeIfCreated(() => { if (inplaceEditor == editor && !ContainsFocus) CloseInplaceEditor(true); });
+            };
             BeginInvokeIfCreated(() => { if (inplaceEditor == editor) editor.Focus(); });
         }
 

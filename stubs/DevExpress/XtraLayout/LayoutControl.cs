@@ -1,4 +1,4 @@
-// Stand-in for DevExpress XtraLayout: LayoutControl places each item's control (and a caption label) at the item's position in its groups.
+// Stand-in for DevExpress XtraLayout: LayoutControl places each item's control (and a caption label) in the room its groups give it.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -68,8 +68,10 @@ namespace DevExpress.XtraLayout
 
     public class LayoutAllowHideCustomizationEventArgs : EventArgs { public bool Allow { get; set; } = true; }
 
-    /// <summary>Lays out its items: each item sits at its Location/Size inside its group (stretched to the control's width),
-    /// its caption drawn to its left (or above), and its control in the rest; hidden items and unselected tab pages hide their controls.</summary>
+    /// <summary>Lays out its items: the rows and columns of each group's designed layout fill the group (the root fills the control),
+    /// hidden items give up their room, the free room goes to the items that can grow (grids, memo, lists) and widths stretch;
+    /// each item's caption sits to its left (or above), sharing the group's caption width, and its control takes the rest;
+    /// hidden items and unselected tab pages hide their controls.</summary>
     public class LayoutControl : ContainerControl, ISupportInitialize, IStyleController
     {
         LayoutControlGroup root;
@@ -193,99 +195,219 @@ namespace DevExpress.XtraLayout
         public void ShowCustomizationForm() => ShowCustomization?.Invoke(this, EventArgs.Empty);
 
         // ---- layout ----
+        readonly Dictionary<LayoutGroup, LayoutCell> contents = new Dictionary<LayoutGroup, LayoutCell>();
+        readonly Dictionary<LayoutGroup, int> captionWidths = new Dictionary<LayoutGroup, int>();
+        bool arranging;
+        const int TabHeaderHeight = 22;
+        /// <summary>How short an item that grows taller may get (a grid's header and a few rows).</summary>
+        const int ShrunkHeight = 80;
+
         void DoLayout()
         {
-            if (root == null) return;
+            if (root == null || arranging) return;
+            arranging = true;
             SuspendLayout();
             try
             {
-                paintedGroups.Clear(); tabHeaders.Clear();
+                paintedGroups.Clear(); tabHeaders.Clear(); contents.Clear(); captionWidths.Clear();
                 var shown = new HashSet<BaseLayoutItem>();
+                // the root fills the control; below the least its shown items take (its margins give way first), the control scrolls:
+                // the scroll bars are set first, as they take room
+                var least = GroupContent(root)?.Min ?? Size.Empty;
+                var rm = GroupMargins(root);
+                var need = new Size(least.Width + Math.Min(rm.Horizontal, 4), least.Height + Math.Min(rm.Vertical, 4));
+                if (AutoScrollMinSize != need) AutoScrollMinSize = need;
                 var client = ClientRectangle;
-                int width = root.Width > 0 ? Math.Max(root.Width, 10) : client.Width;
-                double sx = root.Width > 0 && client.Width > 0 ? (double)client.Width / root.Width : 1.0;
-                if (sx < 1.0) sx = 1.0;   // never squeeze below the designed size: scroll instead
-                var rootRect = new Rectangle(AutoScrollPosition.X, AutoScrollPosition.Y, (int)(width * sx), Math.Max(root.Height, client.Height));
-                LayoutGroupContent(root, rootRect, sx, shown, root.Visibility != LayoutVisibility.Never);
+                if (client.Size == Size)
+                {
+                    // scroll bars that lie over the client area keep their room
+                    bool hs = need.Width > client.Width, vs = need.Height > client.Height - (hs ? SystemInformation.HorizontalScrollBarHeight : 0);
+                    hs = hs || need.Width > client.Width - (vs ? SystemInformation.VerticalScrollBarWidth : 0);
+                    if (vs) client.Width -= SystemInformation.VerticalScrollBarWidth;
+                    if (hs) client.Height -= SystemInformation.HorizontalScrollBarHeight;
+                }
+                var rootRect = new Rectangle(AutoScrollPosition.X, AutoScrollPosition.Y, Math.Max(need.Width, client.Width), Math.Max(need.Height, client.Height));
+                LayoutGroupContent(root, rootRect, shown, root.Visibility != LayoutVisibility.Never);
                 foreach (var item in Items.OfType<LayoutControlItem>())
                     if (!shown.Contains(item) && item.Control != null && item.Control.Parent == this) item.Control.Visible = false;
                 foreach (var kv in captions) if (!shown.Contains(kv.Key)) kv.Value.Visible = false;
-                AutoScrollMinSize = new Size(root.Width > 0 ? root.Width : 0, root.Height > 0 ? root.Height : 0);
             }
-            finally { ResumeLayout(false); }
+            finally { ResumeLayout(false); arranging = false; }
             Invalidate();
             LayoutUpdate?.Invoke(this, EventArgs.Empty);
         }
 
-        /// <summary>The offset of a group's children inside its bounds: the margin left round the children, caption space at the top.</summary>
-        static Point ChildOffset(IEnumerable<BaseLayoutItem> children, Size groupSize, bool hasCaption)
+        static bool Shows(BaseLayoutItem item) => item.Visibility != LayoutVisibility.Never && item.Visibility != LayoutVisibility.OnlyInCustomization;
+
+        /// <summary>The room left round a group's items (caption space at the top): as designed, else a plain indent.</summary>
+        System.Windows.Forms.Padding GroupMargins(LayoutGroup g)
         {
-            var list = children.ToList();
-            int right = list.Count == 0 ? 0 : list.Max(i => i.X + i.Width);
-            int bottom = list.Count == 0 ? 0 : list.Max(i => i.Y + i.Height);
-            int ox = Math.Max(0, (groupSize.Width - right) / 2);
-            int oy = hasCaption ? Math.Max(0, groupSize.Height - bottom - ox) : Math.Max(0, (groupSize.Height - bottom) / 2);
-            if (ox > 20) ox = 20;
-            return new Point(ox, Math.Min(oy, hasCaption ? 40 : 20));
+            bool caption = g.GroupBordersVisible && g.TextVisible && g != root && g.TabbedParent == null;
+            var sized = g.Items.Where(i => !i.Size.IsEmpty).ToList();
+            if (g.Size.IsEmpty || sized.Count == 0) return new System.Windows.Forms.Padding(10, caption ? 30 : 10, 10, 10);
+            int right = sized.Max(i => i.X + i.Width), bottom = sized.Max(i => i.Y + i.Height);
+            int left = Math.Min(Math.Max(0, (g.Width - right) / 2), 20);
+            int top = caption ? Math.Min(Math.Max(0, g.Height - bottom - left), 40) : Math.Min(Math.Max(0, (g.Height - bottom) / 2), 20);
+            return new System.Windows.Forms.Padding(left, top, Math.Min(Math.Max(0, g.Width - right - left), 20), Math.Min(Math.Max(0, g.Height - bottom - top), 20));
         }
 
-        void LayoutGroupContent(LayoutGroup g, Rectangle bounds, double sx, HashSet<BaseLayoutItem> shown, bool visible)
+        /// <summary>The room a group needs (or the least it takes): its margins round what its shown items need.</summary>
+        Size GroupNeed(LayoutGroup g, bool least = false)
         {
-            bool isPage = g.TabbedParent != null;
-            bool caption = g.GroupBordersVisible && g.TextVisible && g != root && !isPage;
-            if (visible && g.GroupBordersVisible && g != root && !isPage) paintedGroups.Add((g, bounds));
-            var off = ChildOffset(g.Items, g.Size, caption);
-            var children = g.Items.ToList();
-            // items without a designed size flow one under another
+            var m = GroupMargins(g);
+            var content = GroupContent(g);
+            var size = content == null ? Size.Empty : least ? content.Min : content.Need;
+            return new Size(m.Horizontal + size.Width, m.Vertical + size.Height);
+        }
+
+        /// <summary>The pieces of a group's shown items. Items without a designed size flow one under another at their control's height.</summary>
+        LayoutCell GroupContent(LayoutGroup g)
+        {
+            if (contents.TryGetValue(g, out var cell)) return cell;
+            var items = new List<(BaseLayoutItem, Rectangle)>();
             int flowY = 0;
-            foreach (var item in children)
+            foreach (var item in g.Items)
             {
-                bool itemVisible = visible && item.Visibility != LayoutVisibility.Never && item.Visibility != LayoutVisibility.OnlyInCustomization && g.Expanded;
-                Rectangle r;
+                Rectangle designed;
                 if (item.Size.IsEmpty)
                 {
-                    int h = item is LayoutControlItem lc && lc.Control != null ? lc.Control.Height + 4 : 24;
-                    r = new Rectangle(bounds.X + off.X, bounds.Y + off.Y + flowY, Math.Max(bounds.Width - 2 * off.X, 10), h);
-                    flowY += h;
+                    designed = new Rectangle(0, flowY, 0, item is LayoutControlItem lc && lc.Control != null ? lc.Control.Height + 4 : 24);
+                    if (!Shows(item)) continue;
                 }
-                else
+                else designed = item.Bounds;
+                flowY = Math.Max(flowY, designed.Bottom);
+                if (Shows(item) && g.Expanded) items.Add((item, designed));
+            }
+            cell = LayoutCell.Build(items, MeasureItem);
+            contents[g] = cell;
+            return cell;
+        }
+
+        void MeasureItem(BaseLayoutItem item, Rectangle designed, out Size need, out Size min, out bool growWidth, out bool growHeight)
+        {
+            switch (item)
+            {
+                case TabbedGroup tg:
                 {
-                    int x = (int)Math.Round(item.X * sx), w = (int)Math.Round(item.Width * sx);
-                    r = new Rectangle(bounds.X + (int)Math.Round(off.X * sx) + x, bounds.Y + off.Y + item.Y, w, item.Height);
-                    flowY = Math.Max(flowY, item.Y + item.Height);
+                    var pages = tg.TabPages.Where(Shows).ToList();
+                    need = new Size(pages.Select(p => GroupNeed(p).Width).DefaultIfEmpty(0).Max(), TabHeaderHeight + pages.Select(p => GroupNeed(p).Height).DefaultIfEmpty(0).Max());
+                    min = new Size(pages.Select(p => GroupNeed(p, true).Width).DefaultIfEmpty(0).Max(), TabHeaderHeight + pages.Select(p => GroupNeed(p, true).Height).DefaultIfEmpty(0).Max());
+                    growWidth = true;
+                    growHeight = pages.Any(p => GroupContent(p)?.GrowHeight == true);
+                    return;
                 }
-                LayoutItem(item, r, sx, shown, itemVisible);
+                case LayoutGroup g:
+                {
+                    need = GroupNeed(g);
+                    min = GroupNeed(g, true);
+                    var content = GroupContent(g);
+                    growWidth = true;
+                    growHeight = content?.GrowHeight == true;
+                    return;
+                }
+                case LayoutControlItem lci:
+                {
+                    var c = lci.Control;
+                    need = designed.Size;
+                    bool custom = lci.SizeConstraintsType == SizeConstraintsType.Custom;
+                    growWidth = !(c != null && c.MaximumSize.Width > 0) && !(custom && lci.MaxSize.Width > 0 && lci.MaxSize.Width <= need.Width);
+                    growHeight = c != null && CanGrowTaller(c) && c.MaximumSize.Height == 0 && !(custom && lci.MaxSize.Height > 0 && lci.MaxSize.Height <= need.Height);
+                    min = growHeight ? new Size(need.Width, Math.Min(need.Height, ShrunkHeight)) : need;
+                    return;
+                }
+                case SimpleSeparator _:
+                case SplitterItem _:
+                    need = min = designed.Size; growWidth = growHeight = false;
+                    return;
+                default:
+                    // empty space and label items widen with their row
+                    need = min = designed.Size;
+                    growWidth = !(item.SizeConstraintsType == SizeConstraintsType.Custom && item.MaxSize.Width > 0 && item.MaxSize.Width <= need.Width);
+                    growHeight = false;
+                    return;
             }
         }
 
-        void LayoutItem(BaseLayoutItem item, Rectangle r, double sx, HashSet<BaseLayoutItem> shown, bool visible)
+        /// <summary>Controls that show more as they grow taller (grids, memo, lists, trees, documents, tabs); editors,
+        /// buttons and labels keep their height.</summary>
+        static readonly HashSet<string> GrowingKinds = new HashSet<string>
+        {
+            "GridControl", "TreeList", "PivotGridControl", "VGridControl", "PropertyGridControl", "MemoEdit", "BaseListBoxControl",
+            "ListBoxControl", "CheckedListBoxControl", "ImageListBoxControl", "RichEditControl", "SchedulerControl", "XtraTabControl",
+            "SplitContainerControl", "ChartControl", "PdfViewer", "DocumentViewer", "SpreadsheetControl",
+            "DataGridView", "ListBox", "CheckedListBox", "ListView", "TreeView", "RichTextBox", "WebBrowser", "PropertyGrid",
+        };
+        static bool CanGrowTaller(Control c)
+        {
+            if (c is TextBoxBase tb && tb.Multiline) return true;
+            for (var t = c.GetType(); t != null && t != typeof(Control); t = t.BaseType)
+                if (GrowingKinds.Contains(t.Name)) return true;
+            return false;
+        }
+
+        void LayoutGroupContent(LayoutGroup g, Rectangle bounds, HashSet<BaseLayoutItem> shown, bool visible)
+        {
+            bool isPage = g.TabbedParent != null;
+            if (visible && g.GroupBordersVisible && g != root && !isPage) paintedGroups.Add((g, bounds));
+            var m = GroupMargins(g);
+            var content = GroupContent(g);
+            // short of room (the root in a small control), the margins give way
+            var least = content?.Min ?? Size.Empty;
+            if (bounds.Width < m.Horizontal + least.Width && m.Horizontal > 0)
+            {
+                int room = Math.Max(0, bounds.Width - least.Width);
+                m.Left = m.Left * room / m.Horizontal; m.Right = room - m.Left;
+            }
+            if (bounds.Height < m.Vertical + least.Height && m.Vertical > 0)
+            {
+                int room = Math.Max(0, bounds.Height - least.Height);
+                m.Top = m.Top * room / m.Vertical; m.Bottom = room - m.Top;
+            }
+            var inner = new Rectangle(bounds.X + m.Left, bounds.Y + m.Top, Math.Max(0, bounds.Width - m.Horizontal), Math.Max(0, bounds.Height - m.Vertical));
+            // captions at the left of a group's items share the width of the widest
+            if (g.OptionsItemText.TextAlignMode != TextAlignModeGroup.CustomSize)
+            {
+                var widths = g.Items.OfType<LayoutControlItem>().Where(i => Shows(i) && CaptionAligned(i)).Select(i => TextRenderer.MeasureText(i.Text, i.AppearanceItemCaption.Font ?? Font).Width).ToList();
+                if (widths.Count > 0) captionWidths[g] = widths.Max();
+            }
+            var placed = new HashSet<BaseLayoutItem>();
+            content?.Arrange(inner, (item, r) => { placed.Add(item); LayoutItem(item, r, shown, visible); });
+            // hidden items (and those of a collapsed group) give up their room: only their controls and captions hide
+            foreach (var item in g.Items)
+                if (!placed.Contains(item)) LayoutItem(item, Rectangle.Empty, shown, false);
+        }
+
+        static bool CaptionAligned(LayoutControlItem i) => i.TextVisible && !string.IsNullOrEmpty(i.Text) && (i.TextLocation == Locations.Default || i.TextLocation == Locations.Left)
+            && (i.TextAlignMode == TextAlignModeItem.UseParentOptions || i.TextAlignMode == TextAlignModeItem.AutoSizeInGroups);
+
+        void LayoutItem(BaseLayoutItem item, Rectangle r, HashSet<BaseLayoutItem> shown, bool visible)
         {
             if (visible) shown.Add(item);
             switch (item)
             {
                 case TabbedGroup tg:
                 {
-                    int headerH = 22, x = r.X + 2;
+                    int x = r.X + 2;
                     for (int i = 0; i < tg.TabPages.Count; i++)
                     {
                         var page = tg.TabPages[i];
-                        if (page.Visibility == LayoutVisibility.Never) continue;
+                        if (!Shows(page)) continue;
                         int w = TextRenderer.MeasureText(page.Text ?? "", Font).Width + 16;
-                        if (visible) tabHeaders.Add((tg, i, new Rectangle(x, r.Y, w, headerH)));
+                        if (visible) tabHeaders.Add((tg, i, new Rectangle(x, r.Y, w, TabHeaderHeight)));
                         x += w;
                     }
-                    var pageRect = new Rectangle(r.X, r.Y + headerH, r.Width, Math.Max(r.Height - headerH, 0));
+                    var pageRect = new Rectangle(r.X, r.Y + TabHeaderHeight, r.Width, Math.Max(r.Height - TabHeaderHeight, 0));
                     for (int i = 0; i < tg.TabPages.Count; i++)
                     {
                         var page = tg.TabPages[i];
-                        bool pv = visible && i == tg.SelectedTabPageIndex && page.Visibility != LayoutVisibility.Never;
+                        bool pv = visible && i == tg.SelectedTabPageIndex && Shows(page);
                         if (pv) shown.Add(page);
-                        LayoutGroupContent(page, pageRect, sx, shown, pv);
+                        LayoutGroupContent(page, pageRect, shown, pv);
                     }
                     break;
                 }
                 case LayoutGroup g:
-                    LayoutGroupContent(g, r, sx, shown, visible);
+                    LayoutGroupContent(g, r, shown, visible);
                     break;
                 case LayoutControlItem lci:
                 {
@@ -297,6 +419,7 @@ namespace DevExpress.XtraLayout
                     {
                         var label = GetCaption(lci);
                         var ts = lci.TextSize.IsEmpty || lci.TextAlignMode == TextAlignModeItem.AutoSize ? TextRenderer.MeasureText(lci.Text, label.Font) : lci.TextSize;
+                        if (CaptionAligned(lci) && lci.Parent != null && captionWidths.TryGetValue(lci.Parent, out var aligned)) ts = new Size(aligned, ts.Height);
                         if (lci.TextLocation == Locations.Top)
                         {
                             label.Bounds = new Rectangle(inner.X, inner.Y, inner.Width, ts.Height);

@@ -272,7 +272,8 @@ namespace DevExpress.XtraNavBar
         /// <summary>Where a point (in this control's coordinates) falls: a group header, a link, a group's client area.</summary>
         public NavBarHitInfo CalcHitInfo(Point point)
         {
-            var child = GetChildAtPoint(point);
+            // Containers of collapsed groups stay as hidden children: only what is shown is hit.
+            var child = GetChildAtPoint(point, GetChildAtPointSkip.Invisible);
             switch (child?.Tag)
             {
                 case NavBarGroup g when child is Button: return new NavBarHitInfo(g, null, NavBarHitTest.GroupCaption);

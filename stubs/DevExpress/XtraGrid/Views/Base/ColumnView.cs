@@ -359,6 +359,8 @@ namespace DevExpress.XtraGrid.Views.Base
             var column = Columns.ColumnByFieldName(fieldName);
             if (column != null && column.UnboundType != UnboundColumnType.Bound)
                 return GetUnboundValue(row, listIndex, column);
+            // A column bound to no field (a button column) holds no value.
+            if (string.IsNullOrEmpty(fieldName)) return null;
             return DataSourceHelper.GetValue(row, fieldName);
         }
 
@@ -572,7 +574,14 @@ namespace DevExpress.XtraGrid.Views.Base
         public IList<GridColumn> VisibleColumns => VisibleColumnsOrdered().ToList();
         internal IEnumerable<GridColumn> VisibleColumnsOrdered() => Columns.Where(c => c.Visible).OrderBy(c => c.VisibleIndex).ThenBy(c => Columns.IndexOf(c));
 
-        public void MoveBy(int delta) => FocusedRowHandle = Math.Max(0, FocusedRowHandle + delta);
+        /// <summary>Moves the focus by delta rows (clamped to the rows there are). Leaving the row AddNewRow added commits it,
+        /// even where the move ends on that same row (the only row, moved by a negative delta).</summary>
+        public void MoveBy(int delta)
+        {
+            var target = Math.Max(0, FocusedRowHandle + delta);
+            if (newItemRow != null && IsValidRowHandle(target) && target == focusedRowHandle && ReferenceEquals(GetRow(target), newItemRow)) { UpdateCurrentRow(); return; }
+            FocusedRowHandle = target;
+        }
         public void MakeRowVisible(int rowHandle) => FocusChanged?.Invoke(this, EventArgs.Empty);
         public void MakeRowVisible(int rowHandle, bool invalidate) => MakeRowVisible(rowHandle);
 
