@@ -31,6 +31,10 @@ namespace Payroll.Tests.Admin
 
         public static string Unique(string prefix) => prefix + " " + Guid.NewGuid().ToString("N").Substring(0, 8);
 
+        /// <summary>An employee code as the program numbers them (digits after the prefix: the next code is their maximum
+        /// plus one), below the codes the data tests count on.</summary>
+        public static string EmployeeCode(string prefix) => prefix + " " + new Random(Guid.NewGuid().GetHashCode()).Next(100000, 999999);
+
         /// <summary>Creates the form as the main window does, shows it and runs the action on it.</summary>
         public static void Run<T>(Func<T> create, Action<T> action) where T : Form
         {

@@ -19,7 +19,7 @@ namespace Payroll.Tests.Data
 
         private static Employee AddEmployeeWithContract(PayrollEntities db, string lastName, string employeeCode)
         {
-            var employee = new Employee { FirstName = "Somchai", LastName = lastName, EmployeeCode = employeeCode, BirthDate = new DateTime(1990, 5, 17) };
+            var employee = new Employee { FirstName = "Somchai", LastName = lastName, EmployeeCode = employeeCode, BirthDate = new DateTime(1990, 5, 17), EmployeeTypeID = 2 };
             employee.EmployeeContracts.Add(new EmployeeContract
             {
                 StartDate = new DateTime(2031, 1, 1),
@@ -99,13 +99,16 @@ namespace Payroll.Tests.Data
         [Fact]
         public void TheNextEmployeeNumberFollowsTheHighestNumberInTheEmployeeCodes()
         {
+            // Above every code stored so far (the employee screen numbers new employees from the highest).
+            int top;
             using (var db = PayrollEntities.CreateEntities())
             {
-                AddEmployeeWithContract(db, Unique("Srisuk"), "EMP 8800041");
-                AddEmployeeWithContract(db, Unique("Srisuk"), "F 8800007");
+                top = db.Employees.Count() + 8800041;
+                AddEmployeeWithContract(db, Unique("Srisuk"), "EMP " + top);
+                AddEmployeeWithContract(db, Unique("Srisuk"), "F " + (top - 34));
             }
 
-            Assert.Equal(8800042, DataContextHelper.GetMaxEmployeeId(null));
+            Assert.Equal(top + 1, DataContextHelper.GetMaxEmployeeId(null));
             Assert.Equal(12, DataContextHelper.GetMaxEmployeeId("F 0012"));
         }
 

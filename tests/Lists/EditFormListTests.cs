@@ -141,8 +141,8 @@ namespace Payroll.Tests.Lists
         [Fact]
         public void An_employee_without_contracts_is_deleted_and_one_with_a_contract_kept()
         {
-            var unused = Unique("E");
-            var used = Unique("E");
+            var unused = EmployeeCode("E");
+            var used = EmployeeCode("E");
             using (var db = Db())
             {
                 db.Employees.AddObject(new Employee { EmployeeCode = unused, FirstName = "Somchai" });
@@ -170,7 +170,7 @@ namespace Payroll.Tests.Lists
         [Fact]
         public void The_employee_list_opens_the_chosen_employee_in_the_employee_form()
         {
-            var code = Unique("E");
+            var code = EmployeeCode("E");
             using (var db = Db())
             {
                 db.Employees.AddObject(new Employee { EmployeeCode = code, FirstName = "Malee", Address = new Address(), BankDetail = new BankDetail() });

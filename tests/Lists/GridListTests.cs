@@ -202,7 +202,7 @@ namespace Payroll.Tests.Lists
         {
             using (var db = Db())
             {
-                var employees = Enumerable.Range(0, count).Select(_ => new Employee { EmployeeCode = Unique("H"), FirstName = "Pim" }).ToList();
+                var employees = Enumerable.Range(0, count).Select(_ => new Employee { EmployeeCode = EmployeeCode("H"), FirstName = "Pim" }).ToList();
                 employees.ForEach(db.Employees.AddObject);
                 db.SaveChanges();
                 return employees.Select(_ => _.EmployeeId).ToArray();

@@ -35,7 +35,7 @@ namespace Payroll.Tests.Lists
         [Fact]
         public void A_pay_rate_edited_in_manage_pay_details_is_saved_and_a_blank_one_refused()
         {
-            var code = Unique("PD");
+            var code = EmployeeCode("PD");
             using (var db = Db()) AddEmployee(db, code);
             Run(() => new frmManagePayDetails(), form =>
             {
@@ -56,7 +56,7 @@ namespace Payroll.Tests.Lists
         [Fact]
         public void A_yearly_bonus_is_paid_on_the_chosen_timesheets_only_with_a_bonus_type()
         {
-            var code = Unique("YB");
+            var code = EmployeeCode("YB");
             var bonusName = Unique("Year-end bonus");
             int timesheetId, bonusTypeId;
             using (var db = Db())
@@ -95,7 +95,7 @@ namespace Payroll.Tests.Lists
         [Fact]
         public void Leave_balances_are_reset_to_the_entitlement_with_a_history_row()
         {
-            var code = Unique("RL");
+            var code = EmployeeCode("RL");
             int leaveTypeId, contractId;
             using (var db = Db())
             {
@@ -127,7 +127,7 @@ namespace Payroll.Tests.Lists
         [Fact]
         public void Find_employee_finds_by_code_and_refuses_an_empty_search()
         {
-            var code = Unique("FE");
+            var code = EmployeeCode("FE");
             using (var db = Db()) AddEmployee(db, code);
             Run(() => { var form = new frmFindEmployee(); form.Start(); return form; }, form =>
             {

@@ -65,7 +65,7 @@ namespace Payroll.Tests.Reports
         public void Yearly_reports_sum_each_employees_timesheets_of_the_year()
         {
             Ui.LogIn();
-            var code = "Y" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            var code = "Y" + new Random(Guid.NewGuid().GetHashCode()).Next(100000, 999999);
             using (var db = PayrollEntities.CreateEntities())
             {
                 var id = AddEmployee(db, code, "SSN" + code, new DateTime(2030, 1, 1));
@@ -98,7 +98,7 @@ namespace Payroll.Tests.Reports
         public void Monthly_fund_and_section_40_2_reports_take_the_months_timesheets_that_have_them()
         {
             Ui.LogIn();
-            var code = "F" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            var code = "F" + new Random(Guid.NewGuid().GetHashCode()).Next(100000, 999999);
             var other = "O" + code.Substring(1);
             const int month = 5;
             using (var db = PayrollEntities.CreateEntities())
@@ -130,7 +130,7 @@ namespace Payroll.Tests.Reports
         public void Registration_reports_list_the_contracts_starting_or_ending_in_the_month()
         {
             Ui.LogIn();
-            var tag = Guid.NewGuid().ToString("N").Substring(0, 8);
+            var tag = new Random(Guid.NewGuid().GetHashCode()).Next(100000, 999999).ToString();
             const int month = 8;
             int reasonId;
             using (var db = PayrollEntities.CreateEntities())
@@ -164,7 +164,7 @@ namespace Payroll.Tests.Reports
         public void The_shift_schedule_report_shows_each_days_assigned_shift_or_day_off()
         {
             Ui.LogIn();
-            var tag = Guid.NewGuid().ToString("N").Substring(0, 8);
+            var tag = new Random(Guid.NewGuid().GetHashCode()).Next(100000, 999999).ToString();
             using (var db = PayrollEntities.CreateEntities())
             {
                 var employee = new Employee { EmployeeCode = "W" + tag, FirstName = "Shift", LastName = tag };

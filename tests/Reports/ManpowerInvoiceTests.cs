@@ -23,7 +23,7 @@ namespace Payroll.Tests.Reports
         public void A_clients_timesheets_are_invoiced_at_the_charge_rates_and_the_invoice_is_shown_with_its_template()
         {
             Ui.LogIn();
-            var tag = Guid.NewGuid().ToString("N").Substring(0, 8);
+            var tag = new Random(Guid.NewGuid().GetHashCode()).Next(100000, 999999).ToString();
             int clientId, templateId, timesheetId;
             using (var db = PayrollEntities.CreateEntities())
             {

@@ -110,7 +110,7 @@ namespace Payroll.Tests.Reports
         {
             SetUp();
             const int month = 3;
-            var code = "G" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            var code = "G" + new Random(Guid.NewGuid().GetHashCode()).Next(100000, 999999);
             var employeeId = AddEmployee(AddClient(code), code, 200000m);
             AddAttendance(employeeId, new DateTime(Year, month, 5), 2m);
             AddAttendance(employeeId, new DateTime(Year, month, 6), 1.5m);
@@ -182,7 +182,7 @@ namespace Payroll.Tests.Reports
         {
             SetUp();
             const int month = 6;
-            var tag = Guid.NewGuid().ToString("N").Substring(0, 8);
+            var tag = new Random(Guid.NewGuid().GetHashCode()).Next(100000, 999999).ToString();
             var clientId = AddClient(tag);
             var high = AddEmployee(clientId, "H" + tag, 200000m);
             var low = AddEmployee(clientId, "L" + tag, 12000m);
@@ -241,7 +241,7 @@ namespace Payroll.Tests.Reports
         {
             SetUp();
             const int month = 9;
-            var tag = Guid.NewGuid().ToString("N").Substring(0, 8);
+            var tag = new Random(Guid.NewGuid().GetHashCode()).Next(100000, 999999).ToString();
             var clientId = AddClient(tag);
             var employeeId = AddEmployee(clientId, "K" + tag, 50000m);
             Generate(month, employeeId);

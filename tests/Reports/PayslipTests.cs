@@ -23,7 +23,7 @@ namespace Payroll.Tests.Reports
         public void The_months_payslips_are_printed_one_or_two_to_a_page_as_the_setting_says()
         {
             Ui.LogIn();
-            var tag = Guid.NewGuid().ToString("N").Substring(0, 8);
+            var tag = new Random(Guid.NewGuid().GetHashCode()).Next(100000, 999999).ToString();
             var ids = new int[3];
             using (var db = PayrollEntities.CreateEntities())
             {

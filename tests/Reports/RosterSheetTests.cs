@@ -24,7 +24,7 @@ namespace Payroll.Tests.Reports
         {
             Ui.LogIn();
             int employeeId;
-            var tag = Guid.NewGuid().ToString("N").Substring(0, 8);
+            var tag = new Random(Guid.NewGuid().GetHashCode()).Next(100000, 999999).ToString();
             using (var db = PayrollEntities.CreateEntities())
             {
                 var employee = new Employee { EmployeeCode = "R" + tag, FirstName = "Roster", LastName = tag };

@@ -432,6 +432,14 @@ namespace DevExpress.XtraGrid
                 if (inplaceEditor == editor) PostInplaceEditor();
                 BeginInvokeIfCreated(() => { if (inplaceEditor == editor && !ContainsFocus) CloseInplaceEditor(true); });
             };
+            // Enter posts the value and closes the editor, Escape drops the change and closes it; the grid keeps the focus.
+            editor.KeyDown += (s, e) =>
+            {
+                if (inplaceEditor != editor || (e.KeyCode != Keys.Enter && e.KeyCode != Keys.Escape)) return;
+                e.Handled = true;
+                if (e.KeyCode == Keys.Enter) PostInplaceEditor(); else editor.IsModified = false;
+                BeginInvokeIfCreated(() => { if (inplaceEditor == editor) { CloseInplaceEditor(false); table.Focus(); } });
+            };
             BeginInvokeIfCreated(() => { if (inplaceEditor == editor) editor.Focus(); });
         }
 
