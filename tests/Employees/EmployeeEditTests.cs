@@ -8,7 +8,7 @@ using Payroll_System.Employees;
 using Payroll_System.Models;
 using Payroll_System.Utilities;
 using Xunit;
-using static Payroll.Tests.Employees.EmployeesUi;
+using static Payroll.Tests.Admin.AdminUi;
 
 namespace Payroll.Tests.Employees
 {

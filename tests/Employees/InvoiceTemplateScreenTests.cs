@@ -7,7 +7,7 @@ using DraviLix;
 using Payroll_System;
 using Payroll_System.Invoices;
 using Xunit;
-using static Payroll.Tests.Employees.EmployeesUi;
+using static Payroll.Tests.Admin.AdminUi;
 
 namespace Payroll.Tests.Employees
 {

@@ -4,7 +4,7 @@ using DevExpress.XtraEditors;
 using Payroll_System.Invoices;
 using Payroll_System.Models;
 using Xunit;
-using static Payroll.Tests.Employees.EmployeesUi;
+using static Payroll.Tests.Admin.AdminUi;
 
 namespace Payroll.Tests.Employees
 {
