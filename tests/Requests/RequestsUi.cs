@@ -5,12 +5,12 @@ using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
-using DevExpress.XtraBars.Docking2010;
 using DevExpress.XtraGrid.Views.Grid;
 using HarmonyLib;
 using Payroll_System.Entities;
 using Payroll_System.Models;
 using Payroll_System.Utilities;
+using Payroll.Tests.Admin;
 
 namespace Payroll.Tests.Requests
 {
@@ -89,16 +89,7 @@ namespace Payroll.Tests.Requests
         private static BlockingCollection<Action> UiThread => UiQueue.Value;
 
         /// <summary>A member the form keeps to itself (its designer fields).</summary>
-        public static T Get<T>(object owner, string name)
-        {
-            const BindingFlags flags = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
-            for (var type = owner.GetType(); type != null; type = type.BaseType)
-            {
-                var field = type.GetField(name, flags | BindingFlags.DeclaredOnly);
-                if (field != null) return (T)field.GetValue(owner);
-            }
-            throw new MissingMemberException(owner.GetType().Name, name);
-        }
+        public static T Get<T>(object owner, string name) => AdminUi.Get<T>(owner, name);
 
         /// <summary>Calls a handler of the form as its control would.</summary>
         public static void Call(object owner, string method, params object[] args)
@@ -109,13 +100,7 @@ namespace Payroll.Tests.Requests
         }
 
         /// <summary>The user clicks the button of a button panel that carries the tag (APPROVE, REJECT, ...).</summary>
-        public static void Press(object form, string panel, string tag)
-        {
-            var buttons = Get<WindowsUIButtonPanel>(form, panel);
-            var button = buttons.Buttons.OfType<WindowsUIButton>().First(_ => Equals(_.Properties.Tag, tag));
-            buttons.PerformClick(button);
-            Application.DoEvents();
-        }
+        public static void Press(object form, string panel, string tag) => AdminUi.Press(form, panel, tag);
 
         /// <summary>The user ticks the row whose field holds the value (and only that row).</summary>
         public static void SelectRow(GridView view, string field, object value)
@@ -139,19 +124,7 @@ namespace Payroll.Tests.Requests
         }
 
         /// <summary>Acts on the dialog of type T as soon as it is shown (modally) on this thread.</summary>
-        public static void OnDialog<T>(Action<T> action) where T : Form
-        {
-            var timer = new System.Windows.Forms.Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
-            {
-                var dialog = Application.OpenForms.OfType<T>().FirstOrDefault(_ => _.Visible);
-                if (dialog == null) return;
-                timer.Stop();
-                timer.Dispose();
-                action(dialog);
-            };
-            timer.Start();
-        }
+        public static void OnDialog<T>(Action<T> action) where T : Form => AdminUi.OnDialog(action);
 
         private static void Patch()
         {
