@@ -1,4 +1,6 @@
+using System;
 using System.Linq;
+using System.Windows.Forms;
 using DevExpress.XtraGrid.Views.Grid;
 using Payroll_System.Admin;
 using Payroll_System.Entities;
@@ -58,6 +60,28 @@ namespace Payroll.Tests.Admin
             using (var db = PayrollEntities.CreateEntities()) Assert.Equal(before, db.Salutations.Count());
         }
 
+        /// <summary>
+        /// The user adds a row named <paramref name="added"/> and saves, then deletes the rows named
+        /// <paramref name="unused"/> and <paramref name="used"/> and saves: the used one is refused as linked.
+        /// </summary>
+        private static void AddThenDeleteUnusedAndUsed<T>(Func<T> create, string grid, string added, string unused, string used,
+            params object[] moreFieldValues) where T : Form
+        {
+            Run(create, form =>
+            {
+                var view = Get<GridView>(form, grid);
+                AddRow(form, "buttonsPanel", view, new object[] { "Name", added }.Concat(moreFieldValues).ToArray());
+                Press(form, "buttonsPanel", "SAVE");
+                foreach (var name in new[] { unused, used })
+                {
+                    FocusRow(view, "Name", name);
+                    Press(form, "buttonsPanel", "DELETE");
+                }
+                Press(form, "buttonsPanel", "SAVE");
+                Assert.Contains(Boxes, _ => _.Contains("other records that are linked to it"));
+            });
+        }
+
         [Fact]
         public void Bank_account_types_are_added_and_deleted_unless_bank_details_use_them()
         {
@@ -72,19 +96,7 @@ namespace Payroll.Tests.Admin
                 db.BankAccountTypes.AddObject(type);
                 db.SaveChanges();
             }
-            Run(() => new frmBankAccountTypeList(), form =>
-            {
-                var view = Get<GridView>(form, "gvBankAccountTypeList");
-                AddRow(form, "buttonsPanel", view, "Name", added);
-                Press(form, "buttonsPanel", "SAVE");
-                foreach (var name in new[] { unused, used })
-                {
-                    FocusRow(view, "Name", name);
-                    Press(form, "buttonsPanel", "DELETE");
-                }
-                Press(form, "buttonsPanel", "SAVE");
-                Assert.Contains(Boxes, _ => _.Contains("other records that are linked to it"));
-            });
+            AddThenDeleteUnusedAndUsed(() => new frmBankAccountTypeList(), "gvBankAccountTypeList", added, unused, used);
             using (var db = PayrollEntities.CreateEntities())
             {
                 Assert.True(db.BankAccountTypes.Any(_ => _.Name == added));
@@ -108,19 +120,7 @@ namespace Payroll.Tests.Admin
                 db.ReImbursements.AddObject(new ReImbursement { ReimbursementTypeId = type.ReimbursementTypeId, ReImbAmount = 500m });
                 db.SaveChanges();
             }
-            Run(() => new frmReimbursementTypeList(), form =>
-            {
-                var view = Get<GridView>(form, "gvReimbursementTypes");
-                AddRow(form, "buttonsPanel", view, "Name", added, "IsTaxable", true);
-                Press(form, "buttonsPanel", "SAVE");
-                foreach (var name in new[] { unused, used })
-                {
-                    FocusRow(view, "Name", name);
-                    Press(form, "buttonsPanel", "DELETE");
-                }
-                Press(form, "buttonsPanel", "SAVE");
-                Assert.Contains(Boxes, _ => _.Contains("other records that are linked to it"));
-            });
+            AddThenDeleteUnusedAndUsed(() => new frmReimbursementTypeList(), "gvReimbursementTypes", added, unused, used, "IsTaxable", true);
             using (var db = PayrollEntities.CreateEntities())
             {
                 Assert.True(db.ReimbursementTypes.Single(_ => _.Name == added).IsTaxable.GetValueOrDefault());
@@ -170,19 +170,7 @@ namespace Payroll.Tests.Admin
                 db.OtherDeductions.AddObject(new OtherDeduction { OtherDeductionTypeId = type.OtherDeductionTypeId, Amount = 200m });
                 db.SaveChanges();
             }
-            Run(() => new frmOtherDeductionTypeList(), form =>
-            {
-                var view = Get<GridView>(form, "gvOtherDeductionTypeList");
-                AddRow(form, "buttonsPanel", view, "Name", added);
-                Press(form, "buttonsPanel", "SAVE");
-                foreach (var name in new[] { unused, used })
-                {
-                    FocusRow(view, "Name", name);
-                    Press(form, "buttonsPanel", "DELETE");
-                }
-                Press(form, "buttonsPanel", "SAVE");
-                Assert.Contains(Boxes, _ => _.Contains("other records that are linked to it"));
-            });
+            AddThenDeleteUnusedAndUsed(() => new frmOtherDeductionTypeList(), "gvOtherDeductionTypeList", added, unused, used);
             using (var db = PayrollEntities.CreateEntities())
             {
                 Assert.True(db.OtherDeductionTypes.Any(_ => _.Name == added));

@@ -66,11 +66,28 @@ namespace Payroll.Tests.Employees
         private static frmEmployeeEdit OpenForAdd()
         {
             // As the main window's "Add ▸ Employee": DataFormMode.Add (internal to the program), then Start().
-            var form = new frmEmployeeEdit { DataContext = null, Employee = null };
+            return Open(new frmEmployeeEdit { DataContext = null, Employee = null }, DataFormMode.Add);
+        }
+
+        /// <summary>As the employee list opens a row: its own context and the employee loaded from it.</summary>
+        private static frmEmployeeEdit OpenForEdit(int employeeId)
+        {
+            var context = PayrollEntities.CreateEntities();
+            return Open(new frmEmployeeEdit { DataContext = context, Employee = context.Employees.Single(_ => _.EmployeeId == employeeId) }, DataFormMode.Edit);
+        }
+
+        private static frmEmployeeEdit Open(frmEmployeeEdit form, DataFormMode mode)
+        {
             typeof(frmDataForm).GetProperty("DataFormMode", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
-                .SetValue(form, DataFormMode.Add);
+                .SetValue(form, mode);
             form.Start();
             return form;
+        }
+
+        private static void ShowContracts(frmEmployeeEdit form)
+        {
+            Get<XtraTabControl>(form, "tabControl").SelectedTabPage = Get<XtraTabPage>(form, "page_Contracts");
+            Application.DoEvents();
         }
 
         /// <summary>The user fills the employee and contact pages.</summary>
@@ -147,16 +164,7 @@ namespace Payroll.Tests.Employees
                 employeeId = employee.EmployeeId;
             }
             DialogResult result = DialogResult.None;
-            // As the employee list opens a row: its own context and the employee loaded from it.
-            Run(() =>
-            {
-                var context = PayrollEntities.CreateEntities();
-                var form = new frmEmployeeEdit { DataContext = context, Employee = context.Employees.Single(_ => _.EmployeeId == employeeId) };
-                typeof(frmDataForm).GetProperty("DataFormMode", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
-                    .SetValue(form, DataFormMode.Edit);
-                form.Start();
-                return form;
-            }, form =>
+            Run(() => OpenForEdit(employeeId), form =>
             {
                 Enter(Get<TextEdit>(form, "LastNameTextEdit"), renamed);
                 Press(form, "buttonsPanel", "SAVE");
@@ -196,8 +204,7 @@ namespace Payroll.Tests.Employees
             Run(OpenForAdd, form =>
             {
                 Fill(form, lookups, "Somsak", lastName);
-                Get<XtraTabControl>(form, "tabControl").SelectedTabPage = Get<XtraTabPage>(form, "page_Contracts");
-                Application.DoEvents();
+                ShowContracts(form);
                 var contracts = Get<EmployeeContractOps>(form, "employeeContractOps");
                 OnDialog<frmEmployeeContractEdit>(dialog =>
                 {
@@ -250,24 +257,12 @@ namespace Payroll.Tests.Employees
             }
         }
 
-        /// <summary>
-        /// As the employee list opens a row (its own context, the employee loaded from it); the user edits
-        /// the open contract in its dialog, then saves the employee.
-        /// </summary>
+        /// <summary>The user edits the open contract in its dialog, then saves the employee.</summary>
         private static void EditContract(int employeeId, Action<frmEmployeeContractEdit> edit)
         {
-            Run(() =>
+            Run(() => OpenForEdit(employeeId), form =>
             {
-                var context = PayrollEntities.CreateEntities();
-                var form = new frmEmployeeEdit { DataContext = context, Employee = context.Employees.Single(_ => _.EmployeeId == employeeId) };
-                typeof(frmDataForm).GetProperty("DataFormMode", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
-                    .SetValue(form, DataFormMode.Edit);
-                form.Start();
-                return form;
-            }, form =>
-            {
-                Get<XtraTabControl>(form, "tabControl").SelectedTabPage = Get<XtraTabPage>(form, "page_Contracts");
-                Application.DoEvents();
+                ShowContracts(form);
                 OnDialog<frmEmployeeContractEdit>(dialog =>
                 {
                     edit(dialog);
@@ -293,18 +288,9 @@ namespace Payroll.Tests.Employees
         public void A_contract_deleted_leaves_a_delete_history_row()
         {
             var (employeeId, contractId) = SeedContract(Seed());
-            Run(() =>
+            Run(() => OpenForEdit(employeeId), form =>
             {
-                var context = PayrollEntities.CreateEntities();
-                var form = new frmEmployeeEdit { DataContext = context, Employee = context.Employees.Single(_ => _.EmployeeId == employeeId) };
-                typeof(frmDataForm).GetProperty("DataFormMode", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
-                    .SetValue(form, DataFormMode.Edit);
-                form.Start();
-                return form;
-            }, form =>
-            {
-                Get<XtraTabControl>(form, "tabControl").SelectedTabPage = Get<XtraTabPage>(form, "page_Contracts");
-                Application.DoEvents();
+                ShowContracts(form);
                 // the user answers Yes to "Are you sure you want to delete this contract?", then saves the employee
                 Press(Get<EmployeeContractOps>(form, "employeeContractOps"), "contractsButtonsPanel", "DELETE");
                 Assert.Empty(form.Employee.EmployeeContracts);
@@ -362,8 +348,7 @@ namespace Payroll.Tests.Employees
                 Run(OpenForAdd, form =>
                 {
                     Fill(form, lookups, "Somying", Unique("Applicant"));
-                    Get<XtraTabControl>(form, "tabControl").SelectedTabPage = Get<XtraTabPage>(form, "page_Contracts");
-                    Application.DoEvents();
+                    ShowContracts(form);
                     Press(Get<EmployeeContractOps>(form, "employeeContractOps"), "contractsButtonsPanel", "ADD");
                     Assert.Empty(form.Employee.EmployeeContracts);
                     Assert.Contains(Boxes, _ => _.Contains("Maximum Employee Limit Reached"));
