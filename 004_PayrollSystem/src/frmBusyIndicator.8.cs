@@ -173,7 +173,7 @@ namespace Payroll_System
             var requestHistoryDTOs = new List<RequestHistoryDTO>();
             foreach (var history in histories)
             {
-                var date = history.RequestTypeId == (int)RequestTypeEnum.DayOff ? history.RegularDayOff ?? history.FromDate : history.FromDate;
+                var date = history.RequestTypeId == (int)RequestTypeEnum.DayOff ? history.RegularDayOff ?? history.FromDate : history.FromDate ?? history.OrderDate;
                 requestHistoryDTOs.Add(new RequestHistoryDTO
                 {
                     RequestHistoryId = history.RequestHistoryId,

@@ -132,7 +132,8 @@ namespace Payroll_System
             try
             {
                 StaticUtil.UploadFilesBlobContainer.CreateIfNotExists();
-                StaticUtil.EmployeePhotoBlobContainer.CreateIfNotExists();
+                // The employee screen loads a photo by its plain URL, so the photos' blobs are publicly readable.
+                StaticUtil.EmployeePhotoBlobContainer.CreateIfNotExists(Microsoft.WindowsAzure.Storage.Blob.BlobContainerPublicAccessType.Blob);
                 StaticUtil.RequestAttachmentBlobContainer.CreateIfNotExists();
                 StaticUtil.UploadRequestQueue.CreateIfNotExists();
                 StaticUtil.TransferRequestQueue.CreateIfNotExists();
