@@ -20,13 +20,13 @@ namespace Payroll.Tests.Employees
     [Collection("WinForms")]
     public class EmployeeEditTests
     {
-        private sealed class Lookups
+        internal sealed class Lookups
         {
             public int ClientId, SalutationId, CountryId, ContractTypeId, BankId, BankAccountTypeId;
         }
 
         /// <summary>A branch (with its company), a salutation, a country and a contract type of unique names.</summary>
-        private static Lookups Seed()
+        internal static Lookups Seed()
         {
             using (var db = PayrollEntities.CreateEntities())
             {
@@ -70,7 +70,7 @@ namespace Payroll.Tests.Employees
         }
 
         /// <summary>As the employee list opens a row: its own context and the employee loaded from it.</summary>
-        private static frmEmployeeEdit OpenForEdit(int employeeId)
+        internal static frmEmployeeEdit OpenForEdit(int employeeId)
         {
             var context = PayrollEntities.CreateEntities();
             return Open(new frmEmployeeEdit { DataContext = context, Employee = context.Employees.Single(_ => _.EmployeeId == employeeId) }, DataFormMode.Edit);
@@ -84,7 +84,7 @@ namespace Payroll.Tests.Employees
             return form;
         }
 
-        private static void ShowContracts(frmEmployeeEdit form)
+        internal static void ShowContracts(frmEmployeeEdit form)
         {
             Get<XtraTabControl>(form, "tabControl").SelectedTabPage = Get<XtraTabPage>(form, "page_Contracts");
             Application.DoEvents();
@@ -233,7 +233,7 @@ namespace Payroll.Tests.Employees
         }
 
         /// <summary>An employee (type 2) with an open contract, stored.</summary>
-        private static (int employeeId, int contractId) SeedContract(Lookups lookups)
+        internal static (int employeeId, int contractId) SeedContract(Lookups lookups)
         {
             using (var db = PayrollEntities.CreateEntities())
             {

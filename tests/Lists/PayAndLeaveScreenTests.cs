@@ -146,12 +146,22 @@ namespace Payroll.Tests.Lists
         [Fact]
         public void The_help_screen_says_when_the_manual_is_missing()
         {
-            Run(() => new frmUserManual(), form =>
+            // The build ships a placeholder manual beside the program: it is moved aside while the screen looks.
+            var manual = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, frmUserManual.ManualFileName);
+            System.IO.File.Move(manual, manual + ".aside");
+            try
             {
-                Assert.False(System.IO.File.Exists(form.ManualPath));
-                Assert.Contains("missing", Get<LabelControl>(form, "lblMessage").Text);
-                Assert.False(Get<SimpleButton>(form, "btnOpen").Enabled);
-            });
+                Run(() => new frmUserManual(), form =>
+                {
+                    Assert.False(System.IO.File.Exists(form.ManualPath));
+                    Assert.Contains("missing", Get<LabelControl>(form, "lblMessage").Text);
+                    Assert.False(Get<SimpleButton>(form, "btnOpen").Enabled);
+                });
+            }
+            finally
+            {
+                System.IO.File.Move(manual + ".aside", manual);
+            }
         }
     }
 }

@@ -24,8 +24,6 @@ namespace Payroll.Tests.Requests
     [Collection("Requests UI")]
     public class RequestViewTests
     {
-        private const string ApproveRejectApplication = "Approve Reject API Key";
-
         /// <summary>A submitted leave request of today, of a new employee who wants to hear of decisions.</summary>
         private static int SeedLeaveRequest(string email = null)
         {
@@ -42,8 +40,6 @@ namespace Payroll.Tests.Requests
                     FromDate = DateTime.Today, ToDate = DateTime.Today, TotalDays = 1, CreateDate = DateTime.Now
                 };
                 db.Requests.AddObject(request);
-                if (!db.Intergations.Any(_ => _.Application == ApproveRejectApplication))
-                    db.Intergations.AddObject(new Intergation { Application = ApproveRejectApplication, APIKey = Guid.NewGuid().ToString("N") });
                 db.SaveChanges();
                 return request.RequestId;
             }
