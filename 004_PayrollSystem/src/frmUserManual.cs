@@ -36,7 +36,10 @@ namespace Payroll_System
         {
             try
             {
-                Process.Start(new ProcessStartInfo(ManualPath) { UseShellExecute = true });
+                // Mono's shell execute hands no local file to a viewer: elsewhere than Windows the desktop's opener gets it.
+                Process.Start(Environment.OSVersion.Platform == PlatformID.Unix
+                    ? new ProcessStartInfo("xdg-open", "\"" + ManualPath + "\"") { UseShellExecute = false }
+                    : new ProcessStartInfo(ManualPath) { UseShellExecute = true });
             }
             catch (Exception ex)
             {
