@@ -100,16 +100,16 @@ namespace Payroll_System.Admin
                 case "ADD":
                     SmoothToPosition(gvGrades);
 
-                    // Must be set before UpdateCurrentRow, because that call raises
-                    // gvGrades_RowUpdated, which uses this flag to create the grade's first step.
-                    _isEdit = true;
-
+                    // AddNewRow first commits a grade still being edited. The flag must be set after
+                    // that and before UpdateCurrentRow, because that call raises gvGrades_RowUpdated,
+                    // which uses this flag to create the new grade's first step.
                     gvGrades.AddNewRow();
+                    _isEdit = true;
                     gvGrades.SetRowCellValue(GridControl.NewItemRowHandle, gvGrades.Columns["GradeName"], "<Grade name>");
 
                     // For child grade
                     _gradeId = _gradeId -2;
-                    gvGrades.SetRowCellValue(GridControl.NewItemRowHandle, gvGradeSteps.Columns["GradeID"], _gradeId);
+                    gvGrades.SetRowCellValue(GridControl.NewItemRowHandle, gvGrades.Columns["GradeID"], _gradeId);
                     
                     gvGrades.UpdateCurrentRow();
                     break;
