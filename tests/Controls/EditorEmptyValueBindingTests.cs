@@ -56,6 +56,7 @@ namespace Payroll.Tests.Controls
             using (form)
             {
                 date.MaskBox.Text = "";
+                form.ValidateChildren();
 
                 Assert.Null(row.BirthDate);
             }

@@ -23,7 +23,7 @@ namespace Payroll.Tests.Timesheets
         private static readonly DateTime From = new DateTime(2030, 3, 4), To = new DateTime(2030, 3, 6);
 
         /// <summary>An employee on an 08:00-17:00 shift every day (break 12:00-13:00); returns its reference id.</summary>
-        private static string AddEmployeeOnShift()
+        internal static string AddEmployeeOnShift()
         {
             var referenceId = new Random().Next(100000, 999999).ToString();
             using (var db = PayrollEntities.CreateEntities())

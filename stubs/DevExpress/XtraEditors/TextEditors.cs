@@ -22,6 +22,8 @@ namespace DevExpress.XtraEditors
             textControl = CreateTextControl();
             textControl.Dock = DockStyle.Fill;
             textControl.TextChanged += (s, e) => { if (!UpdatingDisplay) OnTextControlChanged(); };
+            // Mono's ComboBox drops its selection when it loses the focus; a text box keeps it.
+            if (textControl is ComboBox combo) { combo.Leave += (s, e) => leftSelection = combo.SelectedText; combo.Enter += (s, e) => leftSelection = null; }
             ForwardEvents(textControl);
             Controls.Add(textControl);
             ApplyProperties();
@@ -94,9 +96,10 @@ namespace DevExpress.XtraEditors
         }
         public override string Text { get => textControl?.Text ?? ""; set => EditValue = ParseText(value ?? ""); }
         /// <summary>The selected part of the text; a pick from a drop-down list selects its whole text.</summary>
+        string leftSelection;
         public string SelectedText
         {
-            get => MaskBox != null ? MaskBox.SelectedText : textControl is ComboBox cb ? (cb.DropDownStyle == ComboBoxStyle.DropDownList ? cb.Text : cb.SelectedText) : "";
+            get => MaskBox != null ? MaskBox.SelectedText : textControl is ComboBox cb ? (cb.DropDownStyle == ComboBoxStyle.DropDownList ? cb.Text : leftSelection ?? cb.SelectedText) : "";
             set { if (MaskBox != null) MaskBox.SelectedText = value; }
         }
         public int SelectionStart { get => MaskBox?.SelectionStart ?? 0; set { if (MaskBox != null) MaskBox.SelectionStart = value; } }
@@ -294,6 +297,14 @@ namespace DevExpress.XtraEditors
             return DateTime.TryParse(s, CultureInfo.CurrentCulture, DateTimeStyles.None, out d);
         }
         protected override object ParseText(string text) => text.Trim().Length == 0 ? null : TryParseDate(text, out var d) ? (object)d : EditValue;
+        /// <summary>Typed text becomes the value when the user leaves the editor or presses Enter, not on each key.</summary>
+        bool textTyped;
+        protected override void OnTextControlChanged() => textTyped = true;
+        void CommitTypedText() { if (textTyped) { textTyped = false; base.OnTextControlChanged(); } }
+        protected override void UpdateDisplay() { textTyped = false; base.UpdateDisplay(); }
+        protected override void OnLeave(EventArgs e) { CommitTypedText(); base.OnLeave(e); }
+        protected override void OnValidating(CancelEventArgs e) { CommitTypedText(); base.OnValidating(e); }
+        protected override void OnKeyDown(KeyEventArgs e) { if (e.KeyCode == Keys.Enter) CommitTypedText(); base.OnKeyDown(e); }
         /// <summary>The date held, or DateTime.MinValue for none.</summary>
         public DateTime DateTime
         {
