@@ -18,7 +18,7 @@ namespace Payroll.Tests.Employees
     /// to it, and the entries the screen checks are refused.
     /// </summary>
     [Collection("WinForms")]
-    public class EmployeeEditTests
+    public partial class EmployeeEditTests
     {
         private sealed class Lookups
         {

@@ -92,6 +92,7 @@ namespace DevExpress.XtraEditors
             properties = CreateRepositoryItem();
             properties.OwnerEdit = this;
             Size = new Size(100, 20);
+            DataBindings.CollectionChanged += (s, e) => WatchBindings();
         }
 
         protected virtual RepositoryItem CreateRepositoryItem() => new RepositoryItem();
@@ -134,6 +135,8 @@ namespace DevExpress.XtraEditors
         /// <summary>Stores a new value: EditValueChanging may cancel or change it; then the display is updated and EditValueChanged raised.</summary>
         protected internal bool SetEditValue(object value, bool updateDisplay)
         {
+            bool fromSource = pushingFromSource;
+            pushingFromSource = false;
             if (postingEditValue) return false;   // the binding hands back the value being posted
             value = NormalizeEditValue(value);
             if (SameValue(value, editValue)) { if (updateDisplay) UpdateDisplay(); return false; }
@@ -143,15 +146,21 @@ namespace DevExpress.XtraEditors
             editValue = e.NewValue;
             IsModified = true;
             if (updateDisplay || !SameValue(e.NewValue, value)) UpdateDisplay();
-            OnEditValueChanged();
-            if (!updateDisplay) PostEditValue();   // entered in the editor (typed, picked, clicked)
+            changingValue = true;
+            try
+            {
+                OnEditValueChanged();
+                if (!fromSource) PostEditValue();   // entered in the editor (typed, picked, clicked) or set by the program
+            }
+            finally { changingValue = false; }
             return true;
         }
 
         bool postingEditValue;
-        /// <summary>Writes a value the user entered to the data bindings that update their source on validation. On .NET
-        /// such a binding takes the value when the editor validates or when its binding source ends the edit (EndEdit);
-        /// Mono's Form.Validate and CurrencyManager.EndCurrentEdit do neither, so the editor hands the value on as it is entered.</summary>
+        /// <summary>Writes a value the user entered or the program set to the data bindings that update their source on
+        /// validation. On .NET such a binding takes the value when the editor validates or when its binding source ends the
+        /// edit (EndEdit); Mono's Form.Validate and CurrencyManager.EndCurrentEdit do neither, so the editor hands the value on
+        /// as it is set.</summary>
         void PostEditValue()
         {
             if (DataBindings.Count == 0) return;
@@ -169,8 +178,9 @@ namespace DevExpress.XtraEditors
             finally { postingEditValue = false; }
         }
         /// <summary>An empty editor (null or DBNull) hands the data source null where the field is of a reference or Nullable
-        /// type, as .NET's Binding does. Mono's Binding hands on DBNull (the value it also shows an empty field as), which such a
-        /// field refuses; the refusal cancels the editor's validation, so the focus could not leave the editor.</summary>
+        /// type, and a value of another type (a spin editor's decimal) the Nullable field's own type, as .NET's Binding does.
+        /// Mono's Binding hands on DBNull (the value it also shows an empty field as) and can't convert to a Nullable type, and
+        /// such a field refuses both; the refusal cancels the editor's validation, so the focus could not leave the editor.</summary>
         void ParseEmptyAsNull()
         {
             foreach (Binding binding in DataBindings)
@@ -179,12 +189,38 @@ namespace DevExpress.XtraEditors
                 nullParsing.Add(binding);
                 binding.Parse += (s, e) =>
                 {
-                    if (e.Value == DBNull.Value && e.DesiredType != null && (!e.DesiredType.IsValueType || Nullable.GetUnderlyingType(e.DesiredType) != null))
+                    var underlying = e.DesiredType == null ? null : Nullable.GetUnderlyingType(e.DesiredType);
+                    if (e.Value == DBNull.Value && e.DesiredType != null && (!e.DesiredType.IsValueType || underlying != null))
                         e.Value = null;
+                    else if (underlying != null && e.Value is IConvertible && !(e.Value is string) && !underlying.IsInstanceOfType(e.Value))
+                        e.Value = Convert.ChangeType(e.Value, underlying);
                 };
             }
         }
         readonly System.Collections.Generic.HashSet<Binding> nullParsing = new System.Collections.Generic.HashSet<Binding>();
+
+        bool pushingFromSource, changingValue;
+        /// <summary>Marks the values that a binding hands the editor from its source (these go back to no source), and shows a
+        /// changed field of the current row in the editor (unless the user is in it or its own new value is on its way there):
+        /// .NET's CurrencyManager hands it to the bound controls, Mono's only for rows that are IEditableObject.</summary>
+        void WatchBindings()
+        {
+            ParseEmptyAsNull();
+            foreach (Binding binding in DataBindings)
+            {
+                if (!watched.Add(binding)) continue;
+                binding.Format += (s, e) => pushingFromSource = true;
+                binding.BindingComplete += (s, e) => { if (e.BindingCompleteContext == BindingCompleteContext.ControlUpdate) pushingFromSource = false; };
+            }
+            foreach (Binding binding in DataBindings)
+                if (binding.BindingManagerBase is CurrencyManager manager && watchedSources.Add(binding))
+                    manager.ListChanged += (s, e) =>
+                    {
+                        if (e.ListChangedType == System.ComponentModel.ListChangedType.ItemChanged && e.NewIndex == manager.Position && !ContainsFocus && !changingValue) binding.ReadValue();
+                    };
+        }
+        readonly System.Collections.Generic.HashSet<Binding> watched = new System.Collections.Generic.HashSet<Binding>(), watchedSources = new System.Collections.Generic.HashSet<Binding>();
+        protected override void OnBindingContextChanged(EventArgs e) { base.OnBindingContextChanged(e); WatchBindings(); }
         static bool SameValue(object a, object b) => Equals(a, b) && (a == null || b == null || a.GetType() == b.GetType());
         protected virtual object NormalizeEditValue(object value) => value;
         protected virtual void OnEditValueChanged()

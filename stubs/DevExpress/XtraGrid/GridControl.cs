@@ -244,7 +244,7 @@ namespace DevExpress.XtraGrid
                     foreach (var c in cols)
                     {
                         var isCheck = c.ColumnEdit is RepositoryItemCheckEdit || (c.ColumnEdit == null && (c.ColumnType == typeof(bool) || c.ColumnType == typeof(bool?)));
-                        DataGridViewColumn dc = isCheck ? (DataGridViewColumn)new DataGridViewCheckBoxColumn { ThreeState = c.ColumnType == typeof(bool?) } : new DataGridViewTextBoxColumn();
+                        DataGridViewColumn dc = isCheck ? (DataGridViewColumn)new DataGridViewCheckBoxColumn() : new DataGridViewTextBoxColumn();
                         dc.Tag = c;
                         dc.Name = string.IsNullOrEmpty(c.Name) ? c.FieldName : c.Name;
                         table.Columns.Add(dc);
@@ -348,7 +348,8 @@ namespace DevExpress.XtraGrid
             {
                 var v = view.GetRowCellValue(e.RowIndex, c);
                 var edit = c.ColumnEdit as RepositoryItemCheckEdit;
-                e.Value = edit != null ? (object)(edit.GetCheckState(v) == CheckState.Checked) : v is bool b ? b : (object)null;
+                // An empty value shows unticked, as a check editor that allows no grayed state shows it.
+                e.Value = edit != null ? edit.GetCheckState(v) == CheckState.Checked : v is bool b && b;
                 return;
             }
             var item = (view as GridView)?.HasCustomRowCellEdit == true ? ((GridView)view).GetRowCellRepositoryItem(e.RowIndex, c) : c.ColumnEdit;
