@@ -392,7 +392,8 @@ namespace DevExpress.XtraScheduler
             list.MouseUp += (s, e) => OnMouseUp(e);
             list.MouseMove += (s, e) => OnMouseMove(e);
             list.MouseDoubleClick += (s, e) => OnMouseDoubleClick(e);
-            list.MouseClick += (s, e) =>
+            // A list box raises no MouseClick for the right button: the menu shows when it is released.
+            list.MouseUp += (s, e) =>
             {
                 if (e.Button != MouseButtons.Right || PopupMenuShowing == null) return;
                 var menu = new SchedulerPopupMenu();
