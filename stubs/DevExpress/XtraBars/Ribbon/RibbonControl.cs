@@ -174,7 +174,9 @@ namespace DevExpress.XtraBars.Ribbon
                 FlatStyle = FlatStyle.Flat,
             };
             button.FlatAppearance.BorderSize = 0;
-            if (item is BarLinkContainerItem container)
+            if (item is SkinRibbonGalleryBarItem skins)
+                button.Click += (s, e) => skins.ShowGallery(button);
+            else if (item is BarLinkContainerItem container)
             {
                 button.Click += (s, e) =>
                 {
@@ -480,6 +482,20 @@ namespace DevExpress.XtraBars
         public object PopupGallery { get; set; }
     }
 
-    /// <summary>The skin chooser gallery: the stand-in draws no skins, so it holds no choices.</summary>
-    public class SkinRibbonGalleryBarItem : RibbonGalleryBarItem { }
+    /// <summary>The skin chooser gallery: lists the registered skins in a drop-down under its button; choosing one makes it the
+    /// default look and feel's skin, which raises its StyleChanged (the stand-in paints no skins).</summary>
+    public class SkinRibbonGalleryBarItem : RibbonGalleryBarItem
+    {
+        internal void ShowGallery(Control button)
+        {
+            var group = new Ribbon.GalleryItemGroup { Caption = Caption };
+            group.Items.AddRange(DevExpress.Skins.SkinManager.Default.Skins.Select(s => new Ribbon.GalleryItem(null, s.SkinName, s.SkinName) { Checked = s.SkinName == DevExpress.LookAndFeel.UserLookAndFeel.Default.SkinName }).ToArray());
+            Gallery.Groups.Clear();
+            Gallery.Groups.Add(group);
+            button.ContextMenuStrip = new ContextMenuStrip();
+            foreach (var skin in group.Items)
+                button.ContextMenuStrip.Items.Add(new ToolStripMenuItem(skin.Caption, null, (s, e) => DevExpress.LookAndFeel.UserLookAndFeel.Default.SkinName = ((ToolStripItem)s).Text) { Checked = skin.Checked });
+            button.ContextMenuStrip.Show(button, new Point(0, button.Height));
+        }
+    }
 }
