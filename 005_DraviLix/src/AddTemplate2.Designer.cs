@@ -59,7 +59,6 @@ namespace DraviLix
             RichEditControl2.Options.MailMerge.KeepLastParagraph = false;
             RichEditControl2.Size = new Size(867, 429);
             RichEditControl2.TabIndex = 5;
-            RichEditControl2.Text = "RichEditControl2";
 
             // 
             // LayoutControlItem3

@@ -45,7 +45,6 @@ namespace DraviLix
             RichEditControl2.Options.MailMerge.KeepLastParagraph = false;
             RichEditControl2.Size = new Size(834, 459);
             RichEditControl2.TabIndex = 5;
-            RichEditControl2.Text = "RichEditControl2";
             // 
             // LayoutControlGroup1
             // 
