@@ -5,19 +5,20 @@ using DevExpress.XtraGrid.Views.BandedGrid;
 using Payroll_System.Entities;
 using Payroll_System.Models;
 using Payroll_System.TimeAttendance;
+using Payroll_System.Utilities;
 using Xunit;
 
 namespace Payroll.Tests.Timesheets
 {
     /// <summary>
     /// Choosing a shift schedule shows its editor (name, days grid, buttons) in the panel below the list,
-    /// and double-clicking an employee's Weekly Day Off cell opens that employee's days off.
+    /// its calendar view shows the employees beside the calendar, and double-clicking an employee's Weekly Day Off cell opens that employee's days off.
     /// </summary>
     [Collection("WinForms")]
     public class ShiftScheduleLayoutTests
     {
         [Fact]
-        public void A_chosen_schedule_shows_its_editor_and_the_day_off_cell_opens_the_days_off()
+        public void A_chosen_schedule_shows_its_editor_and_calendar_and_the_day_off_cell_opens_the_days_off()
         {
             Ui.LogIn();
             var tag = Guid.NewGuid().ToString("N").Substring(0, 8);
@@ -43,6 +44,11 @@ namespace Payroll.Tests.Timesheets
                 var layout = Ui.Field<Control>(form, "layoutControl1");
                 Assert.True(layout.Height > 150 && layout.Width > 500, "the schedule editor is " + layout.Size);
                 Assert.True(Ui.Field<Control>(form, "gcDaysOfPeriod").Height > 40);
+                // The calendar view's employee list fills its side of the split.
+                Ui.Run(() => { form.ViewMode = ShiftViewMode.Calendar; Application.DoEvents(); });
+                var list = Ui.Field<Control>(form, "gcEmployees");
+                Assert.Equal(list.Parent.ClientSize, list.Size);
+                Ui.Run(() => { form.ViewMode = ShiftViewMode.Normal; Application.DoEvents(); });
 
                 // The user double-clicks the employee's Weekly Day Off cell and ticks Monday.
                 var view = Ui.Field<BandedGridView>(form, "bandedGridViewShiftScheduleAssigned");
