@@ -33,7 +33,7 @@ namespace Payroll.Tests.Timesheets
                 employeeId = employee.EmployeeId;
             }
 
-            using (var form = new frmShiftScheduleAssigned { Width = 1300, Height = 850 })
+            using (var form = new frmShiftScheduleAssigned { StartPosition = FormStartPosition.Manual, Bounds = new System.Drawing.Rectangle(0, 0, 1300, 850) })
             {
                 Assert.Empty(Ui.Run(() =>
                 {
