@@ -23,6 +23,7 @@ namespace Payroll.Tests.Employees
             var employeeIds = new int[2];
             var timesheetIds = new int[2];
             var amounts = new[] { 1500m, 700m };
+            var travelTypeId = 0;
             using (var db = PayrollEntities.CreateEntities())
             {
                 // The screen offers the stored invoice templates and needs one.
@@ -32,6 +33,7 @@ namespace Payroll.Tests.Employees
                 var travelType = new ReimbursementType { Name = Unique("Travel") };
                 db.ReimbursementTypes.AddObject(travelType);
                 db.SaveChanges();
+                travelTypeId = travelType.ReimbursementTypeId;
                 for (var i = 0; i < 2; i++)
                 {
                     var employee = new Employee { FirstName = "Anong", LastName = Unique("Chaiyo") };
@@ -53,6 +55,8 @@ namespace Payroll.Tests.Employees
                         TimesheetId = timesheet.TimesheetId, EmployeeId = employee.EmployeeId, ReimbursementTypeId = travelType.ReimbursementTypeId, ReImbAmount = amounts[i]
                     });
                     db.SaveChanges();
+                    // an AP reimbursement of the period, to be marked with the invoice's id and number
+                    if (i == 0) db.APReimbursements.AddObject(new APReimbursement { EmployeeId = employee.EmployeeId, PayDate = new DateTime(year, 2, 20), ReimbursementAmount = 300m });
                     employeeIds[i] = employee.EmployeeId;
                     timesheetIds[i] = timesheet.TimesheetId;
                 }
@@ -77,7 +81,12 @@ namespace Payroll.Tests.Employees
                 Assert.Equal("Reimbursement", invoice.InvoiceType);
                 Assert.Equal(2200m, invoice.SubtotalAmount);
                 Assert.Equal(new DateTime(year, 1, 1), invoice.PayDateFrom);
-                Assert.True(db.Timesheets.Where(_ => timesheetIds.Contains(_.TimesheetId)).All(_ => _.IsReimbursementInvoiced == true));
+                Assert.True(db.Timesheets.Where(_ => timesheetIds.Contains(_.TimesheetId)).All(_ => _.IsReimbursementInvoiced == true && _.ReimbursementInvoiceId == invoiceId));
+                var firstId = employeeIds[0];
+                var ap = db.APReimbursements.Single(_ => _.EmployeeId == firstId);
+                Assert.Equal(new[] { invoiceId, invoice.InvoiceNumber }, new[] { ap.InvoiceId, ap.InvoiceNumber });
+                var lineIds = lines.Select(_ => _.InvoiceDetailId).ToList();
+                Assert.Equal(new int?[] { travelTypeId, travelTypeId }, db.InvoiceDetailReimbursements.Where(_ => lineIds.Contains(_.InvoiceDetailId)).Select(_ => _.ReimbursementTypeId).ToList());
             }
         }
     }

@@ -352,7 +352,7 @@ namespace Payroll_System.Invoices
                                                 var ifrmb = new InvoiceDetailReimbursement
                                                 {
                                                     InvoiceDetailId = invoiceLine.InvoiceDetailId,
-                                                    ReimbursementTypeId = reimbursement.ReImbusmentId,
+                                                    ReimbursementTypeId = reimbursementType.ReimbursementTypeId,
                                                     ReimbursementName = reimbursementName,
                                                     Amount = StaticUtil.ToDecimal(gvInvoiceDetail.GetRowCellValue(i, column))
                                                 };
@@ -376,9 +376,11 @@ namespace Payroll_System.Invoices
                     // Invoice numbering continues from the current row count, and each purchase
                     // order takes the next number in turn.
                     int nextInvoiceId = DataContext.Invoices.Count() + 1;
+                    var invoices = new List<Invoice>();
                     foreach (var poId in purchaseOrderIds)
                     {
-                        DataContext.Invoices.AddObject(_invoice.GenerateInvoice(DataContext, nextInvoiceId, poId, 0, StaticUtil.ToInt(txtCreditDays.Value)));
+                        invoices.Add(_invoice.GenerateInvoice(DataContext, nextInvoiceId, poId, 0, StaticUtil.ToInt(txtCreditDays.Value)));
+                        DataContext.Invoices.AddObject(invoices.Last());
                         nextInvoiceId++;
                     }
 
@@ -393,12 +395,12 @@ namespace Payroll_System.Invoices
                                               select ts).ToList();
                     foreach (var ts in relativeTimesheets)
                     {
-                        ts.ReimbursementInvoiceId = _invoice.InvoiceId;
+                        ts.ReimbursementInvoiceId = invoices.First(c => c.InvoiceDetails.Any(d => d.EmployeeId == ts.EmployeeId)).InvoiceId;
                         ts.IsReimbursementInvoiced = true;
                     }
 
                     // An AP reimbursement counts as uninvoiced when its InvoiceId is null or
-                    // empty. Matched items get this invoice's id and number.
+                    // empty. Matched items get the id and number of the invoice that holds their employee.
                     var relativeAPRItems = (from ap in DataContext.APReimbursements
                                             join id in empIds on ap.EmployeeId equals id
                                             where ap.PayDate >= _invoice.PayDateFrom && ap.PayDate <= _invoice.PayDateTo
@@ -406,8 +408,9 @@ namespace Payroll_System.Invoices
                                             select ap).ToList();
                     foreach (var ap in relativeAPRItems)
                     {
-                        ap.InvoiceId = _invoice.InvoiceId;
-                        ap.InvoiceNumber = _invoice.InvoiceNumber;
+                        var invoice = invoices.First(c => c.InvoiceDetails.Any(d => d.EmployeeId == ap.EmployeeId));
+                        ap.InvoiceId = invoice.InvoiceId;
+                        ap.InvoiceNumber = invoice.InvoiceNumber;
                     }
 
 
