@@ -39,7 +39,7 @@ namespace Payroll.Tests.Reports
         }
 
         /// <summary>An employee of the client with a monthly contract, 5 % SSF (both shares) and 3 % PVF; returns its id.</summary>
-        private static int AddEmployee(int clientId, string code, decimal salary)
+        private static int AddEmployee(int clientId, string code, decimal salary, DateTime? start = null)
         {
             using (var db = PayrollEntities.CreateEntities())
             {
@@ -48,7 +48,7 @@ namespace Payroll.Tests.Reports
                 var employee = new Employee { EmployeeCode = code, FirstName = "Run", LastName = code, ClientId = clientId, EmployeeTypeID = 2, TaxNo = "TAX" + code };
                 var contract = new EmployeeContract
                 {
-                    StartDate = new DateTime(Year, 1, 1),
+                    StartDate = start ?? new DateTime(Year, 1, 1),
                     ContractTypeId = 1,
                     RateFrequencyId = 2,
                     PayRateOnshore = salary,
@@ -124,16 +124,16 @@ namespace Payroll.Tests.Reports
                 var timesheet = db.Timesheets.Single(_ => _.EmployeeId == employeeId);
                 Assert.Equal(month, timesheet.Month);
                 Assert.Equal(new DateTime(Year, month, 31), timesheet.TimesheetDate);
-                // A monthly contract of 30 working days, one of them absent.
+                // A monthly contract of 30 working days, one of them absent: the pay of 29 days.
                 Assert.Equal(29m, timesheet.DaysWorked);
                 Assert.Equal(1m, timesheet.AbsentDays);
-                Assert.Equal(200000m, timesheet.Salary);
+                Assert.Equal(193333.33m, timesheet.Salary);
                 // OT 1.5 from the attendance: 3.5 h x 200 x 1.5.
                 Assert.Equal(3.5m, timesheet.OT15);
                 Assert.Equal(1050m, timesheet.TotalOTEarned);
                 // Calculated from the contract: SSF 5 % held to the 750 maximum, PVF 3 % of the salary.
                 Assert.Equal(750m, timesheet.SSF);
-                Assert.Equal(6000m, timesheet.PVF);
+                Assert.Equal(5800m, timesheet.PVF);
             }
 
             // A second run of the month leaves the employee's timesheet as it is.
@@ -141,6 +141,74 @@ namespace Payroll.Tests.Reports
             Assert.Equal(new[] { "Information: 0 timesheet(s) generated, 1 skipped (already generated)." }, messages);
             using (var db = PayrollEntities.CreateEntities())
                 Assert.Equal(1, db.Timesheets.Count(_ => _.EmployeeId == employeeId));
+        }
+
+        /// <summary>Opens the timesheet in Payroll Details for editing, makes the change and returns the days worked and pay it shows.</summary>
+        private static (decimal, decimal) PayDetails(int timesheetId, Action<frmPayrollDetail> change)
+        {
+            using (var form = new frmPayrollDetail())
+            {
+                Ui.Run(() => { form.Show(); Application.DoEvents(); });
+                var grid = Ui.Field<global::DevExpress.XtraGrid.Views.Grid.GridView>(form, "gvTimesheet");
+                var row = Enumerable.Range(0, grid.RowCount).Single(h => Convert.ToInt32(grid.GetRowCellValue(h, "TimesheetId")) == timesheetId);
+                Assert.Empty(Ui.Run(() =>
+                {
+                    grid.FocusedRowHandle = row;
+                    Ui.Invoke(form, "LoadDataToForm", row);
+                    Ui.SetProperty(form, "FormStatus", FormStatus.Edit);
+                    change(form);
+                }));
+                return (Ui.Field<global::DevExpress.XtraEditors.SpinEdit>(form, "txtDaysWorked").Value, Ui.Field<global::DevExpress.XtraEditors.SpinEdit>(form, "txtPayRateOnshore").Value);
+            }
+        }
+
+        [Fact]
+        public void An_absent_day_is_generated_as_Payroll_Details_takes_it()
+        {
+            SetUp();
+            const int month = 4;
+            var tag = new Random(Guid.NewGuid().GetHashCode()).Next(100000, 999999).ToString();
+            var clientId = AddClient(tag);
+            var plain = AddEmployee(clientId, "A" + tag, 30000m);
+            var split = AddEmployee(clientId, "S" + tag, 30000m);
+            foreach (var employeeId in new[] { plain, split })
+                AddAttendance(employeeId, new DateTime(Year, month, 8), 0m, absent: true);
+            Generate(month, plain);
+            using (var db = PayrollEntities.CreateEntities())
+            {
+                db.OtherDeductionTypes.AddObject(new OtherDeductionType { Name = "Absence " + tag, IsAbsent = true });
+                db.SaveChanges();
+            }
+            ElnoZoSetting.AbsenceDeductSplit = true;
+            try { Generate(month, split); } finally { ElnoZoSetting.AbsenceDeductSplit = false; }
+
+            using (var db = PayrollEntities.CreateEntities())
+            {
+                var timesheet = db.Timesheets.Single(_ => _.EmployeeId == plain);
+                // The pay of the 29 days worked: Payroll Details then takes a second absent day off it.
+                Assert.Equal(new decimal?[] { 29m, 29000m, 29000m }, new[] { timesheet.DaysWorked, timesheet.PayRateOnshore, timesheet.Salary });
+                Assert.Equal((28m, 28000m), PayDetails(timesheet.TimesheetId, form => Ui.Field<global::DevExpress.XtraEditors.BaseEdit>(form, "txtAbsentDays").EditValue = 2m));
+                // With the absence split out: the whole pay, less the absent day as a deduction.
+                var whole = db.Timesheets.Single(_ => _.EmployeeId == split);
+                Assert.Equal(new decimal?[] { 29m, 30000m, 1000m, 1000m }, new[] { whole.DaysWorked, whole.Salary, whole.TotalOtherDeductions,
+                    db.OtherDeductions.Single(_ => _.TimesheetId == whole.TimesheetId).Amount });
+            }
+        }
+
+        [Fact]
+        public void A_contract_starting_within_the_month_is_generated_with_the_prorated_pay()
+        {
+            SetUp();
+            const int month = 10;
+            var tag = new Random(Guid.NewGuid().GetHashCode()).Next(100000, 999999).ToString();
+            var employeeId = AddEmployee(AddClient(tag), "M" + tag, 25000m, new DateTime(Year, month, 5));
+            Generate(month, employeeId);
+            using (var db = PayrollEntities.CreateEntities())
+            {
+                var timesheet = db.Timesheets.Single(_ => _.EmployeeId == employeeId);
+                // 5 to 31 October: 27 of the contract's 30 working days, 25,000 / 30 x 27.
+                Assert.Equal(new decimal?[] { 27m, 22500m, 22500m }, new[] { timesheet.DaysWorked, timesheet.PayRateOnshore, timesheet.Salary });
+            }
         }
 
         /// <summary>Processes (or locks / unlocks) the client's run of the month through the screen's handlers.</summary>

@@ -143,11 +143,13 @@ namespace Payroll_System.Timesheets
                         continue;
                     }
 
+                    _deductions = null;
                     var timesheet = BuildTimesheet(row.EmployeeId, row.EmployeeContractId, year, month);
                     timesheet.TimesheetType = "N";
                     DataContext.Timesheets.AddObject(timesheet);
                     // Saved one by one so the history record refers to the id the database gave.
                     DataContext.SaveChanges();
+                    SaveOtherDeductions(timesheet.TimesheetId, _deductions);
                     Audit.AddTimesheetHistoryRecord(DataContext, timesheet, StaticUtil.CurrentUser, ActionEnum.Add);
                     DataContext.SaveChanges();
                     created++;
@@ -166,8 +168,9 @@ namespace Payroll_System.Timesheets
 
         /// <summary>
         /// The month's timesheet of an employee: pay rates from the contract, overtime summed from the
-        /// month's attendance, days worked from the attendance (or, with none recorded, the contract's
-        /// working days, prorated for a start or end within the month), then calculated.
+        /// month's attendance, days worked and pay from the contract's working days prorated for a
+        /// start or end within the month (less the absent days for a monthly contract; from the
+        /// attendance, where recorded, for the others), then calculated.
         /// </summary>
         private Timesheet BuildTimesheet(int employeeId, int employeeContractId, int year, int month)
         {
@@ -190,31 +193,41 @@ namespace Payroll_System.Timesheets
             timesheet.TimeAttendanceIds = string.Join(",", attendance.Select(_ => _.TimeAttendantId));
 
             var isPerHour = contract.RateFrequencyId == (int)StaticUtil.RateFrequencyType.Hour;
-            var isPerMonth = contract.RateFrequencyId == (int)StaticUtil.RateFrequencyType.Month;
+            var isPerMonth = contract.RateFrequencyId == (int)RateFrequencyEnum.Monthly;
             decimal workingDays = contract.IsCalendarDays == true
                 ? DateTime.DaysInMonth(year, month)
                 : contract.WorkDaysPerMonth.GetValueOrDefault();
 
-            decimal daysWorked;
-            if (attendance.Any())
+            // The month's days and pay as Payroll Details works them out, prorated for a start or
+            // end within the month.
+            decimal daysWorked = isPerHour ? workingDays * contract.WorkHoursPerDay.GetValueOrDefault() : workingDays;
+            var payRate = timesheet.PayRateOnshore.GetValueOrDefault();
+            if (GenerateProrateSalary(DataContext, employeeId, contract.EmployeeContractId, to, from, to, ref daysWorked, ref payRate, ref timesheet))
+                timesheet.PayRateOnshore = payRate;
+            var absentDays = attendance.Count(_ => _.IsAbsent);
+            if (isPerMonth)
             {
-                var absentDays = attendance.Count(_ => _.IsAbsent);
-                if (isPerHour)
-                    daysWorked = attendance.Sum(_ => _.RegularHours.GetValueOrDefault() + _.RegularHoursSplit2.GetValueOrDefault());
-                else if (isPerMonth)
-                    daysWorked = Math.Max(0, workingDays - absentDays);
-                else
-                    daysWorked = attendance.Count(_ => !_.IsAbsent && _.RegularHours.GetValueOrDefault() + _.RegularHoursSplit2.GetValueOrDefault() > 0);
-                timesheet.AbsentDays = absentDays;
+                // Absences as Payroll Details takes them: the pay is scaled to the days worked, or,
+                // with AbsenceDeductSplit, stays whole less an absence deduction.
+                var totalDays = daysWorked;
+                daysWorked = Math.Max(0, totalDays - absentDays);
+                var absentType = ElnoZoSetting.AbsenceDeductSplit ? DataContext.OtherDeductionTypes.FirstOrDefault(_ => _.IsAbsent == true) : null;
+                if (absentType == null)
+                    timesheet.PayRateOnshore = daysWorked == 0 ? 0 : (payRate / totalDays * daysWorked).MathRound(2);
+                else if (absentDays > 0 && totalDays > 0)
+                {
+                    _readonlyTimesheet = timesheet;
+                    _deductions = new List<OtherDeductionDTO> { new OtherDeductionDTO {
+                        OtherDeductionTypeId = absentType.OtherDeductionTypeId, Amount = (payRate / totalDays * absentDays).MathRound(2), IsTaxable = absentType.IsTaxable,
+                        IsSSFIncome = absentType.IsSSF, IsPVF = absentType.IsPVF, IsEWF = absentType.IsEWF, Status = RecordStatus.Add } };
+                    CalculateOtherDeductions(false);
+                }
             }
-            else
-            {
-                daysWorked = isPerHour ? workingDays * contract.WorkHoursPerDay.GetValueOrDefault() : workingDays;
-                var payRate = timesheet.PayRateOnshore.GetValueOrDefault();
-                if (GenerateProrateSalary(DataContext, employeeId, contract.EmployeeContractId, to, from, to, ref daysWorked, ref payRate, ref timesheet))
-                    timesheet.PayRateOnshore = payRate;
-                timesheet.AbsentDays = 0;
-            }
+            else if (attendance.Any())
+                daysWorked = isPerHour
+                    ? attendance.Sum(_ => _.RegularHours.GetValueOrDefault() + _.RegularHoursSplit2.GetValueOrDefault())
+                    : attendance.Count(_ => !_.IsAbsent && _.RegularHours.GetValueOrDefault() + _.RegularHoursSplit2.GetValueOrDefault() > 0);
+            timesheet.AbsentDays = absentDays;
             timesheet.DaysWorked = daysWorked;
 
             timesheet.LoadEmployeeContract(DataContext);

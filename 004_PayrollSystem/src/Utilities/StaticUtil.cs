@@ -74,8 +74,9 @@ namespace Payroll_System.Utilities
 
         public enum RateFrequencyType
         {
-            Day = 1,
-            Month = 2,
+            // GenerateProrateSalary's Day rate is the monthly salary counted by days (the monthly
+            // frequency, the one with a bi-monthly schedule), prorated by the days worked.
+            Day = 2,
             Hour = 3
         }
 
