@@ -128,14 +128,15 @@ namespace Payroll_System.Utilities
             {
                 using (var db = PayrollEntities.CreateEntities())
                 {
-                    // Skipping the query on an empty table means MAX never yields NULL here.
+                    // The query is skipped on an empty table; MAX is still NULL while no stored code has a
+                    // number, and the count then starts at 0 as well.
                     if (db.Employees.Any())
                     {
                         // ques solution https://stackoverflow.com/questions/5728917/need-to-parse-formatted-string-in-sql-to-extract-numerical-value
                         id =
-                            db.ExecuteStoreQuery<int>(
+                            db.ExecuteStoreQuery<int?>(
                                 "SELECT MAX(CAST(SUBSTRING(SUBSTRING(EmployeeCode, PATINDEX('%[0-9]%', EmployeeCode), 8000), CHARINDEX(' ', SUBSTRING(EmployeeCode, PATINDEX('%[0-9]%', EmployeeCode), 8000)), 8000) AS INT)) FROM Employees")
-                                    .FirstOrDefault();
+                                    .FirstOrDefault() ?? 0;
                     }
                 }
 

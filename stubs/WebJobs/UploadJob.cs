@@ -1,0 +1,181 @@
+// Stand-in for the payroll service's background job, queue uploadrequest: stores the entities that the program built
+// from an upload sheet and wrote to a blob as JSON (UploadHelper.UploadFile). The raw .xlsx kinds (UploadToQueue,
+// UploadOtherPaymentsAndDeductions2) are read by the service's own import rules, which the project does not hold:
+// they fail.
+using System;
+using System.Collections.Generic;
+using System.Data.Entity.Core.Objects.DataClasses;
+using System.Linq;
+using System.Reflection;
+using Microsoft.WindowsAzure.Storage.Blob;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using Payroll_System.Entities;
+using Payroll_System;
+using Payroll_System.Models;
+using Payroll_System.Utilities;
+
+namespace WebJobs
+{
+    public static class UploadJob
+    {
+        private static readonly JsonSerializerSettings Settings = new JsonSerializerSettings { DateTimeZoneHandling = DateTimeZoneHandling.Unspecified };
+
+        public static void Run(JObject message, CloudBlobClient blobs)
+        {
+            var upload = message.ToObject<UploadInfomation>();
+            string Text() => new CloudBlockBlob(upload.BlobUri, blobs.Credentials).DownloadText();
+            using (var db = PayrollEntities.CreateEntities())
+            {
+                switch (upload.UploadName)
+                {
+                    case "UPLOADEMPLOYEENEW":
+                    case "UPLOADEXISTINGEMPLOYEENEW":
+                        var nextCode = 0;
+                        foreach (var employee in JsonConvert.DeserializeObject<List<Employee>>(Text(), Settings))
+                            StoreEmployee(db, employee, ref nextCode);
+                        break;
+                    case "UPLOADFIXEDPAYDETAILSNEW":
+                    case "UPLOADSALARY":
+                    case "UPLOADOTHERPAYMENTS":
+                        foreach (var timesheet in JsonConvert.DeserializeObject<List<Timesheet>>(Text(), Settings))
+                            StoreTimesheet(db, timesheet);
+                        break;
+                    case "NCLEAVEDETAILSNEW":
+                        foreach (var detail in JsonConvert.DeserializeObject<List<EmployeeContractLeaveDetail>>(Text(), Settings))
+                            StoreLeaveDetail(db, detail);
+                        break;
+                    case "EMPLOYEELOCATIONNEW":
+                        foreach (var location in JsonConvert.DeserializeObject<List<EmployeeContractLocation>>(Text(), Settings))
+                            db.EmployeeContractLocations.AddObject(Detached(location));
+                        break;
+                    default:
+                        throw new NotSupportedException("The import of upload kind " + upload.UploadName + " (a raw sheet) is not stood in.");
+                }
+                db.SaveChanges();
+            }
+        }
+
+        /// <summary>
+        /// A new employee goes in with its address, bank details and contract. An existing one (the program hands its
+        /// EmployeeId) takes the values the sheet gave; its contract values go onto its latest contract. A new employee
+        /// without an ElnoZo ID is numbered as the program numbers new employees.
+        /// </summary>
+        private static void StoreEmployee(PayrollEntities db, Employee employee, ref int nextCode)
+        {
+            if (employee.EmployeeId == 0)
+            {
+                if (string.IsNullOrEmpty(employee.EmployeeCode))
+                {
+                    var contractTypeId = employee.EmployeeContracts.Select(_ => _.ContractTypeId).FirstOrDefault() ?? 0;
+                    employee.EmployeeCode = DataContextHelper.GenerateEmployeeCode(Config.DatabaseName, db.Clients.ToList(), employee.ClientId, contractTypeId, false, null, ref nextCode);
+                    nextCode++;
+                }
+                db.Employees.AddObject(Detached(employee));
+                return;
+            }
+            var stored = db.Employees.Single(_ => _.EmployeeId == employee.EmployeeId);
+            Copy(employee, stored);
+            if (employee.Address != null)
+                Copy(employee.Address, stored.Address ?? (stored.Address = new Address()));
+            if (employee.BankDetail != null)
+                Copy(employee.BankDetail, stored.BankDetail ?? (stored.BankDetail = new BankDetail()));
+            var contract = employee.EmployeeContracts.FirstOrDefault();
+            var latest = db.EmployeeContracts.Where(_ => _.EmployeeId == employee.EmployeeId).OrderByDescending(_ => _.EmployeeContractId).FirstOrDefault();
+            if (contract == null || latest == null) return;
+            Copy(contract, latest);
+            foreach (var deduction in contract.EmployeeContractDeductions.ToList())
+            {
+                var same = latest.EmployeeContractDeductions.FirstOrDefault(_ => _.DeductionTypeId == deduction.DeductionTypeId);
+                if (same != null) Copy(deduction, same);
+                else latest.EmployeeContractDeductions.Add(Detached(deduction));
+            }
+        }
+
+        /// <summary>A pay detail with the payments, deductions and leaves it carries, as the pay detail screen saves them.</summary>
+        private static void StoreTimesheet(PayrollEntities db, Timesheet timesheet)
+        {
+            var leaves = timesheet.Leaves ?? new List<Leaf>();
+            var reimbursements = timesheet.Reimbursements ?? new List<ReImbursement>();
+            var otherDeductions = timesheet.OtherDeductions ?? new List<OtherDeduction>();
+            db.Timesheets.AddObject(Detached(timesheet));
+            db.SaveChanges();
+
+            foreach (var item in reimbursements)
+            {
+                item.TimesheetId = timesheet.TimesheetId;
+                item.EmployeeId = timesheet.EmployeeId;
+                db.ReImbursements.AddObject(Detached(item));
+            }
+            foreach (var item in timesheet.ReimbursementDTO ?? new List<ReImbursementDTO>())
+                db.ReImbursements.AddObject(new ReImbursement
+                {
+                    TimesheetId = timesheet.TimesheetId, EmployeeId = timesheet.EmployeeId, ReimbursementTypeId = item.ReimbursementTypeId,
+                    ReImbAmount = item.ReImbAmount, IsTaxable = item.IsTaxable, IsPaidOffshore = item.IsPaidOffshore, IsSSFIncome = item.IsSSFIncome,
+                    IsPVF = item.IsPVF, IsEWF = item.IsEWF, IsSeverancePay = item.IsSeverancePay, IsTerminated = item.IsTerminated,
+                    RequestId = item.RequestId, IsTaxOnTax = item.IsTaxOnTax, CompanyCoversTax = item.CompanyCoversTax
+                });
+            foreach (var item in otherDeductions)
+            {
+                item.TimesheetId = timesheet.TimesheetId;
+                db.OtherDeductions.AddObject(Detached(item));
+            }
+            foreach (var item in timesheet.OtherDeductionDTO ?? new List<OtherDeductionDTO>())
+                db.OtherDeductions.AddObject(new OtherDeduction
+                {
+                    TimesheetId = timesheet.TimesheetId, Amount = item.Amount, IsTaxable = item.IsTaxable, IsSSFIncome = item.IsSSFIncome,
+                    IsPVF = item.IsPVF, IsEWF = item.IsEWF, OtherDeductionTypeId = item.OtherDeductionTypeId,
+                    EmployeeContractLoanId = item.EmployeeContractLoanId, Frequency = item.Frequency
+                });
+            foreach (var item in leaves)
+            {
+                item.TimesheetId = timesheet.TimesheetId;
+                db.Leaves.AddObject(Detached(item));
+            }
+        }
+
+        /// <summary>A contract's leave allowance: replaces the contract's row of that leave type, or is added.</summary>
+        private static void StoreLeaveDetail(PayrollEntities db, EmployeeContractLeaveDetail detail)
+        {
+            var stored = db.EmployeeContractLeaveDetails.FirstOrDefault(_ => _.EmployeeContractId == detail.EmployeeContractId && _.LeaveTypeId == detail.LeaveTypeId);
+            if (stored == null) db.EmployeeContractLeaveDetails.AddObject(Detached(detail));
+            else Copy(detail, stored);
+        }
+
+        /// <summary>
+        /// Drops, from the entity and the new entities it holds, the references to stored rows that came along in the
+        /// JSON (a leave's LeaveType, a payment's type): their ids stay in the foreign-key values.
+        /// </summary>
+        private static T Detached<T>(T entity, HashSet<EntityObject> seen = null) where T : EntityObject
+        {
+            if (!(seen = seen ?? new HashSet<EntityObject>()).Add(entity)) return entity;
+            foreach (var property in entity.GetType().GetProperties().Where(_ => _.GetCustomAttribute<EdmRelationshipNavigationPropertyAttribute>() != null))
+            {
+                var value = property.GetValue(entity);
+                if (value is EntityObject related)
+                {
+                    if (related.EntityKey != null) property.SetValue(entity, null);
+                    else Detached(related, seen);
+                }
+                else if (value is System.Collections.IEnumerable children)
+                    foreach (var child in children.OfType<EntityObject>().ToList())
+                        Detached(child, seen);
+            }
+            entity.EntityKey = null;
+            return entity;
+        }
+
+        /// <summary>Copies the values the sheet gave (set, and not a key) onto the stored row.</summary>
+        private static void Copy(EntityObject from, EntityObject to)
+        {
+            foreach (var property in from.GetType().GetProperties())
+            {
+                var scalar = property.GetCustomAttribute<EdmScalarPropertyAttribute>();
+                if (scalar == null || scalar.EntityKeyProperty) continue;
+                var value = property.GetValue(from);
+                if (value == null || (property.PropertyType.IsValueType && value.Equals(Activator.CreateInstance(property.PropertyType)))) continue;
+                property.SetValue(to, value);
+            }
+        }
+    }
+}

@@ -1,0 +1,99 @@
+using System;
+using System.Linq;
+using Payroll_System.Models;
+using Payroll_System.Utilities;
+using Xunit;
+using static Payroll.Tests.Admin.AdminUi;
+
+namespace Payroll.Tests.WebJobs
+{
+    /// <summary>Upload Data's queued sheets reach the database through the background job, or fail on Process Queue.</summary>
+    [Collection("WinForms")]
+    public class UploadJobTests
+    {
+        [Fact]
+        public void Two_new_employees_are_stored_with_their_contracts()
+        {
+            var tag = Unique("Job");
+            using (var db = PayrollEntities.CreateEntities())
+            {
+                db.Clients.AddObject(new Client { ClientName = tag, Company = new Company { CompanyName = tag } });
+                db.Salutations.AddObject(new Salutation { Name = tag });
+                db.Countries.AddObject(new Country { Name = tag });
+                db.BankAccountTypes.AddObject(new BankAccountType { Name = tag });
+                db.SaveChanges();
+            }
+            var header = new[] { "Branch Name", "Salutation", "First Name", "Last Name", "First Name Thai", "Last Name Thai", "Street Address Thai", "House No",
+                "Sub District Thai", "District Thai", "Province Thai", "Country", "Postal Code", "Account Type", "Account Name", "Account No", "Contract Type", "Start Date" };
+            string[] Row(string first) => new[] { tag, tag, first, tag, first, tag, "Sukhumvit", "1", "Khlong Toei", "Khlong Toei", "Bangkok", tag, "10110",
+                tag, first, "123456", "Fulltime", "1-Mar-2026" };
+            var lastId = Queue.LastId();
+
+            var action = Queue.Upload("UPLOADEMPLOYEENEW", Queue.Sheet(header, Row("Malee"), Row("Niran")), "Start Date");
+
+            Assert.Equal((int)QueueStatus.Success, Queue.Outcome(lastId, action).QueueStatus);
+            using (var db = PayrollEntities.CreateEntities())
+            {
+                var employees = db.Employees.Include("EmployeeContracts").Include("Address").Where(_ => _.LastName == tag).OrderBy(_ => _.FirstName).ToList();
+                Assert.Equal(new[] { "Malee", "Niran" }, employees.Select(_ => _.FirstName));
+                Assert.All(employees, _ => Assert.Equal(new DateTime(2026, 3, 1), _.EmployeeContracts.Single().StartDate));
+                Assert.All(employees, _ => Assert.Equal("10110", _.Address.PostalCode));
+                // Numbered as the program numbers new full-time employees.
+                Assert.All(employees, _ => Assert.StartsWith("F ", _.EmployeeCode));
+            }
+        }
+
+        [Fact]
+        public void An_overtime_sheet_for_two_employees_becomes_their_pay_details()
+        {
+            var codes = new[] { EmployeeCode("W"), EmployeeCode("W") };
+            var remark = Unique("Night shift");
+            using (var db = PayrollEntities.CreateEntities())
+            {
+                foreach (var code in codes)
+                {
+                    var employee = new Employee { EmployeeCode = code, FirstName = "Anong", LastName = "Upload", EmployeeTypeID = 2 };
+                    employee.EmployeeContracts.Add(new EmployeeContract { StartDate = new DateTime(2026, 1, 1) });
+                    db.Employees.AddObject(employee);
+                }
+                db.SaveChanges();
+            }
+            var header = new[] { "ElnoZo ID", "Create Date", "Period From Date", "Period To Date", "OT 1.5 Hours", "Comments" };
+            var lastId = Queue.LastId();
+
+            var action = Queue.Upload("UPLOADOTHERPAYMENTS", Queue.Sheet(header,
+                new[] { codes[0], "31-Mar-2026", "01-Mar-2026", "31-Mar-2026", "6.5", remark },
+                new[] { codes[1], "31-Mar-2026", "01-Mar-2026", "31-Mar-2026", "2", remark }), "Create Date", "Period From Date", "Period To Date");
+
+            Assert.Equal((int)QueueStatus.Success, Queue.Outcome(lastId, action).QueueStatus);
+            using (var db = PayrollEntities.CreateEntities())
+            {
+                var details = db.Timesheets.Where(_ => _.Remarks == remark).ToList();
+                Assert.Equal(new[] { 2m, 6.5m }, details.Select(_ => _.OT15.GetValueOrDefault()).OrderBy(_ => _));
+                Assert.All(details, _ => Assert.Equal(new DateTime(2026, 3, 31), _.ToDate));
+            }
+        }
+
+        [Fact]
+        public void A_raw_sheet_kind_fails_on_process_queue()
+        {
+            var lastId = Queue.LastId();
+            OpenStorage();
+            Run(() => new Payroll_System.Admin.frmUploadData(null), form =>
+            {
+                Get<DevExpress.XtraEditors.ImageComboBoxEdit>(form, "cboUploadType").EditValue = "UPLOADOTHERPAYMENTSANDDEDUCTIONS2";
+                ChooseFile(Queue.Sheet(new[] { "Employee ID", "Amount" }, new[] { "1", "100" }));
+                KeepContinuationsHere();
+                // The file dialog the click opens would put WinForms' own context back before the upload awaits.
+                System.Windows.Forms.WindowsFormsSynchronizationContext.AutoInstall = false;
+                try { Get<DevExpress.XtraEditors.SimpleButton>(form, "btnOpenFile").PerformClick(); }
+                finally { System.Windows.Forms.WindowsFormsSynchronizationContext.AutoInstall = true; }
+                WaitFor(() => Boxes.Count > 0);
+            });
+
+            var row = Queue.Outcome(lastId, "Upload Other Payments And Deductions 2");
+            Assert.Equal((int)QueueStatus.Fail, row.QueueStatus);
+            Assert.NotNull(row.QueueDateComplete);
+        }
+    }
+}
