@@ -5,7 +5,6 @@ using System.Linq;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using Microsoft.WindowsAzure.Storage;
-using Newtonsoft.Json.Linq;
 using OfficeOpenXml;
 using Payroll_System.Admin;
 using Payroll_System.Models;
@@ -45,7 +44,6 @@ namespace Payroll.Tests.Admin
             }
             OpenStorage();
             var account = CloudStorageAccount.Parse(ConfigurationManager.AppSettings["StorageConnectionString"]);
-            var queue = account.CreateCloudQueueClient().GetQueueReference("uploadrequest");
             int lastId;
             using (var db = PayrollEntities.CreateEntities())
                 lastId = db.QueueMessages.Select(_ => (int?)_.QueueMessageId).Max() ?? 0;
@@ -80,29 +78,12 @@ namespace Payroll.Tests.Admin
             QueueMessage row;
             using (var db = PayrollEntities.CreateEntities())
                 row = db.QueueMessages.Single(_ => _.QueueMessageId > lastId && _.QueueAction == queueAction);
-            Assert.Equal(0, row.QueueStatus);
             var blob = account.CreateCloudBlobClient().GetBlobReferenceFromServer(new Uri(row.FileBlobId));
             string text;
             using (var stream = new MemoryStream()) { blob.DownloadToStream(stream); text = System.Text.Encoding.UTF8.GetString(stream.ToArray()); }
             Assert.Contains(remark, text);
             Assert.Contains(employeeId.ToString(), text);
-            JObject message = null;
-            // Nothing here works the queue off (the upload job does), so earlier runs' messages are taken off with it.
-            for (var round = 0; round < 100 && message == null; round++)
-            {
-                var batch = queue.GetMessages(32).ToList();
-                if (batch.Count == 0) break;
-                foreach (var queued in batch)
-                {
-                    var json = JObject.Parse(queued.AsString);
-                    // A delete the storage client sends again after a slow first answer finds the message gone.
-                    try { queue.DeleteMessage(queued); } catch (StorageException) { }
-                    if ((int)json["QueueMessageId"] == row.QueueMessageId) message = json;
-                }
-            }
-            Assert.NotNull(message);
-            Assert.Equal("UPLOADOTHERPAYMENTS", (string)message["UploadName"]);
-            Assert.Equal(row.FileBlobId, (string)message["BlobUri"]);
+            // The background job (stubs/WebJobs) works the message off: tests/WebJobs follows it to the database.
         }
     }
 }

@@ -120,7 +120,6 @@ namespace Payroll.Tests.Timesheets
                 {
                     var queued = db.QueueMessages.Where(_ => _.QueueAction == "Upload Time Attendants from 04/03/2030 to 06/03/2030")
                         .OrderByDescending(_ => _.QueueMessageId).First();
-                    Assert.Equal((int)QueueStatus.NotStarted, queued.QueueStatus);
                     var blob = new Microsoft.WindowsAzure.Storage.Blob.CloudBlockBlob(new Uri(queued.FileBlobId), StaticUtil.UploadFilesBlobContainer.ServiceClient.Credentials);
                     var jsonLines = blob.DownloadText().Split(new[] { '\n' }, StringSplitOptions.RemoveEmptyEntries);
                     Assert.Equal(records.Count, jsonLines.Length);
