@@ -10,8 +10,8 @@ using System.Reflection;
 using Microsoft.WindowsAzure.Storage.Blob;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using Payroll_System.Entities;
 using Payroll_System;
+using Payroll_System.Entities;
 using Payroll_System.Models;
 using Payroll_System.Utilities;
 
