@@ -104,6 +104,10 @@ namespace Payroll.Tests.PullTA
             var thread = new Thread(() =>
             {
                 _boxes = new List<string>();
+                // No WinForms synchronization context: under Mono the WCF client can finish a slow reply
+                // (FormLogin's discovery call) through it while this thread waits in that call, so the call
+                // waited out its timeout and failed quietly, leaving no cached connection to read.
+                WindowsFormsSynchronizationContext.AutoInstall = false;
                 try { action(); }
                 catch (Exception ex) { error = ex; }
             });
