@@ -443,6 +443,10 @@ namespace Payroll_System.Employees
             // 
             this.BirthDateDateEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.employeeBindingSource, "BirthDate", true));
             this.BirthDateDateEdit.Name = "BirthDateDateEdit";
+            this.BirthDateDateEdit.Properties.DisplayFormat.FormatString = "dd/MM/yyyy";
+            this.BirthDateDateEdit.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
+            this.BirthDateDateEdit.Properties.EditFormat.FormatString = "dd/MM/yyyy";
+            this.BirthDateDateEdit.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
             this.BirthDateDateEdit.EditValueChanged += new System.EventHandler(this.BirthDateDateEdit_EditValueChanged);
             this.BirthDateDateEdit.Size = new System.Drawing.Size(250, 20);
             this.BirthDateDateEdit.StyleController = this.employeeInfoDataLayoutControl;
@@ -651,6 +655,10 @@ namespace Payroll_System.Employees
             // 
             this.txtCustomField4.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.employeeBindingSource, "CustomField4", true));
             this.txtCustomField4.Name = "txtCustomField4";
+            this.txtCustomField4.Properties.DisplayFormat.FormatString = "dd/MM/yyyy";
+            this.txtCustomField4.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
+            this.txtCustomField4.Properties.EditFormat.FormatString = "dd/MM/yyyy";
+            this.txtCustomField4.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
             this.txtCustomField4.EditValueChanged += new System.EventHandler(this.EmployeeField_ValueChanged);
             this.txtCustomField4.Size = new System.Drawing.Size(250, 20);
             this.txtCustomField4.StyleController = this.employeeInfoDataLayoutControl;
@@ -793,6 +801,10 @@ namespace Payroll_System.Employees
             // 
             this.txtCustomField16.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.employeeBindingSource, "CustomField7", true));
             this.txtCustomField16.Name = "txtCustomField16";
+            this.txtCustomField16.Properties.DisplayFormat.FormatString = "dd/MM/yyyy";
+            this.txtCustomField16.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
+            this.txtCustomField16.Properties.EditFormat.FormatString = "dd/MM/yyyy";
+            this.txtCustomField16.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
             this.txtCustomField16.EditValueChanged += new System.EventHandler(this.EmployeeField_ValueChanged);
             this.txtCustomField16.Size = new System.Drawing.Size(250, 20);
             this.txtCustomField16.StyleController = this.employeeInfoDataLayoutControl;
