@@ -198,8 +198,8 @@ namespace Payroll_System.Timesheets
                 ? DateTime.DaysInMonth(year, month)
                 : contract.WorkDaysPerMonth.GetValueOrDefault();
 
-            // The month's days and pay as Payroll Details works them out, prorated for a start or
-            // end within the month.
+            // The month's days and pay from the contract, prorated (GenerateProrateSalary) for a start
+            // or end within the month.
             decimal daysWorked = isPerHour ? workingDays * contract.WorkHoursPerDay.GetValueOrDefault() : workingDays;
             var payRate = timesheet.PayRateOnshore.GetValueOrDefault();
             if (GenerateProrateSalary(DataContext, employeeId, contract.EmployeeContractId, to, from, to, ref daysWorked, ref payRate, ref timesheet))
