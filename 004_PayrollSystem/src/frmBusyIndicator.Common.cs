@@ -165,11 +165,17 @@ namespace Payroll_System
 
             var empContracts = db.EmployeeContracts.Where(_ => _.EmployeeId == employeeId);
 
+            // If no dates are given, the period defaults to the whole month of createDate.
+            var fromDateNew = new DateTime(createDate.Year, createDate.Month, 1);
+            if (fromDate != null) fromDateNew = fromDate.GetValueOrDefault();
+            var toDateNew = new DateTime(createDate.Year, createDate.Month, DateTime.DaysInMonth(createDate.Year, createDate.Month));
+            if (toDate != null) toDateNew = toDate.GetValueOrDefault();
+
             // A contract overlaps the period if it starts by either bound and has no end or ends
-            // on or after fromDate. With a null bound, that comparison is false. Newest contract
-            // id comes first, so index 0 is the latest and the last index is the earliest.
-            var empContractExisting = empContracts.Where(_ => (_.StartDate <= fromDate || _.StartDate <= toDate) 
-                                        && (_.EndDate == null || (_.EndDate >= fromDate))).OrderByDescending(_ => _.EmployeeContractId).ToList();
+            // on or after the period's start. Newest contract id comes first, so index 0 is the
+            // latest and the last index is the earliest.
+            var empContractExisting = empContracts.Where(_ => (_.StartDate <= fromDateNew || _.StartDate <= toDateNew) 
+                                        && (_.EndDate == null || (_.EndDate >= fromDateNew))).OrderByDescending(_ => _.EmployeeContractId).ToList();
             if (!empContractExisting.Any())
                 return isProrate;
 
@@ -204,12 +210,6 @@ namespace Payroll_System
 
             if (isRatePerHour)
                 workingDays *= employeeContract.WorkHoursPerDay.GetValueOrDefault();
-
-            // If no dates are given, the period defaults to the whole month of createDate.
-            var fromDateNew = new DateTime(createDate.Year, createDate.Month, 1);
-            if (fromDate != null) fromDateNew = fromDate.GetValueOrDefault();
-            var toDateNew = new DateTime(createDate.Year, createDate.Month, DateTime.DaysInMonth(createDate.Year, createDate.Month));
-            if (toDate != null) toDateNew = toDate.GetValueOrDefault();
 
             // With no value, StartDate or EndDate falls back to DateTime.MinValue. So an
             // open-ended latest contract never matches the end-of-month checks by month and year.

@@ -208,6 +208,9 @@ namespace Payroll.Tests.Reports
                 var timesheet = db.Timesheets.Single(_ => _.EmployeeId == employeeId);
                 // 5 to 31 October: 27 of the contract's 30 working days, 25,000 / 30 x 27.
                 Assert.Equal(new decimal?[] { 27m, 22500m, 22500m }, new[] { timesheet.DaysWorked, timesheet.PayRateOnshore, timesheet.Salary });
+                // Payroll Details' own recalculation, when the timesheet's date is set, counts the same days.
+                Assert.Equal(27m, PayDetails(timesheet.TimesheetId, form =>
+                    Ui.Field<global::DevExpress.XtraEditors.DateEdit>(form, "dtTimesheetDate").EditValue = new DateTime(Year, month, 15)).Item1);
             }
         }
 
