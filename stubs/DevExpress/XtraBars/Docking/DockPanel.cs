@@ -148,7 +148,7 @@ namespace DevExpress.XtraBars.Docking
     /// <summary>The client area of a dock panel.</summary>
     public class ControlContainer : Panel { }
 
-    /// <summary>The strip that holds auto-hidden panels: each shows as a tab with its caption; a click on the tab shows the
+    /// <summary>The side strip that holds auto-hidden panels: each shows as a tab with its caption; a click on the tab shows the
     /// panel beside the strip at its designed size, in front; another click or the focus leaving the panel hides it.</summary>
     public class AutoHideContainer : Panel
     {
@@ -156,14 +156,12 @@ namespace DevExpress.XtraBars.Docking
 
         public AutoHideContainer() { }
 
-        bool Across => Dock == System.Windows.Forms.DockStyle.Top || Dock == System.Windows.Forms.DockStyle.Bottom;
-
         Rectangle Tab(int index)
         {
             int at = 0;
             for (int i = 0; i < index; i++) at += TextRenderer.MeasureText(panels[i].Text, Font).Width + 12;
             int length = TextRenderer.MeasureText(panels[index].Text, Font).Width + 12;
-            return Across ? new Rectangle(at, 0, length, Height) : new Rectangle(0, at, Width, length);
+            return new Rectangle(0, at, Width, length);
         }
 
         protected override void OnControlAdded(ControlEventArgs e)
@@ -184,7 +182,7 @@ namespace DevExpress.XtraBars.Docking
                     e.Graphics.DrawRectangle(SystemPens.ControlDark, tab.X, tab.Y, tab.Width - 1, tab.Height - 1);
                     var state = e.Graphics.Save();
                     e.Graphics.TranslateTransform(tab.X + tab.Width / 2f, tab.Y + tab.Height / 2f);
-                    if (!Across) e.Graphics.RotateTransform(90);
+                    e.Graphics.RotateTransform(90);
                     e.Graphics.DrawString(panels[i].Text, Font, SystemBrushes.ControlText, 0, 0, format);
                     e.Graphics.Restore(state);
                 }
@@ -198,13 +196,7 @@ namespace DevExpress.XtraBars.Docking
             if (panel.Visible) { panel.Visible = false; return; }
             panel.Parent = Parent;
             ((Control)panel).Dock = System.Windows.Forms.DockStyle.None;
-            switch (Dock)
-            {
-                case System.Windows.Forms.DockStyle.Left: panel.Bounds = new Rectangle(Right, Top, panel.Width, Height); break;
-                case System.Windows.Forms.DockStyle.Top: panel.Bounds = new Rectangle(Left, Bottom, Width, panel.Height); break;
-                case System.Windows.Forms.DockStyle.Bottom: panel.Bounds = new Rectangle(Left, Top - panel.Height, Width, panel.Height); break;
-                default: panel.Bounds = new Rectangle(Left - panel.Width, Top, panel.Width, Height); break;
-            }
+            panel.Bounds = new Rectangle(Dock == System.Windows.Forms.DockStyle.Left ? Right : Left - panel.Width, Top, panel.Width, Height);
             panel.Visible = true;
             panel.BringToFront();
             panel.SelectNextControl(null, true, true, true, true);
