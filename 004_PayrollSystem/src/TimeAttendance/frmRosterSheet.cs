@@ -151,8 +151,9 @@ namespace Payroll_System.TimeAttendance
 
             using (var form = new frmEditRoster(DataContext, timeAttendant, shiftSchedule, false, isNew))
             {
+                // The grid is rebuilt after the double-click that opened the editor has returned.
                 if (form.ShowDialog(this) == DialogResult.OK)
-                    LoadData();
+                    BeginInvoke((Action)LoadData);
             }
         }
 
