@@ -201,6 +201,8 @@ namespace DevExpress.XtraLayout
         const int TabHeaderHeight = 22;
         /// <summary>How short an item that grows taller may get (a grid's header and a few rows).</summary>
         const int ShrunkHeight = 80;
+        /// <summary>How narrow an item's control may get when the room is short.</summary>
+        const int ShrunkWidth = 60;
 
         void DoLayout()
         {
@@ -313,6 +315,9 @@ namespace DevExpress.XtraLayout
                     growWidth = !(c != null && c.MaximumSize.Width > 0) && !(custom && lci.MaxSize.Width > 0 && lci.MaxSize.Width <= need.Width);
                     growHeight = c != null && CanGrowTaller(c) && c.MaximumSize.Height == 0 && !(custom && lci.MaxSize.Height > 0 && lci.MaxSize.Height <= need.Height);
                     min = growHeight ? new Size(need.Width, Math.Min(need.Height, ShrunkHeight)) : need;
+                    // short of width, an item narrows to its least (its caption and a little of its control)
+                    min.Width = Math.Min(need.Width, custom && lci.MinSize.Width > 0 ? lci.MinSize.Width
+                        : (lci.TextVisible && lci.TextLocation != Locations.Top ? lci.TextSize.Width + lci.TextToControlDistance : 0) + Math.Max(c?.MinimumSize.Width ?? 0, ShrunkWidth));
                     return;
                 }
                 case SimpleSeparator _:
