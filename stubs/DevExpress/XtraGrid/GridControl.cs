@@ -262,6 +262,7 @@ namespace DevExpress.XtraGrid
                 table.ColumnHeadersVisible = view.OptionsView.ShowColumnHeaders;
                 table.RowHeadersVisible = view.OptionsView.ShowIndicator;
                 table.AutoSizeColumnsMode = view.OptionsView.ColumnAutoWidth ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None;
+                table.ScrollBars = (view as GridView)?.HorzScrollVisibility == ScrollVisibility.Never ? ScrollBars.Vertical : ScrollBars.Both;
                 table.MultiSelect = view.OptionsSelection.MultiSelect;
                 table.ReadOnly = !view.OptionsBehavior.Editable || view.OptionsBehavior.ReadOnly;
                 // A DataGridView holds no rows without columns.
