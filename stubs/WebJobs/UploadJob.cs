@@ -1,7 +1,7 @@
 // Stand-in for the payroll service's background job, queue uploadrequest: stores the entities that the program built
-// from an upload sheet and wrote to a blob as JSON (UploadHelper.UploadFile). The raw .xlsx kinds (UploadToQueue,
-// UploadOtherPaymentsAndDeductions2) are read by the service's own import rules, which the project does not hold:
-// they fail.
+// from an upload sheet and wrote to a blob as JSON (UploadHelper.UploadFile), pay details completed with what the sheet
+// does not give (Complete). The raw .xlsx kinds (UploadToQueue, UploadOtherPaymentsAndDeductions2) are read by the
+// service's own import rules, which the project does not hold: they fail.
 using System;
 using System.Collections.Generic;
 using System.Data.Entity.Core.Objects.DataClasses;
@@ -100,6 +100,7 @@ namespace WebJobs
             var otherDeductions = timesheet.OtherDeductions ?? new List<OtherDeduction>();
             db.Timesheets.AddObject(Detached(timesheet));
             db.SaveChanges();
+            Complete(db, timesheet);
 
             foreach (var item in reimbursements)
             {
@@ -132,6 +133,32 @@ namespace WebJobs
                 item.TimesheetId = timesheet.TimesheetId;
                 db.Leaves.AddObject(Detached(item));
             }
+        }
+
+        /// <summary>
+        /// Completes a stored pay detail as the program completes one it makes (CreateTimesheet: the employee's branch,
+        /// code and name, the month of its date) and, unless paid, works out its pay as the payroll run does
+        /// (LoadEmployeeContract, CalculateDetail). CalculateDetail keeps the days, rate, hours and fund amounts the sheet
+        /// gave but works the tax out again: a tax the sheet gave is put back with the net pay worked out as Payroll
+        /// Details does for a typed tax (CalculateNetIncome).
+        /// </summary>
+        private static void Complete(PayrollEntities db, Timesheet timesheet)
+        {
+            var employee = db.Employees.Single(_ => _.EmployeeId == timesheet.EmployeeId);
+            var date = timesheet.TimesheetDate.GetValueOrDefault();
+            timesheet.ClientId = employee.ClientId;
+            timesheet.EmployeeCode = employee.EmployeeCode;
+            timesheet.EmployeeName = employee.FirstName + " " + employee.LastName;
+            timesheet.Month = date.Month;
+            timesheet.Year = date.Year;
+            timesheet.MonthPeriod = StaticUtil.GetMonthById(date.Month) + " " + date.Year;
+            if (timesheet.IsPaid == true || timesheet.LoadEmployeeContract(db) == null) return;
+            timesheet.ContractTypeId = timesheet.EmployeeContract.ContractTypeId ?? 0;
+            var tax = timesheet.Tax;
+            timesheet.CalculateDetail();
+            if (tax == null) return;
+            timesheet.Tax = tax;
+            timesheet.CalculateNetIncome(timesheet.SSF ?? 0, timesheet.PVF ?? 0, timesheet.TimesheetThailand?.EWFEmployee ?? 0, tax.Value);
         }
 
         /// <summary>A contract's leave allowance: replaces the contract's row of that leave type, or is added.</summary>

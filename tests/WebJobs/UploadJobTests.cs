@@ -75,6 +75,40 @@ namespace Payroll.Tests.WebJobs
         }
 
         [Fact]
+        public void A_salary_sheet_becomes_pay_details_of_its_month_with_their_pay_worked_out()
+        {
+            var tag = Unique("Salary");
+            var codes = new[] { EmployeeCode("S"), EmployeeCode("S") };
+            var client = new Client { ClientName = tag, Company = new Company { CompanyName = tag } };
+            using (var db = PayrollEntities.CreateEntities())
+            {
+                foreach (var code in codes)
+                {
+                    var employee = new Employee { EmployeeCode = code, FirstName = "Malee", LastName = tag, EmployeeTypeID = 2, Client = client };
+                    employee.EmployeeContracts.Add(new EmployeeContract { StartDate = new DateTime(2026, 1, 1), RateFrequencyId = 2, PaymentSchedule = "monthly" });
+                    db.Employees.AddObject(employee);
+                }
+                db.SaveChanges();
+            }
+            var header = new[] { "ElnoZo ID", "Create Date", "Period From Date", "Period To Date", "Days Worked", "Salary", "Tax", "EWF Employee", "EWF Employer" };
+            var lastId = Queue.LastId();
+
+            var action = Queue.Upload("UPLOADSALARY", Queue.Sheet(header,
+                new[] { codes[0], "31-Mar-2026", "01-Mar-2026", "31-Mar-2026", "30", "30000", "500", "600", "600" },
+                new[] { codes[1], "31-Mar-2026", "01-Mar-2026", "31-Mar-2026", "29", "24000", "300", "480", "480" }), "Create Date", "Period From Date", "Period To Date");
+
+            Assert.Equal((int)QueueStatus.Success, Queue.Outcome(lastId, action).QueueStatus);
+            using (var db = PayrollEntities.CreateEntities())
+            {
+                var details = db.Timesheets.Include("TimesheetThailand").Where(_ => codes.Contains(_.EmployeeCode)).OrderByDescending(_ => _.DaysWorked).ToList();
+                Assert.All(details, _ => Assert.Equal((2026, 3, "March 2026", "Malee " + tag, client.ClientId), (_.Year.GetValueOrDefault(), _.Month.GetValueOrDefault(), _.MonthPeriod, _.EmployeeName, _.ClientId.GetValueOrDefault())));
+                // The monthly salary for the days worked, less the sheet's tax and EWF.
+                Assert.Equal(new[] { (30000m, 500m, 600m, 28900m), (24000m, 300m, 480m, 23220m) },
+                    details.Select(_ => (_.Salary.GetValueOrDefault(), _.Tax.GetValueOrDefault(), _.TimesheetThailand.EWFEmployee.GetValueOrDefault(), _.GrandTotal.GetValueOrDefault())));
+            }
+        }
+
+        [Fact]
         public void A_raw_sheet_kind_fails_on_process_queue()
         {
             var lastId = Queue.LastId();
