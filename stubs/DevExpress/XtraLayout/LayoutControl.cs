@@ -510,30 +510,40 @@ namespace DevExpress.XtraLayout
         public void SaveLayoutToXml(string path) => ToXml().Save(path);
         public void RestoreLayoutFromXml(string path) { if (File.Exists(path)) FromXml(XDocument.Load(path)); }
 
+        /// <summary>As DevExpress writes it: each item a property element holding its properties (ControlName, Text,
+        /// CustomizationFormText, Name, ...), so a program that rewrites an item's Text beside its ControlName sees it restored.</summary>
         XDocument ToXml()
         {
-            var items = Items.Select(i => new XElement("Item",
-                new XAttribute("Name", i.Name ?? ""), new XAttribute("Parent", i.Parent?.Name ?? ""), new XAttribute("Text", i.Text ?? ""),
-                new XAttribute("X", i.X), new XAttribute("Y", i.Y), new XAttribute("Width", i.Width), new XAttribute("Height", i.Height),
-                new XAttribute("Visibility", i.Visibility), new XAttribute("Hidden", HiddenItems.Contains(i)), new XAttribute("TextVisible", i.TextVisible)));
-            return new XDocument(new XElement("XtraSerializer", new XAttribute("version", "1.0"), new XElement("Items", items)));
+            XElement P(string name, object value) => new XElement("property", new XAttribute("name", name), value);
+            var all = Items;
+            var items = all.Select((i, k) => new XElement("property", new XAttribute("name", "Item" + (k + 1)), new XAttribute("isnull", "true"), new XAttribute("iskey", "true"),
+                P("TypeName", i.TypeName), (i as LayoutControlItem)?.Control is Control c ? P("ControlName", c.Name) : null,
+                P("Text", i.Text ?? ""), P("CustomizationFormText", i.CustomizationFormText ?? ""), P("Name", i.Name ?? ""), P("ParentName", i.Parent?.Name ?? ""),
+                P("X", i.X), P("Y", i.Y), P("Width", i.Width), P("Height", i.Height),
+                P("Visibility", i.Visibility), P("Hidden", HiddenItems.Contains(i)), P("TextVisible", i.TextVisible)));
+            return new XDocument(new XElement("XtraSerializer", new XAttribute("version", "1.0"), new XAttribute("application", "LayoutControl"),
+                new XElement("property", new XAttribute("name", "Items"), new XAttribute("iskey", "true"), new XAttribute("value", all.Count), items)));
         }
+        /// <summary>Restores the items saved as property elements; a file in any other shape restores nothing.</summary>
         void FromXml(XDocument doc)
         {
             var byName = Items.Where(i => !string.IsNullOrEmpty(i.Name)).GroupBy(i => i.Name).ToDictionary(g => g.Key, g => g.First());
             BeginUpdate();
             try
             {
-                foreach (var el in doc.Descendants("Item"))
+                foreach (var itemEl in doc.Root.Elements("property").Where(e => (string)e.Attribute("name") == "Items").Elements("property"))
                 {
-                    if (!byName.TryGetValue((string)el.Attribute("Name") ?? "", out var item)) continue;
-                    item.Location = new Point((int?)el.Attribute("X") ?? item.X, (int?)el.Attribute("Y") ?? item.Y);
-                    item.Size = new Size((int?)el.Attribute("Width") ?? item.Width, (int?)el.Attribute("Height") ?? item.Height);
-                    if (OptionsSerialization.RestoreLayoutItemText && el.Attribute("Text") != null) item.Text = (string)el.Attribute("Text");
-                    if (Enum.TryParse<LayoutVisibility>((string)el.Attribute("Visibility"), out var v)) item.Visibility = v;
-                    if (el.Attribute("TextVisible") != null) item.TextVisible = (bool)el.Attribute("TextVisible");
-                    var parentName = (string)el.Attribute("Parent");
-                    bool hidden = (bool?)el.Attribute("Hidden") ?? false;
+                    var el = itemEl.Elements("property").GroupBy(e => (string)e.Attribute("name") ?? "").ToDictionary(g => g.Key, g => (string)g.First());
+                    string Get(string name) => el.TryGetValue(name, out var s) ? s : null;
+                    if (!byName.TryGetValue(Get("Name") ?? "", out var item)) continue;
+                    item.Location = new Point(int.TryParse(Get("X"), out var x) ? x : item.X, int.TryParse(Get("Y"), out var y) ? y : item.Y);
+                    item.Size = new Size(int.TryParse(Get("Width"), out var w) ? w : item.Width, int.TryParse(Get("Height"), out var h) ? h : item.Height);
+                    if (OptionsSerialization.RestoreLayoutItemText && Get("Text") != null) item.Text = Get("Text");
+                    if (Get("CustomizationFormText") != null) item.CustomizationFormText = Get("CustomizationFormText");
+                    if (Enum.TryParse<LayoutVisibility>(Get("Visibility"), out var v)) item.Visibility = v;
+                    if (bool.TryParse(Get("TextVisible"), out var tv)) item.TextVisible = tv;
+                    var parentName = Get("ParentName");
+                    bool hidden = Get("Hidden") == "true";
                     if (hidden && !HiddenItems.Contains(item)) item.HideToCustomization();
                     else if (!hidden && !string.IsNullOrEmpty(parentName) && byName.TryGetValue(parentName, out var p) && p is LayoutGroup pg && item.Parent != pg)
                         item.RestoreFromCustomization(pg);
