@@ -1,9 +1,14 @@
+using System;
+using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
+using DevExpress.Utils.Menu;
 using DevExpress.XtraEditors;
 using DevExpress.XtraLayout;
 using Payroll_System.Employees;
 using Payroll_System.Models;
+using Payroll_System.Utilities;
 using Xunit;
 using static Payroll.Tests.Admin.AdminUi;
 
@@ -39,6 +44,47 @@ namespace Payroll.Tests.Employees
             Assert.Equal((bloodType, note), (employeeCaption, contractCaption));
             using (var db = PayrollEntities.CreateEntities())
                 Assert.Equal("O+", db.Employees.Single(_ => _.EmployeeId == employeeId).CustomField2);
+        }
+
+        [Fact]
+        public void A_hidden_contract_slot_shown_with_Customize_Layout_shows_its_custom_name_stores_its_value_and_stays_shown()
+        {
+            var (employeeId, contractId) = SeedContract(Seed());
+            var note = Unique("Contract Note");
+            using (var db = PayrollEntities.CreateEntities())
+            {
+                db.CustomFields.Single(_ => _.CustomFieldType == "Contract" && _.Name == "Custom Field 6 - Text").CustomName = note;
+                db.SaveChanges();
+                // a user who has not customized the contract tab yet
+                var userId = (StaticUtil.CurrentUser ?? db.Users.First(_ => _.UserName == "admin")).UserId;
+                File.Delete(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "ElnoZo", "CustomContactFormLayoutContactInforTab_" + userId + ".xml"));
+            }
+            bool shown = false, kept = false;
+            EditContract(employeeId, dialog =>
+            {
+                // right-click on the layout, "Customize Layout", choose the slot in the customization form, Show, close the form
+                var layout = Get<LayoutControl>(dialog, "dataLayoutControl");
+                DXPopupMenu menu = null;
+                layout.PopupMenuShowing += (s, e) => menu = e.Menu;
+                typeof(Control).GetMethod("OnMouseClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(layout, new object[] { new MouseEventArgs(MouseButtons.Right, 1, 2, 2, 0) });
+                menu.Items.Single(_ => _.Caption == "Customize Layout").GenerateClickEvent();
+                var customization = Application.OpenForms.Cast<Form>().Single(_ => _.Text == "Customization");
+                customization.Controls.OfType<ListBox>().Single().SelectedItem = note;
+                customization.Controls.OfType<Button>().Single().PerformClick();
+                customization.Close();
+                Application.DoEvents();
+                shown = layout.Controls.OfType<Label>().Any(_ => _.Text == note && _.Visible);
+                Enter(Get<TextEdit>(dialog, "txtCustomField6"), "Night shift");
+            });
+            Run(() => OpenForEdit(employeeId), form =>
+            {
+                ShowContracts(form);
+                OnDialog<frmEmployeeContractEdit>(dialog => { kept = Get<TextEdit>(dialog, "txtCustomField6").Visible; dialog.DialogResult = DialogResult.Cancel; });
+                Press(Get<EmployeeContractOps>(form, "employeeContractOps"), "contractsButtonsPanel", "EDIT");
+            });
+            Assert.Equal((true, true), (shown, kept));
+            using (var db = PayrollEntities.CreateEntities())
+                Assert.Equal("Night shift", db.EmployeeContracts.Single(_ => _.EmployeeContractId == contractId).CustomField2);
         }
     }
 }

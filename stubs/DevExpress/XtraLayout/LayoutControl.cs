@@ -192,7 +192,33 @@ namespace DevExpress.XtraLayout
         public Control GetControlByName(string name) => Items.OfType<LayoutControlItem>().Select(i => i.Control).FirstOrDefault(c => c != null && c.Name == name) ?? Controls.Cast<Control>().FirstOrDefault(c => c.Name == name && !captions.ContainsValue(c as Label));
         public LayoutControlItem AddItem() => Root.AddItem();
         public void Remove(BaseLayoutItem item) { item.Parent?.Remove(item); HiddenItems.Remove(item); ItemRemoved?.Invoke(item, EventArgs.Empty); RequestLayout(); }
-        public void ShowCustomizationForm() => ShowCustomization?.Invoke(this, EventArgs.Empty);
+        Form customizationForm;
+        /// <summary>Opens the customization form: the hidden items the user may show, by caption; one double-clicked (or chosen
+        /// and Show pressed) goes back into the layout, below its items; closing the form raises HideCustomization.</summary>
+        public void ShowCustomizationForm()
+        {
+            if (customizationForm != null) { customizationForm.Activate(); return; }
+            var hidden = HiddenItems.Where(i => i.ShowInCustomizationForm).ToList();
+            var list = new ListBox { Dock = DockStyle.Fill, IntegralHeight = false };
+            list.Items.AddRange(hidden.Select(i => (object)(string.IsNullOrEmpty(i.CustomizationFormText) ? i.ToString() : i.CustomizationFormText)).ToArray());
+            void ShowChosen()
+            {
+                int k = list.SelectedIndex;
+                if (k < 0) return;
+                hidden[k].Location = new Point(0, Root.Items.Select(i => i.Y + i.Height).DefaultIfEmpty(0).Max());
+                hidden[k].RestoreFromCustomization(Root);
+                hidden.RemoveAt(k); list.Items.RemoveAt(k);
+            }
+            list.DoubleClick += (s, e) => ShowChosen();
+            var show = new Button { Text = "Show", Dock = DockStyle.Bottom };
+            show.Click += (s, e) => ShowChosen();
+            customizationForm = new Form { Text = "Customization", Size = new Size(250, 350), StartPosition = FormStartPosition.CenterParent, ShowInTaskbar = false };
+            customizationForm.Controls.Add(list);
+            customizationForm.Controls.Add(show);
+            customizationForm.FormClosing += (s, e) => { customizationForm = null; HideCustomization?.Invoke(this, EventArgs.Empty); };
+            customizationForm.Show(FindForm());
+            ShowCustomization?.Invoke(this, EventArgs.Empty);
+        }
 
         // ---- layout ----
         readonly Dictionary<LayoutGroup, LayoutCell> contents = new Dictionary<LayoutGroup, LayoutCell>();
@@ -499,6 +525,7 @@ namespace DevExpress.XtraLayout
             if (e.Button == MouseButtons.Right && AllowCustomizationMenu)
             {
                 var menu = new DXPopupMenu();
+                menu.Items.Add(new DXMenuItem("Customize Layout", (s, a) => ShowCustomizationForm()));
                 var hit = Items.OfType<LayoutControlItem>().FirstOrDefault(i => i.Control != null && i.Control.Visible && i.Control.Bounds.Contains(e.Location));
                 var args = new PopupMenuShowingEventArgs(menu, hit, e.Location);
                 PopupMenuShowing?.Invoke(this, args);
