@@ -498,6 +498,10 @@ namespace DevExpress.XtraLayout
             return l;
         }
 
+        /// <summary>Group frames and tab headers are drawn where the layout put them: scrolled, it lays out again.</summary>
+        protected override void OnScroll(ScrollEventArgs se) { base.OnScroll(se); RequestLayout(); }
+        protected override void OnMouseWheel(MouseEventArgs e) { base.OnMouseWheel(e); RequestLayout(); }
+
         protected override void OnPaint(PaintEventArgs e)
         {
             base.OnPaint(e);
