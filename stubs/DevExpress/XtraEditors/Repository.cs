@@ -324,7 +324,7 @@ namespace DevExpress.XtraEditors.Repository
     }
 
 
-    public class RepositoryItemTimeEdit : RepositoryItemButtonEdit
+    public class RepositoryItemTimeEdit : RepositoryItemPopupBase
     {
         public RepositoryItemTimeEdit() { Buttons[0].Kind = ButtonPredefines.SpinUp; Buttons.Add(new EditorButton(ButtonPredefines.SpinDown)); Buttons.DefaultsOnly = true; Mask.EditMask = "T"; Mask.MaskType = MaskType.DateTime; }
         public int TouchUIMinuteIncrement { get; set; } = 1;

@@ -320,8 +320,8 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    /// <summary>A time editor: Time (a DateTime) parsed from the text; spin buttons add or take an hour.</summary>
-    public class TimeEdit : ButtonEdit
+    /// <summary>A time editor: Time (a DateTime) parsed from the text; spin buttons add or take an hour; the drop-down picks hours and minutes (seconds where the mask shows them).</summary>
+    public class TimeEdit : PopupBaseEdit
     {
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemTimeEdit();
         public new RepositoryItemTimeEdit Properties => (RepositoryItemTimeEdit)base.Properties;
@@ -346,6 +346,31 @@ namespace DevExpress.XtraEditors
         {
             if (button.Kind == ButtonPredefines.SpinUp) Time = Time.AddHours(1);
             else if (button.Kind == ButtonPredefines.SpinDown) Time = Time.AddHours(-1);
+            else base.OnButtonAction(button);
+        }
+        /// <summary>The time the drop-down shows and sets; whether it offers days and seconds.</summary>
+        protected virtual TimeSpan PopupValue { get => Time.TimeOfDay; set => Time = BaseDate.Add(value); }
+        protected virtual bool PopupDays => false;
+        protected virtual bool PopupSeconds { get { var f = string.IsNullOrEmpty(Properties.Mask.EditMask) ? Properties.EditFormat.FormatString ?? "" : Properties.Mask.EditMask; return f == "T" || f.Contains("s"); } }
+        /// <summary>Up-downs for the days, hours, minutes (by TouchUIMinuteIncrement) and seconds, and OK; closing it (not by Escape) sets the time chosen.</summary>
+        protected override Control CreatePopupControl()
+        {
+            var v = PopupValue;
+            var panel = new FlowLayoutPanel { WrapContents = false, Padding = new Padding(2) };
+            NumericUpDown Part(bool shown, int max, int value, int step = 1) => shown ? new NumericUpDown { Maximum = max, Value = Math.Max(0, Math.Min(max, value)), Increment = step, Width = 48, Parent = panel } : null;
+            var parts = new[] { Part(PopupDays, 999, v.Days), Part(true, 23, v.Hours), Part(true, 59, v.Minutes, Math.Max(1, Properties.TouchUIMinuteIncrement)), Part(PopupSeconds, 59, v.Seconds) };
+            new Button { Text = "OK", Width = 40, Parent = panel }.Click += (s, e) => ClosePopup();
+            panel.Tag = parts;
+            panel.Size = panel.PreferredSize;
+            return panel;
+        }
+        protected override void OnPopupClosing(Control popupControl, bool accept)
+        {
+            var v = PopupValue; var parts = (NumericUpDown[])popupControl.Tag;
+            // typed text counts though the up-down has not taken it in yet
+            int Part(int i, int shown) => parts[i] == null ? shown : int.TryParse(parts[i].Text, out var n) ? Math.Max(0, Math.Min(n, (int)parts[i].Maximum)) : (int)parts[i].Value;
+            var chosen = new TimeSpan(Part(0, v.Days), Part(1, v.Hours), Part(2, v.Minutes), Part(3, v.Seconds));
+            if (accept && chosen != new TimeSpan(v.Days, v.Hours, v.Minutes, v.Seconds)) PopupValue = chosen;
         }
     }
 
@@ -367,10 +392,14 @@ namespace DevExpress.XtraEditors
             return value;
         }
         public TimeSpan TimeSpan { get => EditValue is TimeSpan t ? t : TimeSpan.Zero; set => EditValue = value; }
+        protected override TimeSpan PopupValue { get => TimeSpan; set => TimeSpan = value; }
+        protected override bool PopupDays => Properties.AllowEditDays;
+        protected override bool PopupSeconds => Properties.AllowEditSeconds;
         protected override void OnButtonAction(EditorButton button)
         {
             if (button.Kind == ButtonPredefines.SpinUp) TimeSpan = TimeSpan.Add(TimeSpan.FromHours(1));
             else if (button.Kind == ButtonPredefines.SpinDown) TimeSpan = TimeSpan.Subtract(TimeSpan.FromHours(1));
+            else base.OnButtonAction(button);
         }
     }
 

@@ -424,6 +424,8 @@ namespace DevExpress.XtraLayout
                     {
                         var label = GetCaption(lci);
                         var ts = lci.TextSize.IsEmpty || lci.TextAlignMode == TextAlignModeItem.AutoSize ? TextRenderer.MeasureText(lci.Text, label.Font) : lci.TextSize;
+                        // a custom width was measured in DevExpress's narrower font: the caption keeps the room its text takes here
+                        if (lci.TextAlignMode == TextAlignModeItem.CustomSize) ts.Width = Math.Max(ts.Width, TextRenderer.MeasureText(lci.Text, label.Font).Width);
                         if (CaptionAligned(lci) && lci.Parent != null && captionWidths.TryGetValue(lci.Parent, out var aligned)) ts = new Size(aligned, ts.Height);
                         if (lci.TextLocation == Locations.Top)
                         {
