@@ -37,7 +37,7 @@ namespace Payroll.Tests.Timesheets
             int employeeId, scheduleId;
             using (var db = PayrollEntities.CreateEntities())
             {
-                var employee = new Employee { EmployeeCode = "T" + tag, FirstName = "Break", LastName = tag };
+                var employee = new Employee { EmployeeCode = "T " + new Random(Guid.NewGuid().GetHashCode()).Next(100000, 999999), FirstName = "Break", LastName = tag };
                 employee.EmployeeContracts.Add(new EmployeeContract { StartDate = new DateTime(Year, 1, 1), ContractTypeId = 1, RateFrequencyId = 2, WorkHoursPerDay = 8 });
                 var schedule = new ShiftSchedule { Name = "Break " + tag, StartDate = new DateTime(Year, 1, 1) };
                 var day = new DateTime(Year, 1, 1);
