@@ -548,14 +548,12 @@ namespace DevExpress.XtraLayout
         XDocument ToXml()
         {
             XElement P(string name, object value) => new XElement("property", new XAttribute("name", name), value);
-            var all = Items;
-            var items = all.Select((i, k) => new XElement("property", new XAttribute("name", "Item" + (k + 1)), new XAttribute("isnull", "true"), new XAttribute("iskey", "true"),
-                P("TypeName", i.TypeName), (i as LayoutControlItem)?.Control is Control c ? P("ControlName", c.Name) : null,
+            var items = Items.Select((i, k) => P("Item" + (k + 1), new object[] {
+                (i as LayoutControlItem)?.Control is Control c ? P("ControlName", c.Name) : null,
                 P("Text", i.Text ?? ""), P("CustomizationFormText", i.CustomizationFormText ?? ""), P("Name", i.Name ?? ""), P("ParentName", i.Parent?.Name ?? ""),
                 P("X", i.X), P("Y", i.Y), P("Width", i.Width), P("Height", i.Height),
-                P("Visibility", i.Visibility), P("Hidden", HiddenItems.Contains(i)), P("TextVisible", i.TextVisible)));
-            return new XDocument(new XElement("XtraSerializer", new XAttribute("version", "1.0"), new XAttribute("application", "LayoutControl"),
-                new XElement("property", new XAttribute("name", "Items"), new XAttribute("iskey", "true"), new XAttribute("value", all.Count), items)));
+                P("Visibility", i.Visibility), P("Hidden", HiddenItems.Contains(i)), P("TextVisible", i.TextVisible) }));
+            return new XDocument(new XElement("XtraSerializer", new XAttribute("version", "1.0"), P("Items", items)));
         }
         /// <summary>Restores the items saved as property elements; a file in any other shape restores nothing.</summary>
         void FromXml(XDocument doc)
