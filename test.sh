@@ -16,8 +16,10 @@ fi
 
 dotnet build Payroll.sln -c Debug -nologo -v q || { echo "0 passed, 1 failed"; exit 1; }
 
-bash scripts/services.sh start || { echo "0 passed, 1 failed"; exit 1; }
 out=$(mktemp -d)
+# The programs keep their settings and saved layouts under the user's application data; each run starts with none.
+export XDG_CONFIG_HOME="$out/config" XDG_DATA_HOME="$out/data"
+bash scripts/services.sh start || { echo "0 passed, 1 failed"; exit 1; }
 # One X server for every area, started once: it picks a free display itself and writes its number when it is ready.
 Xvfb -displayfd 3 -screen 0 1366x900x24 -nolisten tcp 3>"$out/display" 2>"$out/xvfb.log" &
 xvfb=$!
