@@ -1,6 +1,8 @@
 using System.ComponentModel;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
+using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraLayout;
@@ -106,6 +108,21 @@ namespace Payroll.Tests.Controls
             {
                 Assert.Equal(longer.Left, id.Left);
                 Assert.True(id.Left > TextRenderer.MeasureText("Valid Distance (m)", id.Font).Width);
+            }
+        }
+
+        [Fact]
+        public void CaptionOnTopShowsAboveItsControl()
+        {
+            // a total of Payroll Details: the designed caption height is a little less than a line of text here
+            var total = new TextEdit();
+            var item = new LayoutControlItem { Control = total, Text = "Total Taxable Reimbursements", TextLocation = Locations.Top, TextSize = new Size(123, 13) };
+            using (var layout = Build(new Size(400, 100), new Size(400, 100), (item, new Rectangle(0, 0, 185, 40))))
+            {
+                var caption = layout.Controls.OfType<Label>().Single(l => l.Text == item.Text);
+                Assert.True(caption.Visible);
+                Assert.True(caption.Height >= TextRenderer.MeasureText(caption.Text, caption.Font).Height);
+                Assert.True(caption.Bottom <= total.Top);
             }
         }
     }

@@ -455,6 +455,8 @@ namespace DevExpress.XtraLayout
                         if (CaptionAligned(lci) && lci.Parent != null && captionWidths.TryGetValue(lci.Parent, out var aligned)) ts = new Size(aligned, ts.Height);
                         if (lci.TextLocation == Locations.Top)
                         {
+                            // a label shorter than its line draws nothing: the caption keeps the height its text takes here
+                            ts.Height = Math.Max(ts.Height, TextRenderer.MeasureText(lci.Text, label.Font).Height);
                             label.Bounds = new Rectangle(inner.X, inner.Y, inner.Width, ts.Height);
                             ctlRect = new Rectangle(inner.X, inner.Y + ts.Height + lci.TextToControlDistance, inner.Width, Math.Max(0, inner.Height - ts.Height - lci.TextToControlDistance));
                         }
@@ -491,7 +493,7 @@ namespace DevExpress.XtraLayout
         {
             if (!captions.TryGetValue(item, out var l))
             {
-                l = new Label { AutoSize = false, TextAlign = System.Drawing.ContentAlignment.MiddleLeft, BackColor = Color.Transparent };
+                l = new Label { AutoSize = false, AutoEllipsis = true, TextAlign = System.Drawing.ContentAlignment.MiddleLeft, BackColor = Color.Transparent };
                 if (item.AppearanceItemCaption.Font != null) l.Font = item.AppearanceItemCaption.Font;
                 if (!item.AppearanceItemCaption.ForeColor.IsEmpty) l.ForeColor = item.AppearanceItemCaption.ForeColor;
                 captions[item] = l;
