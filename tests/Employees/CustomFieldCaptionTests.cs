@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using DevExpress.Utils.Menu;
 using DevExpress.XtraEditors;
 using DevExpress.XtraLayout;
+using HarmonyLib;
 using Payroll_System.Employees;
 using Payroll_System.Models;
 using Payroll_System.Utilities;
@@ -17,6 +18,25 @@ namespace Payroll.Tests.Employees
     public partial class EmployeeEditTests
     {
         private static string Caption(Control form, string layout, string edit) => Get<LayoutControl>(form, layout).GetItemByControl(Get<Control>(form, edit)).Text;
+
+        /// <summary>The user right-clicks the layout and picks the menu item.</summary>
+        private static void RightClick(LayoutControl layout, string caption)
+        {
+            DXPopupMenu menu = null;
+            PopupMenuShowingEventHandler keep = (s, e) => menu = e.Menu;
+            layout.PopupMenuShowing += keep;
+            typeof(Control).GetMethod("OnMouseClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(layout, new object[] { new MouseEventArgs(MouseButtons.Right, 1, 2, 2, 0) });
+            layout.PopupMenuShowing -= keep;
+            menu.Items.Single(_ => _.Caption == caption).GenerateClickEvent();
+            Application.DoEvents();
+        }
+
+        /// <summary>The test runner is the process's program, so the Layouts folder copied beside the tests stands for the one beside the program.</summary>
+        private static bool BesideTheTests(ref string __result)
+        {
+            __result = AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/');
+            return false;
+        }
 
         [Fact]
         public void Custom_field_names_are_the_captions_of_their_slots_on_the_employee_screen_and_in_the_contract_dialog()
@@ -62,17 +82,8 @@ namespace Payroll.Tests.Employees
             bool shown = false, kept = false;
             EditContract(employeeId, dialog =>
             {
-                // right-click on the layout, "Customize Layout", choose the slot in the customization form, Show, close the form
                 var layout = Get<LayoutControl>(dialog, "dataLayoutControl");
-                DXPopupMenu menu = null;
-                layout.PopupMenuShowing += (s, e) => menu = e.Menu;
-                typeof(Control).GetMethod("OnMouseClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(layout, new object[] { new MouseEventArgs(MouseButtons.Right, 1, 2, 2, 0) });
-                menu.Items.Single(_ => _.Caption == "Customize Layout").GenerateClickEvent();
-                var customization = Application.OpenForms.Cast<Form>().Single(_ => _.Text == "Customization");
-                customization.Controls.OfType<ListBox>().Single().SelectedItem = note;
-                customization.Controls.OfType<Button>().Single().PerformClick();
-                customization.Close();
-                Application.DoEvents();
+                ShowHiddenSlot(layout, note);
                 shown = layout.Controls.OfType<Label>().Any(_ => _.Text == note && _.Visible);
                 Enter(Get<TextEdit>(dialog, "txtCustomField6"), "Night shift");
             });
@@ -85,6 +96,55 @@ namespace Payroll.Tests.Employees
             Assert.Equal((true, true), (shown, kept));
             using (var db = PayrollEntities.CreateEntities())
                 Assert.Equal("Night shift", db.EmployeeContracts.Single(_ => _.EmployeeContractId == contractId).CustomField2);
+        }
+
+        /// <summary>Right-click on the layout, "Customize Layout", choose the slot in the customization form, Show, close the form.</summary>
+        private static void ShowHiddenSlot(LayoutControl layout, string caption)
+        {
+            RightClick(layout, "Customize Layout");
+            var customization = Application.OpenForms.Cast<Form>().Single(_ => _.Text == "Customization");
+            customization.Controls.OfType<ListBox>().Single().SelectedItem = caption;
+            customization.Controls.OfType<Button>().Single().PerformClick();
+            customization.Close();
+            Application.DoEvents();
+        }
+
+        [Fact]
+        public void Reset_Layout_hides_again_a_contract_slot_shown_with_Customize_Layout()
+        {
+            var (employeeId, _) = SeedContract(Seed());
+            var note = Unique("Contract Note");
+            using (var db = PayrollEntities.CreateEntities())
+            {
+                db.CustomFields.Single(_ => _.CustomFieldType == "Contract" && _.Name == "Custom Field 6 - Text").CustomName = note;
+                db.SaveChanges();
+                var userId = (StaticUtil.CurrentUser ?? db.Users.First(_ => _.UserName == "admin")).UserId;
+                File.Delete(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "ElnoZo", "CustomContactFormLayoutContactInforTab_" + userId + ".xml"));
+            }
+            var harmony = new Harmony("payroll.tests.employees.layouts");
+            harmony.Patch(typeof(Application).GetProperty(nameof(Application.StartupPath)).GetGetMethod(),
+                prefix: new HarmonyMethod(typeof(EmployeeEditTests).GetMethod(nameof(BesideTheTests), BindingFlags.Static | BindingFlags.NonPublic)));
+            void OpenContract(Action<frmEmployeeContractEdit> action) => Run(() => OpenForEdit(employeeId), form =>
+            {
+                ShowContracts(form);
+                OnDialog<frmEmployeeContractEdit>(dialog => { action(dialog); dialog.DialogResult = DialogResult.Cancel; });
+                Press(Get<EmployeeContractOps>(form, "employeeContractOps"), "contractsButtonsPanel", "EDIT");
+            });
+            bool shown = false, reset = true, reopened = true;
+            try
+            {
+                OpenContract(dialog =>
+                {
+                    var layout = Get<LayoutControl>(dialog, "dataLayoutControl");
+                    ShowHiddenSlot(layout, note);
+                    shown = Get<TextEdit>(dialog, "txtCustomField6").Visible;
+                    RightClick(layout, "Reset Layout");
+                    reset = Get<TextEdit>(dialog, "txtCustomField6").Visible;
+                });
+                OpenContract(dialog => reopened = Get<TextEdit>(dialog, "txtCustomField6").Visible);
+            }
+            finally { harmony.UnpatchAll(harmony.Id); }
+            Assert.Equal((true, false, false), (shown, reset, reopened));
         }
     }
 }
