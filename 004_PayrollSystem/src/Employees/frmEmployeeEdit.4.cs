@@ -297,9 +297,6 @@ namespace Payroll_System.Employees
 
             this.RestoreDefaultLayoutFromXmlFile(this.employeeInfoDataLayoutControl, Config.IsEnglish ? "DefaultEmployeeInforTab.xml" : "DefaultEmployeeInforTab-Thai.xml");
             this.LoadCustomLayout();
-
-            // The default layout shows eCheckin: it is shown only when eCheckin is on, as when the screen opens.
-            this.layoutECheckin.Visibility = StaticUtil.IsECheckIn ? DevExpress.XtraLayout.Utils.LayoutVisibility.Always : DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
         }
 
         private void cboReportingToLevel1_Popup(object sender, EventArgs e)

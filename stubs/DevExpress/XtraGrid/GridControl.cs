@@ -38,6 +38,8 @@ namespace DevExpress.XtraGrid
         string dataMember = "";
         BaseView mainView;
         bool initializing, syncing;
+        DataGridViewColumn pressedHeader;
+        int pressedWidth;
         readonly InfoCollection availableViews = new InfoCollection();
 
         public GridControl()
@@ -71,7 +73,13 @@ namespace DevExpress.XtraGrid
                 if (table.IsCurrentCellDirty && table.CurrentCell?.OwningColumn is DataGridViewCheckBoxColumn) table.CommitEdit(DataGridViewDataErrorContexts.Commit);
             };
             table.DoubleClick += (s, e) => { mainView?.RaiseDoubleClick(e); OnDoubleClick(e); };
-            table.MouseDown += (s, e) => { mainView?.RaiseMouseDown(e); OnMouseDown(e); };
+            table.MouseDown += (s, e) =>
+            {
+                var ht = table.HitTest(e.X, e.Y);
+                pressedHeader = ht.Type == DataGridViewHitTestType.ColumnHeader ? table.Columns[ht.ColumnIndex] : null;
+                pressedWidth = pressedHeader?.Width ?? 0;
+                mainView?.RaiseMouseDown(e); OnMouseDown(e);
+            };
             table.MouseUp += (s, e) => { mainView?.RaiseMouseUp(e); OnMouseUp(e); };
             table.MouseClick += OnTableMouseClick;
             table.KeyDown += (s, e) => { mainView?.RaiseKeyDown(e); OnKeyDown(e); };
@@ -514,6 +522,17 @@ namespace DevExpress.XtraGrid
         void OnColumnHeaderMouseClick(object sender, DataGridViewCellMouseEventArgs e)
         {
             var view = View;
+            // a header dragged onto another one moves its column to that one's place; a click sorts
+            if (view != null && pressedHeader?.Tag is GridColumn moved && table.Columns[e.ColumnIndex].Tag is GridColumn target && moved != target && pressedHeader.Width == pressedWidth)
+            {
+                var cols = view.VisibleColumnsOrdered().ToList();
+                var at = cols.IndexOf(target);
+                cols.Remove(moved);
+                cols.Insert(at, moved);
+                for (int i = 0; i < cols.Count; i++) cols[i].VisibleIndex = i;
+                (view as GridView)?.RaiseColumnPositionChanged(moved);
+                return;
+            }
             if (view == null || e.Button != MouseButtons.Left || !(table.Columns[e.ColumnIndex].Tag is GridColumn c)) return;
             if (!view.OptionsCustomization.AllowSort || c.OptionsColumn.AllowSort == DevExpress.Utils.DefaultBoolean.False) return;
             var next = c.SortOrder == ColumnSortOrder.Ascending ? ColumnSortOrder.Descending : ColumnSortOrder.Ascending;
