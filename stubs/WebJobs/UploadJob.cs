@@ -1,7 +1,8 @@
 // Stand-in for the payroll service's background job, queue uploadrequest: stores the entities that the program built
 // from an upload sheet and wrote to a blob as JSON (UploadHelper.UploadFile), pay details completed with what the sheet
-// does not give (Complete). The raw .xlsx kinds (UploadToQueue, UploadOtherPaymentsAndDeductions2) are read by the
-// service's own import rules, which the project does not hold: they fail.
+// does not give (the flags of their payments and deductions, Flag; their totals, overtime rate and pay, Complete). The
+// raw .xlsx kinds (UploadToQueue, UploadOtherPaymentsAndDeductions2) are read by the service's own import rules, which
+// the project does not hold: they fail.
 using System;
 using System.Collections.Generic;
 using System.Data.Entity.Core.Objects.DataClasses;
@@ -100,7 +101,6 @@ namespace WebJobs
             var otherDeductions = timesheet.OtherDeductions ?? new List<OtherDeduction>();
             db.Timesheets.AddObject(Detached(timesheet));
             db.SaveChanges();
-            Complete(db, timesheet);
 
             foreach (var item in reimbursements)
             {
@@ -109,40 +109,76 @@ namespace WebJobs
                 db.ReImbursements.AddObject(Detached(item));
             }
             foreach (var item in timesheet.ReimbursementDTO ?? new List<ReImbursementDTO>())
-                db.ReImbursements.AddObject(new ReImbursement
+            {
+                Flag(db, timesheet, item);
+                var reimbursement = new ReImbursement
                 {
                     TimesheetId = timesheet.TimesheetId, EmployeeId = timesheet.EmployeeId, ReimbursementTypeId = item.ReimbursementTypeId,
                     ReImbAmount = item.ReImbAmount, IsTaxable = item.IsTaxable, IsPaidOffshore = item.IsPaidOffshore, IsSSFIncome = item.IsSSFIncome,
                     IsPVF = item.IsPVF, IsEWF = item.IsEWF, IsSeverancePay = item.IsSeverancePay, IsTerminated = item.IsTerminated,
-                    RequestId = item.RequestId, IsTaxOnTax = item.IsTaxOnTax, CompanyCoversTax = item.CompanyCoversTax
-                });
+                    RequestId = item.RequestId, IsTaxOnTax = item.IsTaxOnTax, CompanyCoversTax = item.CompanyCoversTax, ReImbReason = item.ReImbReason
+                };
+                reimbursements.Add(reimbursement);
+                db.ReImbursements.AddObject(reimbursement);
+            }
             foreach (var item in otherDeductions)
             {
                 item.TimesheetId = timesheet.TimesheetId;
                 db.OtherDeductions.AddObject(Detached(item));
             }
             foreach (var item in timesheet.OtherDeductionDTO ?? new List<OtherDeductionDTO>())
-                db.OtherDeductions.AddObject(new OtherDeduction
+            {
+                // The deduction's flags are its type's (UploadYTDPayDetails).
+                var type = db.OtherDeductionTypes.Single(_ => _.OtherDeductionTypeId == item.OtherDeductionTypeId);
+                var otherDeduction = new OtherDeduction
                 {
-                    TimesheetId = timesheet.TimesheetId, Amount = item.Amount, IsTaxable = item.IsTaxable, IsSSFIncome = item.IsSSFIncome,
-                    IsPVF = item.IsPVF, IsEWF = item.IsEWF, OtherDeductionTypeId = item.OtherDeductionTypeId,
+                    TimesheetId = timesheet.TimesheetId, Amount = item.Amount, IsTaxable = type.IsTaxable, IsSSFIncome = type.IsSSF,
+                    IsPVF = type.IsPVF, IsEWF = type.IsEWF, OtherDeductionTypeId = item.OtherDeductionTypeId,
                     EmployeeContractLoanId = item.EmployeeContractLoanId, Frequency = item.Frequency
-                });
+                };
+                otherDeductions.Add(otherDeduction);
+                db.OtherDeductions.AddObject(otherDeduction);
+            }
             foreach (var item in leaves)
             {
                 item.TimesheetId = timesheet.TimesheetId;
                 db.Leaves.AddObject(Detached(item));
             }
+            Complete(db, timesheet, reimbursements, otherDeductions);
+        }
+
+        /// <summary>
+        /// A payment's flags as UploadYTDPayDetails gives them: its type's, or those of the contract's own entry for the
+        /// type; company-covers-tax only when the setting is on; a tax-on-tax payment is taxable and nothing else.
+        /// </summary>
+        private static void Flag(PayrollEntities db, Timesheet timesheet, ReImbursementDTO item)
+        {
+            var type = db.ReimbursementTypes.Single(_ => _.ReimbursementTypeId == item.ReimbursementTypeId);
+            var own = db.EmployeeContractReimbursements.FirstOrDefault(_ => _.ReimbursementTypeId == item.ReimbursementTypeId && _.EmployeeContractId == timesheet.EmployeeContractId);
+            if ((ElnoZoSetting.CompanyCoversTax || ElnoZoSetting.CompanyCoversSocialSecurity) && type.IsTaxOnTax == true)
+            {
+                item.IsTaxable = item.IsTaxOnTax = true;
+                item.IsSSFIncome = item.IsPVF = item.IsEWF = false;
+                item.ReImbReason = type.Name;
+                return;
+            }
+            item.IsTaxable = (own != null ? own.IsTaxable : type.IsTaxable) == true;
+            item.IsSSFIncome = (own != null ? own.IsSSFIncome : type.IsSSF) == true;
+            item.IsPVF = (own != null ? own.IsPVF : type.IsPVF) == true;
+            item.IsEWF = (own != null ? own.IsEWF : type.IsEWF) == true;
+            var contractCovers = db.EmployeeContracts.Any(_ => _.EmployeeContractId == timesheet.EmployeeContractId && _.CompanyCoversTax == true);
+            item.CompanyCoversTax = ElnoZoSetting.CompanyCoversTax && (contractCovers || (own != null ? own.CompanyCoversTax : type.CompanyCoversTax) == true);
         }
 
         /// <summary>
         /// Completes a stored pay detail as the program completes one it makes (CreateTimesheet: the employee's branch,
         /// code and name, the month of its date) and, unless paid, works out its pay as the payroll run does
-        /// (LoadEmployeeContract, CalculateDetail). CalculateDetail keeps the days, rate, hours and fund amounts the sheet
-        /// gave but works the tax out again: a tax the sheet gave is put back with the net pay worked out as Payroll
-        /// Details does for a typed tax (CalculateNetIncome).
+        /// (LoadEmployeeContract, CalculateDetail), with the overtime rate of the contract (as Generate Details takes it)
+        /// and the payments and deductions summed into its totals (as UploadYTDPayDetails sums them). CalculateDetail keeps
+        /// the days, rate, hours and fund amounts the sheet gave but works the tax out again: a tax the sheet gave is put
+        /// back with the net pay worked out as Payroll Details does for a typed tax (CalculateNetIncome).
         /// </summary>
-        private static void Complete(PayrollEntities db, Timesheet timesheet)
+        private static void Complete(PayrollEntities db, Timesheet timesheet, List<ReImbursement> reimbursements, List<OtherDeduction> otherDeductions)
         {
             var employee = db.Employees.Single(_ => _.EmployeeId == timesheet.EmployeeId);
             var date = timesheet.TimesheetDate.GetValueOrDefault();
@@ -154,11 +190,41 @@ namespace WebJobs
             timesheet.MonthPeriod = StaticUtil.GetMonthById(date.Month) + " " + date.Year;
             if (timesheet.IsPaid == true || timesheet.LoadEmployeeContract(db) == null) return;
             timesheet.ContractTypeId = timesheet.EmployeeContract.ContractTypeId ?? 0;
+            timesheet.OTRate = timesheet.EmployeeContract.PayRateOvertimePerHr;
+            Total(db, timesheet, reimbursements, otherDeductions);
             var tax = timesheet.Tax;
             timesheet.CalculateDetail();
             if (tax == null) return;
             timesheet.Tax = tax;
             timesheet.CalculateNetIncome(timesheet.SSF ?? 0, timesheet.PVF ?? 0, timesheet.TimesheetThailand?.EWFEmployee ?? 0, tax.Value);
+        }
+
+        /// <summary>
+        /// The totals of the payments and deductions, as UploadYTDPayDetails sums them: payments of the types on the
+        /// contract are recurring, the others not; tax-on-tax payments count as neither. Uploaded rows carry no severance
+        /// pay or loan, so their totals are left out.
+        /// </summary>
+        private static void Total(PayrollEntities db, Timesheet timesheet, List<ReImbursement> reimbursements, List<OtherDeduction> otherDeductions)
+        {
+            var recurring = db.EmployeeContractReimbursements.Where(_ => _.EmployeeContractId == timesheet.EmployeeContractId).Select(_ => _.ReimbursementTypeId).ToList();
+            decimal Payments(Func<ReImbursement, bool> which) => reimbursements.Where(which).Sum(_ => _.ReImbAmount ?? 0);
+            decimal Deductions(Func<OtherDeduction, bool> which) => otherDeductions.Where(which).Sum(_ => _.Amount ?? 0);
+            bool Taxable(ReImbursement payment, bool isRecurring) => payment.IsTaxable == true && payment.IsTaxOnTax != true && recurring.Contains(payment.ReimbursementTypeId) == isRecurring;
+            timesheet.TotalTaxableReImbursements = Payments(_ => _.IsTaxable == true);
+            timesheet.TotalNonTaxableReImbursements = Payments(_ => _.IsTaxable != true);
+            timesheet.SSFIncomeReimbursement = Payments(_ => _.IsSSFIncome == true);
+            timesheet.SSFIncomeNonRecurring = Payments(_ => _.IsSSFIncome == true && !recurring.Contains(_.ReimbursementTypeId));
+            timesheet.PVFIncomeReimbursement = Payments(_ => _.IsPVF == true);
+            timesheet.EWFIncomeReimbursement = Payments(_ => _.IsEWF == true);
+            timesheet.TotalPaymentsRecurring = Payments(_ => Taxable(_, true));
+            timesheet.TotalPaymentsNonRecurring = Payments(_ => Taxable(_, false));
+            timesheet.TotalPaymentsCover = Payments(_ => Taxable(_, true) && _.CompanyCoversTax == true);
+            timesheet.TotalPaymentsCoverNonRecurring = Payments(_ => Taxable(_, false) && _.CompanyCoversTax == true);
+            timesheet.TotalOtherDeductions = Deductions(_ => true);
+            timesheet.TotalTaxableDeduction = Deductions(_ => _.IsTaxable == true);
+            timesheet.SSFIncomeOtherDeduction = Deductions(_ => _.IsSSFIncome == true);
+            timesheet.PVFIncomeOtherDeduction = Deductions(_ => _.IsPVF == true);
+            timesheet.EWFIncomeOtherDeduction = Deductions(_ => _.IsEWF == true);
         }
 
         /// <summary>A contract's leave allowance: replaces the contract's row of that leave type, or is added.</summary>

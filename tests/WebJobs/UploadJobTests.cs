@@ -85,26 +85,34 @@ namespace Payroll.Tests.WebJobs
                 foreach (var code in codes)
                 {
                     var employee = new Employee { EmployeeCode = code, FirstName = "Malee", LastName = tag, EmployeeTypeID = 2, Client = client };
-                    employee.EmployeeContracts.Add(new EmployeeContract { StartDate = new DateTime(2026, 1, 1), RateFrequencyId = 2, PaymentSchedule = "monthly" });
+                    employee.EmployeeContracts.Add(new EmployeeContract { StartDate = new DateTime(2026, 1, 1), RateFrequencyId = 2, PaymentSchedule = "monthly", PayRateOvertimePerHr = code == codes[0] ? 125 : 100 });
                     db.Employees.AddObject(employee);
                 }
+                db.ReimbursementTypes.AddObject(new ReimbursementType { Name = "Allowance " + tag, IsTaxable = true, IsEWF = true });
+                db.OtherDeductionTypes.AddObject(new OtherDeductionType { Name = "Canteen " + tag, IsTaxable = false });
                 db.SaveChanges();
             }
-            var header = new[] { "ElnoZo ID", "Create Date", "Period From Date", "Period To Date", "Days Worked", "Salary", "Tax", "EWF Employee", "EWF Employer" };
+            var header = new[] { "ElnoZo ID", "Create Date", "Period From Date", "Period To Date", "Days Worked", "Salary", "Tax", "EWF Employee", "EWF Employer",
+                "OT 1.5 Hours", "Allowance " + tag, "Canteen " + tag };
             var lastId = Queue.LastId();
 
             var action = Queue.Upload("UPLOADSALARY", Queue.Sheet(header,
-                new[] { codes[0], "31-Mar-2026", "01-Mar-2026", "31-Mar-2026", "30", "30000", "500", "600", "600" },
-                new[] { codes[1], "31-Mar-2026", "01-Mar-2026", "31-Mar-2026", "29", "24000", "300", "480", "480" }), "Create Date", "Period From Date", "Period To Date");
+                new[] { codes[0], "31-Mar-2026", "01-Mar-2026", "31-Mar-2026", "30", "30000", "500", "600", "600", "4", "1500", "200" },
+                new[] { codes[1], "31-Mar-2026", "01-Mar-2026", "31-Mar-2026", "29", "24000", "300", "480", "480", "2", "1000", "100" }), "Create Date", "Period From Date", "Period To Date");
 
             Assert.Equal((int)QueueStatus.Success, Queue.Outcome(lastId, action).QueueStatus);
             using (var db = PayrollEntities.CreateEntities())
             {
                 var details = db.Timesheets.Include("TimesheetThailand").Where(_ => codes.Contains(_.EmployeeCode)).OrderByDescending(_ => _.DaysWorked).ToList();
                 Assert.All(details, _ => Assert.Equal((2026, 3, "March 2026", "Malee " + tag, client.ClientId), (_.Year.GetValueOrDefault(), _.Month.GetValueOrDefault(), _.MonthPeriod, _.EmployeeName, _.ClientId.GetValueOrDefault())));
-                // The monthly salary for the days worked, less the sheet's tax and EWF.
-                Assert.Equal(new[] { (30000m, 500m, 600m, 28900m), (24000m, 300m, 480m, 23220m) },
-                    details.Select(_ => (_.Salary.GetValueOrDefault(), _.Tax.GetValueOrDefault(), _.TimesheetThailand.EWFEmployee.GetValueOrDefault(), _.GrandTotal.GetValueOrDefault())));
+                // The monthly salary for the days worked, the overtime at the contract's rate and the taxable allowance, less the
+                // sheet's tax and EWF and the canteen deduction.
+                Assert.Equal(new[] { (30000m, 750m, 1500m, 32250m, 500m, 600m, 200m, 30950m), (24000m, 300m, 1000m, 25300m, 300m, 480m, 100m, 24420m) },
+                    details.Select(_ => (_.Salary.GetValueOrDefault(), _.TotalOTEarned.GetValueOrDefault(), _.TotalTaxableReImbursements.GetValueOrDefault(), _.TotalEarnings.GetValueOrDefault(),
+                        _.Tax.GetValueOrDefault(), _.TimesheetThailand.EWFEmployee.GetValueOrDefault(), _.TotalOtherDeductions.GetValueOrDefault(), _.GrandTotal.GetValueOrDefault())));
+                // The allowance is stored with the flags of its type.
+                var ids = details.Select(_ => (int?)_.TimesheetId).ToList();
+                Assert.Equal(new[] { (true, true), (true, true) }, db.ReImbursements.Where(_ => ids.Contains(_.TimesheetId)).ToList().Select(_ => (_.IsTaxable == true, _.IsEWF == true)));
             }
         }
 
