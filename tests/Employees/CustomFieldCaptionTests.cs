@@ -70,15 +70,7 @@ namespace Payroll.Tests.Employees
         public void A_hidden_contract_slot_shown_with_Customize_Layout_shows_its_custom_name_stores_its_value_and_stays_shown()
         {
             var (employeeId, contractId) = SeedContract(Seed());
-            var note = Unique("Contract Note");
-            using (var db = PayrollEntities.CreateEntities())
-            {
-                db.CustomFields.Single(_ => _.CustomFieldType == "Contract" && _.Name == "Custom Field 6 - Text").CustomName = note;
-                db.SaveChanges();
-                // a user who has not customized the contract tab yet
-                var userId = (StaticUtil.CurrentUser ?? db.Users.First(_ => _.UserName == "admin")).UserId;
-                File.Delete(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "ElnoZo", "CustomContactFormLayoutContactInforTab_" + userId + ".xml"));
-            }
+            var note = NameHiddenContractSlot();
             bool shown = false, kept = false;
             EditContract(employeeId, dialog =>
             {
@@ -87,16 +79,36 @@ namespace Payroll.Tests.Employees
                 shown = layout.Controls.OfType<Label>().Any(_ => _.Text == note && _.Visible);
                 Enter(Get<TextEdit>(dialog, "txtCustomField6"), "Night shift");
             });
-            Run(() => OpenForEdit(employeeId), form =>
-            {
-                ShowContracts(form);
-                OnDialog<frmEmployeeContractEdit>(dialog => { kept = Get<TextEdit>(dialog, "txtCustomField6").Visible; dialog.DialogResult = DialogResult.Cancel; });
-                Press(Get<EmployeeContractOps>(form, "employeeContractOps"), "contractsButtonsPanel", "EDIT");
-            });
+            OpenContract(employeeId, dialog => kept = Get<TextEdit>(dialog, "txtCustomField6").Visible);
             Assert.Equal((true, true), (shown, kept));
             using (var db = PayrollEntities.CreateEntities())
                 Assert.Equal("Night shift", db.EmployeeContracts.Single(_ => _.EmployeeContractId == contractId).CustomField2);
         }
+
+        /// <summary>
+        /// Names the hidden contract slot Custom Field 6 for a user who has not customized the contract tab yet (no saved
+        /// layout); returns the name.
+        /// </summary>
+        private static string NameHiddenContractSlot()
+        {
+            var note = Unique("Contract Note");
+            using (var db = PayrollEntities.CreateEntities())
+            {
+                db.CustomFields.Single(_ => _.CustomFieldType == "Contract" && _.Name == "Custom Field 6 - Text").CustomName = note;
+                db.SaveChanges();
+                var userId = (StaticUtil.CurrentUser ?? db.Users.First(_ => _.UserName == "admin")).UserId;
+                File.Delete(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "ElnoZo", "CustomContactFormLayoutContactInforTab_" + userId + ".xml"));
+            }
+            return note;
+        }
+
+        /// <summary>The user opens the employee, then the open contract's dialog, and closes it without saving.</summary>
+        private static void OpenContract(int employeeId, Action<frmEmployeeContractEdit> action) => Run(() => OpenForEdit(employeeId), form =>
+        {
+            ShowContracts(form);
+            OnDialog<frmEmployeeContractEdit>(dialog => { action(dialog); dialog.DialogResult = DialogResult.Cancel; });
+            Press(Get<EmployeeContractOps>(form, "employeeContractOps"), "contractsButtonsPanel", "EDIT");
+        });
 
         /// <summary>Right-click on the layout, "Customize Layout", choose the slot in the customization form, Show, close the form.</summary>
         private static void ShowHiddenSlot(LayoutControl layout, string caption)
@@ -113,27 +125,14 @@ namespace Payroll.Tests.Employees
         public void Reset_Layout_hides_again_a_contract_slot_shown_with_Customize_Layout()
         {
             var (employeeId, _) = SeedContract(Seed());
-            var note = Unique("Contract Note");
-            using (var db = PayrollEntities.CreateEntities())
-            {
-                db.CustomFields.Single(_ => _.CustomFieldType == "Contract" && _.Name == "Custom Field 6 - Text").CustomName = note;
-                db.SaveChanges();
-                var userId = (StaticUtil.CurrentUser ?? db.Users.First(_ => _.UserName == "admin")).UserId;
-                File.Delete(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "ElnoZo", "CustomContactFormLayoutContactInforTab_" + userId + ".xml"));
-            }
+            var note = NameHiddenContractSlot();
             var harmony = new Harmony("payroll.tests.employees.layouts");
             harmony.Patch(typeof(Application).GetProperty(nameof(Application.StartupPath)).GetGetMethod(),
                 prefix: new HarmonyMethod(typeof(EmployeeEditTests).GetMethod(nameof(BesideTheTests), BindingFlags.Static | BindingFlags.NonPublic)));
-            void OpenContract(Action<frmEmployeeContractEdit> action) => Run(() => OpenForEdit(employeeId), form =>
-            {
-                ShowContracts(form);
-                OnDialog<frmEmployeeContractEdit>(dialog => { action(dialog); dialog.DialogResult = DialogResult.Cancel; });
-                Press(Get<EmployeeContractOps>(form, "employeeContractOps"), "contractsButtonsPanel", "EDIT");
-            });
             bool shown = false, reset = true, reopened = true;
             try
             {
-                OpenContract(dialog =>
+                OpenContract(employeeId, dialog =>
                 {
                     var layout = Get<LayoutControl>(dialog, "dataLayoutControl");
                     ShowHiddenSlot(layout, note);
@@ -141,7 +140,7 @@ namespace Payroll.Tests.Employees
                     RightClick(layout, "Reset Layout");
                     reset = Get<TextEdit>(dialog, "txtCustomField6").Visible;
                 });
-                OpenContract(dialog => reopened = Get<TextEdit>(dialog, "txtCustomField6").Visible);
+                OpenContract(employeeId, dialog => reopened = Get<TextEdit>(dialog, "txtCustomField6").Visible);
             }
             finally { harmony.UnpatchAll(harmony.Id); }
             Assert.Equal((true, false, false), (shown, reset, reopened));
