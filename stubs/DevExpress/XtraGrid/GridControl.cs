@@ -522,18 +522,18 @@ namespace DevExpress.XtraGrid
         void OnColumnHeaderMouseClick(object sender, DataGridViewCellMouseEventArgs e)
         {
             var view = View;
+            if (view == null || e.Button != MouseButtons.Left || !(table.Columns[e.ColumnIndex].Tag is GridColumn c)) return;
             // a header dragged onto another one moves its column to that one's place; a click sorts
-            if (view != null && pressedHeader?.Tag is GridColumn moved && table.Columns[e.ColumnIndex].Tag is GridColumn target && moved != target && pressedHeader.Width == pressedWidth)
+            if (pressedHeader?.Tag is GridColumn moved && moved != c && pressedHeader.Width == pressedWidth)
             {
                 var cols = view.VisibleColumnsOrdered().ToList();
-                var at = cols.IndexOf(target);
+                var at = cols.IndexOf(c);
                 cols.Remove(moved);
                 cols.Insert(at, moved);
                 for (int i = 0; i < cols.Count; i++) cols[i].VisibleIndex = i;
                 (view as GridView)?.RaiseColumnPositionChanged(moved);
                 return;
             }
-            if (view == null || e.Button != MouseButtons.Left || !(table.Columns[e.ColumnIndex].Tag is GridColumn c)) return;
             if (!view.OptionsCustomization.AllowSort || c.OptionsColumn.AllowSort == DevExpress.Utils.DefaultBoolean.False) return;
             var next = c.SortOrder == ColumnSortOrder.Ascending ? ColumnSortOrder.Descending : ColumnSortOrder.Ascending;
             if ((ModifierKeys & Keys.Shift) == 0)
