@@ -40,10 +40,10 @@ namespace Nevron.Interop.Win32
 			public RECT rgrc2; /* old coordinates of client window */
 
 			/// <summary>
-			/// This is a nested instance, not an inline handle, so it is marshaled as a field of
-			/// this class rather than as a separate pointer.
+			/// This is a native pointer to a separate window-position structure, not an inline
+			/// field of this class.
 			/// </summary>
-			public WINDOWPOS lppos;   /* the pos that resulted from the SetWindowPos */
+			public IntPtr lppos;   /* the pos that resulted from the SetWindowPos */
 
 			#endregion
 		}
