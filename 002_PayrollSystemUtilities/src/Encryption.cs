@@ -50,8 +50,8 @@ namespace Payroll_System.Utilities
         public static string Decrypt(string encryptedData, bool useHashing = true)
         {
             byte[] keyArray;
-            byte[] deencryptedData;
-            byte[] UTF8Data = Convert.FromBase64String(encryptedData);
+            byte[] decryptedData;
+            byte[] encryptedBytes = Convert.FromBase64String(encryptedData);
             AppSettingsReader settingsReader = new AppSettingsReader();
 
             if (useHashing)
@@ -75,9 +75,9 @@ namespace Payroll_System.Utilities
             tdes.Padding = PaddingMode.PKCS7;
 
             ICryptoTransform cTransform = tdes.CreateDecryptor();
-            deencryptedData = cTransform.TransformFinalBlock(UTF8Data, 0, UTF8Data.Length);
+            decryptedData = cTransform.TransformFinalBlock(encryptedBytes, 0, encryptedBytes.Length);
             tdes.Clear();
-            return System.Text.Encoding.UTF8.GetString(deencryptedData);
+            return System.Text.Encoding.UTF8.GetString(decryptedData);
         }
     }
 }
