@@ -79,11 +79,11 @@ namespace Nevron.Collections.Fakes
                 // Uncurrify turns the instance-less delegate the test supplies into one that also
                 // takes the NArrayList receiver, which is the shape the runtime detour expects;
                 // the receiver argument is then ignored by the test's delegate.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Nevron.Collections.NArrayList,object,int> f1 = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Collections.NArrayList, object, int>(value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Nevron.Collections.NArrayList,object,int> detour = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Collections.NArrayList, object, int>(value);
                 // Passing this.Instance limits the detour to the bound object; the return type and
                 // parameter type array must match Add(object) exactly, because overloads are told
                 // apart only by this signature.
-                ShimRuntime.SetShimPublicInstance(f1, typeof(global::Nevron.Collections.NArrayList), this.Instance, "Add", typeof(int), new System.Type[] { typeof(object) });
+                ShimRuntime.SetShimPublicInstance(detour, typeof(global::Nevron.Collections.NArrayList), this.Instance, "Add", typeof(int), new System.Type[] { typeof(object) });
             }
         }
 
@@ -98,10 +98,10 @@ namespace Nevron.Collections.Fakes
             {
                 // The receiver is added by Uncurrify so the one-argument test delegate fits the
                 // two-argument detour signature.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Nevron.Collections.NArrayList,global::System.Collections.ICollection> f1 = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Collections.NArrayList, global::System.Collections.ICollection>(value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Nevron.Collections.NArrayList,global::System.Collections.ICollection> detour = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Collections.NArrayList, global::System.Collections.ICollection>(value);
                 // The single ICollection entry in the type array selects the AddRange(ICollection)
                 // overload; another overload would need its own shim member.
-                ShimRuntime.SetShimPublicInstance(f1, typeof(global::Nevron.Collections.NArrayList), this.Instance, "AddRange", typeof(void), new System.Type[] { typeof(global::System.Collections.ICollection) });
+                ShimRuntime.SetShimPublicInstance(detour, typeof(global::Nevron.Collections.NArrayList), this.Instance, "AddRange", typeof(void), new System.Type[] { typeof(global::System.Collections.ICollection) });
             }
         }
 
@@ -178,10 +178,10 @@ namespace Nevron.Collections.Fakes
             {
                 // Uncurrify adds the receiver so the parameterless test delegate matches the
                 // instance detour signature.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Nevron.Collections.NArrayList,object> f1 = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Collections.NArrayList, object>(value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Nevron.Collections.NArrayList,object> detour = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Collections.NArrayList, object>(value);
                 // The empty type array selects the parameterless Clone; return type object must
                 // match the real method.
-                ShimRuntime.SetShimPublicInstance(f1, typeof(global::Nevron.Collections.NArrayList), this.Instance, "Clone", typeof(object), new System.Type[] {  });
+                ShimRuntime.SetShimPublicInstance(detour, typeof(global::Nevron.Collections.NArrayList), this.Instance, "Clone", typeof(object), new System.Type[] {  });
             }
         }
 
@@ -197,10 +197,10 @@ namespace Nevron.Collections.Fakes
             {
                 // Uncurrify supplies the receiver so the test delegate only deals with the source
                 // list argument.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Nevron.Collections.NArrayList,global::Nevron.Collections.NArrayList> f1 = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Collections.NArrayList, global::Nevron.Collections.NArrayList>(value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Nevron.Collections.NArrayList,global::Nevron.Collections.NArrayList> detour = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Collections.NArrayList, global::Nevron.Collections.NArrayList>(value);
                 // The non-public setter variant is needed because CloneContent is not public;
                 // using SetShimPublicInstance would miss it.
-                ShimRuntime.SetShimNonPublicInstance(f1, typeof(global::Nevron.Collections.NArrayList), this.Instance, "CloneContent", typeof(void), new System.Type[] { typeof(global::Nevron.Collections.NArrayList) });
+                ShimRuntime.SetShimNonPublicInstance(detour, typeof(global::Nevron.Collections.NArrayList), this.Instance, "CloneContent", typeof(void), new System.Type[] { typeof(global::Nevron.Collections.NArrayList) });
             }
         }
 
@@ -233,10 +233,10 @@ namespace Nevron.Collections.Fakes
             {
                 // No Uncurrify is needed because a constructor shim already takes the new object
                 // as its first argument.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Nevron.Collections.NArrayList,string,global::System.Type> f1 = value;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Nevron.Collections.NArrayList,string,global::System.Type> detour = value;
                 // String then Type, in this order, selects the NArrayList(string, Type)
                 // constructor; swapping them would target no existing overload.
-                ShimRuntime.SetShimPublicInstance(f1, typeof(global::Nevron.Collections.NArrayList), null, ".ctor", typeof(void), new System.Type[] { typeof(global::System.String), typeof(global::System.Type) });
+                ShimRuntime.SetShimPublicInstance(detour, typeof(global::Nevron.Collections.NArrayList), null, ".ctor", typeof(void), new System.Type[] { typeof(global::System.String), typeof(global::System.Type) });
             }
         }
 
@@ -252,10 +252,10 @@ namespace Nevron.Collections.Fakes
             {
                 // The test delegate already has the receiver-first shape, so it is passed through
                 // unchanged.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Nevron.Collections.NArrayList,global::System.Type> f1 = value;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Nevron.Collections.NArrayList,global::System.Type> detour = value;
                 // A null instance makes the constructor detour apply to every NArrayList built
                 // with this overload.
-                ShimRuntime.SetShimPublicInstance(f1, typeof(global::Nevron.Collections.NArrayList), null, ".ctor", typeof(void), new System.Type[] { typeof(global::System.Type) });
+                ShimRuntime.SetShimPublicInstance(detour, typeof(global::Nevron.Collections.NArrayList), null, ".ctor", typeof(void), new System.Type[] { typeof(global::System.Type) });
             }
         }
 
@@ -270,10 +270,10 @@ namespace Nevron.Collections.Fakes
             set
             {
                 // Uncurrify adds the receiver so the test delegate takes only the index.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Nevron.Collections.NArrayList,int,object> f1 = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Collections.NArrayList, int, object>(value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Nevron.Collections.NArrayList,int,object> detour = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Collections.NArrayList, int, object>(value);
                 // The Int32 entry selects the indexer getter that takes one int; object is its
                 // return type.
-                ShimRuntime.SetShimPublicInstance(f1, typeof(global::Nevron.Collections.NArrayList), this.Instance, "get_Item", typeof(object), new System.Type[] { typeof(global::System.Int32) });
+                ShimRuntime.SetShimPublicInstance(detour, typeof(global::Nevron.Collections.NArrayList), this.Instance, "get_Item", typeof(object), new System.Type[] { typeof(global::System.Int32) });
             }
         }
 
@@ -287,10 +287,10 @@ namespace Nevron.Collections.Fakes
             set
             {
                 // The receiver is added so the test delegate takes only the index and the value.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Nevron.Collections.NArrayList,int,object> f1 = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Collections.NArrayList, int, object>(value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Nevron.Collections.NArrayList,int,object> detour = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Collections.NArrayList, int, object>(value);
                 // Index comes before value in the type array, matching the accessor's parameter
                 // order.
-                ShimRuntime.SetShimPublicInstance(f1, typeof(global::Nevron.Collections.NArrayList), this.Instance, "set_Item", typeof(void), new System.Type[] { typeof(global::System.Int32), typeof(global::System.Object) });
+                ShimRuntime.SetShimPublicInstance(detour, typeof(global::Nevron.Collections.NArrayList), this.Instance, "set_Item", typeof(void), new System.Type[] { typeof(global::System.Int32), typeof(global::System.Object) });
             }
         }
 
@@ -305,9 +305,9 @@ namespace Nevron.Collections.Fakes
             {
                 // Uncurrify turns the parameterless test delegate into one that also takes the
                 // receiver.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Nevron.Collections.NArrayList,global::System.Type> f1 = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Collections.NArrayList, global::System.Type>(value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Nevron.Collections.NArrayList,global::System.Type> detour = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Collections.NArrayList, global::System.Type>(value);
                 // The empty type array selects the getter; Type must match the property type.
-                ShimRuntime.SetShimPublicInstance(f1, typeof(global::Nevron.Collections.NArrayList), this.Instance, "get_ItemType", typeof(global::System.Type), new System.Type[] {  });
+                ShimRuntime.SetShimPublicInstance(detour, typeof(global::Nevron.Collections.NArrayList), this.Instance, "get_ItemType", typeof(global::System.Type), new System.Type[] {  });
             }
         }
 
@@ -322,9 +322,9 @@ namespace Nevron.Collections.Fakes
             set
             {
                 // The receiver is added so the test delegate takes only the new Type value.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Nevron.Collections.NArrayList,global::System.Type> f1 = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Collections.NArrayList, global::System.Type>(value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Nevron.Collections.NArrayList,global::System.Type> detour = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Collections.NArrayList, global::System.Type>(value);
                 // The single Type parameter identifies the set_ItemType accessor.
-                ShimRuntime.SetShimPublicInstance(f1, typeof(global::Nevron.Collections.NArrayList), this.Instance, "set_ItemType", typeof(void), new System.Type[] { typeof(global::System.Type) });
+                ShimRuntime.SetShimPublicInstance(detour, typeof(global::Nevron.Collections.NArrayList), this.Instance, "set_ItemType", typeof(void), new System.Type[] { typeof(global::System.Type) });
             }
         }
 
@@ -339,10 +339,10 @@ namespace Nevron.Collections.Fakes
             {
                 // Uncurrify adds the receiver so the test delegate takes only the two int
                 // arguments.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Nevron.Collections.NArrayList,int,int> f1 = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Collections.NArrayList, int, int>(value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Nevron.Collections.NArrayList,int,int> detour = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Collections.NArrayList, int, int>(value);
                 // Two Int32 entries match the method's two int parameters; their order follows the
                 // real signature.
-                ShimRuntime.SetShimPublicInstance(f1, typeof(global::Nevron.Collections.NArrayList), this.Instance, "LeftShiftItems", typeof(void), new System.Type[] { typeof(global::System.Int32), typeof(global::System.Int32) });
+                ShimRuntime.SetShimPublicInstance(detour, typeof(global::Nevron.Collections.NArrayList), this.Instance, "LeftShiftItems", typeof(void), new System.Type[] { typeof(global::System.Int32), typeof(global::System.Int32) });
             }
         }
 
@@ -356,9 +356,9 @@ namespace Nevron.Collections.Fakes
             set
             {
                 // The receiver is added so the test delegate takes no arguments.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Nevron.Collections.NArrayList,string> f1 = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Collections.NArrayList, string>(value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Nevron.Collections.NArrayList,string> detour = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Collections.NArrayList, string>(value);
                 // The empty type array selects the getter; String must match the property type.
-                ShimRuntime.SetShimPublicInstance(f1, typeof(global::Nevron.Collections.NArrayList), this.Instance, "get_Name", typeof(global::System.String), new System.Type[] {  });
+                ShimRuntime.SetShimPublicInstance(detour, typeof(global::Nevron.Collections.NArrayList), this.Instance, "get_Name", typeof(global::System.String), new System.Type[] {  });
             }
         }
 
@@ -372,9 +372,9 @@ namespace Nevron.Collections.Fakes
             set
             {
                 // Uncurrify adds the receiver so the test delegate takes only the new name.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Nevron.Collections.NArrayList,string> f1 = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Collections.NArrayList, string>(value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Nevron.Collections.NArrayList,string> detour = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Collections.NArrayList, string>(value);
                 // The single String parameter identifies the set_Name accessor.
-                ShimRuntime.SetShimPublicInstance(f1, typeof(global::Nevron.Collections.NArrayList), this.Instance, "set_Name", typeof(void), new System.Type[] { typeof(global::System.String) });
+                ShimRuntime.SetShimPublicInstance(detour, typeof(global::Nevron.Collections.NArrayList), this.Instance, "set_Name", typeof(void), new System.Type[] { typeof(global::System.String) });
             }
         }
 
@@ -388,9 +388,9 @@ namespace Nevron.Collections.Fakes
             set
             {
                 // The receiver is added so the test delegate takes only the two int arguments.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Nevron.Collections.NArrayList,int,int> f1 = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Collections.NArrayList, int, int>(value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Nevron.Collections.NArrayList,int,int> detour = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Collections.NArrayList, int, int>(value);
                 // Two Int32 entries match the method's two int parameters in their declared order.
-                ShimRuntime.SetShimPublicInstance(f1, typeof(global::Nevron.Collections.NArrayList), this.Instance, "RightShiftItems", typeof(void), new System.Type[] { typeof(global::System.Int32), typeof(global::System.Int32) });
+                ShimRuntime.SetShimPublicInstance(detour, typeof(global::Nevron.Collections.NArrayList), this.Instance, "RightShiftItems", typeof(void), new System.Type[] { typeof(global::System.Int32), typeof(global::System.Int32) });
             }
         }
 
@@ -405,10 +405,10 @@ namespace Nevron.Collections.Fakes
             {
                 // Uncurrify adds the receiver so the test delegate takes only the index and the
                 // collection.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Nevron.Collections.NArrayList,int,global::System.Collections.ICollection> f1 = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Collections.NArrayList, int, global::System.Collections.ICollection>(value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Nevron.Collections.NArrayList,int,global::System.Collections.ICollection> detour = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Collections.NArrayList, int, global::System.Collections.ICollection>(value);
                 // Int32 then ICollection, in this order, selects the SetRange(int, ICollection)
                 // overload.
-                ShimRuntime.SetShimPublicInstance(f1, typeof(global::Nevron.Collections.NArrayList), this.Instance, "SetRange", typeof(void), new System.Type[] { typeof(global::System.Int32), typeof(global::System.Collections.ICollection) });
+                ShimRuntime.SetShimPublicInstance(detour, typeof(global::Nevron.Collections.NArrayList), this.Instance, "SetRange", typeof(void), new System.Type[] { typeof(global::System.Int32), typeof(global::System.Collections.ICollection) });
             }
         }
 
@@ -422,9 +422,9 @@ namespace Nevron.Collections.Fakes
             set
             {
                 // The receiver is added so the test delegate takes only the two int arguments.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Nevron.Collections.NArrayList,int,int> f1 = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Collections.NArrayList, int, int>(value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Nevron.Collections.NArrayList,int,int> detour = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Collections.NArrayList, int, int>(value);
                 // Two Int32 entries match the method's two int parameters in their declared order.
-                ShimRuntime.SetShimPublicInstance(f1, typeof(global::Nevron.Collections.NArrayList), this.Instance, "TransposeObjects", typeof(void), new System.Type[] { typeof(global::System.Int32), typeof(global::System.Int32) });
+                ShimRuntime.SetShimPublicInstance(detour, typeof(global::Nevron.Collections.NArrayList), this.Instance, "TransposeObjects", typeof(void), new System.Type[] { typeof(global::System.Int32), typeof(global::System.Int32) });
             }
         }
 
@@ -445,10 +445,10 @@ namespace Nevron.Collections.Fakes
                 {
                     // The delegate already takes the receiver first, so no Uncurrify step is
                     // needed.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Nevron.Collections.NArrayList,object,int> f1 = value;                    
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Nevron.Collections.NArrayList,object,int> detour = value;                    
                     // A null instance, unlike this.Instance in the per-instance shims, makes the
                     // detour apply to all NArrayList objects.
-                    ShimRuntime.SetShimPublicInstance(f1, typeof(global::Nevron.Collections.NArrayList), null, "Add", typeof(int), new System.Type[] { typeof(object) });
+                    ShimRuntime.SetShimPublicInstance(detour, typeof(global::Nevron.Collections.NArrayList), null, "Add", typeof(int), new System.Type[] { typeof(object) });
                 }
             }
 
@@ -462,9 +462,9 @@ namespace Nevron.Collections.Fakes
                 set
                 {
                     // The delegate is already receiver-first and is passed through unchanged.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Nevron.Collections.NArrayList,global::System.Collections.ICollection> f1 = value;                    
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Nevron.Collections.NArrayList,global::System.Collections.ICollection> detour = value;                    
                     // Null instance makes this AddRange detour apply to every NArrayList.
-                    ShimRuntime.SetShimPublicInstance(f1, typeof(global::Nevron.Collections.NArrayList), null, "AddRange", typeof(void), new System.Type[] { typeof(global::System.Collections.ICollection) });
+                    ShimRuntime.SetShimPublicInstance(detour, typeof(global::Nevron.Collections.NArrayList), null, "AddRange", typeof(void), new System.Type[] { typeof(global::System.Collections.ICollection) });
                 }
             }
 
@@ -493,10 +493,10 @@ namespace Nevron.Collections.Fakes
                 set
                 {
                     // The first argument is the receiver, the second the source list.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Nevron.Collections.NArrayList,global::Nevron.Collections.NArrayList> f1 = value;                    
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Nevron.Collections.NArrayList,global::Nevron.Collections.NArrayList> detour = value;                    
                     // The non-public setter variant with a null instance detours CloneContent on
                     // every NArrayList.
-                    ShimRuntime.SetShimNonPublicInstance(f1, typeof(global::Nevron.Collections.NArrayList), null, "CloneContent", typeof(void), new System.Type[] { typeof(global::Nevron.Collections.NArrayList) });
+                    ShimRuntime.SetShimNonPublicInstance(detour, typeof(global::Nevron.Collections.NArrayList), null, "CloneContent", typeof(void), new System.Type[] { typeof(global::Nevron.Collections.NArrayList) });
                 }
             }
 
@@ -510,9 +510,9 @@ namespace Nevron.Collections.Fakes
                 set
                 {
                     // The delegate takes the receiver and the index.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Nevron.Collections.NArrayList,int,object> f1 = value;                    
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Nevron.Collections.NArrayList,int,object> detour = value;                    
                     // Null instance makes the indexer getter detour type-wide.
-                    ShimRuntime.SetShimPublicInstance(f1, typeof(global::Nevron.Collections.NArrayList), null, "get_Item", typeof(object), new System.Type[] { typeof(global::System.Int32) });
+                    ShimRuntime.SetShimPublicInstance(detour, typeof(global::Nevron.Collections.NArrayList), null, "get_Item", typeof(object), new System.Type[] { typeof(global::System.Int32) });
                 }
             }
 
@@ -526,9 +526,9 @@ namespace Nevron.Collections.Fakes
                 set
                 {
                     // The delegate takes receiver, index and value in that order.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Nevron.Collections.NArrayList,int,object> f1 = value;                    
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Nevron.Collections.NArrayList,int,object> detour = value;                    
                     // Index before value in the type array, matching the accessor signature.
-                    ShimRuntime.SetShimPublicInstance(f1, typeof(global::Nevron.Collections.NArrayList), null, "set_Item", typeof(void), new System.Type[] { typeof(global::System.Int32), typeof(global::System.Object) });
+                    ShimRuntime.SetShimPublicInstance(detour, typeof(global::Nevron.Collections.NArrayList), null, "set_Item", typeof(void), new System.Type[] { typeof(global::System.Int32), typeof(global::System.Object) });
                 }
             }
 
@@ -556,9 +556,9 @@ namespace Nevron.Collections.Fakes
                 set
                 {
                     // The delegate takes the receiver and the new Type.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Nevron.Collections.NArrayList,global::System.Type> f1 = value;                    
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Nevron.Collections.NArrayList,global::System.Type> detour = value;                    
                     // Null instance makes the setter detour apply to all NArrayList objects.
-                    ShimRuntime.SetShimPublicInstance(f1, typeof(global::Nevron.Collections.NArrayList), null, "set_ItemType", typeof(void), new System.Type[] { typeof(global::System.Type) });
+                    ShimRuntime.SetShimPublicInstance(detour, typeof(global::Nevron.Collections.NArrayList), null, "set_ItemType", typeof(void), new System.Type[] { typeof(global::System.Type) });
                 }
             }
 
@@ -572,10 +572,10 @@ namespace Nevron.Collections.Fakes
                 set
                 {
                     // The delegate takes the receiver followed by the two int arguments.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Nevron.Collections.NArrayList,int,int> f1 = value;                    
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Nevron.Collections.NArrayList,int,int> detour = value;                    
                     // Null instance makes this detour type-wide; the type array matches the two
                     // int parameters.
-                    ShimRuntime.SetShimPublicInstance(f1, typeof(global::Nevron.Collections.NArrayList), null, "LeftShiftItems", typeof(void), new System.Type[] { typeof(global::System.Int32), typeof(global::System.Int32) });
+                    ShimRuntime.SetShimPublicInstance(detour, typeof(global::Nevron.Collections.NArrayList), null, "LeftShiftItems", typeof(void), new System.Type[] { typeof(global::System.Int32), typeof(global::System.Int32) });
                 }
             }
 
@@ -603,9 +603,9 @@ namespace Nevron.Collections.Fakes
                 set
                 {
                     // The delegate takes the receiver and the new name.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Nevron.Collections.NArrayList,global::System.String> f1 = value;                    
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Nevron.Collections.NArrayList,global::System.String> detour = value;                    
                     // Null instance makes the set_Name detour apply to all NArrayList objects.
-                    ShimRuntime.SetShimPublicInstance(f1, typeof(global::Nevron.Collections.NArrayList), null, "set_Name", typeof(void), new System.Type[] { typeof(global::System.String) });
+                    ShimRuntime.SetShimPublicInstance(detour, typeof(global::Nevron.Collections.NArrayList), null, "set_Name", typeof(void), new System.Type[] { typeof(global::System.String) });
                 }
             }
 
@@ -619,10 +619,10 @@ namespace Nevron.Collections.Fakes
                 set
                 {
                     // The delegate takes the receiver followed by the two int arguments.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Nevron.Collections.NArrayList,int,int> f1 = value;                    
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Nevron.Collections.NArrayList,int,int> detour = value;                    
                     // Null instance makes this detour type-wide; the type array matches the two
                     // int parameters.
-                    ShimRuntime.SetShimPublicInstance(f1, typeof(global::Nevron.Collections.NArrayList), null, "RightShiftItems", typeof(void), new System.Type[] { typeof(global::System.Int32), typeof(global::System.Int32) });
+                    ShimRuntime.SetShimPublicInstance(detour, typeof(global::Nevron.Collections.NArrayList), null, "RightShiftItems", typeof(void), new System.Type[] { typeof(global::System.Int32), typeof(global::System.Int32) });
                 }
             }
 
@@ -636,10 +636,10 @@ namespace Nevron.Collections.Fakes
                 set
                 {
                     // The delegate takes receiver, index and collection in that order.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Nevron.Collections.NArrayList,int,global::System.Collections.ICollection> f1 = value;                    
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Nevron.Collections.NArrayList,int,global::System.Collections.ICollection> detour = value;                    
                     // Int32 then ICollection selects the SetRange(int, ICollection) overload for
                     // all instances.
-                    ShimRuntime.SetShimPublicInstance(f1, typeof(global::Nevron.Collections.NArrayList), null, "SetRange", typeof(void), new System.Type[] { typeof(global::System.Int32), typeof(global::System.Collections.ICollection) });
+                    ShimRuntime.SetShimPublicInstance(detour, typeof(global::Nevron.Collections.NArrayList), null, "SetRange", typeof(void), new System.Type[] { typeof(global::System.Int32), typeof(global::System.Collections.ICollection) });
                 }
             }
 
@@ -653,10 +653,10 @@ namespace Nevron.Collections.Fakes
                 set
                 {
                     // The delegate takes the receiver followed by the two int arguments.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Nevron.Collections.NArrayList,int,int> f1 = value;                    
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Nevron.Collections.NArrayList,int,int> detour = value;                    
                     // Null instance makes this detour type-wide; the type array matches the two
                     // int parameters.
-                    ShimRuntime.SetShimPublicInstance(f1, typeof(global::Nevron.Collections.NArrayList), null, "TransposeObjects", typeof(void), new System.Type[] { typeof(global::System.Int32), typeof(global::System.Int32) });
+                    ShimRuntime.SetShimPublicInstance(detour, typeof(global::Nevron.Collections.NArrayList), null, "TransposeObjects", typeof(void), new System.Type[] { typeof(global::System.Int32), typeof(global::System.Int32) });
                 }
             }
         }
