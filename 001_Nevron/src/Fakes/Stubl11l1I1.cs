@@ -99,8 +99,8 @@ namespace Nevron.Fakes
                 // The observer receives a delegate bound to this override, along with the
                 // arguments, so it can record which member was called. The delegate is built only
                 // when an observer exists.
-                var ___p = new FakesDelegates.Func<ITypeDescriptorContext, Type, bool>(this.CanConvertFrom);
-                stubObserver.Enter(typeof(l11l1I1), ___p, context, sourceType);
+                var callback = new FakesDelegates.Func<ITypeDescriptorContext, Type, bool>(this.CanConvertFrom);
+                stubObserver.Enter(typeof(l11l1I1), callback, context, sourceType);
             }
             // The field is read once into a local, so the null check and the call use the same
             // delegate even if a test swaps the field in between.
@@ -128,8 +128,8 @@ namespace Nevron.Fakes
             IStubObserver stubObserver = this.InstanceObserver;
             if (stubObserver != null)
             {
-                var ___p = new FakesDelegates.Func<ITypeDescriptorContext, Type, bool>(this.CanConvertTo);
-                stubObserver.Enter(typeof(l11l1I1), ___p, context, destinationType);
+                var callback = new FakesDelegates.Func<ITypeDescriptorContext, Type, bool>(this.CanConvertTo);
+                stubObserver.Enter(typeof(l11l1I1), callback, context, destinationType);
             }
             var del = this.CanConvertToITypeDescriptorContextType;
             if (del != null)
@@ -152,8 +152,8 @@ namespace Nevron.Fakes
             IStubObserver stubObserver = this.InstanceObserver;
             if (stubObserver != null)
             {
-                var ___p = new FakesDelegates.Func<ITypeDescriptorContext, CultureInfo, object, object>(this.ConvertFrom);
-                stubObserver.Enter(typeof(l11l1I1), ___p, context, culture, value);
+                var callback = new FakesDelegates.Func<ITypeDescriptorContext, CultureInfo, object, object>(this.ConvertFrom);
+                stubObserver.Enter(typeof(l11l1I1), callback, context, culture, value);
             }
             var del = this.ConvertFromITypeDescriptorContextCultureInfoObject;
             if (del != null)
@@ -176,14 +176,14 @@ namespace Nevron.Fakes
             IStubObserver stubObserver = this.InstanceObserver;
             if (stubObserver != null)
             {
-                var ___p = new FakesDelegates.Func<ITypeDescriptorContext, CultureInfo, object, Type, object>(this.ConvertTo);
+                var callback = new FakesDelegates.Func<ITypeDescriptorContext, CultureInfo, object, Type, object>(this.ConvertTo);
                 // The four arguments are packed into an array for the observer rather than passed
                 // individually. The array order matches the parameter order.
-                var ___i = new object[]
+                var arguments = new object[]
                 {
                     context, culture, value, destinationType
                 };
-                stubObserver.Enter(typeof(l11l1I1), ___p, ___i);
+                stubObserver.Enter(typeof(l11l1I1), callback, arguments);
             }
             var del = this.ConvertToITypeDescriptorContextCultureInfoObjectType;
             if (del != null)
@@ -208,9 +208,9 @@ namespace Nevron.Fakes
             IStubObserver stubObserver = this.InstanceObserver;
             if (stubObserver != null)
             {
-                var ___p = new FakesDelegates.Func<ITypeDescriptorContext, IDictionary, object>(this.CreateInstance);
+                var callback = new FakesDelegates.Func<ITypeDescriptorContext, IDictionary, object>(this.CreateInstance);
                 // The declaring type reported here is TypeConverter.
-                stubObserver.Enter(typeof(TypeConverter), ___p, context, propertyValues);
+                stubObserver.Enter(typeof(TypeConverter), callback, context, propertyValues);
             }
             var del = this.CreateInstanceITypeDescriptorContextIDictionary;
             if (del != null)
@@ -231,8 +231,8 @@ namespace Nevron.Fakes
             IStubObserver stubObserver = this.InstanceObserver;
             if (stubObserver != null)
             {
-                var ___p = new FakesDelegates.Func<ITypeDescriptorContext, bool>(this.GetCreateInstanceSupported);
-                stubObserver.Enter(typeof(TypeConverter), ___p, context);
+                var callback = new FakesDelegates.Func<ITypeDescriptorContext, bool>(this.GetCreateInstanceSupported);
+                stubObserver.Enter(typeof(TypeConverter), callback, context);
             }
             var del = this.GetCreateInstanceSupportedITypeDescriptorContext;
             if (del != null)
@@ -255,8 +255,8 @@ namespace Nevron.Fakes
             IStubObserver stubObserver = this.InstanceObserver;
             if (stubObserver != null)
             {
-                var ___p = new FakesDelegates.Func<ITypeDescriptorContext, object, Attribute[], PropertyDescriptorCollection>(this.GetProperties);
-                stubObserver.Enter(typeof(TypeConverter), ___p, context, value, attributes);
+                var callback = new FakesDelegates.Func<ITypeDescriptorContext, object, Attribute[], PropertyDescriptorCollection>(this.GetProperties);
+                stubObserver.Enter(typeof(TypeConverter), callback, context, value, attributes);
             }
             var del = this.GetPropertiesITypeDescriptorContextObjectAttributeArray;
             if (del != null)
@@ -279,8 +279,8 @@ namespace Nevron.Fakes
             IStubObserver stubObserver = this.InstanceObserver;
             if (stubObserver != null)
             {
-                var ___p = new FakesDelegates.Func<ITypeDescriptorContext, bool>(this.GetPropertiesSupported);
-                stubObserver.Enter(typeof(TypeConverter), ___p, context);
+                var callback = new FakesDelegates.Func<ITypeDescriptorContext, bool>(this.GetPropertiesSupported);
+                stubObserver.Enter(typeof(TypeConverter), callback, context);
             }
             var del = this.GetPropertiesSupportedITypeDescriptorContext;
             if (del != null)
@@ -301,8 +301,8 @@ namespace Nevron.Fakes
             IStubObserver stubObserver = this.InstanceObserver;
             if (stubObserver != null)
             {
-                var ___p = new FakesDelegates.Func<ITypeDescriptorContext, StandardValuesCollection>(this.GetStandardValues);
-                stubObserver.Enter(typeof(TypeConverter), ___p, context);
+                var callback = new FakesDelegates.Func<ITypeDescriptorContext, StandardValuesCollection>(this.GetStandardValues);
+                stubObserver.Enter(typeof(TypeConverter), callback, context);
             }
             var del = this.GetStandardValuesITypeDescriptorContext;
             if (del != null)
@@ -324,8 +324,8 @@ namespace Nevron.Fakes
             IStubObserver stubObserver = this.InstanceObserver;
             if (stubObserver != null)
             {
-                var ___p = new FakesDelegates.Func<ITypeDescriptorContext, bool>(this.GetStandardValuesExclusive);
-                stubObserver.Enter(typeof(TypeConverter), ___p, context);
+                var callback = new FakesDelegates.Func<ITypeDescriptorContext, bool>(this.GetStandardValuesExclusive);
+                stubObserver.Enter(typeof(TypeConverter), callback, context);
             }
             var del = this.GetStandardValuesExclusiveITypeDescriptorContext;
             if (del != null)
@@ -346,8 +346,8 @@ namespace Nevron.Fakes
             IStubObserver stubObserver = this.InstanceObserver;
             if (stubObserver != null)
             {
-                var ___p = new FakesDelegates.Func<ITypeDescriptorContext, bool>(this.GetStandardValuesSupported);
-                stubObserver.Enter(typeof(TypeConverter), ___p, context);
+                var callback = new FakesDelegates.Func<ITypeDescriptorContext, bool>(this.GetStandardValuesSupported);
+                stubObserver.Enter(typeof(TypeConverter), callback, context);
             }
             var del = this.GetStandardValuesSupportedITypeDescriptorContext;
             if (del != null)
@@ -400,8 +400,8 @@ namespace Nevron.Fakes
             IStubObserver stubObserver = this.InstanceObserver;
             if (stubObserver != null)
             {
-                var ___p = new FakesDelegates.Func<ITypeDescriptorContext, object, bool>(this.IsValid);
-                stubObserver.Enter(typeof(TypeConverter), ___p, context, value);
+                var callback = new FakesDelegates.Func<ITypeDescriptorContext, object, bool>(this.IsValid);
+                stubObserver.Enter(typeof(TypeConverter), callback, context, value);
             }
             var del = this.IsValidITypeDescriptorContextObject;
             if (del != null)

@@ -50,14 +50,14 @@ namespace Nevron.Fakes
             IStubObserver stubObserver = this.InstanceObserver;
             if (stubObserver != null)
             {
-                var ___p = new FakesDelegates.Func<LicenseContext, Type, object, bool, License>(this.GetLicense);
+                var callback = new FakesDelegates.Func<LicenseContext, Type, object, bool, License>(this.GetLicense);
                 // The four arguments, including allowExceptions boxed as an object, are packed
                 // into an array for the observer in parameter order.
-                var ___i = new object[]
+                var arguments = new object[]
                 {
                     context, type, instance, allowExceptions
                 };
-                stubObserver.Enter(typeof(l1lllII), ___p, ___i);
+                stubObserver.Enter(typeof(l1lllII), callback, arguments);
             }
             var del = this.GetLicenseLicenseContextTypeObjectBoolean;
             // The delegate receives allowExceptions unchanged. Whether it throws or returns null

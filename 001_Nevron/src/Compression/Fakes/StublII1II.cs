@@ -190,12 +190,12 @@ namespace Nevron.Compression.Fakes {
             // The getter and setter share one holder, so a value written through the setter is
             // what the getter returns next. For example, a starting value of 0, then Position =
             // 10, then a read gives 10.
-            var v0 = new StubValueHolder<long>(value);
+            var holder = new StubValueHolder<long>(value);
             // After this, PositionGet is no longer null. Later reads and writes stop at the
             // delegate check, and setting CallBase to true afterwards no longer reaches
             // base.Position.
-            PositionGet = v0.GetGetter();
-            PositionSetInt64 = v0.GetSetter();
+            PositionGet = holder.GetGetter();
+            PositionSetInt64 = holder.GetSetter();
         }
 
         /// <summary>
@@ -358,9 +358,9 @@ namespace Nevron.Compression.Fakes {
             }
             // Getter and setter share this holder. Setting ReadTimeout to 500 makes the next read
             // return 500 without consulting the behavior again.
-            var v0 = new StubValueHolder<int>(value);
-            ReadTimeoutGet = v0.GetGetter();
-            ReadTimeoutSetInt32 = v0.GetSetter();
+            var holder = new StubValueHolder<int>(value);
+            ReadTimeoutGet = holder.GetGetter();
+            ReadTimeoutSetInt32 = holder.GetSetter();
         }
 
         public override int WriteTimeout {
@@ -423,9 +423,9 @@ namespace Nevron.Compression.Fakes {
                         || (backer.TryGetValue<int>(this, out value) == false))))) {
                 return;
             }
-            var v0 = new StubValueHolder<int>(value);
-            WriteTimeoutGet = v0.GetGetter();
-            WriteTimeoutSetInt32 = v0.GetSetter();
+            var holder = new StubValueHolder<int>(value);
+            WriteTimeoutGet = holder.GetGetter();
+            WriteTimeoutSetInt32 = holder.GetSetter();
         }
 
         public override void Close() {

@@ -26,12 +26,12 @@ namespace Nevron.Dom.Fakes
             // Binds a test-set value only once and only when the test has set neither accessor. If
             // either NameGet or NameSetString is already assigned, the test's own delegates win
             // and no holder is created.
-            IStubBehavior behavior0 = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             string value;
             // TryGetValue succeeds only when the instance behavior can supply a default String for
             // this stub. When it fails, both delegates stay null and the property falls through to
             // the behavior's Result and VoidResult calls.
-            if ((null == this.NameSetString && null == this.NameGet && behavior0.TryGetValue<global::System.String>(this, out value)))
+            if ((null == this.NameSetString && null == this.NameGet && behavior.TryGetValue<global::System.String>(this, out value)))
             {
                 // The getter and setter share one holder, so a value written through NameSetString
                 // is the value NameGet later returns. Assigning only one of them here would break
@@ -54,53 +54,53 @@ namespace Nevron.Dom.Fakes
                 // field is already in place on the first read. Without it, the first get would go
                 // to the behavior rather than the stored value.
                 this.AttachBackingFieldToName();
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer0 = ((IStubObservable)this).InstanceObserver;
-                if (null != observer0)
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if (null != observer)
                 {
                     // The observer receives a delegate bound to this property's getter, because
                     // the third argument is true. The observer call comes before the test delegate
                     // runs, so a call is recorded even when the delegate throws.
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.String> value = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.String>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.String>), this, typeof(global::Nevron.Dom.INService), "Name", true, typeof(global::System.String));
-                    observer0.Enter(typeof(global::Nevron.Dom.INService), value);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.String> callback = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.String>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.String>), this, typeof(global::Nevron.Dom.INService), "Name", true, typeof(global::System.String));
+                    observer.Enter(typeof(global::Nevron.Dom.INService), callback);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.String> func0 = this.NameGet;
-                if (null != (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.String>)func0)
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.String> del = this.NameGet;
+                if (null != (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.String>)del)
                 {
                     // A test-supplied getter takes precedence over the instance behavior. The
                     // behavior is consulted only when NameGet is null.
-                    return func0();
+                    return del();
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior outResult = ((IStub)this).InstanceBehavior;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((IStub)this).InstanceBehavior;
                 // The member name string passed here identifies the call to the behavior, which
                 // may return a default or throw. It has to match the interface accessor name
                 // exactly.
-                return outResult.Result<StubINService, global::System.String>(this, @"Nevron.Dom.INService.get_Name");
+                return behavior.Result<StubINService, global::System.String>(this, @"Nevron.Dom.INService.get_Name");
             }
             set
             {
                 // The setter also attaches the backing field first, so a write before any read is
                 // still stored in the shared holder.
                 this.AttachBackingFieldToName();
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer0 = ((IStubObservable)this).InstanceObserver;
-                if (null != observer0)
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if (null != observer)
                 {
                     // The argument false binds the setter rather than the getter. The written
                     // value is passed on to the observer so that tests can see what was assigned.
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.String> setter = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.String>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.String>), this, typeof(global::Nevron.Dom.INService), "Name", false, typeof(global::System.String));
-                    observer0.Enter(typeof(global::Nevron.Dom.INService), setter, value);
+                    observer.Enter(typeof(global::Nevron.Dom.INService), setter, value);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.String> action0 = this.NameSetString;
-                if (null != action0)
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.String> del = this.NameSetString;
+                if (null != del)
                 {
-                    action0(value);
+                    del(value);
                     // Returns early so that the behavior's VoidResult is not also invoked once the
                     // test's setter has handled the write.
                     return;
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior outResult = ((IStub)this).InstanceBehavior;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((IStub)this).InstanceBehavior;
                 // Reached only when no setter delegate is present. What happens then is decided by
                 // the instance behavior, not by this stub.
-                outResult.VoidResult<StubINService>(this, @"Nevron.Dom.INService.set_Name");
+                behavior.VoidResult<StubINService>(this, @"Nevron.Dom.INService.set_Name");
             }
         }
         /// <summary>
@@ -113,25 +113,25 @@ namespace Nevron.Dom.Fakes
         /// </summary>
         void global::Nevron.Dom.INService.Pause()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer0 = ((IStubObservable)this).InstanceObserver;
-            if (null != observer0)
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (null != observer)
             {
                 // The delegate handed to the observer points at the explicit interface method
                 // itself. It does not point at the public field of the same name, which may be
                 // null.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action value = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((global::Nevron.Dom.INService)this).Pause);
-                observer0.Enter(typeof(global::Nevron.Dom.INService), value);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((global::Nevron.Dom.INService)this).Pause);
+                observer.Enter(typeof(global::Nevron.Dom.INService), callback);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action action0 = this.Pause;
-            if (null != action0)
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action del = this.Pause;
+            if (null != del)
             {
-                action0();
+                del();
                 // The return is needed here, otherwise the behavior's VoidResult would run in
                 // addition to the test's action.
                 return;
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior outResult = ((IStub)this).InstanceBehavior;
-            outResult.VoidResult<StubINService>(this, @"Nevron.Dom.INService.Pause");
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubINService>(this, @"Nevron.Dom.INService.Pause");
         }
         /// <summary>
         /// Sets the stub of INService.Restart()
@@ -139,20 +139,20 @@ namespace Nevron.Dom.Fakes
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action Restart;
         void global::Nevron.Dom.INService.Restart()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer0 = ((IStubObservable)this).InstanceObserver;
-            if (null != observer0)
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (null != observer)
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action value = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((global::Nevron.Dom.INService)this).Restart);
-                observer0.Enter(typeof(global::Nevron.Dom.INService), value);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((global::Nevron.Dom.INService)this).Restart);
+                observer.Enter(typeof(global::Nevron.Dom.INService), callback);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action action0 = this.Restart;
-            if (null != action0)
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action del = this.Restart;
+            if (null != del)
             {
-                action0();
+                del();
                 return;
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior outResult = ((IStub)this).InstanceBehavior;
-            outResult.VoidResult<StubINService>(this, @"Nevron.Dom.INService.Restart");
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubINService>(this, @"Nevron.Dom.INService.Restart");
         }
         /// <summary>
         /// Sets the stub of INService.Resume()
@@ -160,20 +160,20 @@ namespace Nevron.Dom.Fakes
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action Resume;
         void global::Nevron.Dom.INService.Resume()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer0 = ((IStubObservable)this).InstanceObserver;
-            if (null != observer0)
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (null != observer)
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action value = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((global::Nevron.Dom.INService)this).Resume);
-                observer0.Enter(typeof(global::Nevron.Dom.INService), value);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((global::Nevron.Dom.INService)this).Resume);
+                observer.Enter(typeof(global::Nevron.Dom.INService), callback);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action action0 = this.Resume;
-            if (null != action0)
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action del = this.Resume;
+            if (null != del)
             {
-                action0();
+                del();
                 return;
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior outResult = ((IStub)this).InstanceBehavior;
-            outResult.VoidResult<StubINService>(this, @"Nevron.Dom.INService.Resume");
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubINService>(this, @"Nevron.Dom.INService.Resume");
         }
         /// <summary>
         /// Sets the stub of INService.Start()
@@ -181,20 +181,20 @@ namespace Nevron.Dom.Fakes
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action Start;
         void global::Nevron.Dom.INService.Start()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer0 = ((IStubObservable)this).InstanceObserver;
-            if (null != observer0)
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (null != observer)
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action value = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((global::Nevron.Dom.INService)this).Start);
-                observer0.Enter(typeof(global::Nevron.Dom.INService), value);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((global::Nevron.Dom.INService)this).Start);
+                observer.Enter(typeof(global::Nevron.Dom.INService), callback);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action action0 = this.Start;
-            if (null != action0)
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action del = this.Start;
+            if (null != del)
             {
-                action0();
+                del();
                 return;
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior outResult = ((IStub)this).InstanceBehavior;
-            outResult.VoidResult<StubINService>(this, @"Nevron.Dom.INService.Start");
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubINService>(this, @"Nevron.Dom.INService.Start");
         }
         /// <summary>
         /// Sets the stub of INService.Stop()
@@ -202,20 +202,20 @@ namespace Nevron.Dom.Fakes
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action Stop;
         void global::Nevron.Dom.INService.Stop()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer0 = ((IStubObservable)this).InstanceObserver;
-            if (null != observer0)
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (null != observer)
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action value = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((global::Nevron.Dom.INService)this).Stop);
-                observer0.Enter(typeof(global::Nevron.Dom.INService), value);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((global::Nevron.Dom.INService)this).Stop);
+                observer.Enter(typeof(global::Nevron.Dom.INService), callback);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action action0 = this.Stop;
-            if (null != action0)
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action del = this.Stop;
+            if (null != del)
             {
-                action0();
+                del();
                 return;
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior outResult = ((IStub)this).InstanceBehavior;
-            outResult.VoidResult<StubINService>(this, @"Nevron.Dom.INService.Stop");
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubINService>(this, @"Nevron.Dom.INService.Stop");
         }
         /// <summary>
         /// Sets the stub of INReferenceProvider.ProvideReference(Type referenceType)
@@ -227,23 +227,23 @@ namespace Nevron.Dom.Fakes
         /// </summary>
         global::System.Object global::Nevron.INReferenceProvider.ProvideReference(global::System.Type referenceType)
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer0 = ((IStubObservable)this).InstanceObserver;
-            if (null != observer0)
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (null != observer)
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Type, global::System.Object> value = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Type, global::System.Object>(((global::Nevron.INReferenceProvider)this).ProvideReference);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Type, global::System.Object> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Type, global::System.Object>(((global::Nevron.INReferenceProvider)this).ProvideReference);
                 // The requested type is forwarded to the observer so that tests can check which
                 // reference type was asked for, including a null argument.
-                observer0.Enter(typeof(global::Nevron.INReferenceProvider), value, referenceType);
+                observer.Enter(typeof(global::Nevron.INReferenceProvider), callback, referenceType);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Type, global::System.Object> action0 = this.ProvideReferenceType;
-            if (null != action0)
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Type, global::System.Object> del = this.ProvideReferenceType;
+            if (null != del)
             {
                 // Whatever the test delegate returns, null included, is passed straight back to
                 // the caller without any check.
-                return action0(referenceType);
+                return del(referenceType);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior outResult = ((IStub)this).InstanceBehavior;
-            return outResult.Result<StubINService, global::System.Object>(this, @"Nevron.INReferenceProvider.ProvideReference");
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubINService, global::System.Object>(this, @"Nevron.INReferenceProvider.ProvideReference");
         }
         /// <summary>
         /// Sets the stub of INService.Status()
@@ -257,22 +257,22 @@ namespace Nevron.Dom.Fakes
         {
             get
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer0 = ((IStubObservable)this).InstanceObserver;
-                if (null != observer0)
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if (null != observer)
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Nevron.Dom.ServiceStatus> value = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Nevron.Dom.ServiceStatus>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Nevron.Dom.ServiceStatus>), this, typeof(global::Nevron.Dom.INService), "Status", true, typeof(global::Nevron.Dom.ServiceStatus));
-                    observer0.Enter(typeof(global::Nevron.Dom.INService), value);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Nevron.Dom.ServiceStatus> callback = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Nevron.Dom.ServiceStatus>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Nevron.Dom.ServiceStatus>), this, typeof(global::Nevron.Dom.INService), "Status", true, typeof(global::Nevron.Dom.ServiceStatus));
+                    observer.Enter(typeof(global::Nevron.Dom.INService), callback);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Nevron.Dom.ServiceStatus> func0 = this.StatusGet;
-                if (null != (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Nevron.Dom.ServiceStatus>)func0)
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Nevron.Dom.ServiceStatus> del = this.StatusGet;
+                if (null != (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Nevron.Dom.ServiceStatus>)del)
                 {
-                    return func0();
+                    return del();
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior outResult = ((IStub)this).InstanceBehavior;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((IStub)this).InstanceBehavior;
                 // The value returned when StatusGet is null comes entirely from the instance
                 // behavior, for example a default ServiceStatus or an exception, depending on
                 // which behavior is configured.
-                return outResult.Result<StubINService, global::Nevron.Dom.ServiceStatus>(this, @"Nevron.Dom.INService.get_Status");
+                return behavior.Result<StubINService, global::Nevron.Dom.ServiceStatus>(this, @"Nevron.Dom.INService.get_Status");
             }
         }
     }
@@ -294,21 +294,21 @@ namespace Nevron.Dom.Fakes
         /// </summary>
         global::Nevron.Dom.INService global::Nevron.Dom.INServiceProvider.GetServiceOfType(global::System.Type serviceType)
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer0 = ((IStubObservable)this).InstanceObserver;
-            if (null != observer0)
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (null != observer)
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Type, global::Nevron.Dom.INService> value = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Type, global::Nevron.Dom.INService>(((global::Nevron.Dom.INServiceProvider)this).GetServiceOfType);
-                observer0.Enter(typeof(global::Nevron.Dom.INServiceProvider), value, serviceType);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Type, global::Nevron.Dom.INService> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Type, global::Nevron.Dom.INService>(((global::Nevron.Dom.INServiceProvider)this).GetServiceOfType);
+                observer.Enter(typeof(global::Nevron.Dom.INServiceProvider), callback, serviceType);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Type, global::Nevron.Dom.INService> action0 = this.GetServiceOfTypeType;
-            if (null != action0)
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Type, global::Nevron.Dom.INService> del = this.GetServiceOfTypeType;
+            if (null != del)
             {
-                return action0(serviceType);
+                return del(serviceType);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior outResult = ((IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             // Without GetServiceOfTypeType, the result of this call comes entirely from the
             // instance behavior.
-            return outResult.Result<StubINServiceProvider, global::Nevron.Dom.INService>(this, @"Nevron.Dom.INServiceProvider.GetServiceOfType");
+            return behavior.Result<StubINServiceProvider, global::Nevron.Dom.INService>(this, @"Nevron.Dom.INServiceProvider.GetServiceOfType");
         }
         /// <summary>
         /// Sets the stub of INReferenceProvider.ProvideReference(Type referenceType)
@@ -320,19 +320,19 @@ namespace Nevron.Dom.Fakes
         /// </summary>
         global::System.Object global::Nevron.INReferenceProvider.ProvideReference(global::System.Type referenceType)
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer0 = ((IStubObservable)this).InstanceObserver;
-            if (null != observer0)
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (null != observer)
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Type, global::System.Object> value = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Type, global::System.Object>(((global::Nevron.INReferenceProvider)this).ProvideReference);
-                observer0.Enter(typeof(global::Nevron.INReferenceProvider), value, referenceType);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Type, global::System.Object> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Type, global::System.Object>(((global::Nevron.INReferenceProvider)this).ProvideReference);
+                observer.Enter(typeof(global::Nevron.INReferenceProvider), callback, referenceType);
             }
-            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Type, global::System.Object> action0 = this.ProvideReferenceType;
-            if (null != action0)
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Type, global::System.Object> del = this.ProvideReferenceType;
+            if (null != del)
             {
-                return action0(referenceType);
+                return del(referenceType);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior outResult = ((IStub)this).InstanceBehavior;
-            return outResult.Result<StubINServiceProvider, global::System.Object>(this, @"Nevron.INReferenceProvider.ProvideReference");
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubINServiceProvider, global::System.Object>(this, @"Nevron.INReferenceProvider.ProvideReference");
         }
     }
     /// <summary>
@@ -350,9 +350,9 @@ namespace Nevron.Dom.Fakes
         {
             // Works the same way as the Name backing field, but stores a Guid. Binding happens
             // only while UniqueIdGet and UniqueIdSetGuid are both null.
-            IStubBehavior behavior0 = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             global::System.Guid value;
-            if ((null == this.UniqueIdSetGuid && null == this.UniqueIdGet && behavior0.TryGetValue<global::System.Guid>(this, out value)))
+            if ((null == this.UniqueIdSetGuid && null == this.UniqueIdGet && behavior.TryGetValue<global::System.Guid>(this, out value)))
             {
                 // The getter and setter share a single holder, so a Guid assigned through the
                 // interface is returned on later reads from this stub instance.
@@ -374,43 +374,43 @@ namespace Nevron.Dom.Fakes
                 // Guid becomes a stored value rather than being requested again from the behavior
                 // on every call.
                 this.AttachBackingFieldToUniqueId();
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer0 = ((IStubObservable)this).InstanceObserver;
-                if (null != observer0)
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if (null != observer)
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Guid> value = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Guid>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Guid>), this, typeof(global::Nevron.Dom.INUniquelyIdentifiable), "UniqueId", true, typeof(global::System.Guid));
-                    observer0.Enter(typeof(global::Nevron.Dom.INUniquelyIdentifiable), value);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Guid> callback = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Guid>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Guid>), this, typeof(global::Nevron.Dom.INUniquelyIdentifiable), "UniqueId", true, typeof(global::System.Guid));
+                    observer.Enter(typeof(global::Nevron.Dom.INUniquelyIdentifiable), callback);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Guid> func0 = this.UniqueIdGet;
-                if (null != (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Guid>)func0)
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Guid> del = this.UniqueIdGet;
+                if (null != (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Guid>)del)
                 {
-                    return func0();
+                    return del();
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior outResult = ((IStub)this).InstanceBehavior;
-                return outResult.Result<StubINUniquelyIdentifiable, global::System.Guid>(this, @"Nevron.Dom.INUniquelyIdentifiable.get_UniqueId");
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                return behavior.Result<StubINUniquelyIdentifiable, global::System.Guid>(this, @"Nevron.Dom.INUniquelyIdentifiable.get_UniqueId");
             }
             set
             {
                 // A write before any read also creates the holder, so the assigned Guid persists
                 // afterwards.
                 this.AttachBackingFieldToUniqueId();
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer0 = ((IStubObservable)this).InstanceObserver;
-                if (null != observer0)
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                if (null != observer)
                 {
                     // The assigned Guid is passed to the observer before the setter delegate runs,
                     // which lets tests record every write.
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Guid> setter = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Guid>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Guid>), this, typeof(global::Nevron.Dom.INUniquelyIdentifiable), "UniqueId", false, typeof(global::System.Guid));
-                    observer0.Enter(typeof(global::Nevron.Dom.INUniquelyIdentifiable), setter, value);
+                    observer.Enter(typeof(global::Nevron.Dom.INUniquelyIdentifiable), setter, value);
                 }
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Guid> action0 = this.UniqueIdSetGuid;
-                if (null != action0)
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Guid> del = this.UniqueIdSetGuid;
+                if (null != del)
                 {
-                    action0(value);
+                    del(value);
                     // Returns early so that the behavior's VoidResult is skipped once the setter
                     // delegate has stored the value.
                     return;
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior outResult = ((IStub)this).InstanceBehavior;
-                outResult.VoidResult<StubINUniquelyIdentifiable>(this, @"Nevron.Dom.INUniquelyIdentifiable.set_UniqueId");
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+                behavior.VoidResult<StubINUniquelyIdentifiable>(this, @"Nevron.Dom.INUniquelyIdentifiable.set_UniqueId");
             }
         }
     }

@@ -25,32 +25,32 @@ namespace Nevron.Dom.Fakes
             {
                 // The observer is told about the call before the stub delegate runs, so the call
                 // is recorded even when the delegate throws or when no delegate is set.
-                var tmp0 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if (tmp0 != null)
+                var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
                     // A property has no method group that could be turned into a delegate, so
                     // BindProperty builds one for the getter (true means getter) to pass to the
                     // observer.
                     var callback = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Int32>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Int32>), (object)this, typeof(Nevron.Dom.INAtomicElement), "AtomsCount", true, typeof(int));
-                    tmp0.Enter(typeof(Nevron.Dom.INAtomicElement), callback);
+                    observer.Enter(typeof(Nevron.Dom.INAtomicElement), callback);
                 }
 
                 // The delegate is copied to a local first, so the null check and the call always
                 // use the same delegate even if the field is reassigned in between.
-                var tmp1 = this.AtomsCountGet;
+                var del = this.AtomsCountGet;
                 // Comparing through object uses plain reference equality and skips any delegate
                 // equality operator.
-                if ((object)tmp1 != null)
+                if ((object)del != null)
                 {
                     // A user-supplied delegate wins, and the instance behavior below is never
                     // consulted.
-                    return tmp1();
+                    return del();
                 }
 
                 // With no delegate set, the answer comes from the instance behavior, keyed by the
                 // getter's full interface member name.
-                var tmp2 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-                return tmp2.Result<Nevron.Dom.Fakes.StubINAtomicElement, System.Int32>(this, "Nevron.Dom.INAtomicElement.get_AtomsCount");
+                var behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                return behavior.Result<Nevron.Dom.Fakes.StubINAtomicElement, System.Int32>(this, "Nevron.Dom.INAtomicElement.get_AtomsCount");
             }
         }
 
@@ -59,12 +59,12 @@ namespace Nevron.Dom.Fakes
         {
             // The Id backing field is attached lazily, and only when neither the Id getter nor the
             // Id setter has been supplied by the test.
-            var tmp0 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            var behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             System.Int32 backingField;
             // If the test sets only one of IdGet or IdSetInt32, no backing field is attached, so
             // the other accessor falls back to the instance behavior. Once attached, both fields
             // are non-null, so later calls do nothing and the stored value is kept.
-            if (this.IdSetInt32 == null && this.IdGet == null && tmp0.TryGetValue(this, out backingField))
+            if (this.IdSetInt32 == null && this.IdGet == null && behavior.TryGetValue(this, out backingField))
             {
                 // The holder starts from the value the behavior supplied. After that, the getter
                 // and setter share this one holder, so a set followed by a get returns the value
@@ -78,11 +78,11 @@ namespace Nevron.Dom.Fakes
         /// <summary>Attaches delegates to emulate Nevron.Dom.INAtomicElement.Tag as a property with a backing field.</summary>
         public void AttachBackingFieldToTag()
         {
-            var tmp0 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            var behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             System.Object backingField;
             // Same rule as for Id: both Tag delegates must be null and the behavior must supply a
             // start value, otherwise nothing is attached.
-            if (this.TagSetObject == null && this.TagGet == null && tmp0.TryGetValue(this, out backingField))
+            if (this.TagSetObject == null && this.TagGet == null && behavior.TryGetValue(this, out backingField))
             {
                 var holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.Object>(backingField);
                 this.TagGet = holder.GetGetter();
@@ -93,10 +93,10 @@ namespace Nevron.Dom.Fakes
         /// <summary>Attaches delegates to emulate Nevron.Dom.INAtomicElement.UniqueId as a property with a backing field.</summary>
         public void AttachBackingFieldToUniqueId()
         {
-            var tmp0 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            var behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             System.Guid backingField;
             // Same rule as for Id, with a Guid backing value.
-            if (this.UniqueIdSetGuid == null && this.UniqueIdGet == null && tmp0.TryGetValue(this, out backingField))
+            if (this.UniqueIdSetGuid == null && this.UniqueIdGet == null && behavior.TryGetValue(this, out backingField))
             {
                 var holder = new Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<System.Guid>(backingField);
                 this.UniqueIdGet = holder.GetGetter();
@@ -111,23 +111,23 @@ namespace Nevron.Dom.Fakes
         {
             get
             {
-                var tmp0 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if (tmp0 != null)
+                var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
                     // The getter binding is made for INAttributeContainer, the interface that
                     // declares Attributes, not INAtomicElement.
                     var callback = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Nevron.Dom.NAttributeList>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Nevron.Dom.NAttributeList>), (object)this, typeof(Nevron.Dom.INAttributeContainer), "Attributes", true, typeof(Nevron.Dom.NAttributeList));
-                    tmp0.Enter(typeof(Nevron.Dom.INAttributeContainer), callback);
+                    observer.Enter(typeof(Nevron.Dom.INAttributeContainer), callback);
                 }
 
-                var tmp1 = this.AttributesGet;
-                if ((object)tmp1 != null)
+                var del = this.AttributesGet;
+                if ((object)del != null)
                 {
-                    return tmp1();
+                    return del();
                 }
 
-                var tmp2 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-                return tmp2.Result<Nevron.Dom.Fakes.StubINAtomicElement, Nevron.Dom.NAttributeList>(this, "Nevron.Dom.INAttributeContainer.get_Attributes");
+                var behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                return behavior.Result<Nevron.Dom.Fakes.StubINAtomicElement, Nevron.Dom.NAttributeList>(this, "Nevron.Dom.INAttributeContainer.get_Attributes");
             }
         }
 
@@ -145,49 +145,49 @@ namespace Nevron.Dom.Fakes
                 // first access of a stub that has neither Id delegate already sees the holder's
                 // getter in IdGet.
                 this.AttachBackingFieldToId();
-                var tmp0 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if (tmp0 != null)
+                var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
                     var callback = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Int32>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Int32>), (object)this, typeof(Nevron.Dom.INIdentifiable), "Id", true, typeof(int));
-                    tmp0.Enter(typeof(Nevron.Dom.INIdentifiable), callback);
+                    observer.Enter(typeof(Nevron.Dom.INIdentifiable), callback);
                 }
 
-                var tmp1 = this.IdGet;
-                if ((object)tmp1 != null)
+                var del = this.IdGet;
+                if ((object)del != null)
                 {
-                    return tmp1();
+                    return del();
                 }
 
-                var tmp2 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-                return tmp2.Result<Nevron.Dom.Fakes.StubINAtomicElement, System.Int32>(this, "Nevron.Dom.INIdentifiable.get_Id");
+                var behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                return behavior.Result<Nevron.Dom.Fakes.StubINAtomicElement, System.Int32>(this, "Nevron.Dom.INIdentifiable.get_Id");
             }
             set
             {
                 // The setter also attaches first, so a set made before any get still stores into
                 // the shared holder.
                 this.AttachBackingFieldToId();
-                var tmp0 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if (tmp0 != null)
+                var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
                     // false binds the setter, and the value being assigned is passed on to the
                     // observer with the call.
                     var callback = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Int32>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Int32>), (object)this, typeof(Nevron.Dom.INIdentifiable), "Id", false, typeof(int));
-                    tmp0.Enter(typeof(Nevron.Dom.INIdentifiable), callback, value);
+                    observer.Enter(typeof(Nevron.Dom.INIdentifiable), callback, value);
                 }
 
-                var tmp1 = this.IdSetInt32;
-                if ((object)tmp1 != null)
+                var del = this.IdSetInt32;
+                if ((object)del != null)
                 {
-                    tmp1(value);
+                    del(value);
                     // The return is needed so that a handled set does not go on to the instance
                     // behavior.
                     return;
                 }
 
-                var tmp2 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                var behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
                 // A setter has no result, so only VoidResult is asked, letting the behavior react,
                 // for example by throwing.
-                tmp2.VoidResult<Nevron.Dom.Fakes.StubINAtomicElement>(this, "Nevron.Dom.INIdentifiable.set_Id");
+                behavior.VoidResult<Nevron.Dom.Fakes.StubINAtomicElement>(this, "Nevron.Dom.INIdentifiable.set_Id");
             }
         }
 
@@ -200,23 +200,23 @@ namespace Nevron.Dom.Fakes
         /// </summary>
         Nevron.Dom.INAtom Nevron.Dom.INAtomicElement.GetAtomAt(int index)
         {
-            var tmp0 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (tmp0 != null)
+            var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 // Methods can be passed to the observer as a method group on the interface-typed
                 // reference. That delegate re-enters this same explicit implementation.
                 var callback = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Int32, Nevron.Dom.INAtom>)((Nevron.Dom.INAtomicElement)this).GetAtomAt;
-                tmp0.Enter(typeof(Nevron.Dom.INAtomicElement), callback, index);
+                observer.Enter(typeof(Nevron.Dom.INAtomicElement), callback, index);
             }
 
-            var tmp1 = this.GetAtomAtInt32;
-            if ((object)tmp1 != null)
+            var del = this.GetAtomAtInt32;
+            if ((object)del != null)
             {
-                return tmp1(index);
+                return del(index);
             }
 
-            var tmp2 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            return tmp2.Result<Nevron.Dom.Fakes.StubINAtomicElement, Nevron.Dom.INAtom>(this, "Nevron.Dom.INAtomicElement.GetAtomAt");
+            var behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            return behavior.Result<Nevron.Dom.Fakes.StubINAtomicElement, Nevron.Dom.INAtom>(this, "Nevron.Dom.INAtomicElement.GetAtomAt");
         }
 
         /// <summary>Sets the stub of INAttributeContainer.GetAttributeByName(System.String attributeName)</summary>
@@ -224,23 +224,23 @@ namespace Nevron.Dom.Fakes
 
         Nevron.Dom.INAttribute Nevron.Dom.INAttributeContainer.GetAttributeByName(string attributeName)
         {
-            var tmp0 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (tmp0 != null)
+            var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 // A null attributeName is passed through to the observer and the delegate without
                 // any check.
                 var callback = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.String, Nevron.Dom.INAttribute>)((Nevron.Dom.INAttributeContainer)this).GetAttributeByName;
-                tmp0.Enter(typeof(Nevron.Dom.INAttributeContainer), callback, attributeName);
+                observer.Enter(typeof(Nevron.Dom.INAttributeContainer), callback, attributeName);
             }
 
-            var tmp1 = this.GetAttributeByNameString;
-            if ((object)tmp1 != null)
+            var del = this.GetAttributeByNameString;
+            if ((object)del != null)
             {
-                return tmp1(attributeName);
+                return del(attributeName);
             }
 
-            var tmp2 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            return tmp2.Result<Nevron.Dom.Fakes.StubINAtomicElement, Nevron.Dom.INAttribute>(this, "Nevron.Dom.INAttributeContainer.GetAttributeByName");
+            var behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            return behavior.Result<Nevron.Dom.Fakes.StubINAtomicElement, Nevron.Dom.INAttribute>(this, "Nevron.Dom.INAttributeContainer.GetAttributeByName");
         }
 
         /// <summary>Sets the stub of INAttributeContainer.GetAttributeName(INAttribute attribute)</summary>
@@ -248,21 +248,21 @@ namespace Nevron.Dom.Fakes
 
         string Nevron.Dom.INAttributeContainer.GetAttributeName(Nevron.Dom.INAttribute attribute)
         {
-            var tmp0 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (tmp0 != null)
+            var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 var callback = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Nevron.Dom.INAttribute, System.String>)((Nevron.Dom.INAttributeContainer)this).GetAttributeName;
-                tmp0.Enter(typeof(Nevron.Dom.INAttributeContainer), callback, attribute);
+                observer.Enter(typeof(Nevron.Dom.INAttributeContainer), callback, attribute);
             }
 
-            var tmp1 = this.GetAttributeNameINAttribute;
-            if ((object)tmp1 != null)
+            var del = this.GetAttributeNameINAttribute;
+            if ((object)del != null)
             {
-                return tmp1(attribute);
+                return del(attribute);
             }
 
-            var tmp2 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            return tmp2.Result<Nevron.Dom.Fakes.StubINAtomicElement, System.String>(this, "Nevron.Dom.INAttributeContainer.GetAttributeName");
+            var behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            return behavior.Result<Nevron.Dom.Fakes.StubINAtomicElement, System.String>(this, "Nevron.Dom.INAttributeContainer.GetAttributeName");
         }
 
         /// <summary>Sets the stub of INAttributeContainer.SetAttributeByName(System.String attributeName, INAttribute attribute)</summary>
@@ -270,24 +270,24 @@ namespace Nevron.Dom.Fakes
 
         void Nevron.Dom.INAttributeContainer.SetAttributeByName(string attributeName, Nevron.Dom.INAttribute attribute)
         {
-            var tmp0 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (tmp0 != null)
+            var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 var callback = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.String, Nevron.Dom.INAttribute>)((Nevron.Dom.INAttributeContainer)this).SetAttributeByName;
-                tmp0.Enter(typeof(Nevron.Dom.INAttributeContainer), callback, attributeName, attribute);
+                observer.Enter(typeof(Nevron.Dom.INAttributeContainer), callback, attributeName, attribute);
             }
 
-            var tmp1 = this.SetAttributeByNameStringINAttribute;
-            if ((object)tmp1 != null)
+            var del = this.SetAttributeByNameStringINAttribute;
+            if ((object)del != null)
             {
-                tmp1(attributeName, attribute);
+                del(attributeName, attribute);
                 // Without this return, a set already handled by the delegate would also go to the
                 // behavior's VoidResult.
                 return;
             }
 
-            var tmp2 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            tmp2.VoidResult<Nevron.Dom.Fakes.StubINAtomicElement>(this, "Nevron.Dom.INAttributeContainer.SetAttributeByName");
+            var behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            behavior.VoidResult<Nevron.Dom.Fakes.StubINAtomicElement>(this, "Nevron.Dom.INAttributeContainer.SetAttributeByName");
         }
 
         /// <summary>Sets the stub of INAttributeObserver.OnAttributeChanged(String attributeFullName)</summary>
@@ -295,22 +295,22 @@ namespace Nevron.Dom.Fakes
 
         void Nevron.Dom.INAttributeObserver.OnAttributeChanged(string attributeFullName)
         {
-            var tmp0 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (tmp0 != null)
+            var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 var callback = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.String>)((Nevron.Dom.INAttributeObserver)this).OnAttributeChanged;
-                tmp0.Enter(typeof(Nevron.Dom.INAttributeObserver), callback, attributeFullName);
+                observer.Enter(typeof(Nevron.Dom.INAttributeObserver), callback, attributeFullName);
             }
 
-            var tmp1 = this.OnAttributeChangedString;
-            if ((object)tmp1 != null)
+            var del = this.OnAttributeChangedString;
+            if ((object)del != null)
             {
-                tmp1(attributeFullName);
+                del(attributeFullName);
                 return;
             }
 
-            var tmp2 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            tmp2.VoidResult<Nevron.Dom.Fakes.StubINAtomicElement>(this, "Nevron.Dom.INAttributeObserver.OnAttributeChanged");
+            var behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            behavior.VoidResult<Nevron.Dom.Fakes.StubINAtomicElement>(this, "Nevron.Dom.INAttributeObserver.OnAttributeChanged");
         }
 
         /// <summary>Sets the stub of INAttributeObserver.OnAttributePropertyChanged(String attributeFullName, String propertyName)</summary>
@@ -318,22 +318,22 @@ namespace Nevron.Dom.Fakes
 
         void Nevron.Dom.INAttributeObserver.OnAttributePropertyChanged(string attributeFullName, string propertyName)
         {
-            var tmp0 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (tmp0 != null)
+            var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 var callback = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.String, System.String>)((Nevron.Dom.INAttributeObserver)this).OnAttributePropertyChanged;
-                tmp0.Enter(typeof(Nevron.Dom.INAttributeObserver), callback, attributeFullName, propertyName);
+                observer.Enter(typeof(Nevron.Dom.INAttributeObserver), callback, attributeFullName, propertyName);
             }
 
-            var tmp1 = this.OnAttributePropertyChangedStringString;
-            if ((object)tmp1 != null)
+            var del = this.OnAttributePropertyChangedStringString;
+            if ((object)del != null)
             {
-                tmp1(attributeFullName, propertyName);
+                del(attributeFullName, propertyName);
                 return;
             }
 
-            var tmp2 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            tmp2.VoidResult<Nevron.Dom.Fakes.StubINAtomicElement>(this, "Nevron.Dom.INAttributeObserver.OnAttributePropertyChanged");
+            var behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            behavior.VoidResult<Nevron.Dom.Fakes.StubINAtomicElement>(this, "Nevron.Dom.INAttributeObserver.OnAttributePropertyChanged");
         }
 
         /// <summary>Sets the stub of INAttributeObserver.OnAttributePropertyChanging(String attributeFullName, String propertyName, System.Object newValue)</summary>
@@ -345,21 +345,21 @@ namespace Nevron.Dom.Fakes
         /// </summary>
         bool Nevron.Dom.INAttributeObserver.OnAttributePropertyChanging(string attributeFullName, string propertyName, object newValue)
         {
-            var tmp0 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (tmp0 != null)
+            var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 var callback = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.String, System.String, System.Object, System.Boolean>)((Nevron.Dom.INAttributeObserver)this).OnAttributePropertyChanging;
-                tmp0.Enter(typeof(Nevron.Dom.INAttributeObserver), callback, attributeFullName, propertyName, newValue);
+                observer.Enter(typeof(Nevron.Dom.INAttributeObserver), callback, attributeFullName, propertyName, newValue);
             }
 
-            var tmp1 = this.OnAttributePropertyChangingStringStringObject;
-            if ((object)tmp1 != null)
+            var del = this.OnAttributePropertyChangingStringStringObject;
+            if ((object)del != null)
             {
-                return tmp1(attributeFullName, propertyName, newValue);
+                return del(attributeFullName, propertyName, newValue);
             }
 
-            var tmp2 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            return tmp2.Result<Nevron.Dom.Fakes.StubINAtomicElement, System.Boolean>(this, "Nevron.Dom.INAttributeObserver.OnAttributePropertyChanging");
+            var behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            return behavior.Result<Nevron.Dom.Fakes.StubINAtomicElement, System.Boolean>(this, "Nevron.Dom.INAttributeObserver.OnAttributePropertyChanging");
         }
 
         /// <summary>Sets the stub of INElement.CloneWithNewUniqueId(System.Collections.Hashtable mapUIds)</summary>
@@ -371,21 +371,21 @@ namespace Nevron.Dom.Fakes
         /// </summary>
         Nevron.Dom.INElement Nevron.Dom.INElement.CloneWithNewUniqueId(System.Collections.Hashtable mapUIds)
         {
-            var tmp0 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (tmp0 != null)
+            var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 var callback = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Collections.Hashtable, Nevron.Dom.INElement>)((Nevron.Dom.INElement)this).CloneWithNewUniqueId;
-                tmp0.Enter(typeof(Nevron.Dom.INElement), callback, mapUIds);
+                observer.Enter(typeof(Nevron.Dom.INElement), callback, mapUIds);
             }
 
-            var tmp1 = this.CloneWithNewUniqueIdHashtable;
-            if ((object)tmp1 != null)
+            var del = this.CloneWithNewUniqueIdHashtable;
+            if ((object)del != null)
             {
-                return tmp1(mapUIds);
+                return del(mapUIds);
             }
 
-            var tmp2 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            return tmp2.Result<Nevron.Dom.Fakes.StubINAtomicElement, Nevron.Dom.INElement>(this, "Nevron.Dom.INElement.CloneWithNewUniqueId");
+            var behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            return behavior.Result<Nevron.Dom.Fakes.StubINAtomicElement, Nevron.Dom.INElement>(this, "Nevron.Dom.INElement.CloneWithNewUniqueId");
         }
 
         /// <summary>Sets the stub of INElement.RegisterElement(NElementIndex elementIndex)</summary>
@@ -393,22 +393,22 @@ namespace Nevron.Dom.Fakes
 
         void Nevron.Dom.INElement.RegisterElement(Nevron.Dom.NElementIndex elementIndex)
         {
-            var tmp0 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (tmp0 != null)
+            var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 var callback = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Nevron.Dom.NElementIndex>)((Nevron.Dom.INElement)this).RegisterElement;
-                tmp0.Enter(typeof(Nevron.Dom.INElement), callback, elementIndex);
+                observer.Enter(typeof(Nevron.Dom.INElement), callback, elementIndex);
             }
 
-            var tmp1 = this.RegisterElementNElementIndex;
-            if ((object)tmp1 != null)
+            var del = this.RegisterElementNElementIndex;
+            if ((object)del != null)
             {
-                tmp1(elementIndex);
+                del(elementIndex);
                 return;
             }
 
-            var tmp2 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            tmp2.VoidResult<Nevron.Dom.Fakes.StubINAtomicElement>(this, "Nevron.Dom.INElement.RegisterElement");
+            var behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            behavior.VoidResult<Nevron.Dom.Fakes.StubINAtomicElement>(this, "Nevron.Dom.INElement.RegisterElement");
         }
 
         /// <summary>Sets the stub of INElement.ReplaceForeignUniqueIds(System.Collections.Hashtable mapUIds, System.Boolean makeNotFoundEmpty)</summary>
@@ -420,22 +420,22 @@ namespace Nevron.Dom.Fakes
         /// </summary>
         void Nevron.Dom.INElement.ReplaceForeignUniqueIds(System.Collections.Hashtable mapUIds, bool makeNotFoundEmpty)
         {
-            var tmp0 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (tmp0 != null)
+            var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 var callback = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Collections.Hashtable, System.Boolean>)((Nevron.Dom.INElement)this).ReplaceForeignUniqueIds;
-                tmp0.Enter(typeof(Nevron.Dom.INElement), callback, mapUIds, makeNotFoundEmpty);
+                observer.Enter(typeof(Nevron.Dom.INElement), callback, mapUIds, makeNotFoundEmpty);
             }
 
-            var tmp1 = this.ReplaceForeignUniqueIdsHashtableBoolean;
-            if ((object)tmp1 != null)
+            var del = this.ReplaceForeignUniqueIdsHashtableBoolean;
+            if ((object)del != null)
             {
-                tmp1(mapUIds, makeNotFoundEmpty);
+                del(mapUIds, makeNotFoundEmpty);
                 return;
             }
 
-            var tmp2 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            tmp2.VoidResult<Nevron.Dom.Fakes.StubINAtomicElement>(this, "Nevron.Dom.INElement.ReplaceForeignUniqueIds");
+            var behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            behavior.VoidResult<Nevron.Dom.Fakes.StubINAtomicElement>(this, "Nevron.Dom.INElement.ReplaceForeignUniqueIds");
         }
 
         /// <summary>Sets the stub of INElement.UnregisterElement(NElementIndex elementIndex)</summary>
@@ -447,21 +447,21 @@ namespace Nevron.Dom.Fakes
         /// </summary>
         int Nevron.Dom.INElement.UnregisterElement(Nevron.Dom.NElementIndex elementIndex)
         {
-            var tmp0 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (tmp0 != null)
+            var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 var callback = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Nevron.Dom.NElementIndex, System.Int32>)((Nevron.Dom.INElement)this).UnregisterElement;
-                tmp0.Enter(typeof(Nevron.Dom.INElement), callback, elementIndex);
+                observer.Enter(typeof(Nevron.Dom.INElement), callback, elementIndex);
             }
 
-            var tmp1 = this.UnregisterElementNElementIndex;
-            if ((object)tmp1 != null)
+            var del = this.UnregisterElementNElementIndex;
+            if ((object)del != null)
             {
-                return tmp1(elementIndex);
+                return del(elementIndex);
             }
 
-            var tmp2 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            return tmp2.Result<Nevron.Dom.Fakes.StubINAtomicElement, System.Int32>(this, "Nevron.Dom.INElement.UnregisterElement");
+            var behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            return behavior.Result<Nevron.Dom.Fakes.StubINAtomicElement, System.Int32>(this, "Nevron.Dom.INElement.UnregisterElement");
         }
 
         /// <summary>
@@ -477,21 +477,21 @@ namespace Nevron.Dom.Fakes
         {
             get
             {
-                var tmp0 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if (tmp0 != null)
+                var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
                     var callback = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Nevron.Dom.INNode>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Nevron.Dom.INNode>), (object)this, typeof(Nevron.Dom.INNode), "ParentNode", true, typeof(Nevron.Dom.INNode));
-                    tmp0.Enter(typeof(Nevron.Dom.INNode), callback);
+                    observer.Enter(typeof(Nevron.Dom.INNode), callback);
                 }
 
-                var tmp1 = this.ParentNodeGet;
-                if ((object)tmp1 != null)
+                var del = this.ParentNodeGet;
+                if ((object)del != null)
                 {
-                    return tmp1();
+                    return del();
                 }
 
-                var tmp2 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-                return tmp2.Result<Nevron.Dom.Fakes.StubINAtomicElement, Nevron.Dom.INNode>(this, "Nevron.Dom.INNode.get_ParentNode");
+                var behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                return behavior.Result<Nevron.Dom.Fakes.StubINAtomicElement, Nevron.Dom.INNode>(this, "Nevron.Dom.INNode.get_ParentNode");
             }
         }
 
@@ -505,21 +505,21 @@ namespace Nevron.Dom.Fakes
         {
             get
             {
-                var tmp0 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if (tmp0 != null)
+                var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
                     var callback = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Nevron.Dom.INNode>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Nevron.Dom.INNode>), (object)this, typeof(Nevron.Dom.INNode), "RootNode", true, typeof(Nevron.Dom.INNode));
-                    tmp0.Enter(typeof(Nevron.Dom.INNode), callback);
+                    observer.Enter(typeof(Nevron.Dom.INNode), callback);
                 }
 
-                var tmp1 = this.RootNodeGet;
-                if ((object)tmp1 != null)
+                var del = this.RootNodeGet;
+                if ((object)del != null)
                 {
-                    return tmp1();
+                    return del();
                 }
 
-                var tmp2 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-                return tmp2.Result<Nevron.Dom.Fakes.StubINAtomicElement, Nevron.Dom.INNode>(this, "Nevron.Dom.INNode.get_RootNode");
+                var behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                return behavior.Result<Nevron.Dom.Fakes.StubINAtomicElement, Nevron.Dom.INNode>(this, "Nevron.Dom.INNode.get_RootNode");
             }
         }
 
@@ -533,24 +533,24 @@ namespace Nevron.Dom.Fakes
         /// </summary>
         object System.ICloneable.Clone()
         {
-            var tmp0 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if (tmp0 != null)
+            var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 // The cast to ICloneable is what selects the method and not the field of the same
                 // name.
                 var callback = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Object>)((System.ICloneable)this).Clone;
-                tmp0.Enter(typeof(System.ICloneable), callback);
+                observer.Enter(typeof(System.ICloneable), callback);
             }
 
             // This reads the delegate field, not the method, so it cannot recurse.
-            var tmp1 = this.Clone;
-            if ((object)tmp1 != null)
+            var del = this.Clone;
+            if ((object)del != null)
             {
-                return tmp1();
+                return del();
             }
 
-            var tmp2 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-            return tmp2.Result<Nevron.Dom.Fakes.StubINAtomicElement, System.Object>(this, "System.ICloneable.Clone");
+            var behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            return behavior.Result<Nevron.Dom.Fakes.StubINAtomicElement, System.Object>(this, "System.ICloneable.Clone");
         }
 
         /// <summary>
@@ -572,43 +572,43 @@ namespace Nevron.Dom.Fakes
                 // Attaching first means that, when the test sets neither Tag delegate, TagGet is
                 // filled in before it is read just below.
                 this.AttachBackingFieldToTag();
-                var tmp0 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if (tmp0 != null)
+                var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
                     var callback = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Object>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Object>), (object)this, typeof(Nevron.Dom.INElement), "Tag", true, typeof(object));
-                    tmp0.Enter(typeof(Nevron.Dom.INElement), callback);
+                    observer.Enter(typeof(Nevron.Dom.INElement), callback);
                 }
 
-                var tmp1 = this.TagGet;
-                if ((object)tmp1 != null)
+                var del = this.TagGet;
+                if ((object)del != null)
                 {
-                    return tmp1();
+                    return del();
                 }
 
-                var tmp2 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-                return tmp2.Result<Nevron.Dom.Fakes.StubINAtomicElement, System.Object>(this, "Nevron.Dom.INElement.get_Tag");
+                var behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                return behavior.Result<Nevron.Dom.Fakes.StubINAtomicElement, System.Object>(this, "Nevron.Dom.INElement.get_Tag");
             }
             set
             {
                 // Attaching first means the set value lands in the shared holder and a later get
                 // returns the same object reference.
                 this.AttachBackingFieldToTag();
-                var tmp0 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if (tmp0 != null)
+                var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
                     var callback = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Object>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Object>), (object)this, typeof(Nevron.Dom.INElement), "Tag", false, typeof(object));
-                    tmp0.Enter(typeof(Nevron.Dom.INElement), callback, value);
+                    observer.Enter(typeof(Nevron.Dom.INElement), callback, value);
                 }
 
-                var tmp1 = this.TagSetObject;
-                if ((object)tmp1 != null)
+                var del = this.TagSetObject;
+                if ((object)del != null)
                 {
-                    tmp1(value);
+                    del(value);
                     return;
                 }
 
-                var tmp2 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-                tmp2.VoidResult<Nevron.Dom.Fakes.StubINAtomicElement>(this, "Nevron.Dom.INElement.set_Tag");
+                var behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                behavior.VoidResult<Nevron.Dom.Fakes.StubINAtomicElement>(this, "Nevron.Dom.INElement.set_Tag");
             }
         }
 
@@ -629,45 +629,45 @@ namespace Nevron.Dom.Fakes
                 // Attaching first means UniqueIdGet is already filled in by the time it is read
                 // below, when the test has supplied neither UniqueId delegate.
                 this.AttachBackingFieldToUniqueId();
-                var tmp0 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if (tmp0 != null)
+                var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
                     var callback = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Guid>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Guid>), (object)this, typeof(Nevron.Dom.INUniquelyIdentifiable), "UniqueId", true, typeof(System.Guid));
-                    tmp0.Enter(typeof(Nevron.Dom.INUniquelyIdentifiable), callback);
+                    observer.Enter(typeof(Nevron.Dom.INUniquelyIdentifiable), callback);
                 }
 
-                var tmp1 = this.UniqueIdGet;
-                if ((object)tmp1 != null)
+                var del = this.UniqueIdGet;
+                if ((object)del != null)
                 {
-                    return tmp1();
+                    return del();
                 }
 
-                var tmp2 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-                return tmp2.Result<Nevron.Dom.Fakes.StubINAtomicElement, System.Guid>(this, "Nevron.Dom.INUniquelyIdentifiable.get_UniqueId");
+                var behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                return behavior.Result<Nevron.Dom.Fakes.StubINAtomicElement, System.Guid>(this, "Nevron.Dom.INUniquelyIdentifiable.get_UniqueId");
             }
             set
             {
                 // Attaching first means a set made before any get is still kept in the shared
                 // holder.
                 this.AttachBackingFieldToUniqueId();
-                var tmp0 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if (tmp0 != null)
+                var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
                     var callback = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Guid>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Guid>), (object)this, typeof(Nevron.Dom.INUniquelyIdentifiable), "UniqueId", false, typeof(System.Guid));
-                    tmp0.Enter(typeof(Nevron.Dom.INUniquelyIdentifiable), callback, value);
+                    observer.Enter(typeof(Nevron.Dom.INUniquelyIdentifiable), callback, value);
                 }
 
-                var tmp1 = this.UniqueIdSetGuid;
-                if ((object)tmp1 != null)
+                var del = this.UniqueIdSetGuid;
+                if ((object)del != null)
                 {
-                    tmp1(value);
+                    del(value);
                     // Returns so that a set already handled by the delegate or holder does not
                     // also go to the behavior.
                     return;
                 }
 
-                var tmp2 = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-                tmp2.VoidResult<Nevron.Dom.Fakes.StubINAtomicElement>(this, "Nevron.Dom.INUniquelyIdentifiable.set_UniqueId");
+                var behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                behavior.VoidResult<Nevron.Dom.Fakes.StubINAtomicElement>(this, "Nevron.Dom.INUniquelyIdentifiable.set_UniqueId");
             }
         }
     }

@@ -34,8 +34,8 @@ namespace Nevron.Dom.Fakes
             if ((object)observer != null) {
                 // The method group delegate is built only when an observer is attached, so
                 // unobserved calls allocate nothing for it.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Nevron.Filters.INFilter, global::Nevron.Dom.NNodeList> __o = this.AccumulateChildren;
-                observer.Enter(typeof(global::Nevron.Dom.NNodeCompositeImpl), __o, filter, list);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Nevron.Filters.INFilter, global::Nevron.Dom.NNodeList> callback = this.AccumulateChildren;
+                observer.Enter(typeof(global::Nevron.Dom.NNodeCompositeImpl), callback, filter, list);
             }
             // The field is copied to a local once, so a test that clears the hook from another
             // thread between the null check and the call cannot cause a null dereference.
@@ -69,8 +69,8 @@ namespace Nevron.Dom.Fakes
             var behavior = this.InstanceBehavior;
             var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((object)observer != null) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Nevron.Filters.INFilter, int, global::Nevron.Dom.NNodeList> __o = this.AccumulateDescendants;
-                observer.Enter(typeof(global::Nevron.Dom.NNodeCompositeImpl), __o, filter, depth, list);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Nevron.Filters.INFilter, int, global::Nevron.Dom.NNodeList> callback = this.AccumulateDescendants;
+                observer.Enter(typeof(global::Nevron.Dom.NNodeCompositeImpl), callback, filter, depth, list);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Nevron.Filters.INFilter, int, global::Nevron.Dom.NNodeList> hook = this.AccumulateDescendantsINFilterInt32NNodeList;
             if (hook != null) {
@@ -95,8 +95,8 @@ namespace Nevron.Dom.Fakes
             var behavior = this.InstanceBehavior;
             var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((object)observer != null) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, int> __o = this.Add;
-                observer.Enter(typeof(global::System.Collections.ArrayList), __o, value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, int> callback = this.Add;
+                observer.Enter(typeof(global::System.Collections.ArrayList), callback, value);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, int> hook = this.AddObject;
             if (hook != null)
@@ -116,8 +116,8 @@ namespace Nevron.Dom.Fakes
             var behavior = this.InstanceBehavior;
             var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((object)observer != null) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.ICollection> __o = this.AddRange;
-                observer.Enter(typeof(global::System.Collections.ArrayList), __o, c);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.ICollection> callback = this.AddRange;
+                observer.Enter(typeof(global::System.Collections.ArrayList), callback, c);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.ICollection> hook = this.AddRangeICollection;
             if (hook != null) {
@@ -159,8 +159,8 @@ namespace Nevron.Dom.Fakes
             var behavior = this.InstanceBehavior;
             var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((object)observer != null) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, int> __o = this.BinarySearch;
-                observer.Enter(typeof(global::System.Collections.ArrayList), __o, value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, int> callback = this.BinarySearch;
+                observer.Enter(typeof(global::System.Collections.ArrayList), callback, value);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, int> hook = this.BinarySearchObject;
             if (hook != null)
@@ -178,8 +178,8 @@ namespace Nevron.Dom.Fakes
             var behavior = this.InstanceBehavior;
             var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((object)observer != null) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, global::System.Collections.IComparer, int> __o = this.BinarySearch;
-                observer.Enter(typeof(global::System.Collections.ArrayList), __o, value, comparer);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, global::System.Collections.IComparer, int> callback = this.BinarySearch;
+                observer.Enter(typeof(global::System.Collections.ArrayList), callback, value, comparer);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, global::System.Collections.IComparer, int> hook = this.BinarySearchObjectIComparer;
             if (hook != null)
@@ -197,10 +197,10 @@ namespace Nevron.Dom.Fakes
             var behavior = this.InstanceBehavior;
             var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((object)observer != null) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, object, global::System.Collections.IComparer, int> __o = this.BinarySearch;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, object, global::System.Collections.IComparer, int> callback = this.BinarySearch;
                 // With four arguments the values are packed into one object array for the
                 // observer, in parameter order.
-                observer.Enter(typeof(global::System.Collections.ArrayList), __o, new object[] { index, count, value, comparer });
+                observer.Enter(typeof(global::System.Collections.ArrayList), callback, new object[] { index, count, value, comparer });
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, object, global::System.Collections.IComparer, int> hook = this.BinarySearchInt32Int32ObjectIComparer;
             if (hook != null)
@@ -239,8 +239,8 @@ namespace Nevron.Dom.Fakes
             var behavior = this.InstanceBehavior;
             var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((object)observer != null) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, global::Nevron.Dom.INNode, bool> __o = this.CanInsertChild;
-                observer.Enter(typeof(global::Nevron.Dom.NNodeCompositeImpl), __o, index, node);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, global::Nevron.Dom.INNode, bool> callback = this.CanInsertChild;
+                observer.Enter(typeof(global::Nevron.Dom.NNodeCompositeImpl), callback, index, node);
             }
             // The hook's bool is returned unchanged to whatever asked whether insertion is
             // allowed.
@@ -260,8 +260,8 @@ namespace Nevron.Dom.Fakes
             var behavior = this.InstanceBehavior;
             var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((object)observer != null) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Nevron.Dom.INNode, bool> __o = this.CanRemoveChild;
-                observer.Enter(typeof(global::Nevron.Dom.NNodeCompositeImpl), __o, node);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Nevron.Dom.INNode, bool> callback = this.CanRemoveChild;
+                observer.Enter(typeof(global::Nevron.Dom.NNodeCompositeImpl), callback, node);
             }
             // As with CanInsertChild, the hook alone decides the answer when it is set.
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Nevron.Dom.INNode, bool> hook = this.CanRemoveChildINNode;
@@ -289,8 +289,8 @@ namespace Nevron.Dom.Fakes
                 if ((object)observer != null) {
                     // Properties cannot be named as a method group, so the observer gets a
                     // delegate bound to the Capacity getter through the runtime instead.
-                    var __o = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::System.Collections.ArrayList), "Capacity", true, typeof(int));
-                    observer.Enter(typeof(global::System.Collections.ArrayList), __o);
+                    var callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::System.Collections.ArrayList), "Capacity", true, typeof(int));
+                    observer.Enter(typeof(global::System.Collections.ArrayList), callback);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> hook = this.CapacityGet;
                 if (hook != null)
@@ -309,8 +309,8 @@ namespace Nevron.Dom.Fakes
                 var behavior = this.InstanceBehavior;
                 var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if ((object)observer != null) {
-                    var __o = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>), this, typeof(global::System.Collections.ArrayList), "Capacity", false, typeof(int));
-                    observer.Enter(typeof(global::System.Collections.ArrayList), __o, value);
+                    var callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>), this, typeof(global::System.Collections.ArrayList), "Capacity", false, typeof(int));
+                    observer.Enter(typeof(global::System.Collections.ArrayList), callback, value);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> hook = this.CapacitySetInt32;
                 if (hook != null) {
@@ -334,8 +334,8 @@ namespace Nevron.Dom.Fakes
             var behavior = this.InstanceBehavior;
             var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((object)observer != null) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Nevron.Filters.INFilter, global::Nevron.Dom.NNodeList> __o = this.Children;
-                observer.Enter(typeof(global::Nevron.Dom.NNodeCompositeImpl), __o, filter);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Nevron.Filters.INFilter, global::Nevron.Dom.NNodeList> callback = this.Children;
+                observer.Enter(typeof(global::Nevron.Dom.NNodeCompositeImpl), callback, filter);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Nevron.Filters.INFilter, global::Nevron.Dom.NNodeList> hook = this.ChildrenINFilter;
             if (hook != null)
@@ -353,8 +353,8 @@ namespace Nevron.Dom.Fakes
             var behavior = this.InstanceBehavior;
             var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((object)observer != null) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Nevron.Filters.INFilter, int> __o = this.ChildrenCount;
-                observer.Enter(typeof(global::Nevron.Dom.NNodeCompositeImpl), __o, filter);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Nevron.Filters.INFilter, int> callback = this.ChildrenCount;
+                observer.Enter(typeof(global::Nevron.Dom.NNodeCompositeImpl), callback, filter);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Nevron.Filters.INFilter, int> hook = this.ChildrenCountINFilter;
             if (hook != null)
@@ -372,8 +372,8 @@ namespace Nevron.Dom.Fakes
             var behavior = this.InstanceBehavior;
             var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((object)observer != null) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action __o = this.Clear;
-                observer.Enter(typeof(global::System.Collections.ArrayList), __o);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action callback = this.Clear;
+                observer.Enter(typeof(global::System.Collections.ArrayList), callback);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action hook = this.Clear01;
             if (hook != null) {
@@ -395,10 +395,10 @@ namespace Nevron.Dom.Fakes
             var behavior = this.InstanceBehavior;
             var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((object)observer != null) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> __o = this.Clone;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> callback = this.Clone;
                 // The observer records Clone under NNodeCompositeImpl, unlike the other list
                 // members, which are recorded under ArrayList.
-                observer.Enter(typeof(global::Nevron.Dom.NNodeCompositeImpl), __o);
+                observer.Enter(typeof(global::Nevron.Dom.NNodeCompositeImpl), callback);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> hook = this.Clone01;
             if (hook != null)
@@ -417,8 +417,8 @@ namespace Nevron.Dom.Fakes
             var behavior = this.InstanceBehavior;
             var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((object)observer != null) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, bool> __o = this.Contains;
-                observer.Enter(typeof(global::System.Collections.ArrayList), __o, item);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, bool> callback = this.Contains;
+                observer.Enter(typeof(global::System.Collections.ArrayList), callback, item);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, bool> hook = this.ContainsObject;
             if (hook != null)
@@ -436,8 +436,8 @@ namespace Nevron.Dom.Fakes
             var behavior = this.InstanceBehavior;
             var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((object)observer != null) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Array> __o = this.CopyTo;
-                observer.Enter(typeof(global::System.Collections.ArrayList), __o, array);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Array> callback = this.CopyTo;
+                observer.Enter(typeof(global::System.Collections.ArrayList), callback, array);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Array> hook = this.CopyToArray;
             if (hook != null) {
@@ -459,8 +459,8 @@ namespace Nevron.Dom.Fakes
             var behavior = this.InstanceBehavior;
             var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((object)observer != null) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Array, int> __o = this.CopyTo;
-                observer.Enter(typeof(global::System.Collections.ArrayList), __o, array, arrayIndex);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Array, int> callback = this.CopyTo;
+                observer.Enter(typeof(global::System.Collections.ArrayList), callback, array, arrayIndex);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Array, int> hook = this.CopyToArrayInt32;
             if (hook != null) {
@@ -482,9 +482,9 @@ namespace Nevron.Dom.Fakes
             var behavior = this.InstanceBehavior;
             var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((object)observer != null) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, global::System.Array, int, int> __o = this.CopyTo;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, global::System.Array, int, int> callback = this.CopyTo;
                 // The four CopyTo arguments reach the observer as one array in parameter order.
-                observer.Enter(typeof(global::System.Collections.ArrayList), __o, new object[] { index, array, arrayIndex, count });
+                observer.Enter(typeof(global::System.Collections.ArrayList), callback, new object[] { index, array, arrayIndex, count });
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, global::System.Array, int, int> hook = this.CopyToInt32ArrayInt32Int32;
             if (hook != null) {
@@ -509,8 +509,8 @@ namespace Nevron.Dom.Fakes
                 var behavior = this.InstanceBehavior;
                 var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if ((object)observer != null) {
-                    var __o = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::System.Collections.ArrayList), "Count", true, typeof(int));
-                    observer.Enter(typeof(global::System.Collections.ArrayList), __o);
+                    var callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::System.Collections.ArrayList), "Count", true, typeof(int));
+                    observer.Enter(typeof(global::System.Collections.ArrayList), callback);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> hook = this.CountGet;
                 if (hook != null)
@@ -531,8 +531,8 @@ namespace Nevron.Dom.Fakes
             var behavior = this.InstanceBehavior;
             var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((object)observer != null) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action __o = this.CreateFieldNonSerializedObjects;
-                observer.Enter(typeof(global::Nevron.Dom.NNodeCompositeImpl), __o);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action callback = this.CreateFieldNonSerializedObjects;
+                observer.Enter(typeof(global::Nevron.Dom.NNodeCompositeImpl), callback);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action hook = this.CreateFieldNonSerializedObjects01;
             if (hook != null) {
@@ -554,8 +554,8 @@ namespace Nevron.Dom.Fakes
             var behavior = this.InstanceBehavior;
             var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((object)observer != null) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action __o = this.CreateNonSerializedObjects;
-                observer.Enter(typeof(global::Nevron.Dom.NNodeCompositeImpl), __o);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action callback = this.CreateNonSerializedObjects;
+                observer.Enter(typeof(global::Nevron.Dom.NNodeCompositeImpl), callback);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action hook = this.CreateNonSerializedObjects01;
             if (hook != null) {
@@ -580,8 +580,8 @@ namespace Nevron.Dom.Fakes
             var behavior = this.InstanceBehavior;
             var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((object)observer != null) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IEnumerator> __o = this.GetEnumerator;
-                observer.Enter(typeof(global::System.Collections.ArrayList), __o);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IEnumerator> callback = this.GetEnumerator;
+                observer.Enter(typeof(global::System.Collections.ArrayList), callback);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IEnumerator> hook = this.GetEnumerator01;
             if (hook != null)
@@ -599,8 +599,8 @@ namespace Nevron.Dom.Fakes
             var behavior = this.InstanceBehavior;
             var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((object)observer != null) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, global::System.Collections.IEnumerator> __o = this.GetEnumerator;
-                observer.Enter(typeof(global::System.Collections.ArrayList), __o, index, count);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, global::System.Collections.IEnumerator> callback = this.GetEnumerator;
+                observer.Enter(typeof(global::System.Collections.ArrayList), callback, index, count);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, global::System.Collections.IEnumerator> hook = this.GetEnumeratorInt32Int32;
             if (hook != null)
@@ -618,8 +618,8 @@ namespace Nevron.Dom.Fakes
             var behavior = this.InstanceBehavior;
             var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((object)observer != null) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Nevron.Filters.INFilter, global::Nevron.Dom.INNode> __o = this.GetLast;
-                observer.Enter(typeof(global::Nevron.Dom.NNodeCompositeImpl), __o, filter);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Nevron.Filters.INFilter, global::Nevron.Dom.INNode> callback = this.GetLast;
+                observer.Enter(typeof(global::Nevron.Dom.NNodeCompositeImpl), callback, filter);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Nevron.Filters.INFilter, global::Nevron.Dom.INNode> hook = this.GetLastINFilter;
             if (hook != null)
@@ -637,8 +637,8 @@ namespace Nevron.Dom.Fakes
             var behavior = this.InstanceBehavior;
             var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((object)observer != null) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, global::System.Collections.ArrayList> __o = this.GetRange;
-                observer.Enter(typeof(global::System.Collections.ArrayList), __o, index, count);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, global::System.Collections.ArrayList> callback = this.GetRange;
+                observer.Enter(typeof(global::System.Collections.ArrayList), callback, index, count);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, global::System.Collections.ArrayList> hook = this.GetRangeInt32Int32;
             if (hook != null)
@@ -656,8 +656,8 @@ namespace Nevron.Dom.Fakes
             var behavior = this.InstanceBehavior;
             var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((object)observer != null) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Nevron.INReferenceProvider> __o = this.GetReferenceProvider;
-                observer.Enter(typeof(global::Nevron.Dom.NNodeCompositeImpl), __o);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Nevron.INReferenceProvider> callback = this.GetReferenceProvider;
+                observer.Enter(typeof(global::Nevron.Dom.NNodeCompositeImpl), callback);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Nevron.INReferenceProvider> hook = this.GetReferenceProvider01;
             if (hook != null)
@@ -675,8 +675,8 @@ namespace Nevron.Dom.Fakes
             var behavior = this.InstanceBehavior;
             var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((object)observer != null) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, int> __o = this.IndexOf;
-                observer.Enter(typeof(global::System.Collections.ArrayList), __o, value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, int> callback = this.IndexOf;
+                observer.Enter(typeof(global::System.Collections.ArrayList), callback, value);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, int> hook = this.IndexOfObject;
             if (hook != null)
@@ -694,8 +694,8 @@ namespace Nevron.Dom.Fakes
             var behavior = this.InstanceBehavior;
             var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((object)observer != null) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, int, int> __o = this.IndexOf;
-                observer.Enter(typeof(global::System.Collections.ArrayList), __o, value, startIndex);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, int, int> callback = this.IndexOf;
+                observer.Enter(typeof(global::System.Collections.ArrayList), callback, value, startIndex);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, int, int> hook = this.IndexOfObjectInt32;
             if (hook != null)
@@ -713,8 +713,8 @@ namespace Nevron.Dom.Fakes
             var behavior = this.InstanceBehavior;
             var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((object)observer != null) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, int, int, int> __o = this.IndexOf;
-                observer.Enter(typeof(global::System.Collections.ArrayList), __o, value, startIndex, count);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, int, int, int> callback = this.IndexOf;
+                observer.Enter(typeof(global::System.Collections.ArrayList), callback, value, startIndex, count);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, int, int, int> hook = this.IndexOfObjectInt32Int32;
             if (hook != null)
@@ -740,8 +740,8 @@ namespace Nevron.Dom.Fakes
             var behavior = this.InstanceBehavior;
             var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((object)observer != null) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, object> __o = this.Insert;
-                observer.Enter(typeof(global::System.Collections.ArrayList), __o, index, value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, object> callback = this.Insert;
+                observer.Enter(typeof(global::System.Collections.ArrayList), callback, index, value);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, object> hook = this.InsertInt32Object;
             if (hook != null) {
@@ -763,8 +763,8 @@ namespace Nevron.Dom.Fakes
             var behavior = this.InstanceBehavior;
             var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((object)observer != null) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, global::System.Collections.ICollection> __o = this.InsertRange;
-                observer.Enter(typeof(global::System.Collections.ArrayList), __o, index, c);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, global::System.Collections.ICollection> callback = this.InsertRange;
+                observer.Enter(typeof(global::System.Collections.ArrayList), callback, index, c);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, global::System.Collections.ICollection> hook = this.InsertRangeInt32ICollection;
             if (hook != null) {
@@ -826,8 +826,8 @@ namespace Nevron.Dom.Fakes
             var behavior = this.InstanceBehavior;
             var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((object)observer != null) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Nevron.Dom.INNode, int, bool> __o = this.IsDescendant;
-                observer.Enter(typeof(global::Nevron.Dom.NNodeCompositeImpl), __o, node, depth);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Nevron.Dom.INNode, int, bool> callback = this.IsDescendant;
+                observer.Enter(typeof(global::Nevron.Dom.NNodeCompositeImpl), callback, node, depth);
             }
             // IsDescendant's depth is passed straight through; the hook decides how it is read.
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Nevron.Dom.INNode, int, bool> hook = this.IsDescendantINNodeInt32;
@@ -848,8 +848,8 @@ namespace Nevron.Dom.Fakes
                 var behavior = this.InstanceBehavior;
                 var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if ((object)observer != null) {
-                    var __o = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::System.Collections.ArrayList), "IsFixedSize", true, typeof(bool));
-                    observer.Enter(typeof(global::System.Collections.ArrayList), __o);
+                    var callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::System.Collections.ArrayList), "IsFixedSize", true, typeof(bool));
+                    observer.Enter(typeof(global::System.Collections.ArrayList), callback);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> hook = this.IsFixedSizeGet;
                 if (hook != null)
@@ -870,8 +870,8 @@ namespace Nevron.Dom.Fakes
                 var behavior = this.InstanceBehavior;
                 var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if ((object)observer != null) {
-                    var __o = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::System.Collections.ArrayList), "IsReadOnly", true, typeof(bool));
-                    observer.Enter(typeof(global::System.Collections.ArrayList), __o);
+                    var callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::System.Collections.ArrayList), "IsReadOnly", true, typeof(bool));
+                    observer.Enter(typeof(global::System.Collections.ArrayList), callback);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> hook = this.IsReadOnlyGet;
                 if (hook != null)
@@ -892,8 +892,8 @@ namespace Nevron.Dom.Fakes
                 var behavior = this.InstanceBehavior;
                 var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if ((object)observer != null) {
-                    var __o = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::System.Collections.ArrayList), "IsSynchronized", true, typeof(bool));
-                    observer.Enter(typeof(global::System.Collections.ArrayList), __o);
+                    var callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::System.Collections.ArrayList), "IsSynchronized", true, typeof(bool));
+                    observer.Enter(typeof(global::System.Collections.ArrayList), callback);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> hook = this.IsSynchronizedGet;
                 if (hook != null)
@@ -922,8 +922,8 @@ namespace Nevron.Dom.Fakes
                 if ((object)observer != null) {
                     // The indexer is bound by name "Item" with an int index type, as indexers have
                     // no method group to pass.
-                    var __o = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, object>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindIndexer(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, object>), this, typeof(global::System.Collections.ArrayList), "Item", true, typeof(object), typeof(int));
-                    observer.Enter(typeof(global::System.Collections.ArrayList), __o, index);
+                    var callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, object>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindIndexer(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, object>), this, typeof(global::System.Collections.ArrayList), "Item", true, typeof(object), typeof(int));
+                    observer.Enter(typeof(global::System.Collections.ArrayList), callback, index);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, object> hook = this.ItemGetInt32;
                 if (hook != null)
@@ -938,8 +938,8 @@ namespace Nevron.Dom.Fakes
                 var behavior = this.InstanceBehavior;
                 var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if ((object)observer != null) {
-                    var __o = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, object>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindIndexer(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, object>), this, typeof(global::System.Collections.ArrayList), "Item", false, typeof(object), typeof(int));
-                    observer.Enter(typeof(global::System.Collections.ArrayList), __o, index, value);
+                    var callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, object>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindIndexer(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, object>), this, typeof(global::System.Collections.ArrayList), "Item", false, typeof(object), typeof(int));
+                    observer.Enter(typeof(global::System.Collections.ArrayList), callback, index, value);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, object> hook = this.ItemSetInt32Object;
                 if (hook != null) {
@@ -963,8 +963,8 @@ namespace Nevron.Dom.Fakes
             var behavior = this.InstanceBehavior;
             var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((object)observer != null) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, int> __o = this.LastIndexOf;
-                observer.Enter(typeof(global::System.Collections.ArrayList), __o, value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, int> callback = this.LastIndexOf;
+                observer.Enter(typeof(global::System.Collections.ArrayList), callback, value);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, int> hook = this.LastIndexOfObject;
             if (hook != null)
@@ -982,8 +982,8 @@ namespace Nevron.Dom.Fakes
             var behavior = this.InstanceBehavior;
             var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((object)observer != null) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, int, int> __o = this.LastIndexOf;
-                observer.Enter(typeof(global::System.Collections.ArrayList), __o, value, startIndex);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, int, int> callback = this.LastIndexOf;
+                observer.Enter(typeof(global::System.Collections.ArrayList), callback, value, startIndex);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, int, int> hook = this.LastIndexOfObjectInt32;
             if (hook != null)
@@ -1001,8 +1001,8 @@ namespace Nevron.Dom.Fakes
             var behavior = this.InstanceBehavior;
             var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((object)observer != null) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, int, int, int> __o = this.LastIndexOf;
-                observer.Enter(typeof(global::System.Collections.ArrayList), __o, value, startIndex, count);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, int, int, int> callback = this.LastIndexOf;
+                observer.Enter(typeof(global::System.Collections.ArrayList), callback, value, startIndex, count);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, int, int, int> hook = this.LastIndexOfObjectInt32Int32;
             if (hook != null)
@@ -1026,8 +1026,8 @@ namespace Nevron.Dom.Fakes
             var behavior = this.InstanceBehavior;
             var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((object)observer != null) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action __o = this.OnAbortRemoveAll;
-                observer.Enter(typeof(global::Nevron.Dom.NNodeCompositeImpl), __o);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action callback = this.OnAbortRemoveAll;
+                observer.Enter(typeof(global::Nevron.Dom.NNodeCompositeImpl), callback);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action hook = this.OnAbortRemoveAll01;
             if (hook != null) {
@@ -1049,8 +1049,8 @@ namespace Nevron.Dom.Fakes
             var behavior = this.InstanceBehavior;
             var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((object)observer != null) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action __o = this.OnEndRemoveAll;
-                observer.Enter(typeof(global::Nevron.Dom.NNodeCompositeImpl), __o);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action callback = this.OnEndRemoveAll;
+                observer.Enter(typeof(global::Nevron.Dom.NNodeCompositeImpl), callback);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action hook = this.OnEndRemoveAll01;
             if (hook != null) {
@@ -1076,8 +1076,8 @@ namespace Nevron.Dom.Fakes
             var behavior = this.InstanceBehavior;
             var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((object)observer != null) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Nevron.Dom.INNode, int, int> __o = this.OnIndexChanged;
-                observer.Enter(typeof(global::Nevron.Dom.NNodeCompositeImpl), __o, node, curIndex, oldIndex);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Nevron.Dom.INNode, int, int> callback = this.OnIndexChanged;
+                observer.Enter(typeof(global::Nevron.Dom.NNodeCompositeImpl), callback, node, curIndex, oldIndex);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Nevron.Dom.INNode, int, int> hook = this.OnIndexChangedINNodeInt32Int32;
             if (hook != null) {
@@ -1099,8 +1099,8 @@ namespace Nevron.Dom.Fakes
             var behavior = this.InstanceBehavior;
             var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((object)observer != null) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Nevron.Dom.INNode, int, int> __o = this.OnIndexChanging;
-                observer.Enter(typeof(global::Nevron.Dom.NNodeCompositeImpl), __o, node, curIndex, newIndex);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Nevron.Dom.INNode, int, int> callback = this.OnIndexChanging;
+                observer.Enter(typeof(global::Nevron.Dom.NNodeCompositeImpl), callback, node, curIndex, newIndex);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Nevron.Dom.INNode, int, int> hook = this.OnIndexChangingINNodeInt32Int32;
             if (hook != null) {
@@ -1126,8 +1126,8 @@ namespace Nevron.Dom.Fakes
             var behavior = this.InstanceBehavior;
             var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((object)observer != null) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, global::Nevron.Dom.INNode> __o = this.OnInserted;
-                observer.Enter(typeof(global::Nevron.Dom.NNodeCompositeImpl), __o, index, node);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, global::Nevron.Dom.INNode> callback = this.OnInserted;
+                observer.Enter(typeof(global::Nevron.Dom.NNodeCompositeImpl), callback, index, node);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, global::Nevron.Dom.INNode> hook = this.OnInsertedInt32INNode;
             if (hook != null) {
@@ -1149,8 +1149,8 @@ namespace Nevron.Dom.Fakes
             var behavior = this.InstanceBehavior;
             var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((object)observer != null) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, global::Nevron.Dom.INNode> __o = this.OnInserting;
-                observer.Enter(typeof(global::Nevron.Dom.NNodeCompositeImpl), __o, index, node);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, global::Nevron.Dom.INNode> callback = this.OnInserting;
+                observer.Enter(typeof(global::Nevron.Dom.NNodeCompositeImpl), callback, index, node);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, global::Nevron.Dom.INNode> hook = this.OnInsertingInt32INNode;
             if (hook != null) {
@@ -1172,8 +1172,8 @@ namespace Nevron.Dom.Fakes
             var behavior = this.InstanceBehavior;
             var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((object)observer != null) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, global::Nevron.Dom.INNode> __o = this.OnRemoved;
-                observer.Enter(typeof(global::Nevron.Dom.NNodeCompositeImpl), __o, index, node);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, global::Nevron.Dom.INNode> callback = this.OnRemoved;
+                observer.Enter(typeof(global::Nevron.Dom.NNodeCompositeImpl), callback, index, node);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, global::Nevron.Dom.INNode> hook = this.OnRemovedInt32INNode;
             if (hook != null) {
@@ -1199,8 +1199,8 @@ namespace Nevron.Dom.Fakes
             var behavior = this.InstanceBehavior;
             var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((object)observer != null) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, global::Nevron.Dom.INNode, bool> __o = this.OnRemoving;
-                observer.Enter(typeof(global::Nevron.Dom.NNodeCompositeImpl), __o, index, node);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, global::Nevron.Dom.INNode, bool> callback = this.OnRemoving;
+                observer.Enter(typeof(global::Nevron.Dom.NNodeCompositeImpl), callback, index, node);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, global::Nevron.Dom.INNode, bool> hook = this.OnRemovingInt32INNode;
             if (hook != null)
@@ -1219,8 +1219,8 @@ namespace Nevron.Dom.Fakes
             var behavior = this.InstanceBehavior;
             var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((object)observer != null) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action __o = this.OnStartRemoveAll;
-                observer.Enter(typeof(global::Nevron.Dom.NNodeCompositeImpl), __o);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action callback = this.OnStartRemoveAll;
+                observer.Enter(typeof(global::Nevron.Dom.NNodeCompositeImpl), callback);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action hook = this.OnStartRemoveAll01;
             if (hook != null) {
@@ -1246,8 +1246,8 @@ namespace Nevron.Dom.Fakes
             var behavior = this.InstanceBehavior;
             var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((object)observer != null) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Type, object> __o = this.ProvideReference;
-                observer.Enter(typeof(global::Nevron.Dom.NNodeCompositeImpl), __o, referenceType);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Type, object> callback = this.ProvideReference;
+                observer.Enter(typeof(global::Nevron.Dom.NNodeCompositeImpl), callback, referenceType);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Type, object> hook = this.ProvideReferenceType;
             if (hook != null)
@@ -1268,8 +1268,8 @@ namespace Nevron.Dom.Fakes
             var behavior = this.InstanceBehavior;
             var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((object)observer != null) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> __o = this.Remove;
-                observer.Enter(typeof(global::System.Collections.ArrayList), __o, obj);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> callback = this.Remove;
+                observer.Enter(typeof(global::System.Collections.ArrayList), callback, obj);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> hook = this.RemoveObject;
             if (hook != null) {
@@ -1291,8 +1291,8 @@ namespace Nevron.Dom.Fakes
             var behavior = this.InstanceBehavior;
             var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((object)observer != null) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> __o = this.RemoveAt;
-                observer.Enter(typeof(global::System.Collections.ArrayList), __o, index);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> callback = this.RemoveAt;
+                observer.Enter(typeof(global::System.Collections.ArrayList), callback, index);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> hook = this.RemoveAtInt32;
             if (hook != null) {
@@ -1314,8 +1314,8 @@ namespace Nevron.Dom.Fakes
             var behavior = this.InstanceBehavior;
             var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((object)observer != null) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, int> __o = this.RemoveRange;
-                observer.Enter(typeof(global::System.Collections.ArrayList), __o, index, count);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, int> callback = this.RemoveRange;
+                observer.Enter(typeof(global::System.Collections.ArrayList), callback, index, count);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, int> hook = this.RemoveRangeInt32Int32;
             if (hook != null) {
@@ -1339,8 +1339,8 @@ namespace Nevron.Dom.Fakes
             var behavior = this.InstanceBehavior;
             var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((object)observer != null) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action __o = this.Reverse;
-                observer.Enter(typeof(global::System.Collections.ArrayList), __o);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action callback = this.Reverse;
+                observer.Enter(typeof(global::System.Collections.ArrayList), callback);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action hook = this.Reverse01;
             if (hook != null) {
@@ -1362,8 +1362,8 @@ namespace Nevron.Dom.Fakes
             var behavior = this.InstanceBehavior;
             var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((object)observer != null) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, int> __o = this.Reverse;
-                observer.Enter(typeof(global::System.Collections.ArrayList), __o, index, count);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, int> callback = this.Reverse;
+                observer.Enter(typeof(global::System.Collections.ArrayList), callback, index, count);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, int> hook = this.ReverseInt32Int32;
             if (hook != null) {
@@ -1386,8 +1386,8 @@ namespace Nevron.Dom.Fakes
             var behavior = this.InstanceBehavior;
             var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((object)observer != null) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, global::System.Collections.ICollection> __o = this.SetRange;
-                observer.Enter(typeof(global::System.Collections.ArrayList), __o, index, c);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, global::System.Collections.ICollection> callback = this.SetRange;
+                observer.Enter(typeof(global::System.Collections.ArrayList), callback, index, c);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, global::System.Collections.ICollection> hook = this.SetRangeInt32ICollection;
             if (hook != null) {
@@ -1409,8 +1409,8 @@ namespace Nevron.Dom.Fakes
             var behavior = this.InstanceBehavior;
             var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((object)observer != null) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action __o = this.Sort;
-                observer.Enter(typeof(global::System.Collections.ArrayList), __o);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action callback = this.Sort;
+                observer.Enter(typeof(global::System.Collections.ArrayList), callback);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action hook = this.Sort01;
             if (hook != null) {
@@ -1432,8 +1432,8 @@ namespace Nevron.Dom.Fakes
             var behavior = this.InstanceBehavior;
             var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((object)observer != null) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.IComparer> __o = this.Sort;
-                observer.Enter(typeof(global::System.Collections.ArrayList), __o, comparer);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.IComparer> callback = this.Sort;
+                observer.Enter(typeof(global::System.Collections.ArrayList), callback, comparer);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.IComparer> hook = this.SortIComparer;
             if (hook != null) {
@@ -1455,8 +1455,8 @@ namespace Nevron.Dom.Fakes
             var behavior = this.InstanceBehavior;
             var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((object)observer != null) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, int, global::System.Collections.IComparer> __o = this.Sort;
-                observer.Enter(typeof(global::System.Collections.ArrayList), __o, index, count, comparer);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, int, global::System.Collections.IComparer> callback = this.Sort;
+                observer.Enter(typeof(global::System.Collections.ArrayList), callback, index, count, comparer);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, int, global::System.Collections.IComparer> hook = this.SortInt32Int32IComparer;
             if (hook != null) {
@@ -1481,8 +1481,8 @@ namespace Nevron.Dom.Fakes
                 var behavior = this.InstanceBehavior;
                 var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if ((object)observer != null) {
-                    var __o = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), this, typeof(global::System.Collections.ArrayList), "SyncRoot", true, typeof(object));
-                    observer.Enter(typeof(global::System.Collections.ArrayList), __o);
+                    var callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), this, typeof(global::System.Collections.ArrayList), "SyncRoot", true, typeof(object));
+                    observer.Enter(typeof(global::System.Collections.ArrayList), callback);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> hook = this.SyncRootGet;
                 if (hook != null)
@@ -1503,8 +1503,8 @@ namespace Nevron.Dom.Fakes
             var behavior = this.InstanceBehavior;
             var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((object)observer != null) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object[]> __o = this.ToArray;
-                observer.Enter(typeof(global::System.Collections.ArrayList), __o);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object[]> callback = this.ToArray;
+                observer.Enter(typeof(global::System.Collections.ArrayList), callback);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object[]> hook = this.ToArray01;
             if (hook != null)
@@ -1524,8 +1524,8 @@ namespace Nevron.Dom.Fakes
             var behavior = this.InstanceBehavior;
             var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((object)observer != null) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Type, global::System.Array> __o = this.ToArray;
-                observer.Enter(typeof(global::System.Collections.ArrayList), __o, type);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Type, global::System.Array> callback = this.ToArray;
+                observer.Enter(typeof(global::System.Collections.ArrayList), callback, type);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Type, global::System.Array> hook = this.ToArrayType;
             if (hook != null)
@@ -1543,8 +1543,8 @@ namespace Nevron.Dom.Fakes
             var behavior = this.InstanceBehavior;
             var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((object)observer != null) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action __o = this.TrimToSize;
-                observer.Enter(typeof(global::System.Collections.ArrayList), __o);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action callback = this.TrimToSize;
+                observer.Enter(typeof(global::System.Collections.ArrayList), callback);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action hook = this.TrimToSize01;
             if (hook != null) {
@@ -1570,8 +1570,8 @@ namespace Nevron.Dom.Fakes
             var behavior = this.InstanceBehavior;
             var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((object)observer != null) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Nevron.INReferenceProvider> __o = this.UpdateFieldReferences;
-                observer.Enter(typeof(global::Nevron.Dom.NNodeCompositeImpl), __o, provider);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Nevron.INReferenceProvider> callback = this.UpdateFieldReferences;
+                observer.Enter(typeof(global::Nevron.Dom.NNodeCompositeImpl), callback, provider);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Nevron.INReferenceProvider> hook = this.UpdateFieldReferencesINReferenceProvider;
             if (hook != null) {
@@ -1594,8 +1594,8 @@ namespace Nevron.Dom.Fakes
             var behavior = this.InstanceBehavior;
             var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((object)observer != null) {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Nevron.INReferenceProvider> __o = this.UpdateReferences;
-                observer.Enter(typeof(global::Nevron.Dom.NNodeCompositeImpl), __o, provider);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Nevron.INReferenceProvider> callback = this.UpdateReferences;
+                observer.Enter(typeof(global::Nevron.Dom.NNodeCompositeImpl), callback, provider);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Nevron.INReferenceProvider> hook = this.UpdateReferencesINReferenceProvider;
             if (hook != null) {

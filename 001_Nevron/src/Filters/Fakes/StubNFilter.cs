@@ -55,17 +55,17 @@ namespace Nevron.Filters.Fakes
             {
                 // The observer receives a delegate bound to this virtual Clone, so a recorded call
                 // can be replayed against the same instance.
-                var __a = new FakesDelegates.Func<object>(Clone);
-                observer.Enter(typeof(NFilter), __a);
+                var callback = new FakesDelegates.Func<object>(Clone);
+                observer.Enter(typeof(NFilter), callback);
             }
 
             // Copying the field first means a delegate cleared by another thread after the check
             // is not then invoked as null.
-            var __fh0 = Clone01;
+            var del = Clone01;
             // A test-supplied delegate always wins: when set, neither CallBase nor the instance
             // behavior is consulted.
-            if (__fh0 != null)
-                return __fh0();
+            if (del != null)
+                return del();
 
             // CallBase is checked only after Clone01, so setting both still runs the test
             // delegate.
@@ -94,16 +94,16 @@ namespace Nevron.Filters.Fakes
 
             if (observer != null)
             {
-                var __a = new FakesDelegates.Func<object, bool>(Filter);
+                var callback = new FakesDelegates.Func<object, bool>(Filter);
                 // The argument is passed to Enter so observers can check what object was filtered,
                 // including null.
-                observer.Enter(typeof(NFilter), __a, obj);
+                observer.Enter(typeof(NFilter), callback, obj);
             }
 
             // FilterObject takes precedence over the fallback behavior whenever it is non-null.
-            var __fh0 = FilterObject;
-            if (__fh0 != null)
-                return __fh0(obj);
+            var del = FilterObject;
+            if (del != null)
+                return del(obj);
 
             // Filter has no CallBase branch, so unlike Clone the base Filter is never reached
             // here, whatever CallBase holds.

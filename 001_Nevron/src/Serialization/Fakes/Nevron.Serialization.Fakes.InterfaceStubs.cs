@@ -34,14 +34,14 @@ namespace Nevron.Serialization.Fakes
             {
                 // Each member follows one order: tell the observer, then call the test's delegate,
                 // and only without a delegate ask the default behaviour.
-                IStubObserver observer1 = ((IStubObservable)this).InstanceObserver;
-                FakesDelegates.Func<NControlSerializer> observer2;
-                if (observer1 != null)
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                FakesDelegates.Func<NControlSerializer> callback;
+                if (observer != null)
                 {
                     // A property has no method group to wrap, so the getter is bound by name at
                     // run time for the observer; true selects the getter.
-                    observer2 = (FakesDelegates.Func<NControlSerializer>)(object)StubRuntime.BindProperty(typeof(FakesDelegates.Func<NControlSerializer>), (object)this, typeof(INControl), "Serializer", true, typeof(NControlSerializer));
-                    observer1.Enter(typeof(INControl), (Delegate)observer2);
+                    callback = (FakesDelegates.Func<NControlSerializer>)(object)StubRuntime.BindProperty(typeof(FakesDelegates.Func<NControlSerializer>), (object)this, typeof(INControl), "Serializer", true, typeof(NControlSerializer));
+                    observer.Enter(typeof(INControl), (Delegate)callback);
                 }
                 // The field is read once into a local so the null check and the call use the same
                 // delegate even if the field is changed meanwhile.
@@ -90,14 +90,14 @@ namespace Nevron.Serialization.Fakes
         {
             // The observer is told before the delegate runs, so the call is recorded even if the
             // delegate throws.
-            IStubObserver observer1 = ((IStubObservable)this).InstanceObserver;
-            FakesDelegates.Action observer2;
-            if (observer1 != null)
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            FakesDelegates.Action callback;
+            if (observer != null)
             {
                 // The observer is given the interface method itself, not the test's delegate, so
                 // recorded calls name the member of INCustomDeserializationCallback.
-                observer2 = new FakesDelegates.Action(((INCustomDeserializationCallback)this).OnCustomDeserialized);
-                observer1.Enter(typeof(INCustomDeserializationCallback), (Delegate)observer2);
+                callback = new FakesDelegates.Action(((INCustomDeserializationCallback)this).OnCustomDeserialized);
+                observer.Enter(typeof(INCustomDeserializationCallback), (Delegate)callback);
             }
             FakesDelegates.Action action = this.OnCustomDeserialized;
             if ((object)action != null)
@@ -150,14 +150,14 @@ namespace Nevron.Serialization.Fakes
         /// <summary>Sets the stub of INDeserializationConflictResolver.ResolveMemberInfo(Nevron.Serialization.NTypeInfo typeInfo, System.String memberName, System.Object value, Nevron.Serialization.NStateMemberInfo& stateMemberInfo)</summary>
         bool Nevron.Serialization.INDeserializationConflictResolver.ResolveMemberInfo(NTypeInfo typeInfo, string memberName, object value, ref NStateMemberInfo stateMemberInfo)
         {
-            IStubObserver observer1 = ((IStubObservable)this).InstanceObserver;
-            FakesDelegates.RefFunc<NTypeInfo, string, object, NStateMemberInfo, bool> observer2;
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            FakesDelegates.RefFunc<NTypeInfo, string, object, NStateMemberInfo, bool> callback;
             object[] values;
-            if (observer1 != null)
+            if (observer != null)
             {
                 // The observer records the interface method plus all four arguments in declaration
                 // order.
-                observer2 = new FakesDelegates.RefFunc<NTypeInfo, string, object, NStateMemberInfo, bool>(((INDeserializationConflictResolver)this).ResolveMemberInfo);
+                callback = new FakesDelegates.RefFunc<NTypeInfo, string, object, NStateMemberInfo, bool>(((INDeserializationConflictResolver)this).ResolveMemberInfo);
                 values = new object[4];
                 values[0] = (object)typeInfo;
                 values[1] = (object)memberName;
@@ -165,13 +165,13 @@ namespace Nevron.Serialization.Fakes
                 // The ref value is boxed here as it stood on entry; a later change by the delegate
                 // is not seen in this recorded array.
                 values[3] = (object)stateMemberInfo;
-                observer1.Enter(typeof(INDeserializationConflictResolver), (Delegate)observer2, values);
+                observer.Enter(typeof(INDeserializationConflictResolver), (Delegate)callback, values);
             }
             // A set delegate takes full charge, including what is written back through
             // stateMemberInfo.
-            FakesDelegates.RefFunc<NTypeInfo, string, object, NStateMemberInfo, bool> refFunc1 = this.ResolveMemberInfoNTypeInfoStringObjectNStateMemberInfoRef;
-            if ((object)refFunc1 != null)
-                return refFunc1(typeInfo, memberName, value, ref stateMemberInfo);
+            FakesDelegates.RefFunc<NTypeInfo, string, object, NStateMemberInfo, bool> refFunc = this.ResolveMemberInfoNTypeInfoStringObjectNStateMemberInfoRef;
+            if ((object)refFunc != null)
+                return refFunc(typeInfo, memberName, value, ref stateMemberInfo);
             IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             // With no delegate, the behaviour decides what the ref argument holds on return; this
             // runs before the result so both outputs come from the same behaviour.
@@ -182,18 +182,18 @@ namespace Nevron.Serialization.Fakes
         /// <summary>Sets the stub of INDeserializationConflictResolver.ResolveTypeActivate(Nevron.Serialization.NTypeInfo typeInfo, System.Object& newObject)</summary>
         bool Nevron.Serialization.INDeserializationConflictResolver.ResolveTypeActivate(NTypeInfo typeInfo, ref object newObject)
         {
-            IStubObserver observer1 = ((IStubObservable)this).InstanceObserver;
-            FakesDelegates.RefFunc<NTypeInfo, object, bool> observer2;
-            if (observer1 != null)
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            FakesDelegates.RefFunc<NTypeInfo, object, bool> callback;
+            if (observer != null)
             {
-                observer2 = new FakesDelegates.RefFunc<NTypeInfo, object, bool>(((INDeserializationConflictResolver)this).ResolveTypeActivate);
+                callback = new FakesDelegates.RefFunc<NTypeInfo, object, bool>(((INDeserializationConflictResolver)this).ResolveTypeActivate);
                 // The observer gets newObject as it was on entry, before the delegate or behaviour
                 // may overwrite it.
-                observer1.Enter(typeof(INDeserializationConflictResolver), (Delegate)observer2, (object)typeInfo, newObject);
+                observer.Enter(typeof(INDeserializationConflictResolver), (Delegate)callback, (object)typeInfo, newObject);
             }
-            FakesDelegates.RefFunc<NTypeInfo, object, bool> refFunc1 = this.ResolveTypeActivateNTypeInfoObjectRef;
-            if ((object)refFunc1 != null)
-                return refFunc1(typeInfo, ref newObject);
+            FakesDelegates.RefFunc<NTypeInfo, object, bool> refFunc = this.ResolveTypeActivateNTypeInfoObjectRef;
+            if ((object)refFunc != null)
+                return refFunc(typeInfo, ref newObject);
             IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             // As in ResolveMemberInfo, the ref object is handed to the behaviour before the return
             // value is asked for, so a default can replace the caller's object.
@@ -204,12 +204,12 @@ namespace Nevron.Serialization.Fakes
         /// <summary>Sets the stub of INDeserializationConflictResolver.ResolveTypeName(System.String typeName)</summary>
         string Nevron.Serialization.INDeserializationConflictResolver.ResolveTypeName(string typeName)
         {
-            IStubObserver observer1 = ((IStubObservable)this).InstanceObserver;
-            FakesDelegates.Func<string, string> observer2;
-            if (observer1 != null)
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            FakesDelegates.Func<string, string> callback;
+            if (observer != null)
             {
-                observer2 = new FakesDelegates.Func<string, string>(((INDeserializationConflictResolver)this).ResolveTypeName);
-                observer1.Enter(typeof(INDeserializationConflictResolver), (Delegate)observer2, (object)typeName);
+                callback = new FakesDelegates.Func<string, string>(((INDeserializationConflictResolver)this).ResolveTypeName);
+                observer.Enter(typeof(INDeserializationConflictResolver), (Delegate)callback, (object)typeName);
             }
             FakesDelegates.Func<string, string> func = this.ResolveTypeNameString;
             if ((object)func != null)
@@ -255,12 +255,12 @@ namespace Nevron.Serialization.Fakes
         /// <summary>Sets the stub of INMetaDataFilter.FilterMemberInfo(System.Reflection.MemberInfo memberInfo)</summary>
         bool Nevron.Serialization.INMetaDataFilter.FilterMemberInfo(MemberInfo memberInfo)
         {
-            IStubObserver observer1 = ((IStubObservable)this).InstanceObserver;
-            FakesDelegates.Func<MemberInfo, bool> observer2;
-            if (observer1 != null)
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            FakesDelegates.Func<MemberInfo, bool> callback;
+            if (observer != null)
             {
-                observer2 = new FakesDelegates.Func<MemberInfo, bool>(((INMetaDataFilter)this).FilterMemberInfo);
-                observer1.Enter(typeof(INMetaDataFilter), (Delegate)observer2, (object)memberInfo);
+                callback = new FakesDelegates.Func<MemberInfo, bool>(((INMetaDataFilter)this).FilterMemberInfo);
+                observer.Enter(typeof(INMetaDataFilter), (Delegate)callback, (object)memberInfo);
             }
             FakesDelegates.Func<MemberInfo, bool> func = this.FilterMemberInfoMemberInfo;
             if ((object)func != null)
@@ -273,12 +273,12 @@ namespace Nevron.Serialization.Fakes
         /// <summary>Sets the stub of INMetaDataFilter.FilterType(System.Type type)</summary>
         bool Nevron.Serialization.INMetaDataFilter.FilterType(Type type)
         {
-            IStubObserver observer1 = ((IStubObservable)this).InstanceObserver;
-            FakesDelegates.Func<Type, bool> observer2;
-            if (observer1 != null)
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            FakesDelegates.Func<Type, bool> callback;
+            if (observer != null)
             {
-                observer2 = new FakesDelegates.Func<Type, bool>(((INMetaDataFilter)this).FilterType);
-                observer1.Enter(typeof(INMetaDataFilter), (Delegate)observer2, (object)type);
+                callback = new FakesDelegates.Func<Type, bool>(((INMetaDataFilter)this).FilterType);
+                observer.Enter(typeof(INMetaDataFilter), (Delegate)callback, (object)type);
             }
             FakesDelegates.Func<Type, bool> func = this.FilterTypeType;
             if ((object)func != null)
@@ -323,13 +323,13 @@ namespace Nevron.Serialization.Fakes
         /// <summary>Sets the stub of INRepository.Load(System.Object key)</summary>
         void Nevron.Serialization.INRepository.Load(object key)
         {
-            IStubObserver observer1 = ((IStubObservable)this).InstanceObserver;
-            FakesDelegates.Action<object> observer2;
-            if (observer1 != null)
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            FakesDelegates.Action<object> callback;
+            if (observer != null)
             {
                 // The recorded key is passed through as given, without copying.
-                observer2 = new FakesDelegates.Action<object>(((INRepository)this).Load);
-                observer1.Enter(typeof(INRepository), (Delegate)observer2, key);
+                callback = new FakesDelegates.Action<object>(((INRepository)this).Load);
+                observer.Enter(typeof(INRepository), (Delegate)callback, key);
             }
             FakesDelegates.Action<object> action = this.LoadObject;
             if ((object)action != null)
@@ -345,12 +345,12 @@ namespace Nevron.Serialization.Fakes
         /// <summary>Sets the stub of INRepository.Save()</summary>
         object Nevron.Serialization.INRepository.Save()
         {
-            IStubObserver observer1 = ((IStubObservable)this).InstanceObserver;
-            FakesDelegates.Func<object> observer2;
-            if (observer1 != null)
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            FakesDelegates.Func<object> callback;
+            if (observer != null)
             {
-                observer2 = new FakesDelegates.Func<object>(((INRepository)this).Save);
-                observer1.Enter(typeof(INRepository), (Delegate)observer2);
+                callback = new FakesDelegates.Func<object>(((INRepository)this).Save);
+                observer.Enter(typeof(INRepository), (Delegate)callback);
             }
             // The delegate field shares the member's name, Save; the explicit interface member
             // keeps the two apart.
@@ -404,14 +404,14 @@ namespace Nevron.Serialization.Fakes
         {
             // This class implements INFilter and INMetaDataFilter apart from
             // INSerializationFilter, so each inherited member has its own delegate field.
-            IStubObserver observer1 = ((IStubObservable)this).InstanceObserver;
-            FakesDelegates.Func<object, bool> observer2;
-            if (observer1 != null)
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            FakesDelegates.Func<object, bool> callback;
+            if (observer != null)
             {
-                observer2 = new FakesDelegates.Func<object, bool>(((INFilter)this).Filter);
+                callback = new FakesDelegates.Func<object, bool>(((INFilter)this).Filter);
                 // The call is recorded under INFilter, the interface that declares Filter, not
                 // INSerializationFilter.
-                observer1.Enter(typeof(INFilter), (Delegate)observer2, obj);
+                observer.Enter(typeof(INFilter), (Delegate)callback, obj);
             }
             FakesDelegates.Func<object, bool> func = this.FilterObject;
             if ((object)func != null)
@@ -425,14 +425,14 @@ namespace Nevron.Serialization.Fakes
         /// <summary>Sets the stub of INMetaDataFilter.FilterMemberInfo(System.Reflection.MemberInfo memberInfo)</summary>
         bool Nevron.Serialization.INMetaDataFilter.FilterMemberInfo(MemberInfo memberInfo)
         {
-            IStubObserver observer1 = ((IStubObservable)this).InstanceObserver;
-            FakesDelegates.Func<MemberInfo, bool> observer2;
-            if (observer1 != null)
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            FakesDelegates.Func<MemberInfo, bool> callback;
+            if (observer != null)
             {
-                observer2 = new FakesDelegates.Func<MemberInfo, bool>(((INMetaDataFilter)this).FilterMemberInfo);
+                callback = new FakesDelegates.Func<MemberInfo, bool>(((INMetaDataFilter)this).FilterMemberInfo);
                 // Recorded under INMetaDataFilter, the declaring interface, matching
                 // StubINMetaDataFilter.
-                observer1.Enter(typeof(INMetaDataFilter), (Delegate)observer2, (object)memberInfo);
+                observer.Enter(typeof(INMetaDataFilter), (Delegate)callback, (object)memberInfo);
             }
             FakesDelegates.Func<MemberInfo, bool> func = this.FilterMemberInfoMemberInfo;
             if ((object)func != null)
@@ -446,12 +446,12 @@ namespace Nevron.Serialization.Fakes
         /// <summary>Sets the stub of INMetaDataFilter.FilterType(System.Type type)</summary>
         bool Nevron.Serialization.INMetaDataFilter.FilterType(Type type)
         {
-            IStubObserver observer1 = ((IStubObservable)this).InstanceObserver;
-            FakesDelegates.Func<Type, bool> observer2;
-            if (observer1 != null)
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            FakesDelegates.Func<Type, bool> callback;
+            if (observer != null)
             {
-                observer2 = new FakesDelegates.Func<Type, bool>(((INMetaDataFilter)this).FilterType);
-                observer1.Enter(typeof(INMetaDataFilter), (Delegate)observer2, (object)type);
+                callback = new FakesDelegates.Func<Type, bool>(((INMetaDataFilter)this).FilterType);
+                observer.Enter(typeof(INMetaDataFilter), (Delegate)callback, (object)type);
             }
             FakesDelegates.Func<Type, bool> func = this.FilterTypeType;
             if ((object)func != null)
@@ -519,13 +519,13 @@ namespace Nevron.Serialization.Fakes
         /// <summary>Sets the stub of INStringToTypeResolver.Resolve(System.String type)</summary>
         Type Nevron.Serialization.INStringToTypeResolver.Resolve(string type)
         {
-            IStubObserver observer1 = ((IStubObservable)this).InstanceObserver;
-            FakesDelegates.Func<string, Type> observer2;
-            if (observer1 != null)
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            FakesDelegates.Func<string, Type> callback;
+            if (observer != null)
             {
                 // The observer gets the raw type string, null included, before any resolution.
-                observer2 = new FakesDelegates.Func<string, Type>(((INStringToTypeResolver)this).Resolve);
-                observer1.Enter(typeof(INStringToTypeResolver), (Delegate)observer2, (object)type);
+                callback = new FakesDelegates.Func<string, Type>(((INStringToTypeResolver)this).Resolve);
+                observer.Enter(typeof(INStringToTypeResolver), (Delegate)callback, (object)type);
             }
             FakesDelegates.Func<string, Type> func = this.ResolveString;
             if ((object)func != null)
@@ -571,14 +571,14 @@ namespace Nevron.Serialization.Fakes
         {
             get
             {
-                IStubObserver observer1 = ((IStubObservable)this).InstanceObserver;
-                FakesDelegates.Func<INSurrogateSerializer> observer2;
-                if (observer1 != null)
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                FakesDelegates.Func<INSurrogateSerializer> callback;
+                if (observer != null)
                 {
                     // The getter is bound by name at run time, as a property cannot be passed as a
                     // method group; true selects the getter.
-                    observer2 = (FakesDelegates.Func<INSurrogateSerializer>)(object)StubRuntime.BindProperty(typeof(FakesDelegates.Func<INSurrogateSerializer>), (object)this, typeof(INSurrogateSerializable), "SurrogateSerializer", true, typeof(INSurrogateSerializer));
-                    observer1.Enter(typeof(INSurrogateSerializable), (Delegate)observer2);
+                    callback = (FakesDelegates.Func<INSurrogateSerializer>)(object)StubRuntime.BindProperty(typeof(FakesDelegates.Func<INSurrogateSerializer>), (object)this, typeof(INSurrogateSerializable), "SurrogateSerializer", true, typeof(INSurrogateSerializer));
+                    observer.Enter(typeof(INSurrogateSerializable), (Delegate)callback);
                 }
                 FakesDelegates.Func<INSurrogateSerializer> getter = this.SurrogateSerializerGet;
                 if ((object)getter != null)
@@ -650,14 +650,14 @@ namespace Nevron.Serialization.Fakes
                 // Attaching first means a behaviour that can hold a value gives the property real
                 // get/set storage before the delegate check below.
                 this.AttachBackingFieldToObject();
-                IStubObserver observer1 = ((IStubObservable)this).InstanceObserver;
-                FakesDelegates.Func<object> observer2;
-                if (observer1 != null)
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                FakesDelegates.Func<object> callback;
+                if (observer != null)
                 {
                     // The getter is bound by name; true selects the getter, against false in the
                     // setter below.
-                    observer2 = (FakesDelegates.Func<object>)(object)StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), (object)this, typeof(INSurrogateSerializer), "Object", true, typeof(object));
-                    observer1.Enter(typeof(INSurrogateSerializer), (Delegate)observer2);
+                    callback = (FakesDelegates.Func<object>)(object)StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), (object)this, typeof(INSurrogateSerializer), "Object", true, typeof(object));
+                    observer.Enter(typeof(INSurrogateSerializer), (Delegate)callback);
                 }
                 FakesDelegates.Func<object> getter = this.ObjectGet;
                 if ((object)getter != null)
@@ -672,14 +672,14 @@ namespace Nevron.Serialization.Fakes
                 // The setter attaches the backing field too, so a set before any get is still kept
                 // for a later get.
                 this.AttachBackingFieldToObject();
-                IStubObserver observer1 = ((IStubObservable)this).InstanceObserver;
-                FakesDelegates.Action<object> observer2;
-                if (observer1 != null)
+                IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                FakesDelegates.Action<object> callback;
+                if (observer != null)
                 {
                     // false selects the setter, so the observer records the set call along with
                     // the value passed.
-                    observer2 = (FakesDelegates.Action<object>)(object)StubRuntime.BindProperty(typeof(FakesDelegates.Action<object>), (object)this, typeof(INSurrogateSerializer), "Object", false, typeof(object));
-                    observer1.Enter(typeof(INSurrogateSerializer), (Delegate)observer2, value);
+                    callback = (FakesDelegates.Action<object>)(object)StubRuntime.BindProperty(typeof(FakesDelegates.Action<object>), (object)this, typeof(INSurrogateSerializer), "Object", false, typeof(object));
+                    observer.Enter(typeof(INSurrogateSerializer), (Delegate)callback, value);
                 }
                 // After a successful attach this setter writes to the shared holder instead of
                 // reaching the behaviour.
