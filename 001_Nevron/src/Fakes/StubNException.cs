@@ -127,7 +127,7 @@ namespace Nevron.Fakes
                 // delegate, then the real base member if CallBase is set, and only then the
                 // behavior.
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                if ((object)observer != null)
+                if (observer != null)
                 {
                     // The observer gets a delegate bound to the Exception property, so it records
                     // the call against Exception rather than this stub type.
@@ -158,7 +158,7 @@ namespace Nevron.Fakes
         public override Exception GetBaseException()
         {
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-            if ((object)observer != null)
+            if (observer != null)
             {
                 // A delegate to this override is handed over, so an observer that invokes it
                 // re-enters this method and its dispatch.
@@ -184,7 +184,7 @@ namespace Nevron.Fakes
         public override string GetHtmlFormattedMessage()
         {
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-            if ((object)observer != null)
+            if (observer != null)
             {
                 FakesDelegates.Func<string> referenceToRun = new FakesDelegates.Func<string>(this.GetHtmlFormattedMessage);
                 // Unlike the other members, this call is reported against NException, the type
@@ -210,7 +210,7 @@ namespace Nevron.Fakes
         public override void GetObjectData(SerializationInfo info, StreamingContext context)
         {
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-            if ((object)observer != null)
+            if (observer != null)
             {
                 FakesDelegates.Action<SerializationInfo, StreamingContext> referenceToRun = new FakesDelegates.Action<SerializationInfo, StreamingContext>(this.GetObjectData);
                 // The serialization arguments are passed on to the observer so the recorded call
@@ -243,7 +243,7 @@ namespace Nevron.Fakes
                 // access may already be answered by the holder rather than the behavior.
                 AttachBackingFieldToHelpLink();
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                if ((object)observer != null)
+                if (observer != null)
                 {
                     FakesDelegates.Func<string> referenceToRun = (FakesDelegates.Func<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(Exception), "HelpLink", true, typeof(string));
                     observer.Enter(typeof(Exception), referenceToRun);
@@ -269,7 +269,7 @@ namespace Nevron.Fakes
                 // the behavior supplies a value.
                 AttachBackingFieldToHelpLink();
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                if ((object)observer != null)
+                if (observer != null)
                 {
                     FakesDelegates.Action<string> referenceToRun = (FakesDelegates.Action<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(Exception), "HelpLink", false, typeof(string));
                     observer.Enter(typeof(Exception), referenceToRun, value);
@@ -337,7 +337,7 @@ namespace Nevron.Fakes
             get
             {
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                if ((object)observer != null)
+                if (observer != null)
                 {
                     FakesDelegates.Func<string> referenceToRun = (FakesDelegates.Func<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(Exception), "Message", true, typeof(string));
                     observer.Enter(typeof(Exception), referenceToRun);
@@ -367,7 +367,7 @@ namespace Nevron.Fakes
                 // instead of each going to the behavior.
                 AttachBackingFieldToSource();
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                if ((object)observer != null)
+                if (observer != null)
                 {
                     FakesDelegates.Func<string> referenceToRun = (FakesDelegates.Func<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(Exception), "Source", true, typeof(string));
                     observer.Enter(typeof(Exception), referenceToRun);
@@ -391,7 +391,7 @@ namespace Nevron.Fakes
             {
                 AttachBackingFieldToSource();
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                if ((object)observer != null)
+                if (observer != null)
                 {
                     FakesDelegates.Action<string> referenceToRun = (FakesDelegates.Action<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(Exception), "Source", false, typeof(string));
                     observer.Enter(typeof(Exception), referenceToRun, value);
@@ -418,7 +418,7 @@ namespace Nevron.Fakes
             get
             {
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-                if ((object)observer != null)
+                if (observer != null)
                 {
                     FakesDelegates.Func<string> referenceToRun = (FakesDelegates.Func<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(Exception), "StackTrace", true, typeof(string));
                     observer.Enter(typeof(Exception), referenceToRun);
@@ -443,7 +443,7 @@ namespace Nevron.Fakes
         public override string ToString()
         {
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
-            if ((object)observer != null)
+            if (observer != null)
             {
                 // The observer receives a delegate to this override, not to Exception.ToString.
                 FakesDelegates.Func<string> referenceToRun = new FakesDelegates.Func<string>(this.ToString);

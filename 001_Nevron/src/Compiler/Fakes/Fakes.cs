@@ -36,7 +36,7 @@ namespace Nevron.Compiler.Fakes {
             // an observer exists, and it is recorded before any delegate or default runs, so it
             // appears even if the delegate throws.
             var instanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if ((object)instanceObserver != (object)null)
+            if (instanceObserver != null)
                 instanceObserver.Enter(typeof(global::Nevron.Compiler.IAssemblyCache), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, string, global::Nevron.Compiler.InstallReference, int>(((global::Nevron.Compiler.IAssemblyCache)this).InstallAssembly), flags, assemblyFilePath, refData);
             // Copying the field into a local means the null check and the invocation use the same
             // delegate, even if a test reassigns the field in between.
@@ -62,7 +62,7 @@ namespace Nevron.Compiler.Fakes {
         /// </summary>
         int global::Nevron.Compiler.IAssemblyCache.QueryAssemblyInfo(int flags, string assemblyName, ref global::Nevron.Compiler.AssemblyInfo assemblyInfo) {
             var instanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if ((object)instanceObserver != (object)null)
+            if (instanceObserver != null)
                 instanceObserver.Enter(typeof(global::Nevron.Compiler.IAssemblyCache), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefFunc<int, string, global::Nevron.Compiler.AssemblyInfo, int>(((global::Nevron.Compiler.IAssemblyCache)this).QueryAssemblyInfo), flags, assemblyName, assemblyInfo);
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefFunc<int, string, global::Nevron.Compiler.AssemblyInfo, int> call = this.QueryAssemblyInfoInt32StringAssemblyInfoRef;
             if ((object)call != null)
@@ -86,7 +86,7 @@ namespace Nevron.Compiler.Fakes {
         /// </summary>
         int global::Nevron.Compiler.IAssemblyCache.Reserved(out object ppAsmScavenger) {
             var instanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if ((object)instanceObserver != (object)null)
+            if (instanceObserver != null)
                 instanceObserver.Enter(typeof(global::Nevron.Compiler.IAssemblyCache), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.OutFunc<object, int>(((global::Nevron.Compiler.IAssemblyCache)this).Reserved), (object)null);
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.OutFunc<object, int> call = this.ReservedObjectOut;
             if ((object)call != null)
@@ -110,7 +110,7 @@ namespace Nevron.Compiler.Fakes {
         /// </summary>
         int global::Nevron.Compiler.IAssemblyCache.Reserved(int flags, global::System.IntPtr pvReserved, out object ppAsmItem, string assemblyName) {
             var instanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if ((object)instanceObserver != (object)null)
+            if (instanceObserver != null)
                 instanceObserver.Enter(typeof(global::Nevron.Compiler.IAssemblyCache), new global::Microsoft.QualityTools.Testing.Fakes.Delegates.NevronSystemDelegates.Out2Func5<int, global::System.IntPtr, object, string, int>(((global::Nevron.Compiler.IAssemblyCache)this).Reserved), flags, pvReserved, null, assemblyName);
             global::Microsoft.QualityTools.Testing.Fakes.Delegates.NevronSystemDelegates.Out2Func5<int, global::System.IntPtr, object, string, int> call = this.ReservedInt32IntPtrObjectOutString;
             // A null check without the object cast has the same effect here, because delegate
@@ -140,7 +140,7 @@ namespace Nevron.Compiler.Fakes {
         int global::Nevron.Compiler.IAssemblyCache.UninstallAssembly(int flags, string assemblyName, global::Nevron.Compiler.InstallReference refData, out global::Nevron.Compiler.AssemblyCacheUninstallDisposition disposition)
         {
             var instanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if ((object)instanceObserver != (object)null)
+            if (instanceObserver != null)
                 instanceObserver.Enter(typeof(global::Nevron.Compiler.IAssemblyCache), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.OutFunc<int, string, global::Nevron.Compiler.InstallReference, global::Nevron.Compiler.AssemblyCacheUninstallDisposition, int>(((global::Nevron.Compiler.IAssemblyCache)this).UninstallAssembly), flags, assemblyName, refData, null);
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.OutFunc<int, string, global::Nevron.Compiler.InstallReference, global::Nevron.Compiler.AssemblyCacheUninstallDisposition, int> call = this.UninstallAssemblyInt32StringInstallReferenceAssemblyCacheUninstallDispositionOut;
             if ((object)call != null)
@@ -177,7 +177,7 @@ namespace Nevron.Compiler.Fakes {
         int global::Nevron.Compiler.IAssemblyEnum.Clone(out global::Nevron.Compiler.IAssemblyEnum ppEnum)
         {
             var instanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if ((object)instanceObserver != (object)null)
+            if (instanceObserver != null)
                 instanceObserver.Enter(typeof(global::Nevron.Compiler.IAssemblyEnum), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.OutFunc<global::Nevron.Compiler.IAssemblyEnum, int>(((global::Nevron.Compiler.IAssemblyEnum)this).Clone), (object)null);
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.OutFunc<global::Nevron.Compiler.IAssemblyEnum, int> call = this.CloneIAssemblyEnumOut;
             if ((object)call != null)
@@ -201,7 +201,7 @@ namespace Nevron.Compiler.Fakes {
         int global::Nevron.Compiler.IAssemblyEnum.GetNextAssembly(global::System.IntPtr pvReserved, out global::Nevron.Compiler.IAssemblyName ppName, int flags)
         {
             var instanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if ((object)instanceObserver != (object)null)
+            if (instanceObserver != null)
                 instanceObserver.Enter(typeof(global::Nevron.Compiler.IAssemblyEnum), new global::Microsoft.QualityTools.Testing.Fakes.Delegates.NevronSystemDelegates.Out1Func4<global::System.IntPtr, global::Nevron.Compiler.IAssemblyName, int, int>(((global::Nevron.Compiler.IAssemblyEnum)this).GetNextAssembly), pvReserved, null, flags);
             global::Microsoft.QualityTools.Testing.Fakes.Delegates.NevronSystemDelegates.Out1Func4<global::System.IntPtr, global::Nevron.Compiler.IAssemblyName, int, int> call = this.GetNextAssemblyIntPtrIAssemblyNameOutInt32;
             if (call != null)
@@ -226,7 +226,7 @@ namespace Nevron.Compiler.Fakes {
         int global::Nevron.Compiler.IAssemblyEnum.Reset()
         {
             var instanceObserver = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if ((object)instanceObserver != (object)null)
+            if (instanceObserver != null)
                 instanceObserver.Enter(typeof(global::Nevron.Compiler.IAssemblyEnum), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>(((global::Nevron.Compiler.IAssemblyEnum)this).Reset));
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> call = this.Reset;
             if ((object)call != null)

@@ -256,7 +256,7 @@ namespace Nevron.Compression.Fakes
                     // Properties have no method group to wrap, so the runtime binds the getter by
                     // name. The true argument selects the getter and the final type is the
                     // property type.
-                    FakesDelegates.Func<bool> callee = ((FakesDelegates.Func<bool>)(object)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(lI11ll), "CanRead", true, typeof(bool)));
+                    FakesDelegates.Func<bool> callee = ((FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(lI11ll), "CanRead", true, typeof(bool)));
                     observer.Enter(typeof(lI11ll), callee);
                 }
                 FakesDelegates.Func<bool> stub = this.CanReadGet;
@@ -278,7 +278,7 @@ namespace Nevron.Compression.Fakes
             get {
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if (observer != null) {
-                    FakesDelegates.Func<bool> callee = ((FakesDelegates.Func<bool>)(object)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(lI11ll), "CanSeek", true, typeof(bool)));
+                    FakesDelegates.Func<bool> callee = ((FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(lI11ll), "CanSeek", true, typeof(bool)));
                     observer.Enter(typeof(lI11ll), callee);
                 }
                 FakesDelegates.Func<bool> stub = this.CanSeekGet;
@@ -300,7 +300,7 @@ namespace Nevron.Compression.Fakes
                 if (observer != null) {
                     // Here the property is bound and reported on Stream rather than on lI11ll, so
                     // an observer filtering by declaring type sees this call as a Stream member.
-                    FakesDelegates.Func<bool> callee = ((FakesDelegates.Func<bool>)(object)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(Stream), "CanTimeout", true, typeof(bool)));
+                    FakesDelegates.Func<bool> callee = ((FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(Stream), "CanTimeout", true, typeof(bool)));
                     observer.Enter(typeof(Stream), callee);
                 }
                 FakesDelegates.Func<bool> stub = this.CanTimeoutGet;
@@ -320,7 +320,7 @@ namespace Nevron.Compression.Fakes
             get {
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if (observer != null) {
-                    FakesDelegates.Func<bool> callee = ((FakesDelegates.Func<bool>)(object)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(lI11ll), "CanWrite", true, typeof(bool)));
+                    FakesDelegates.Func<bool> callee = ((FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(lI11ll), "CanWrite", true, typeof(bool)));
                     observer.Enter(typeof(lI11ll), callee);
                 }
                 FakesDelegates.Func<bool> stub = this.CanWriteGet;
@@ -553,7 +553,7 @@ namespace Nevron.Compression.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if (observer != null) {
                     // The getter is bound by name on lI11ll, and true selects the get accessor.
-                    FakesDelegates.Func<long> callee = ((FakesDelegates.Func<long>)(object)StubRuntime.BindProperty(typeof(FakesDelegates.Func<long>), this, typeof(lI11ll), "Length", true, typeof(long)));
+                    FakesDelegates.Func<long> callee = ((FakesDelegates.Func<long>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<long>), this, typeof(lI11ll), "Length", true, typeof(long)));
                     observer.Enter(typeof(lI11ll), callee);
                 }
                 FakesDelegates.Func<long> stub = this.LengthGet;
@@ -602,7 +602,7 @@ namespace Nevron.Compression.Fakes
                 if (observer != null) {
                     // The observer's callee is bound after the attach. Invoking it reads through
                     // whatever delegate is now in place.
-                    FakesDelegates.Func<long> callee = ((FakesDelegates.Func<long>)(object)StubRuntime.BindProperty(typeof(FakesDelegates.Func<long>), this, typeof(lI11ll), "Position", true, typeof(long)));
+                    FakesDelegates.Func<long> callee = ((FakesDelegates.Func<long>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<long>), this, typeof(lI11ll), "Position", true, typeof(long)));
                     observer.Enter(typeof(lI11ll), callee);
                 }
                 FakesDelegates.Func<long> stub = this.PositionGet;
@@ -623,7 +623,7 @@ namespace Nevron.Compression.Fakes
                 if (observer != null) {
                     // The false argument selects the set accessor, and the observer gets the new
                     // value as its only argument.
-                    FakesDelegates.Action<long> callee = ((FakesDelegates.Action<long>)(object)StubRuntime.BindProperty(typeof(FakesDelegates.Action<long>), this, typeof(lI11ll), "Position", false, typeof(long)));
+                    FakesDelegates.Action<long> callee = ((FakesDelegates.Action<long>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<long>), this, typeof(lI11ll), "Position", false, typeof(long)));
                     observer.Enter(typeof(lI11ll), callee, value);
                 }
                 FakesDelegates.Action<long> stub = this.PositionSetInt64;
@@ -720,7 +720,7 @@ namespace Nevron.Compression.Fakes
                 if (observer != null) {
                     // Timeout properties are bound and reported on Stream, unlike Position and
                     // Length, which use lI11ll.
-                    FakesDelegates.Func<int> callee = ((FakesDelegates.Func<int>)(object)StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(Stream), "ReadTimeout", true, typeof(int)));
+                    FakesDelegates.Func<int> callee = ((FakesDelegates.Func<int>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(Stream), "ReadTimeout", true, typeof(int)));
                     observer.Enter(typeof(Stream), callee);
                 }
                 FakesDelegates.Func<int> stub = this.ReadTimeoutGet;
@@ -740,7 +740,7 @@ namespace Nevron.Compression.Fakes
                 if (observer != null) {
                     // The false argument binds the setter, and the value is passed to the
                     // observer.
-                    FakesDelegates.Action<int> callee = ((FakesDelegates.Action<int>)(object)StubRuntime.BindProperty(typeof(FakesDelegates.Action<int>), this, typeof(Stream), "ReadTimeout", false, typeof(int)));
+                    FakesDelegates.Action<int> callee = ((FakesDelegates.Action<int>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<int>), this, typeof(Stream), "ReadTimeout", false, typeof(int)));
                     observer.Enter(typeof(Stream), callee, value);
                 }
                 FakesDelegates.Action<int> stub = this.ReadTimeoutSetInt32;
@@ -878,7 +878,7 @@ namespace Nevron.Compression.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if (observer != null) {
                     // The getter is bound and reported on Stream.
-                    FakesDelegates.Func<int> callee = ((FakesDelegates.Func<int>)(object)StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(Stream), "WriteTimeout", true, typeof(int)));
+                    FakesDelegates.Func<int> callee = ((FakesDelegates.Func<int>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(Stream), "WriteTimeout", true, typeof(int)));
                     observer.Enter(typeof(Stream), callee);
                 }
                 FakesDelegates.Func<int> stub = this.WriteTimeoutGet;
@@ -897,7 +897,7 @@ namespace Nevron.Compression.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if (observer != null) {
                     // The false argument binds the setter, and the value reaches the observer.
-                    FakesDelegates.Action<int> callee = ((FakesDelegates.Action<int>)(object)StubRuntime.BindProperty(typeof(FakesDelegates.Action<int>), this, typeof(Stream), "WriteTimeout", false, typeof(int)));
+                    FakesDelegates.Action<int> callee = ((FakesDelegates.Action<int>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<int>), this, typeof(Stream), "WriteTimeout", false, typeof(int)));
                     observer.Enter(typeof(Stream), callee, value);
                 }
                 FakesDelegates.Action<int> stub = this.WriteTimeoutSetInt32;

@@ -64,7 +64,7 @@ namespace Nevron.Dom.Fakes
                     observer.Enter(typeof(global::Nevron.Dom.INService), callback);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.String> del = this.NameGet;
-                if (null != (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.String>)del)
+                if (null != del)
                 {
                     // A test-supplied getter takes precedence over the instance behavior. The
                     // behavior is consulted only when NameGet is null.
@@ -264,7 +264,7 @@ namespace Nevron.Dom.Fakes
                     observer.Enter(typeof(global::Nevron.Dom.INService), callback);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Nevron.Dom.ServiceStatus> del = this.StatusGet;
-                if (null != (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Nevron.Dom.ServiceStatus>)del)
+                if (null != del)
                 {
                     return del();
                 }
@@ -381,7 +381,7 @@ namespace Nevron.Dom.Fakes
                     observer.Enter(typeof(global::Nevron.Dom.INUniquelyIdentifiable), callback);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Guid> del = this.UniqueIdGet;
-                if (null != (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Guid>)del)
+                if (null != del)
                 {
                     return del();
                 }

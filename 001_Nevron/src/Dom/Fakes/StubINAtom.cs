@@ -58,7 +58,7 @@ namespace Nevron.Dom.Fakes
                 // the hook throws.
                 if (observer != null)
                 {
-                    resultGetter = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)(object)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(Nevron.Dom.INIdentifiable), "Id", true, typeof(int));
+                    resultGetter = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(Nevron.Dom.INIdentifiable), "Id", true, typeof(int));
                     observer.Enter(typeof(Nevron.Dom.INIdentifiable), resultGetter);
                 }
                 var hook = this.IdGet;
@@ -80,7 +80,7 @@ namespace Nevron.Dom.Fakes
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> resultGetter;
                 if (observer != null)
                 {
-                    resultGetter = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>)(object)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>), this, typeof(Nevron.Dom.INIdentifiable), "Id", false, typeof(int));
+                    resultGetter = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>), this, typeof(Nevron.Dom.INIdentifiable), "Id", false, typeof(int));
                     observer.Enter(typeof(Nevron.Dom.INIdentifiable), resultGetter, value);
                 }
                 var hook = this.IdSetInt32;
@@ -105,7 +105,7 @@ namespace Nevron.Dom.Fakes
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Nevron.Dom.INNode> resultGetter;
                 if (observer != null)
                 {
-                    resultGetter = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Nevron.Dom.INNode>)(object)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Nevron.Dom.INNode>), this, typeof(Nevron.Dom.INNode), "ParentNode", true, typeof(Nevron.Dom.INNode));
+                    resultGetter = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Nevron.Dom.INNode>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Nevron.Dom.INNode>), this, typeof(Nevron.Dom.INNode), "ParentNode", true, typeof(Nevron.Dom.INNode));
                     observer.Enter(typeof(Nevron.Dom.INNode), resultGetter);
                 }
                 var hook = this.ParentNodeGet;
@@ -129,7 +129,7 @@ namespace Nevron.Dom.Fakes
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Nevron.Dom.INNode> resultGetter;
                 if (observer != null)
                 {
-                    resultGetter = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Nevron.Dom.INNode>)(object)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Nevron.Dom.INNode>), this, typeof(Nevron.Dom.INNode), "RootNode", true, typeof(Nevron.Dom.INNode));
+                    resultGetter = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Nevron.Dom.INNode>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Nevron.Dom.INNode>), this, typeof(Nevron.Dom.INNode), "RootNode", true, typeof(Nevron.Dom.INNode));
                     observer.Enter(typeof(Nevron.Dom.INNode), resultGetter);
                 }
                 var hook = this.RootNodeGet;

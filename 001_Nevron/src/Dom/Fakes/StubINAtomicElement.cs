@@ -31,7 +31,7 @@ namespace Nevron.Dom.Fakes
                     // A property has no method group that could be turned into a delegate, so
                     // BindProperty builds one for the getter (true means getter) to pass to the
                     // observer.
-                    var callback = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Int32>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Int32>), (object)this, typeof(Nevron.Dom.INAtomicElement), "AtomsCount", true, typeof(int));
+                    var callback = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Int32>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Int32>), this, typeof(Nevron.Dom.INAtomicElement), "AtomsCount", true, typeof(int));
                     observer.Enter(typeof(Nevron.Dom.INAtomicElement), callback);
                 }
 
@@ -116,7 +116,7 @@ namespace Nevron.Dom.Fakes
                 {
                     // The getter binding is made for INAttributeContainer, the interface that
                     // declares Attributes, not INAtomicElement.
-                    var callback = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Nevron.Dom.NAttributeList>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Nevron.Dom.NAttributeList>), (object)this, typeof(Nevron.Dom.INAttributeContainer), "Attributes", true, typeof(Nevron.Dom.NAttributeList));
+                    var callback = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Nevron.Dom.NAttributeList>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Nevron.Dom.NAttributeList>), this, typeof(Nevron.Dom.INAttributeContainer), "Attributes", true, typeof(Nevron.Dom.NAttributeList));
                     observer.Enter(typeof(Nevron.Dom.INAttributeContainer), callback);
                 }
 
@@ -148,7 +148,7 @@ namespace Nevron.Dom.Fakes
                 var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    var callback = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Int32>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Int32>), (object)this, typeof(Nevron.Dom.INIdentifiable), "Id", true, typeof(int));
+                    var callback = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Int32>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Int32>), this, typeof(Nevron.Dom.INIdentifiable), "Id", true, typeof(int));
                     observer.Enter(typeof(Nevron.Dom.INIdentifiable), callback);
                 }
 
@@ -171,7 +171,7 @@ namespace Nevron.Dom.Fakes
                 {
                     // false binds the setter, and the value being assigned is passed on to the
                     // observer with the call.
-                    var callback = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Int32>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Int32>), (object)this, typeof(Nevron.Dom.INIdentifiable), "Id", false, typeof(int));
+                    var callback = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Int32>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Int32>), this, typeof(Nevron.Dom.INIdentifiable), "Id", false, typeof(int));
                     observer.Enter(typeof(Nevron.Dom.INIdentifiable), callback, value);
                 }
 
@@ -480,7 +480,7 @@ namespace Nevron.Dom.Fakes
                 var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    var callback = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Nevron.Dom.INNode>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Nevron.Dom.INNode>), (object)this, typeof(Nevron.Dom.INNode), "ParentNode", true, typeof(Nevron.Dom.INNode));
+                    var callback = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Nevron.Dom.INNode>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Nevron.Dom.INNode>), this, typeof(Nevron.Dom.INNode), "ParentNode", true, typeof(Nevron.Dom.INNode));
                     observer.Enter(typeof(Nevron.Dom.INNode), callback);
                 }
 
@@ -508,7 +508,7 @@ namespace Nevron.Dom.Fakes
                 var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    var callback = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Nevron.Dom.INNode>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Nevron.Dom.INNode>), (object)this, typeof(Nevron.Dom.INNode), "RootNode", true, typeof(Nevron.Dom.INNode));
+                    var callback = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Nevron.Dom.INNode>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Nevron.Dom.INNode>), this, typeof(Nevron.Dom.INNode), "RootNode", true, typeof(Nevron.Dom.INNode));
                     observer.Enter(typeof(Nevron.Dom.INNode), callback);
                 }
 
@@ -575,7 +575,7 @@ namespace Nevron.Dom.Fakes
                 var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    var callback = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Object>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Object>), (object)this, typeof(Nevron.Dom.INElement), "Tag", true, typeof(object));
+                    var callback = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Object>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Object>), this, typeof(Nevron.Dom.INElement), "Tag", true, typeof(object));
                     observer.Enter(typeof(Nevron.Dom.INElement), callback);
                 }
 
@@ -596,7 +596,7 @@ namespace Nevron.Dom.Fakes
                 var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    var callback = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Object>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Object>), (object)this, typeof(Nevron.Dom.INElement), "Tag", false, typeof(object));
+                    var callback = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Object>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Object>), this, typeof(Nevron.Dom.INElement), "Tag", false, typeof(object));
                     observer.Enter(typeof(Nevron.Dom.INElement), callback, value);
                 }
 
@@ -632,7 +632,7 @@ namespace Nevron.Dom.Fakes
                 var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    var callback = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Guid>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Guid>), (object)this, typeof(Nevron.Dom.INUniquelyIdentifiable), "UniqueId", true, typeof(System.Guid));
+                    var callback = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Guid>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Guid>), this, typeof(Nevron.Dom.INUniquelyIdentifiable), "UniqueId", true, typeof(System.Guid));
                     observer.Enter(typeof(Nevron.Dom.INUniquelyIdentifiable), callback);
                 }
 
@@ -653,7 +653,7 @@ namespace Nevron.Dom.Fakes
                 var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    var callback = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Guid>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Guid>), (object)this, typeof(Nevron.Dom.INUniquelyIdentifiable), "UniqueId", false, typeof(System.Guid));
+                    var callback = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Guid>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Guid>), this, typeof(Nevron.Dom.INUniquelyIdentifiable), "UniqueId", false, typeof(System.Guid));
                     observer.Enter(typeof(Nevron.Dom.INUniquelyIdentifiable), callback, value);
                 }
 

@@ -187,7 +187,7 @@ namespace Nevron.Dom.Fakes
                     // delegate is bound by property name through StubRuntime; true selects the
                     // getter.
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NAttributeList> callback = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NAttributeList>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NAttributeList>), this, typeof(global::Nevron.Dom.INAttributeContainer), "Attributes", true, typeof(NAttributeList));
-                    observer.Enter(typeof(global::Nevron.Dom.INAttributeContainer), (System.Delegate)callback);
+                    observer.Enter(typeof(global::Nevron.Dom.INAttributeContainer), callback);
                 }
                 // The delegate field is copied to a local first, so a concurrent reassignment
                 // cannot turn it null between the check and the call.
@@ -214,7 +214,7 @@ namespace Nevron.Dom.Fakes
                 if (observer != null)
                 {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> callback = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::Nevron.Dom.INIdentifiable), "Id", true, typeof(int));
-                    observer.Enter(typeof(global::Nevron.Dom.INIdentifiable), (System.Delegate)callback);
+                    observer.Enter(typeof(global::Nevron.Dom.INIdentifiable), callback);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int> hook = this.IdGet;
                 if (hook != null)
@@ -235,7 +235,7 @@ namespace Nevron.Dom.Fakes
                     // False selects the setter when binding, and the written value is passed on to
                     // the observer as the call's argument.
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> callback = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>), this, typeof(global::Nevron.Dom.INIdentifiable), "Id", false, typeof(int));
-                    observer.Enter(typeof(global::Nevron.Dom.INIdentifiable), (System.Delegate)callback, value);
+                    observer.Enter(typeof(global::Nevron.Dom.INIdentifiable), callback, value);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> hook = this.IdSetInt32;
                 if (hook != null)
@@ -266,7 +266,7 @@ namespace Nevron.Dom.Fakes
                 // observer can therefore replay or identify the call without knowing about the
                 // delegate fields.
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, INAttribute> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, INAttribute>(((global::Nevron.Dom.INAttributeContainer)this).GetAttributeByName);
-                observer.Enter(typeof(global::Nevron.Dom.INAttributeContainer), (System.Delegate)callback, attributeName);
+                observer.Enter(typeof(global::Nevron.Dom.INAttributeContainer), callback, attributeName);
             }
             // A null field means "not replaced"; in that case control passes to the behaviour
             // below.
@@ -287,7 +287,7 @@ namespace Nevron.Dom.Fakes
             if (observer != null)
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<INAttribute, string> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<INAttribute, string>(((global::Nevron.Dom.INAttributeContainer)this).GetAttributeName);
-                observer.Enter(typeof(global::Nevron.Dom.INAttributeContainer), (System.Delegate)callback, attribute);
+                observer.Enter(typeof(global::Nevron.Dom.INAttributeContainer), callback, attribute);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<INAttribute, string> hook = this.GetAttributeNameINAttribute;
             if (hook != null)
@@ -308,7 +308,7 @@ namespace Nevron.Dom.Fakes
             if (observer != null)
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, INAttribute> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, INAttribute>(((global::Nevron.Dom.INAttributeContainer)this).SetAttributeByName);
-                observer.Enter(typeof(global::Nevron.Dom.INAttributeContainer), (System.Delegate)callback, attributeName, attribute);
+                observer.Enter(typeof(global::Nevron.Dom.INAttributeContainer), callback, attributeName, attribute);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, INAttribute> hook = this.SetAttributeByNameStringINAttribute;
             if (hook != null)
@@ -330,7 +330,7 @@ namespace Nevron.Dom.Fakes
             if (observer != null)
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string>(((global::Nevron.Dom.INAttributeObserver)this).OnAttributeChanged);
-                observer.Enter(typeof(global::Nevron.Dom.INAttributeObserver), (System.Delegate)callback, attributeFullName);
+                observer.Enter(typeof(global::Nevron.Dom.INAttributeObserver), callback, attributeFullName);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> hook = this.OnAttributeChangedString;
             if (hook != null)
@@ -348,7 +348,7 @@ namespace Nevron.Dom.Fakes
             if (observer != null)
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, string> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, string>(((global::Nevron.Dom.INAttributeObserver)this).OnAttributePropertyChanged);
-                observer.Enter(typeof(global::Nevron.Dom.INAttributeObserver), (System.Delegate)callback, attributeFullName, propertyName);
+                observer.Enter(typeof(global::Nevron.Dom.INAttributeObserver), callback, attributeFullName, propertyName);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, string> hook = this.OnAttributePropertyChangedStringString;
             if (hook != null)
@@ -370,7 +370,7 @@ namespace Nevron.Dom.Fakes
             if (observer != null)
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, string, object, bool> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, string, object, bool>(((global::Nevron.Dom.INAttributeObserver)this).OnAttributePropertyChanging);
-                observer.Enter(typeof(global::Nevron.Dom.INAttributeObserver), (System.Delegate)callback, attributeFullName, propertyName, newValue);
+                observer.Enter(typeof(global::Nevron.Dom.INAttributeObserver), callback, attributeFullName, propertyName, newValue);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, string, object, bool> hook = this.OnAttributePropertyChangingStringStringObject;
             if (hook != null)
@@ -391,7 +391,7 @@ namespace Nevron.Dom.Fakes
             if (observer != null)
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, INElement> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, INElement>(((global::Nevron.Dom.INDocument)this).GetElementFromId);
-                observer.Enter(typeof(global::Nevron.Dom.INDocument), (System.Delegate)callback, id);
+                observer.Enter(typeof(global::Nevron.Dom.INDocument), callback, id);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, INElement> hook = this.GetElementFromIdInt32;
             if (hook != null)
@@ -408,7 +408,7 @@ namespace Nevron.Dom.Fakes
             if (observer != null)
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Guid, INElement> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Guid, INElement>(((global::Nevron.Dom.INDocument)this).GetElementFromUniqueId);
-                observer.Enter(typeof(global::Nevron.Dom.INDocument), (System.Delegate)callback, uid);
+                observer.Enter(typeof(global::Nevron.Dom.INDocument), callback, uid);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Guid, INElement> hook = this.GetElementFromUniqueIdGuid;
             if (hook != null)
@@ -430,7 +430,7 @@ namespace Nevron.Dom.Fakes
             if (observer != null)
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<INElement> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<INElement>(((global::Nevron.Dom.INDocument)this).RegisterElement);
-                observer.Enter(typeof(global::Nevron.Dom.INDocument), (System.Delegate)callback, element);
+                observer.Enter(typeof(global::Nevron.Dom.INDocument), callback, element);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<INElement> hook = this.RegisterElementINElement;
             if (hook != null)
@@ -452,7 +452,7 @@ namespace Nevron.Dom.Fakes
             if (observer != null)
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<INElement> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<INElement>(((global::Nevron.Dom.INDocument)this).UnregisterElement);
-                observer.Enter(typeof(global::Nevron.Dom.INDocument), (System.Delegate)callback, element);
+                observer.Enter(typeof(global::Nevron.Dom.INDocument), callback, element);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<INElement> hook = this.UnregisterElementINElement;
             if (hook != null)
@@ -474,7 +474,7 @@ namespace Nevron.Dom.Fakes
             if (observer != null)
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Collections.Hashtable, INElement> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Collections.Hashtable, INElement>(((global::Nevron.Dom.INElement)this).CloneWithNewUniqueId);
-                observer.Enter(typeof(global::Nevron.Dom.INElement), (System.Delegate)callback, mapUIds);
+                observer.Enter(typeof(global::Nevron.Dom.INElement), callback, mapUIds);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Collections.Hashtable, INElement> hook = this.CloneWithNewUniqueIdHashtable;
             if (hook != null)
@@ -495,7 +495,7 @@ namespace Nevron.Dom.Fakes
             if (observer != null)
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NElementIndex> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NElementIndex>(((global::Nevron.Dom.INElement)this).RegisterElement);
-                observer.Enter(typeof(global::Nevron.Dom.INElement), (System.Delegate)callback, elementIndex);
+                observer.Enter(typeof(global::Nevron.Dom.INElement), callback, elementIndex);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<NElementIndex> hook = this.RegisterElementNElementIndex;
             if (hook != null)
@@ -517,7 +517,7 @@ namespace Nevron.Dom.Fakes
             if (observer != null)
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Collections.Hashtable, bool> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Collections.Hashtable, bool>(((global::Nevron.Dom.INElement)this).ReplaceForeignUniqueIds);
-                observer.Enter(typeof(global::Nevron.Dom.INElement), (System.Delegate)callback, mapUIds, makeNotFoundEmpty);
+                observer.Enter(typeof(global::Nevron.Dom.INElement), callback, mapUIds, makeNotFoundEmpty);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Collections.Hashtable, bool> hook = this.ReplaceForeignUniqueIdsHashtableBoolean;
             if (hook != null)
@@ -539,7 +539,7 @@ namespace Nevron.Dom.Fakes
             if (observer != null)
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NElementIndex, int> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NElementIndex, int>(((global::Nevron.Dom.INElement)this).UnregisterElement);
-                observer.Enter(typeof(global::Nevron.Dom.INElement), (System.Delegate)callback, elementIndex);
+                observer.Enter(typeof(global::Nevron.Dom.INElement), callback, elementIndex);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<NElementIndex, int> hook = this.UnregisterElementNElementIndex;
             if (hook != null)
@@ -556,7 +556,7 @@ namespace Nevron.Dom.Fakes
             if (observer != null)
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, INElement> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, INElement>(((global::Nevron.Dom.INElementContainer)this).GetChildFromId);
-                observer.Enter(typeof(global::Nevron.Dom.INElementContainer), (System.Delegate)callback, id);
+                observer.Enter(typeof(global::Nevron.Dom.INElementContainer), callback, id);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, INElement> hook = this.GetChildFromIdInt32;
             if (hook != null)
@@ -573,7 +573,7 @@ namespace Nevron.Dom.Fakes
             if (observer != null)
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Guid, INElement> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Guid, INElement>(((global::Nevron.Dom.INElementContainer)this).GetChildFromUniqueId);
-                observer.Enter(typeof(global::Nevron.Dom.INElementContainer), (System.Delegate)callback, uid);
+                observer.Enter(typeof(global::Nevron.Dom.INElementContainer), callback, uid);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Guid, INElement> hook = this.GetChildFromUniqueIdGuid;
             if (hook != null)
@@ -594,7 +594,7 @@ namespace Nevron.Dom.Fakes
             if (observer != null)
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, INElement> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, INElement>(((global::Nevron.Dom.INElementContainer)this).GetDescendantFromId);
-                observer.Enter(typeof(global::Nevron.Dom.INElementContainer), (System.Delegate)callback, id, depth);
+                observer.Enter(typeof(global::Nevron.Dom.INElementContainer), callback, id, depth);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, INElement> hook = this.GetDescendantFromIdInt32Int32;
             if (hook != null)
@@ -611,7 +611,7 @@ namespace Nevron.Dom.Fakes
             if (observer != null)
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Guid, int, INElement> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Guid, int, INElement>(((global::Nevron.Dom.INElementContainer)this).GetDescendantFromUniqueId);
-                observer.Enter(typeof(global::Nevron.Dom.INElementContainer), (System.Delegate)callback, uid, depth);
+                observer.Enter(typeof(global::Nevron.Dom.INElementContainer), callback, uid, depth);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Guid, int, INElement> hook = this.GetDescendantFromUniqueIdGuidInt32;
             if (hook != null)
@@ -632,7 +632,7 @@ namespace Nevron.Dom.Fakes
             if (observer != null)
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Nevron.Filters.INFilter, NNodeList> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Nevron.Filters.INFilter, NNodeList>(((global::Nevron.Dom.INNodeContainer)this).AccumulateChildren);
-                observer.Enter(typeof(global::Nevron.Dom.INNodeContainer), (System.Delegate)callback, filter, list);
+                observer.Enter(typeof(global::Nevron.Dom.INNodeContainer), callback, filter, list);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Nevron.Filters.INFilter, NNodeList> hook = this.AccumulateChildrenINFilterNNodeList;
             if (hook != null)
@@ -654,7 +654,7 @@ namespace Nevron.Dom.Fakes
             if (observer != null)
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Nevron.Filters.INFilter, int, NNodeList> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Nevron.Filters.INFilter, int, NNodeList>(((global::Nevron.Dom.INNodeContainer)this).AccumulateDescendants);
-                observer.Enter(typeof(global::Nevron.Dom.INNodeContainer), (System.Delegate)callback, filter, depth, list);
+                observer.Enter(typeof(global::Nevron.Dom.INNodeContainer), callback, filter, depth, list);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Nevron.Filters.INFilter, int, NNodeList> hook = this.AccumulateDescendantsINFilterInt32NNodeList;
             if (hook != null)
@@ -676,7 +676,7 @@ namespace Nevron.Dom.Fakes
             if (observer != null)
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Nevron.Filters.INFilter, NNodeList> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Nevron.Filters.INFilter, NNodeList>(((global::Nevron.Dom.INNodeContainer)this).Children);
-                observer.Enter(typeof(global::Nevron.Dom.INNodeContainer), (System.Delegate)callback, filter);
+                observer.Enter(typeof(global::Nevron.Dom.INNodeContainer), callback, filter);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Nevron.Filters.INFilter, NNodeList> hook = this.ChildrenINFilter;
             if (hook != null)
@@ -693,7 +693,7 @@ namespace Nevron.Dom.Fakes
             if (observer != null)
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Nevron.Filters.INFilter, int> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Nevron.Filters.INFilter, int>(((global::Nevron.Dom.INNodeContainer)this).ChildrenCount);
-                observer.Enter(typeof(global::Nevron.Dom.INNodeContainer), (System.Delegate)callback, filter);
+                observer.Enter(typeof(global::Nevron.Dom.INNodeContainer), callback, filter);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Nevron.Filters.INFilter, int> hook = this.ChildrenCountINFilter;
             if (hook != null)
@@ -710,7 +710,7 @@ namespace Nevron.Dom.Fakes
             if (observer != null)
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Nevron.Filters.INFilter, int, NNodeList> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Nevron.Filters.INFilter, int, NNodeList>(((global::Nevron.Dom.INNodeContainer)this).Descendants);
-                observer.Enter(typeof(global::Nevron.Dom.INNodeContainer), (System.Delegate)callback, filter, depth);
+                observer.Enter(typeof(global::Nevron.Dom.INNodeContainer), callback, filter, depth);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Nevron.Filters.INFilter, int, NNodeList> hook = this.DescendantsINFilterInt32;
             if (hook != null)
@@ -727,7 +727,7 @@ namespace Nevron.Dom.Fakes
             if (observer != null)
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Nevron.Filters.INFilter, int, int> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Nevron.Filters.INFilter, int, int>(((global::Nevron.Dom.INNodeContainer)this).DescendantsCount);
-                observer.Enter(typeof(global::Nevron.Dom.INNodeContainer), (System.Delegate)callback, filter, depth);
+                observer.Enter(typeof(global::Nevron.Dom.INNodeContainer), callback, filter, depth);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Nevron.Filters.INFilter, int, int> hook = this.DescendantsCountINFilterInt32;
             if (hook != null)
@@ -744,7 +744,7 @@ namespace Nevron.Dom.Fakes
             if (observer != null)
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, INNode> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, INNode>(((global::Nevron.Dom.INNodeContainer)this).GetChildAt);
-                observer.Enter(typeof(global::Nevron.Dom.INNodeContainer), (System.Delegate)callback, index);
+                observer.Enter(typeof(global::Nevron.Dom.INNodeContainer), callback, index);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, INNode> hook = this.GetChildAtInt32;
             if (hook != null)
@@ -765,7 +765,7 @@ namespace Nevron.Dom.Fakes
             if (observer != null)
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Nevron.Filters.INFilter, NNodeEnumerator> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Nevron.Filters.INFilter, NNodeEnumerator>(((global::Nevron.Dom.INNodeContainer)this).GetEnumerator);
-                observer.Enter(typeof(global::Nevron.Dom.INNodeContainer), (System.Delegate)callback, filter);
+                observer.Enter(typeof(global::Nevron.Dom.INNodeContainer), callback, filter);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Nevron.Filters.INFilter, NNodeEnumerator> hook = this.GetEnumeratorINFilter;
             if (hook != null)
@@ -786,7 +786,7 @@ namespace Nevron.Dom.Fakes
             if (observer != null)
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Collections.IEnumerator> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Collections.IEnumerator>(((global::Nevron.Dom.INNodeContainer)this).GetEnumerator);
-                observer.Enter(typeof(global::Nevron.Dom.INNodeContainer), (System.Delegate)callback);
+                observer.Enter(typeof(global::Nevron.Dom.INNodeContainer), callback);
             }
             // Inside the class, this.GetEnumerator refers to the delegate field, not to the
             // explicit interface method.
@@ -805,7 +805,7 @@ namespace Nevron.Dom.Fakes
             if (observer != null)
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<INNode, int> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<INNode, int>(((global::Nevron.Dom.INNodeContainer)this).IndexOfChild);
-                observer.Enter(typeof(global::Nevron.Dom.INNodeContainer), (System.Delegate)callback, node);
+                observer.Enter(typeof(global::Nevron.Dom.INNodeContainer), callback, node);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<INNode, int> hook = this.IndexOfChildINNode;
             if (hook != null)
@@ -822,7 +822,7 @@ namespace Nevron.Dom.Fakes
             if (observer != null)
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<INNode, bool> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<INNode, bool>(((global::Nevron.Dom.INNodeContainer)this).IsChild);
-                observer.Enter(typeof(global::Nevron.Dom.INNodeContainer), (System.Delegate)callback, node);
+                observer.Enter(typeof(global::Nevron.Dom.INNodeContainer), callback, node);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<INNode, bool> hook = this.IsChildINNode;
             if (hook != null)
@@ -839,7 +839,7 @@ namespace Nevron.Dom.Fakes
             if (observer != null)
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<INNode, int, bool> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<INNode, int, bool>(((global::Nevron.Dom.INNodeContainer)this).IsDescendant);
-                observer.Enter(typeof(global::Nevron.Dom.INNodeContainer), (System.Delegate)callback, node, depth);
+                observer.Enter(typeof(global::Nevron.Dom.INNodeContainer), callback, node, depth);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<INNode, int, bool> hook = this.IsDescendantINNodeInt32;
             if (hook != null)
@@ -860,7 +860,7 @@ namespace Nevron.Dom.Fakes
             if (observer != null)
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<INNode, int, int> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<INNode, int, int>(((global::Nevron.Dom.INNodeContainer)this).SetChildIndex);
-                observer.Enter(typeof(global::Nevron.Dom.INNodeContainer), (System.Delegate)callback, node, index);
+                observer.Enter(typeof(global::Nevron.Dom.INNodeContainer), callback, node, index);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<INNode, int, int> hook = this.SetChildIndexINNodeInt32;
             if (hook != null)
@@ -881,7 +881,7 @@ namespace Nevron.Dom.Fakes
             if (observer != null)
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Type, global::Nevron.Dom.INService> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Type, global::Nevron.Dom.INService>(((global::Nevron.Dom.INServiceProvider)this).GetServiceOfType);
-                observer.Enter(typeof(global::Nevron.Dom.INServiceProvider), (System.Delegate)callback, serviceType);
+                observer.Enter(typeof(global::Nevron.Dom.INServiceProvider), callback, serviceType);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Type, global::Nevron.Dom.INService> hook = this.GetServiceOfTypeType;
             if (hook != null)
@@ -902,7 +902,7 @@ namespace Nevron.Dom.Fakes
             if (observer != null)
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Type, object> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Type, object>(((global::Nevron.INReferenceProvider)this).ProvideReference);
-                observer.Enter(typeof(global::Nevron.INReferenceProvider), (System.Delegate)callback, referenceType);
+                observer.Enter(typeof(global::Nevron.INReferenceProvider), callback, referenceType);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Type, object> hook = this.ProvideReferenceType;
             if (hook != null)
@@ -925,7 +925,7 @@ namespace Nevron.Dom.Fakes
                 if (observer != null)
                 {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<INNode> callback = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<INNode>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<INNode>), this, typeof(global::Nevron.Dom.INNode), "ParentNode", true, typeof(INNode));
-                    observer.Enter(typeof(global::Nevron.Dom.INNode), (System.Delegate)callback);
+                    observer.Enter(typeof(global::Nevron.Dom.INNode), callback);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<INNode> hook = this.ParentNodeGet;
                 if (hook != null)
@@ -949,7 +949,7 @@ namespace Nevron.Dom.Fakes
                 if (observer != null)
                 {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<INNode> callback = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<INNode>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<INNode>), this, typeof(global::Nevron.Dom.INNode), "RootNode", true, typeof(INNode));
-                    observer.Enter(typeof(global::Nevron.Dom.INNode), (System.Delegate)callback);
+                    observer.Enter(typeof(global::Nevron.Dom.INNode), callback);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<INNode> hook = this.RootNodeGet;
                 if (hook != null)
@@ -971,7 +971,7 @@ namespace Nevron.Dom.Fakes
             if (observer != null)
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> callback = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>(((global::System.ICloneable)this).Clone);
-                observer.Enter(typeof(global::System.ICloneable), (System.Delegate)callback);
+                observer.Enter(typeof(global::System.ICloneable), callback);
             }
             // The field named Clone is a delegate, and it is distinct from this explicit
             // ICloneable.Clone implementation.
@@ -999,7 +999,7 @@ namespace Nevron.Dom.Fakes
                 if (observer != null)
                 {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> callback = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), this, typeof(global::Nevron.Dom.INElement), "Tag", true, typeof(object));
-                    observer.Enter(typeof(global::Nevron.Dom.INElement), (System.Delegate)callback);
+                    observer.Enter(typeof(global::Nevron.Dom.INElement), callback);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> hook = this.TagGet;
                 if (hook != null)
@@ -1017,7 +1017,7 @@ namespace Nevron.Dom.Fakes
                 if (observer != null)
                 {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> callback = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object>), this, typeof(global::Nevron.Dom.INElement), "Tag", false, typeof(object));
-                    observer.Enter(typeof(global::Nevron.Dom.INElement), (System.Delegate)callback, value);
+                    observer.Enter(typeof(global::Nevron.Dom.INElement), callback, value);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> hook = this.TagSetObject;
                 if (hook != null)
@@ -1045,7 +1045,7 @@ namespace Nevron.Dom.Fakes
                 if (observer != null)
                 {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Guid> callback = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Guid>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Guid>), this, typeof(global::Nevron.Dom.INUniquelyIdentifiable), "UniqueId", true, typeof(System.Guid));
-                    observer.Enter(typeof(global::Nevron.Dom.INUniquelyIdentifiable), (System.Delegate)callback);
+                    observer.Enter(typeof(global::Nevron.Dom.INUniquelyIdentifiable), callback);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Guid> hook = this.UniqueIdGet;
                 if (hook != null)
@@ -1064,7 +1064,7 @@ namespace Nevron.Dom.Fakes
                 if (observer != null)
                 {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Guid> callback = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Guid>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Guid>), this, typeof(global::Nevron.Dom.INUniquelyIdentifiable), "UniqueId", false, typeof(System.Guid));
-                    observer.Enter(typeof(global::Nevron.Dom.INUniquelyIdentifiable), (System.Delegate)callback, value);
+                    observer.Enter(typeof(global::Nevron.Dom.INUniquelyIdentifiable), callback, value);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Guid> hook = this.UniqueIdSetGuid;
                 if (hook != null)

@@ -92,7 +92,7 @@ namespace Nevron.Dom.Fakes
             // instance behavior. The observer is told first, so a call is recorded even when the
             // delegate or the fallback behavior then throws.
             var observer = ((IStubObservable)this).InstanceObserver;
-            if ((object)observer != null)
+            if (observer != null)
             {
                 // The delegate handed to the observer points back at this explicit interface
                 // member rather than at the test's delegate field, so an observer that replays or
@@ -101,7 +101,7 @@ namespace Nevron.Dom.Fakes
                 // The arguments are passed in declaration order after the delegate; an observer
                 // that matches calls by position depends on that order, so a reordered parameter
                 // list changes what it records.
-                observer.Enter(typeof(Nevron.Dom.INNodeComposite), (Delegate)exec, node);
+                observer.Enter(typeof(Nevron.Dom.INNodeComposite), exec, node);
             }
             // The field is read once into a local, so the null check and the call below use the
             // same delegate even if a test replaces or clears the field while the call is running.
@@ -134,10 +134,10 @@ namespace Nevron.Dom.Fakes
         bool Nevron.Dom.INNodeComposite.CanInsertChild(int index, Nevron.Dom.INNode node)
         {
             var observer = ((IStubObservable)this).InstanceObserver;
-            if ((object)observer != null)
+            if (observer != null)
             {
                 var exec = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, Nevron.Dom.INNode, bool>(((Nevron.Dom.INNodeComposite)this).CanInsertChild);
-                observer.Enter(typeof(Nevron.Dom.INNodeComposite), (Delegate)exec, index, node);
+                observer.Enter(typeof(Nevron.Dom.INNodeComposite), exec, index, node);
             }
             // A delegate set here decides the answer completely; the instance behavior is not
             // consulted once a delegate is assigned.
@@ -161,10 +161,10 @@ namespace Nevron.Dom.Fakes
         bool Nevron.Dom.INNodeComposite.CanRemoveChild(Nevron.Dom.INNode node)
         {
             var observer = ((IStubObservable)this).InstanceObserver;
-            if ((object)observer != null)
+            if (observer != null)
             {
                 var exec = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Nevron.Dom.INNode, bool>(((Nevron.Dom.INNodeComposite)this).CanRemoveChild);
-                observer.Enter(typeof(Nevron.Dom.INNodeComposite), (Delegate)exec, node);
+                observer.Enter(typeof(Nevron.Dom.INNodeComposite), exec, node);
             }
             var func = this.CanRemoveChildINNode;
             if ((object)func != null)
@@ -186,13 +186,13 @@ namespace Nevron.Dom.Fakes
         void Nevron.Dom.INNodeComposite.InsertChild(int index, Nevron.Dom.INNode node)
         {
             var observer = ((IStubObservable)this).InstanceObserver;
-            if ((object)observer != null)
+            if (observer != null)
             {
                 // The index and the node are both passed on to the observer without checks, so
                 // negative or out-of-range indices reach the delegate exactly as the caller gave
                 // them.
                 var exec = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, Nevron.Dom.INNode>(((Nevron.Dom.INNodeComposite)this).InsertChild);
-                observer.Enter(typeof(Nevron.Dom.INNodeComposite), (Delegate)exec, index, node);
+                observer.Enter(typeof(Nevron.Dom.INNodeComposite), exec, index, node);
             }
             var func = this.InsertChildInt32INNode;
             if ((object)func != null)
@@ -213,12 +213,12 @@ namespace Nevron.Dom.Fakes
         void Nevron.Dom.INNodeComposite.RemoveAllChildren()
         {
             var observer = ((IStubObservable)this).InstanceObserver;
-            if ((object)observer != null)
+            if (observer != null)
             {
                 // This member takes no arguments, so the observer receives only the interface type
                 // and the delegate.
                 var exec = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((Nevron.Dom.INNodeComposite)this).RemoveAllChildren);
-                observer.Enter(typeof(Nevron.Dom.INNodeComposite), (Delegate)exec);
+                observer.Enter(typeof(Nevron.Dom.INNodeComposite), exec);
             }
             // The field shares its name with the interface method. Inside this class the name
             // resolves to the delegate field, because the interface member is implemented
@@ -242,10 +242,10 @@ namespace Nevron.Dom.Fakes
         void Nevron.Dom.INNodeComposite.RemoveChild(Nevron.Dom.INNode node)
         {
             var observer = ((IStubObservable)this).InstanceObserver;
-            if ((object)observer != null)
+            if (observer != null)
             {
                 var exec = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Nevron.Dom.INNode>(((Nevron.Dom.INNodeComposite)this).RemoveChild);
-                observer.Enter(typeof(Nevron.Dom.INNodeComposite), (Delegate)exec, node);
+                observer.Enter(typeof(Nevron.Dom.INNodeComposite), exec, node);
             }
             var func = this.RemoveChildINNode;
             if ((object)func != null)
@@ -266,10 +266,10 @@ namespace Nevron.Dom.Fakes
         void Nevron.Dom.INNodeComposite.RemoveChildAt(int index)
         {
             var observer = ((IStubObservable)this).InstanceObserver;
-            if ((object)observer != null)
+            if (observer != null)
             {
                 var exec = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>(((Nevron.Dom.INNodeComposite)this).RemoveChildAt);
-                observer.Enter(typeof(Nevron.Dom.INNodeComposite), (Delegate)exec, index);
+                observer.Enter(typeof(Nevron.Dom.INNodeComposite), exec, index);
             }
             var func = this.RemoveChildAtInt32;
             if ((object)func != null)
@@ -290,12 +290,12 @@ namespace Nevron.Dom.Fakes
         void Nevron.Dom.INNodeContainer.AccumulateChildren(Nevron.Filters.INFilter filter, Nevron.Dom.NNodeList list)
         {
             var observer = ((IStubObservable)this).InstanceObserver;
-            if ((object)observer != null)
+            if (observer != null)
             {
                 var exec = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Nevron.Filters.INFilter, Nevron.Dom.NNodeList>(((Nevron.Dom.INNodeContainer)this).AccumulateChildren);
                 // The list passed in is the caller's own object. Any delegate that fills it
                 // changes the caller's list directly, since the stub neither copies nor clears it.
-                observer.Enter(typeof(Nevron.Dom.INNodeContainer), (Delegate)exec, filter, list);
+                observer.Enter(typeof(Nevron.Dom.INNodeContainer), exec, filter, list);
             }
             var func = this.AccumulateChildrenINFilterNNodeList;
             if ((object)func != null)
@@ -316,12 +316,12 @@ namespace Nevron.Dom.Fakes
         void Nevron.Dom.INNodeContainer.AccumulateDescendants(Nevron.Filters.INFilter filter, int depth, Nevron.Dom.NNodeList list)
         {
             var observer = ((IStubObservable)this).InstanceObserver;
-            if ((object)observer != null)
+            if (observer != null)
             {
                 var exec = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Nevron.Filters.INFilter, int, Nevron.Dom.NNodeList>(((Nevron.Dom.INNodeContainer)this).AccumulateDescendants);
                 // The depth is passed on unvalidated; what a zero or negative depth means is left
                 // entirely to the assigned delegate.
-                observer.Enter(typeof(Nevron.Dom.INNodeContainer), (Delegate)exec, filter, depth, list);
+                observer.Enter(typeof(Nevron.Dom.INNodeContainer), exec, filter, depth, list);
             }
             var func = this.AccumulateDescendantsINFilterInt32NNodeList;
             if ((object)func != null)
@@ -342,10 +342,10 @@ namespace Nevron.Dom.Fakes
         Nevron.Dom.NNodeList Nevron.Dom.INNodeContainer.Children(Nevron.Filters.INFilter filter)
         {
             var observer = ((IStubObservable)this).InstanceObserver;
-            if ((object)observer != null)
+            if (observer != null)
             {
                 var exec = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Nevron.Filters.INFilter, Nevron.Dom.NNodeList>(((Nevron.Dom.INNodeContainer)this).Children);
-                observer.Enter(typeof(Nevron.Dom.INNodeContainer), (Delegate)exec, filter);
+                observer.Enter(typeof(Nevron.Dom.INNodeContainer), exec, filter);
             }
             var func = this.ChildrenINFilter;
             if ((object)func != null)
@@ -367,10 +367,10 @@ namespace Nevron.Dom.Fakes
         int Nevron.Dom.INNodeContainer.ChildrenCount(Nevron.Filters.INFilter filter)
         {
             var observer = ((IStubObservable)this).InstanceObserver;
-            if ((object)observer != null)
+            if (observer != null)
             {
                 var exec = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Nevron.Filters.INFilter, int>(((Nevron.Dom.INNodeContainer)this).ChildrenCount);
-                observer.Enter(typeof(Nevron.Dom.INNodeContainer), (Delegate)exec, filter);
+                observer.Enter(typeof(Nevron.Dom.INNodeContainer), exec, filter);
             }
             var func = this.ChildrenCountINFilter;
             if ((object)func != null)
@@ -393,10 +393,10 @@ namespace Nevron.Dom.Fakes
         Nevron.Dom.NNodeList Nevron.Dom.INNodeContainer.Descendants(Nevron.Filters.INFilter filter, int depth)
         {
             var observer = ((IStubObservable)this).InstanceObserver;
-            if ((object)observer != null)
+            if (observer != null)
             {
                 var exec = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Nevron.Filters.INFilter, int, Nevron.Dom.NNodeList>(((Nevron.Dom.INNodeContainer)this).Descendants);
-                observer.Enter(typeof(Nevron.Dom.INNodeContainer), (Delegate)exec, filter, depth);
+                observer.Enter(typeof(Nevron.Dom.INNodeContainer), exec, filter, depth);
             }
             var func = this.DescendantsINFilterInt32;
             if ((object)func != null)
@@ -416,10 +416,10 @@ namespace Nevron.Dom.Fakes
         int Nevron.Dom.INNodeContainer.DescendantsCount(Nevron.Filters.INFilter filter, int depth)
         {
             var observer = ((IStubObservable)this).InstanceObserver;
-            if ((object)observer != null)
+            if (observer != null)
             {
                 var exec = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Nevron.Filters.INFilter, int, int>(((Nevron.Dom.INNodeContainer)this).DescendantsCount);
-                observer.Enter(typeof(Nevron.Dom.INNodeContainer), (Delegate)exec, filter, depth);
+                observer.Enter(typeof(Nevron.Dom.INNodeContainer), exec, filter, depth);
             }
             var func = this.DescendantsCountINFilterInt32;
             if ((object)func != null)
@@ -439,10 +439,10 @@ namespace Nevron.Dom.Fakes
         Nevron.Dom.INNode Nevron.Dom.INNodeContainer.GetChildAt(int index)
         {
             var observer = ((IStubObservable)this).InstanceObserver;
-            if ((object)observer != null)
+            if (observer != null)
             {
                 var exec = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, Nevron.Dom.INNode>(((Nevron.Dom.INNodeContainer)this).GetChildAt);
-                observer.Enter(typeof(Nevron.Dom.INNodeContainer), (Delegate)exec, index);
+                observer.Enter(typeof(Nevron.Dom.INNodeContainer), exec, index);
             }
             var func = this.GetChildAtInt32;
             if ((object)func != null)
@@ -464,13 +464,13 @@ namespace Nevron.Dom.Fakes
         Nevron.Dom.NNodeEnumerator Nevron.Dom.INNodeContainer.GetEnumerator(Nevron.Filters.INFilter filter)
         {
             var observer = ((IStubObservable)this).InstanceObserver;
-            if ((object)observer != null)
+            if (observer != null)
             {
                 // There are two GetEnumerator overloads. The cast to INNodeContainer and the Func
                 // type with one filter parameter choose this one, so the observer receives the
                 // filtered overload.
                 var exec = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Nevron.Filters.INFilter, Nevron.Dom.NNodeEnumerator>(((Nevron.Dom.INNodeContainer)this).GetEnumerator);
-                observer.Enter(typeof(Nevron.Dom.INNodeContainer), (Delegate)exec, filter);
+                observer.Enter(typeof(Nevron.Dom.INNodeContainer), exec, filter);
             }
             var func = this.GetEnumeratorINFilter;
             if ((object)func != null)
@@ -490,13 +490,13 @@ namespace Nevron.Dom.Fakes
         System.Collections.IEnumerator Nevron.Dom.INNodeContainer.GetEnumerator()
         {
             var observer = ((IStubObservable)this).InstanceObserver;
-            if ((object)observer != null)
+            if (observer != null)
             {
                 // This parameterless overload is chosen by the Func type that takes no arguments.
                 // Its delegate field is named plainly GetEnumerator, while the filtered one
                 // carries an INFilter suffix.
                 var exec = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Collections.IEnumerator>(((Nevron.Dom.INNodeContainer)this).GetEnumerator);
-                observer.Enter(typeof(Nevron.Dom.INNodeContainer), (Delegate)exec);
+                observer.Enter(typeof(Nevron.Dom.INNodeContainer), exec);
             }
             // Because this field shadows the parameterless name inside the class, calling
             // GetEnumerator() on the stub instance invokes the delegate field. It does not reach
@@ -519,10 +519,10 @@ namespace Nevron.Dom.Fakes
         int Nevron.Dom.INNodeContainer.IndexOfChild(Nevron.Dom.INNode node)
         {
             var observer = ((IStubObservable)this).InstanceObserver;
-            if ((object)observer != null)
+            if (observer != null)
             {
                 var exec = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Nevron.Dom.INNode, int>(((Nevron.Dom.INNodeContainer)this).IndexOfChild);
-                observer.Enter(typeof(Nevron.Dom.INNodeContainer), (Delegate)exec, node);
+                observer.Enter(typeof(Nevron.Dom.INNodeContainer), exec, node);
             }
             var func = this.IndexOfChildINNode;
             if ((object)func != null)
@@ -545,10 +545,10 @@ namespace Nevron.Dom.Fakes
         bool Nevron.Dom.INNodeContainer.IsChild(Nevron.Dom.INNode node)
         {
             var observer = ((IStubObservable)this).InstanceObserver;
-            if ((object)observer != null)
+            if (observer != null)
             {
                 var exec = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Nevron.Dom.INNode, bool>(((Nevron.Dom.INNodeContainer)this).IsChild);
-                observer.Enter(typeof(Nevron.Dom.INNodeContainer), (Delegate)exec, node);
+                observer.Enter(typeof(Nevron.Dom.INNodeContainer), exec, node);
             }
             var func = this.IsChildINNode;
             if ((object)func != null)
@@ -568,10 +568,10 @@ namespace Nevron.Dom.Fakes
         bool Nevron.Dom.INNodeContainer.IsDescendant(Nevron.Dom.INNode node, int depth)
         {
             var observer = ((IStubObservable)this).InstanceObserver;
-            if ((object)observer != null)
+            if (observer != null)
             {
                 var exec = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Nevron.Dom.INNode, int, bool>(((Nevron.Dom.INNodeContainer)this).IsDescendant);
-                observer.Enter(typeof(Nevron.Dom.INNodeContainer), (Delegate)exec, node, depth);
+                observer.Enter(typeof(Nevron.Dom.INNodeContainer), exec, node, depth);
             }
             var func = this.IsDescendantINNodeInt32;
             if ((object)func != null)
@@ -591,10 +591,10 @@ namespace Nevron.Dom.Fakes
         int Nevron.Dom.INNodeContainer.SetChildIndex(Nevron.Dom.INNode node, int index)
         {
             var observer = ((IStubObservable)this).InstanceObserver;
-            if ((object)observer != null)
+            if (observer != null)
             {
                 var exec = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Nevron.Dom.INNode, int, int>(((Nevron.Dom.INNodeContainer)this).SetChildIndex);
-                observer.Enter(typeof(Nevron.Dom.INNodeContainer), (Delegate)exec, node, index);
+                observer.Enter(typeof(Nevron.Dom.INNodeContainer), exec, node, index);
             }
             var func = this.SetChildIndexINNodeInt32;
             if ((object)func != null)
@@ -618,14 +618,14 @@ namespace Nevron.Dom.Fakes
             get
             {
                 var observer = ((IStubObservable)this).InstanceObserver;
-                if ((object)observer != null)
+                if (observer != null)
                 {
                     // A property getter cannot be turned into a delegate with a method-group
                     // conversion, so the delegate for the observer is bound by the runtime from
                     // the property name. The name "ParentNode" and the getter flag must match the
                     // interface property, or the binding will not point at this getter.
                     var exec = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Nevron.Dom.INNode>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Nevron.Dom.INNode>), this, typeof(Nevron.Dom.INNode), "ParentNode", true, typeof(Nevron.Dom.INNode));
-                    observer.Enter(typeof(Nevron.Dom.INNode), (Delegate)exec);
+                    observer.Enter(typeof(Nevron.Dom.INNode), exec);
                 }
                 var func = this.ParentNodeGet;
                 if ((object)func != null)
@@ -653,13 +653,13 @@ namespace Nevron.Dom.Fakes
             get
             {
                 var observer = ((IStubObservable)this).InstanceObserver;
-                if ((object)observer != null)
+                if (observer != null)
                 {
                     // This is bound from the name "RootNode" in the same way as ParentNode;
                     // renaming the property without changing this string breaks the observer's
                     // delegate.
                     var exec = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Nevron.Dom.INNode>)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Nevron.Dom.INNode>), this, typeof(Nevron.Dom.INNode), "RootNode", true, typeof(Nevron.Dom.INNode));
-                    observer.Enter(typeof(Nevron.Dom.INNode), (Delegate)exec);
+                    observer.Enter(typeof(Nevron.Dom.INNode), exec);
                 }
                 var func = this.RootNodeGet;
                 if ((object)func != null)

@@ -31,7 +31,7 @@ namespace Nevron.Dom.Fakes
             var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             // The observer is told about every call first, even when a hook or the base method
             // then handles it, so recorded calls include those the test also replaced.
-            if ((object)observer != null) {
+            if (observer != null) {
                 // The method group delegate is built only when an observer is attached, so
                 // unobserved calls allocate nothing for it.
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Nevron.Filters.INFilter, global::Nevron.Dom.NNodeList> callback = this.AccumulateChildren;
@@ -68,7 +68,7 @@ namespace Nevron.Dom.Fakes
         {
             var behavior = this.InstanceBehavior;
             var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if ((object)observer != null) {
+            if (observer != null) {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Nevron.Filters.INFilter, int, global::Nevron.Dom.NNodeList> callback = this.AccumulateDescendants;
                 observer.Enter(typeof(global::Nevron.Dom.NNodeCompositeImpl), callback, filter, depth, list);
             }
@@ -94,7 +94,7 @@ namespace Nevron.Dom.Fakes
         {
             var behavior = this.InstanceBehavior;
             var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if ((object)observer != null) {
+            if (observer != null) {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, int> callback = this.Add;
                 observer.Enter(typeof(global::System.Collections.ArrayList), callback, value);
             }
@@ -115,7 +115,7 @@ namespace Nevron.Dom.Fakes
         {
             var behavior = this.InstanceBehavior;
             var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if ((object)observer != null) {
+            if (observer != null) {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.ICollection> callback = this.AddRange;
                 observer.Enter(typeof(global::System.Collections.ArrayList), callback, c);
             }
@@ -158,7 +158,7 @@ namespace Nevron.Dom.Fakes
         {
             var behavior = this.InstanceBehavior;
             var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if ((object)observer != null) {
+            if (observer != null) {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, int> callback = this.BinarySearch;
                 observer.Enter(typeof(global::System.Collections.ArrayList), callback, value);
             }
@@ -177,7 +177,7 @@ namespace Nevron.Dom.Fakes
         {
             var behavior = this.InstanceBehavior;
             var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if ((object)observer != null) {
+            if (observer != null) {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, global::System.Collections.IComparer, int> callback = this.BinarySearch;
                 observer.Enter(typeof(global::System.Collections.ArrayList), callback, value, comparer);
             }
@@ -196,7 +196,7 @@ namespace Nevron.Dom.Fakes
         {
             var behavior = this.InstanceBehavior;
             var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if ((object)observer != null) {
+            if (observer != null) {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, object, global::System.Collections.IComparer, int> callback = this.BinarySearch;
                 // With four arguments the values are packed into one object array for the
                 // observer, in parameter order.
@@ -238,7 +238,7 @@ namespace Nevron.Dom.Fakes
         {
             var behavior = this.InstanceBehavior;
             var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if ((object)observer != null) {
+            if (observer != null) {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, global::Nevron.Dom.INNode, bool> callback = this.CanInsertChild;
                 observer.Enter(typeof(global::Nevron.Dom.NNodeCompositeImpl), callback, index, node);
             }
@@ -259,7 +259,7 @@ namespace Nevron.Dom.Fakes
         {
             var behavior = this.InstanceBehavior;
             var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if ((object)observer != null) {
+            if (observer != null) {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Nevron.Dom.INNode, bool> callback = this.CanRemoveChild;
                 observer.Enter(typeof(global::Nevron.Dom.NNodeCompositeImpl), callback, node);
             }
@@ -286,7 +286,7 @@ namespace Nevron.Dom.Fakes
                 AttachBackingFieldToCapacity();
                 var behavior = this.InstanceBehavior;
                 var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if ((object)observer != null) {
+                if (observer != null) {
                     // Properties cannot be named as a method group, so the observer gets a
                     // delegate bound to the Capacity getter through the runtime instead.
                     var callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::System.Collections.ArrayList), "Capacity", true, typeof(int));
@@ -308,7 +308,7 @@ namespace Nevron.Dom.Fakes
                 AttachBackingFieldToCapacity();
                 var behavior = this.InstanceBehavior;
                 var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if ((object)observer != null) {
+                if (observer != null) {
                     var callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int>), this, typeof(global::System.Collections.ArrayList), "Capacity", false, typeof(int));
                     observer.Enter(typeof(global::System.Collections.ArrayList), callback, value);
                 }
@@ -333,7 +333,7 @@ namespace Nevron.Dom.Fakes
         {
             var behavior = this.InstanceBehavior;
             var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if ((object)observer != null) {
+            if (observer != null) {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Nevron.Filters.INFilter, global::Nevron.Dom.NNodeList> callback = this.Children;
                 observer.Enter(typeof(global::Nevron.Dom.NNodeCompositeImpl), callback, filter);
             }
@@ -352,7 +352,7 @@ namespace Nevron.Dom.Fakes
         {
             var behavior = this.InstanceBehavior;
             var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if ((object)observer != null) {
+            if (observer != null) {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Nevron.Filters.INFilter, int> callback = this.ChildrenCount;
                 observer.Enter(typeof(global::Nevron.Dom.NNodeCompositeImpl), callback, filter);
             }
@@ -371,7 +371,7 @@ namespace Nevron.Dom.Fakes
         {
             var behavior = this.InstanceBehavior;
             var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if ((object)observer != null) {
+            if (observer != null) {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action callback = this.Clear;
                 observer.Enter(typeof(global::System.Collections.ArrayList), callback);
             }
@@ -394,7 +394,7 @@ namespace Nevron.Dom.Fakes
         {
             var behavior = this.InstanceBehavior;
             var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if ((object)observer != null) {
+            if (observer != null) {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> callback = this.Clone;
                 // The observer records Clone under NNodeCompositeImpl, unlike the other list
                 // members, which are recorded under ArrayList.
@@ -416,7 +416,7 @@ namespace Nevron.Dom.Fakes
         {
             var behavior = this.InstanceBehavior;
             var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if ((object)observer != null) {
+            if (observer != null) {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, bool> callback = this.Contains;
                 observer.Enter(typeof(global::System.Collections.ArrayList), callback, item);
             }
@@ -435,7 +435,7 @@ namespace Nevron.Dom.Fakes
         {
             var behavior = this.InstanceBehavior;
             var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if ((object)observer != null) {
+            if (observer != null) {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Array> callback = this.CopyTo;
                 observer.Enter(typeof(global::System.Collections.ArrayList), callback, array);
             }
@@ -458,7 +458,7 @@ namespace Nevron.Dom.Fakes
         {
             var behavior = this.InstanceBehavior;
             var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if ((object)observer != null) {
+            if (observer != null) {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Array, int> callback = this.CopyTo;
                 observer.Enter(typeof(global::System.Collections.ArrayList), callback, array, arrayIndex);
             }
@@ -481,7 +481,7 @@ namespace Nevron.Dom.Fakes
         {
             var behavior = this.InstanceBehavior;
             var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if ((object)observer != null) {
+            if (observer != null) {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, global::System.Array, int, int> callback = this.CopyTo;
                 // The four CopyTo arguments reach the observer as one array in parameter order.
                 observer.Enter(typeof(global::System.Collections.ArrayList), callback, new object[] { index, array, arrayIndex, count });
@@ -508,7 +508,7 @@ namespace Nevron.Dom.Fakes
             {
                 var behavior = this.InstanceBehavior;
                 var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if ((object)observer != null) {
+                if (observer != null) {
                     var callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::System.Collections.ArrayList), "Count", true, typeof(int));
                     observer.Enter(typeof(global::System.Collections.ArrayList), callback);
                 }
@@ -530,7 +530,7 @@ namespace Nevron.Dom.Fakes
         {
             var behavior = this.InstanceBehavior;
             var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if ((object)observer != null) {
+            if (observer != null) {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action callback = this.CreateFieldNonSerializedObjects;
                 observer.Enter(typeof(global::Nevron.Dom.NNodeCompositeImpl), callback);
             }
@@ -553,7 +553,7 @@ namespace Nevron.Dom.Fakes
         {
             var behavior = this.InstanceBehavior;
             var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if ((object)observer != null) {
+            if (observer != null) {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action callback = this.CreateNonSerializedObjects;
                 observer.Enter(typeof(global::Nevron.Dom.NNodeCompositeImpl), callback);
             }
@@ -579,7 +579,7 @@ namespace Nevron.Dom.Fakes
         {
             var behavior = this.InstanceBehavior;
             var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if ((object)observer != null) {
+            if (observer != null) {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.IEnumerator> callback = this.GetEnumerator;
                 observer.Enter(typeof(global::System.Collections.ArrayList), callback);
             }
@@ -598,7 +598,7 @@ namespace Nevron.Dom.Fakes
         {
             var behavior = this.InstanceBehavior;
             var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if ((object)observer != null) {
+            if (observer != null) {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, global::System.Collections.IEnumerator> callback = this.GetEnumerator;
                 observer.Enter(typeof(global::System.Collections.ArrayList), callback, index, count);
             }
@@ -617,7 +617,7 @@ namespace Nevron.Dom.Fakes
         {
             var behavior = this.InstanceBehavior;
             var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if ((object)observer != null) {
+            if (observer != null) {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Nevron.Filters.INFilter, global::Nevron.Dom.INNode> callback = this.GetLast;
                 observer.Enter(typeof(global::Nevron.Dom.NNodeCompositeImpl), callback, filter);
             }
@@ -636,7 +636,7 @@ namespace Nevron.Dom.Fakes
         {
             var behavior = this.InstanceBehavior;
             var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if ((object)observer != null) {
+            if (observer != null) {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, global::System.Collections.ArrayList> callback = this.GetRange;
                 observer.Enter(typeof(global::System.Collections.ArrayList), callback, index, count);
             }
@@ -655,7 +655,7 @@ namespace Nevron.Dom.Fakes
         {
             var behavior = this.InstanceBehavior;
             var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if ((object)observer != null) {
+            if (observer != null) {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Nevron.INReferenceProvider> callback = this.GetReferenceProvider;
                 observer.Enter(typeof(global::Nevron.Dom.NNodeCompositeImpl), callback);
             }
@@ -674,7 +674,7 @@ namespace Nevron.Dom.Fakes
         {
             var behavior = this.InstanceBehavior;
             var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if ((object)observer != null) {
+            if (observer != null) {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, int> callback = this.IndexOf;
                 observer.Enter(typeof(global::System.Collections.ArrayList), callback, value);
             }
@@ -693,7 +693,7 @@ namespace Nevron.Dom.Fakes
         {
             var behavior = this.InstanceBehavior;
             var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if ((object)observer != null) {
+            if (observer != null) {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, int, int> callback = this.IndexOf;
                 observer.Enter(typeof(global::System.Collections.ArrayList), callback, value, startIndex);
             }
@@ -712,7 +712,7 @@ namespace Nevron.Dom.Fakes
         {
             var behavior = this.InstanceBehavior;
             var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if ((object)observer != null) {
+            if (observer != null) {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, int, int, int> callback = this.IndexOf;
                 observer.Enter(typeof(global::System.Collections.ArrayList), callback, value, startIndex, count);
             }
@@ -739,7 +739,7 @@ namespace Nevron.Dom.Fakes
         {
             var behavior = this.InstanceBehavior;
             var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if ((object)observer != null) {
+            if (observer != null) {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, object> callback = this.Insert;
                 observer.Enter(typeof(global::System.Collections.ArrayList), callback, index, value);
             }
@@ -762,7 +762,7 @@ namespace Nevron.Dom.Fakes
         {
             var behavior = this.InstanceBehavior;
             var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if ((object)observer != null) {
+            if (observer != null) {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, global::System.Collections.ICollection> callback = this.InsertRange;
                 observer.Enter(typeof(global::System.Collections.ArrayList), callback, index, c);
             }
@@ -825,7 +825,7 @@ namespace Nevron.Dom.Fakes
         {
             var behavior = this.InstanceBehavior;
             var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if ((object)observer != null) {
+            if (observer != null) {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Nevron.Dom.INNode, int, bool> callback = this.IsDescendant;
                 observer.Enter(typeof(global::Nevron.Dom.NNodeCompositeImpl), callback, node, depth);
             }
@@ -847,7 +847,7 @@ namespace Nevron.Dom.Fakes
             {
                 var behavior = this.InstanceBehavior;
                 var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if ((object)observer != null) {
+                if (observer != null) {
                     var callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::System.Collections.ArrayList), "IsFixedSize", true, typeof(bool));
                     observer.Enter(typeof(global::System.Collections.ArrayList), callback);
                 }
@@ -869,7 +869,7 @@ namespace Nevron.Dom.Fakes
             {
                 var behavior = this.InstanceBehavior;
                 var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if ((object)observer != null) {
+                if (observer != null) {
                     var callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::System.Collections.ArrayList), "IsReadOnly", true, typeof(bool));
                     observer.Enter(typeof(global::System.Collections.ArrayList), callback);
                 }
@@ -891,7 +891,7 @@ namespace Nevron.Dom.Fakes
             {
                 var behavior = this.InstanceBehavior;
                 var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if ((object)observer != null) {
+                if (observer != null) {
                     var callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::System.Collections.ArrayList), "IsSynchronized", true, typeof(bool));
                     observer.Enter(typeof(global::System.Collections.ArrayList), callback);
                 }
@@ -919,7 +919,7 @@ namespace Nevron.Dom.Fakes
             {
                 var behavior = this.InstanceBehavior;
                 var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if ((object)observer != null) {
+                if (observer != null) {
                     // The indexer is bound by name "Item" with an int index type, as indexers have
                     // no method group to pass.
                     var callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, object>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindIndexer(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, object>), this, typeof(global::System.Collections.ArrayList), "Item", true, typeof(object), typeof(int));
@@ -937,7 +937,7 @@ namespace Nevron.Dom.Fakes
             {
                 var behavior = this.InstanceBehavior;
                 var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if ((object)observer != null) {
+                if (observer != null) {
                     var callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, object>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindIndexer(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, object>), this, typeof(global::System.Collections.ArrayList), "Item", false, typeof(object), typeof(int));
                     observer.Enter(typeof(global::System.Collections.ArrayList), callback, index, value);
                 }
@@ -962,7 +962,7 @@ namespace Nevron.Dom.Fakes
         {
             var behavior = this.InstanceBehavior;
             var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if ((object)observer != null) {
+            if (observer != null) {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, int> callback = this.LastIndexOf;
                 observer.Enter(typeof(global::System.Collections.ArrayList), callback, value);
             }
@@ -981,7 +981,7 @@ namespace Nevron.Dom.Fakes
         {
             var behavior = this.InstanceBehavior;
             var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if ((object)observer != null) {
+            if (observer != null) {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, int, int> callback = this.LastIndexOf;
                 observer.Enter(typeof(global::System.Collections.ArrayList), callback, value, startIndex);
             }
@@ -1000,7 +1000,7 @@ namespace Nevron.Dom.Fakes
         {
             var behavior = this.InstanceBehavior;
             var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if ((object)observer != null) {
+            if (observer != null) {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, int, int, int> callback = this.LastIndexOf;
                 observer.Enter(typeof(global::System.Collections.ArrayList), callback, value, startIndex, count);
             }
@@ -1025,7 +1025,7 @@ namespace Nevron.Dom.Fakes
             // does not run.
             var behavior = this.InstanceBehavior;
             var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if ((object)observer != null) {
+            if (observer != null) {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action callback = this.OnAbortRemoveAll;
                 observer.Enter(typeof(global::Nevron.Dom.NNodeCompositeImpl), callback);
             }
@@ -1048,7 +1048,7 @@ namespace Nevron.Dom.Fakes
         {
             var behavior = this.InstanceBehavior;
             var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if ((object)observer != null) {
+            if (observer != null) {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action callback = this.OnEndRemoveAll;
                 observer.Enter(typeof(global::Nevron.Dom.NNodeCompositeImpl), callback);
             }
@@ -1075,7 +1075,7 @@ namespace Nevron.Dom.Fakes
         {
             var behavior = this.InstanceBehavior;
             var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if ((object)observer != null) {
+            if (observer != null) {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Nevron.Dom.INNode, int, int> callback = this.OnIndexChanged;
                 observer.Enter(typeof(global::Nevron.Dom.NNodeCompositeImpl), callback, node, curIndex, oldIndex);
             }
@@ -1098,7 +1098,7 @@ namespace Nevron.Dom.Fakes
         {
             var behavior = this.InstanceBehavior;
             var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if ((object)observer != null) {
+            if (observer != null) {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Nevron.Dom.INNode, int, int> callback = this.OnIndexChanging;
                 observer.Enter(typeof(global::Nevron.Dom.NNodeCompositeImpl), callback, node, curIndex, newIndex);
             }
@@ -1125,7 +1125,7 @@ namespace Nevron.Dom.Fakes
         {
             var behavior = this.InstanceBehavior;
             var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if ((object)observer != null) {
+            if (observer != null) {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, global::Nevron.Dom.INNode> callback = this.OnInserted;
                 observer.Enter(typeof(global::Nevron.Dom.NNodeCompositeImpl), callback, index, node);
             }
@@ -1148,7 +1148,7 @@ namespace Nevron.Dom.Fakes
         {
             var behavior = this.InstanceBehavior;
             var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if ((object)observer != null) {
+            if (observer != null) {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, global::Nevron.Dom.INNode> callback = this.OnInserting;
                 observer.Enter(typeof(global::Nevron.Dom.NNodeCompositeImpl), callback, index, node);
             }
@@ -1171,7 +1171,7 @@ namespace Nevron.Dom.Fakes
         {
             var behavior = this.InstanceBehavior;
             var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if ((object)observer != null) {
+            if (observer != null) {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, global::Nevron.Dom.INNode> callback = this.OnRemoved;
                 observer.Enter(typeof(global::Nevron.Dom.NNodeCompositeImpl), callback, index, node);
             }
@@ -1198,7 +1198,7 @@ namespace Nevron.Dom.Fakes
         {
             var behavior = this.InstanceBehavior;
             var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if ((object)observer != null) {
+            if (observer != null) {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, global::Nevron.Dom.INNode, bool> callback = this.OnRemoving;
                 observer.Enter(typeof(global::Nevron.Dom.NNodeCompositeImpl), callback, index, node);
             }
@@ -1218,7 +1218,7 @@ namespace Nevron.Dom.Fakes
         {
             var behavior = this.InstanceBehavior;
             var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if ((object)observer != null) {
+            if (observer != null) {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action callback = this.OnStartRemoveAll;
                 observer.Enter(typeof(global::Nevron.Dom.NNodeCompositeImpl), callback);
             }
@@ -1245,7 +1245,7 @@ namespace Nevron.Dom.Fakes
         {
             var behavior = this.InstanceBehavior;
             var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if ((object)observer != null) {
+            if (observer != null) {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Type, object> callback = this.ProvideReference;
                 observer.Enter(typeof(global::Nevron.Dom.NNodeCompositeImpl), callback, referenceType);
             }
@@ -1267,7 +1267,7 @@ namespace Nevron.Dom.Fakes
         {
             var behavior = this.InstanceBehavior;
             var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if ((object)observer != null) {
+            if (observer != null) {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> callback = this.Remove;
                 observer.Enter(typeof(global::System.Collections.ArrayList), callback, obj);
             }
@@ -1290,7 +1290,7 @@ namespace Nevron.Dom.Fakes
         {
             var behavior = this.InstanceBehavior;
             var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if ((object)observer != null) {
+            if (observer != null) {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> callback = this.RemoveAt;
                 observer.Enter(typeof(global::System.Collections.ArrayList), callback, index);
             }
@@ -1313,7 +1313,7 @@ namespace Nevron.Dom.Fakes
         {
             var behavior = this.InstanceBehavior;
             var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if ((object)observer != null) {
+            if (observer != null) {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, int> callback = this.RemoveRange;
                 observer.Enter(typeof(global::System.Collections.ArrayList), callback, index, count);
             }
@@ -1338,7 +1338,7 @@ namespace Nevron.Dom.Fakes
         {
             var behavior = this.InstanceBehavior;
             var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if ((object)observer != null) {
+            if (observer != null) {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action callback = this.Reverse;
                 observer.Enter(typeof(global::System.Collections.ArrayList), callback);
             }
@@ -1361,7 +1361,7 @@ namespace Nevron.Dom.Fakes
         {
             var behavior = this.InstanceBehavior;
             var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if ((object)observer != null) {
+            if (observer != null) {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, int> callback = this.Reverse;
                 observer.Enter(typeof(global::System.Collections.ArrayList), callback, index, count);
             }
@@ -1385,7 +1385,7 @@ namespace Nevron.Dom.Fakes
         {
             var behavior = this.InstanceBehavior;
             var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if ((object)observer != null) {
+            if (observer != null) {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, global::System.Collections.ICollection> callback = this.SetRange;
                 observer.Enter(typeof(global::System.Collections.ArrayList), callback, index, c);
             }
@@ -1408,7 +1408,7 @@ namespace Nevron.Dom.Fakes
         {
             var behavior = this.InstanceBehavior;
             var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if ((object)observer != null) {
+            if (observer != null) {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action callback = this.Sort;
                 observer.Enter(typeof(global::System.Collections.ArrayList), callback);
             }
@@ -1431,7 +1431,7 @@ namespace Nevron.Dom.Fakes
         {
             var behavior = this.InstanceBehavior;
             var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if ((object)observer != null) {
+            if (observer != null) {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.IComparer> callback = this.Sort;
                 observer.Enter(typeof(global::System.Collections.ArrayList), callback, comparer);
             }
@@ -1454,7 +1454,7 @@ namespace Nevron.Dom.Fakes
         {
             var behavior = this.InstanceBehavior;
             var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if ((object)observer != null) {
+            if (observer != null) {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, int, global::System.Collections.IComparer> callback = this.Sort;
                 observer.Enter(typeof(global::System.Collections.ArrayList), callback, index, count, comparer);
             }
@@ -1480,7 +1480,7 @@ namespace Nevron.Dom.Fakes
             {
                 var behavior = this.InstanceBehavior;
                 var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-                if ((object)observer != null) {
+                if (observer != null) {
                     var callback = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), this, typeof(global::System.Collections.ArrayList), "SyncRoot", true, typeof(object));
                     observer.Enter(typeof(global::System.Collections.ArrayList), callback);
                 }
@@ -1502,7 +1502,7 @@ namespace Nevron.Dom.Fakes
         {
             var behavior = this.InstanceBehavior;
             var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if ((object)observer != null) {
+            if (observer != null) {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object[]> callback = this.ToArray;
                 observer.Enter(typeof(global::System.Collections.ArrayList), callback);
             }
@@ -1523,7 +1523,7 @@ namespace Nevron.Dom.Fakes
         {
             var behavior = this.InstanceBehavior;
             var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if ((object)observer != null) {
+            if (observer != null) {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Type, global::System.Array> callback = this.ToArray;
                 observer.Enter(typeof(global::System.Collections.ArrayList), callback, type);
             }
@@ -1542,7 +1542,7 @@ namespace Nevron.Dom.Fakes
         {
             var behavior = this.InstanceBehavior;
             var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if ((object)observer != null) {
+            if (observer != null) {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action callback = this.TrimToSize;
                 observer.Enter(typeof(global::System.Collections.ArrayList), callback);
             }
@@ -1569,7 +1569,7 @@ namespace Nevron.Dom.Fakes
         {
             var behavior = this.InstanceBehavior;
             var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if ((object)observer != null) {
+            if (observer != null) {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Nevron.INReferenceProvider> callback = this.UpdateFieldReferences;
                 observer.Enter(typeof(global::Nevron.Dom.NNodeCompositeImpl), callback, provider);
             }
@@ -1593,7 +1593,7 @@ namespace Nevron.Dom.Fakes
             // As elsewhere, the observer sees the provider before the hook or base call runs.
             var behavior = this.InstanceBehavior;
             var observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if ((object)observer != null) {
+            if (observer != null) {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Nevron.INReferenceProvider> callback = this.UpdateReferences;
                 observer.Enter(typeof(global::Nevron.Dom.NNodeCompositeImpl), callback, provider);
             }

@@ -29,7 +29,7 @@ namespace Nevron.Globalization.Fakes
                 // behavior throws.
                 var observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
-                    observer.Enter((Type)typeof(INLocalizable), (Delegate)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(INLocalizable), "LocalizationContextName", true, typeof(string)));
+                    observer.Enter(typeof(INLocalizable), Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(INLocalizable), "LocalizationContextName", true, typeof(string)));
                 // The delegate is read into a local once, so the null check and the call see the
                 // same delegate even if the field is reassigned in between.
                 var callDelegate = this.LocalizationContextNameGet;

@@ -40,8 +40,8 @@ namespace Nevron.Serialization.Fakes
                 {
                     // A property has no method group to wrap, so the getter is bound by name at
                     // run time for the observer; true selects the getter.
-                    callback = (FakesDelegates.Func<NControlSerializer>)(object)StubRuntime.BindProperty(typeof(FakesDelegates.Func<NControlSerializer>), (object)this, typeof(INControl), "Serializer", true, typeof(NControlSerializer));
-                    observer.Enter(typeof(INControl), (Delegate)callback);
+                    callback = (FakesDelegates.Func<NControlSerializer>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<NControlSerializer>), this, typeof(INControl), "Serializer", true, typeof(NControlSerializer));
+                    observer.Enter(typeof(INControl), callback);
                 }
                 // The field is read once into a local so the null check and the call use the same
                 // delegate even if the field is changed meanwhile.
@@ -97,7 +97,7 @@ namespace Nevron.Serialization.Fakes
                 // The observer is given the interface method itself, not the test's delegate, so
                 // recorded calls name the member of INCustomDeserializationCallback.
                 callback = new FakesDelegates.Action(((INCustomDeserializationCallback)this).OnCustomDeserialized);
-                observer.Enter(typeof(INCustomDeserializationCallback), (Delegate)callback);
+                observer.Enter(typeof(INCustomDeserializationCallback), callback);
             }
             FakesDelegates.Action action = this.OnCustomDeserialized;
             if ((object)action != null)
@@ -165,7 +165,7 @@ namespace Nevron.Serialization.Fakes
                 // The ref value is boxed here as it stood on entry; a later change by the delegate
                 // is not seen in this recorded array.
                 values[3] = (object)stateMemberInfo;
-                observer.Enter(typeof(INDeserializationConflictResolver), (Delegate)callback, values);
+                observer.Enter(typeof(INDeserializationConflictResolver), callback, values);
             }
             // A set delegate takes full charge, including what is written back through
             // stateMemberInfo.
@@ -189,7 +189,7 @@ namespace Nevron.Serialization.Fakes
                 callback = new FakesDelegates.RefFunc<NTypeInfo, object, bool>(((INDeserializationConflictResolver)this).ResolveTypeActivate);
                 // The observer gets newObject as it was on entry, before the delegate or behaviour
                 // may overwrite it.
-                observer.Enter(typeof(INDeserializationConflictResolver), (Delegate)callback, (object)typeInfo, newObject);
+                observer.Enter(typeof(INDeserializationConflictResolver), callback, (object)typeInfo, newObject);
             }
             FakesDelegates.RefFunc<NTypeInfo, object, bool> refFunc = this.ResolveTypeActivateNTypeInfoObjectRef;
             if ((object)refFunc != null)
@@ -209,7 +209,7 @@ namespace Nevron.Serialization.Fakes
             if (observer != null)
             {
                 callback = new FakesDelegates.Func<string, string>(((INDeserializationConflictResolver)this).ResolveTypeName);
-                observer.Enter(typeof(INDeserializationConflictResolver), (Delegate)callback, (object)typeName);
+                observer.Enter(typeof(INDeserializationConflictResolver), callback, (object)typeName);
             }
             FakesDelegates.Func<string, string> func = this.ResolveTypeNameString;
             if ((object)func != null)
@@ -260,7 +260,7 @@ namespace Nevron.Serialization.Fakes
             if (observer != null)
             {
                 callback = new FakesDelegates.Func<MemberInfo, bool>(((INMetaDataFilter)this).FilterMemberInfo);
-                observer.Enter(typeof(INMetaDataFilter), (Delegate)callback, (object)memberInfo);
+                observer.Enter(typeof(INMetaDataFilter), callback, (object)memberInfo);
             }
             FakesDelegates.Func<MemberInfo, bool> func = this.FilterMemberInfoMemberInfo;
             if ((object)func != null)
@@ -278,7 +278,7 @@ namespace Nevron.Serialization.Fakes
             if (observer != null)
             {
                 callback = new FakesDelegates.Func<Type, bool>(((INMetaDataFilter)this).FilterType);
-                observer.Enter(typeof(INMetaDataFilter), (Delegate)callback, (object)type);
+                observer.Enter(typeof(INMetaDataFilter), callback, (object)type);
             }
             FakesDelegates.Func<Type, bool> func = this.FilterTypeType;
             if ((object)func != null)
@@ -329,7 +329,7 @@ namespace Nevron.Serialization.Fakes
             {
                 // The recorded key is passed through as given, without copying.
                 callback = new FakesDelegates.Action<object>(((INRepository)this).Load);
-                observer.Enter(typeof(INRepository), (Delegate)callback, key);
+                observer.Enter(typeof(INRepository), callback, key);
             }
             FakesDelegates.Action<object> action = this.LoadObject;
             if ((object)action != null)
@@ -350,7 +350,7 @@ namespace Nevron.Serialization.Fakes
             if (observer != null)
             {
                 callback = new FakesDelegates.Func<object>(((INRepository)this).Save);
-                observer.Enter(typeof(INRepository), (Delegate)callback);
+                observer.Enter(typeof(INRepository), callback);
             }
             // The delegate field shares the member's name, Save; the explicit interface member
             // keeps the two apart.
@@ -411,7 +411,7 @@ namespace Nevron.Serialization.Fakes
                 callback = new FakesDelegates.Func<object, bool>(((INFilter)this).Filter);
                 // The call is recorded under INFilter, the interface that declares Filter, not
                 // INSerializationFilter.
-                observer.Enter(typeof(INFilter), (Delegate)callback, obj);
+                observer.Enter(typeof(INFilter), callback, obj);
             }
             FakesDelegates.Func<object, bool> func = this.FilterObject;
             if ((object)func != null)
@@ -432,7 +432,7 @@ namespace Nevron.Serialization.Fakes
                 callback = new FakesDelegates.Func<MemberInfo, bool>(((INMetaDataFilter)this).FilterMemberInfo);
                 // Recorded under INMetaDataFilter, the declaring interface, matching
                 // StubINMetaDataFilter.
-                observer.Enter(typeof(INMetaDataFilter), (Delegate)callback, (object)memberInfo);
+                observer.Enter(typeof(INMetaDataFilter), callback, (object)memberInfo);
             }
             FakesDelegates.Func<MemberInfo, bool> func = this.FilterMemberInfoMemberInfo;
             if ((object)func != null)
@@ -451,7 +451,7 @@ namespace Nevron.Serialization.Fakes
             if (observer != null)
             {
                 callback = new FakesDelegates.Func<Type, bool>(((INMetaDataFilter)this).FilterType);
-                observer.Enter(typeof(INMetaDataFilter), (Delegate)callback, (object)type);
+                observer.Enter(typeof(INMetaDataFilter), callback, (object)type);
             }
             FakesDelegates.Func<Type, bool> func = this.FilterTypeType;
             if ((object)func != null)
@@ -525,7 +525,7 @@ namespace Nevron.Serialization.Fakes
             {
                 // The observer gets the raw type string, null included, before any resolution.
                 callback = new FakesDelegates.Func<string, Type>(((INStringToTypeResolver)this).Resolve);
-                observer.Enter(typeof(INStringToTypeResolver), (Delegate)callback, (object)type);
+                observer.Enter(typeof(INStringToTypeResolver), callback, (object)type);
             }
             FakesDelegates.Func<string, Type> func = this.ResolveString;
             if ((object)func != null)
@@ -577,8 +577,8 @@ namespace Nevron.Serialization.Fakes
                 {
                     // The getter is bound by name at run time, as a property cannot be passed as a
                     // method group; true selects the getter.
-                    callback = (FakesDelegates.Func<INSurrogateSerializer>)(object)StubRuntime.BindProperty(typeof(FakesDelegates.Func<INSurrogateSerializer>), (object)this, typeof(INSurrogateSerializable), "SurrogateSerializer", true, typeof(INSurrogateSerializer));
-                    observer.Enter(typeof(INSurrogateSerializable), (Delegate)callback);
+                    callback = (FakesDelegates.Func<INSurrogateSerializer>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<INSurrogateSerializer>), this, typeof(INSurrogateSerializable), "SurrogateSerializer", true, typeof(INSurrogateSerializer));
+                    observer.Enter(typeof(INSurrogateSerializable), callback);
                 }
                 FakesDelegates.Func<INSurrogateSerializer> getter = this.SurrogateSerializerGet;
                 if ((object)getter != null)
@@ -656,8 +656,8 @@ namespace Nevron.Serialization.Fakes
                 {
                     // The getter is bound by name; true selects the getter, against false in the
                     // setter below.
-                    callback = (FakesDelegates.Func<object>)(object)StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), (object)this, typeof(INSurrogateSerializer), "Object", true, typeof(object));
-                    observer.Enter(typeof(INSurrogateSerializer), (Delegate)callback);
+                    callback = (FakesDelegates.Func<object>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), this, typeof(INSurrogateSerializer), "Object", true, typeof(object));
+                    observer.Enter(typeof(INSurrogateSerializer), callback);
                 }
                 FakesDelegates.Func<object> getter = this.ObjectGet;
                 if ((object)getter != null)
@@ -678,8 +678,8 @@ namespace Nevron.Serialization.Fakes
                 {
                     // false selects the setter, so the observer records the set call along with
                     // the value passed.
-                    callback = (FakesDelegates.Action<object>)(object)StubRuntime.BindProperty(typeof(FakesDelegates.Action<object>), (object)this, typeof(INSurrogateSerializer), "Object", false, typeof(object));
-                    observer.Enter(typeof(INSurrogateSerializer), (Delegate)callback, value);
+                    callback = (FakesDelegates.Action<object>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<object>), this, typeof(INSurrogateSerializer), "Object", false, typeof(object));
+                    observer.Enter(typeof(INSurrogateSerializer), callback, value);
                 }
                 // After a successful attach this setter writes to the shared holder instead of
                 // reaching the behaviour.

@@ -97,7 +97,7 @@ namespace Nevron.Serialization.Fakes
                 {
                     // A property getter has no method group to wrap, so the callback is bound by
                     // name through the stub runtime to record the call for the observer.
-                    callback = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Nevron.Serialization.INStringToTypeResolver>)(global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Nevron.Serialization.INStringToTypeResolver>), this, typeof(global::Nevron.Serialization.INTypeInfoCache), "StringToTypeResolver", true, typeof(global::Nevron.Serialization.INStringToTypeResolver));
+                    callback = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Nevron.Serialization.INStringToTypeResolver>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Nevron.Serialization.INStringToTypeResolver>), this, typeof(global::Nevron.Serialization.INTypeInfoCache), "StringToTypeResolver", true, typeof(global::Nevron.Serialization.INStringToTypeResolver));
                     observer.Enter(typeof(global::Nevron.Serialization.INTypeInfoCache), callback);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Nevron.Serialization.INStringToTypeResolver> func = this.StringToTypeResolverGet;

@@ -213,7 +213,7 @@ namespace Nevron.Serialization.Fakes
                     // The observer is entered under System.Attribute, the type that declares
                     // TypeId, and the callback is bound by property name because a getter has no
                     // method group.
-                    callback = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>)(global::System.Delegate)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), this, typeof(global::System.Attribute), "TypeId", true, typeof(object));
+                    callback = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object>), this, typeof(global::System.Attribute), "TypeId", true, typeof(object));
                     observer.Enter(typeof(global::System.Attribute), callback);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> func = this.TypeIdGet;

@@ -46,7 +46,7 @@ namespace Nevron.Serialization.Fakes
 				// The bound delegate points back at this override, which lets the observer
 				// identify which member was entered.
 				FakesDelegates.Func<object, bool> action = this.Equals;
-				observer.Enter((global::System.Type)typeof(global::System.Attribute), (Delegate)action, obj);
+				observer.Enter(typeof(global::System.Attribute), action, obj);
 			}
 			// A test-supplied delegate wins over both CallBase and the behavior; setting it to
 			// null restores the fallback.
@@ -75,7 +75,7 @@ namespace Nevron.Serialization.Fakes
 			if (observer != null)
 			{
 				FakesDelegates.Func<int> action = this.GetHashCode;
-				observer.Enter((global::System.Type)typeof(global::System.Attribute), (Delegate)action);
+				observer.Enter(typeof(global::System.Attribute), action);
 			}
 			// GetHashCode follows the same order as Equals: observer, delegate, base, behavior. A
 			// delegate set here need not agree with EqualsObject.
@@ -142,7 +142,7 @@ namespace Nevron.Serialization.Fakes
 			if (observer != null)
 			{
 				FakesDelegates.Func<bool> action = this.IsDefaultAttribute;
-				observer.Enter((global::System.Type)typeof(global::System.Attribute), (Delegate)action);
+				observer.Enter(typeof(global::System.Attribute), action);
 			}
 			FakesDelegates.Func<bool> hook = this.IsDefaultAttribute01;
 			if (hook != null)
@@ -165,7 +165,7 @@ namespace Nevron.Serialization.Fakes
 			if (observer != null)
 			{
 				FakesDelegates.Func<object, bool> action = this.Match;
-				observer.Enter((global::System.Type)typeof(global::System.Attribute), (Delegate)action, obj);
+				observer.Enter(typeof(global::System.Attribute), action, obj);
 			}
 			FakesDelegates.Func<object, bool> hook = this.MatchObject;
 			if (hook != null)
@@ -192,7 +192,7 @@ namespace Nevron.Serialization.Fakes
 					// A property getter cannot be turned into a method group, so the getter is
 					// bound through reflection to give the observer a delegate.
 					FakesDelegates.Func<object> action = (FakesDelegates.Func<object>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), this, typeof(global::System.Attribute), "TypeId", true, typeof(object));
-					observer.Enter((global::System.Type)typeof(global::System.Attribute), (Delegate)action);
+					observer.Enter(typeof(global::System.Attribute), action);
 				}
 				FakesDelegates.Func<object> hook = this.TypeIdGet;
 				if (hook != null)

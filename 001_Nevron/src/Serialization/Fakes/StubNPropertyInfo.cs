@@ -84,7 +84,7 @@ namespace Nevron.Serialization.Fakes
 					// The getter is bound against NPropertyInfo, so the observer records the
 					// member under that declaring type.
 					FakesDelegates.Func<global::System.Reflection.MemberInfo> action = (FakesDelegates.Func<global::System.Reflection.MemberInfo>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::System.Reflection.MemberInfo>), this, typeof(global::Nevron.Serialization.NPropertyInfo), "MemberInfo", true, typeof(global::System.Reflection.MemberInfo));
-					observer.Enter((global::System.Type)typeof(global::Nevron.Serialization.NPropertyInfo), (Delegate)action);
+					observer.Enter(typeof(global::Nevron.Serialization.NPropertyInfo), action);
 				}
 				FakesDelegates.Func<global::System.Reflection.MemberInfo> hook = this.MemberInfoGet;
 				if (hook != null)
@@ -116,7 +116,7 @@ namespace Nevron.Serialization.Fakes
 				if (observer != null)
 				{
 					FakesDelegates.Func<global::System.Type> action = (FakesDelegates.Func<global::System.Type>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::System.Type>), this, typeof(global::Nevron.Serialization.NPropertyInfo), "StateMemberType", true, typeof(global::System.Type));
-					observer.Enter((global::System.Type)typeof(global::Nevron.Serialization.NPropertyInfo), (Delegate)action);
+					observer.Enter(typeof(global::Nevron.Serialization.NPropertyInfo), action);
 				}
 				FakesDelegates.Func<global::System.Type> hook = this.StateMemberTypeGet;
 				if (hook != null)

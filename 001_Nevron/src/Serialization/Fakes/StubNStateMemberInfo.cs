@@ -87,7 +87,7 @@ namespace Nevron.Serialization.Fakes
 			if (observer != null)
 			{
 				FakesDelegates.Func<global::Nevron.Serialization.MemberType> action = this.GetMemberType;
-				observer.Enter((global::System.Type)typeof(global::Nevron.Serialization.NStateMemberInfo), (Delegate)action);
+				observer.Enter(typeof(global::Nevron.Serialization.NStateMemberInfo), action);
 			}
 			FakesDelegates.Func<global::Nevron.Serialization.MemberType> hook = this.GetMemberType01;
 			if (hook != null)
@@ -108,7 +108,7 @@ namespace Nevron.Serialization.Fakes
 				// The observer gets the argument as well as the delegate, so tests can check which
 				// object was read.
 				FakesDelegates.Func<object, object> action = this.GetValue;
-				observer.Enter((global::System.Type)typeof(global::Nevron.Serialization.NStateMemberInfo), (Delegate)action, obj);
+				observer.Enter(typeof(global::Nevron.Serialization.NStateMemberInfo), action, obj);
 			}
 			FakesDelegates.Func<object, object> hook = this.GetValueObject;
 			if (hook != null)
@@ -129,7 +129,7 @@ namespace Nevron.Serialization.Fakes
 				if (observer != null)
 				{
 					FakesDelegates.Func<global::System.Reflection.MemberInfo> action = (FakesDelegates.Func<global::System.Reflection.MemberInfo>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::System.Reflection.MemberInfo>), this, typeof(global::Nevron.Serialization.NStateMemberInfo), "MemberInfo", true, typeof(global::System.Reflection.MemberInfo));
-					observer.Enter((global::System.Type)typeof(global::Nevron.Serialization.NStateMemberInfo), (Delegate)action);
+					observer.Enter(typeof(global::Nevron.Serialization.NStateMemberInfo), action);
 				}
 				FakesDelegates.Func<global::System.Reflection.MemberInfo> hook = this.MemberInfoGet;
 				if (hook != null)
@@ -149,7 +149,7 @@ namespace Nevron.Serialization.Fakes
 				FakesDelegates.Action<object, object> action = this.SetValue;
 				// Both arguments are passed to the observer before the delegate runs, so the call
 				// is recorded even if the delegate throws.
-				observer.Enter((global::System.Type)typeof(global::Nevron.Serialization.NStateMemberInfo), (Delegate)action, obj, value);
+				observer.Enter(typeof(global::Nevron.Serialization.NStateMemberInfo), action, obj, value);
 			}
 			FakesDelegates.Action<object, object> hook = this.SetValueObjectObject;
 			if (hook != null)
@@ -172,7 +172,7 @@ namespace Nevron.Serialization.Fakes
 				if (observer != null)
 				{
 					FakesDelegates.Func<global::System.Type> action = (FakesDelegates.Func<global::System.Type>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::System.Type>), this, typeof(global::Nevron.Serialization.NStateMemberInfo), "StateMemberType", true, typeof(global::System.Type));
-					observer.Enter((global::System.Type)typeof(global::Nevron.Serialization.NStateMemberInfo), (Delegate)action);
+					observer.Enter(typeof(global::Nevron.Serialization.NStateMemberInfo), action);
 				}
 				FakesDelegates.Func<global::System.Type> hook = this.StateMemberTypeGet;
 				if (hook != null)
