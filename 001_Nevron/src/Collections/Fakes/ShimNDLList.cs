@@ -35,7 +35,7 @@ namespace Nevron.Collections.Fakes
                 // NDLList. Passing Instance rather than null limits the detour to the object this
                 // shim was built with or bound to. The argument types and return type must match
                 // Add(Object) exactly, or no method is found to replace.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NDLList, object, int>(value)), typeof(NDLList), Instance, "Add", ReturnType, ArgumentTypes);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NDLList, object, int>(value), typeof(NDLList), Instance, "Add", ReturnType, ArgumentTypes);
             }
         }
         
@@ -50,7 +50,7 @@ namespace Nevron.Collections.Fakes
                 global::System.Type ReturnType = typeof(void);
                 // AppendNode returns nothing, so the return type recorded is void. The single
                 // argument type must stay NDLListNode for the lookup to match.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NDLList, global::Nevron.Collections.NDLListNode>(value)), typeof(NDLList), Instance, "AppendNode", ReturnType, ArgumentTypes);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NDLList, global::Nevron.Collections.NDLListNode>(value), typeof(NDLList), Instance, "AppendNode", ReturnType, ArgumentTypes);
             }
         }
         
@@ -143,7 +143,7 @@ namespace Nevron.Collections.Fakes
                 global::System.Type ReturnType = typeof(void);
                 // Clear takes no arguments, so Uncurrify has only the NDLList type parameter, and
                 // the resulting delegate receives just the list.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NDLList>(value)), typeof(NDLList), Instance, "Clear", ReturnType, ArgumentTypes);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NDLList>(value), typeof(NDLList), Instance, "Clear", ReturnType, ArgumentTypes);
             }
         }
         
@@ -161,7 +161,7 @@ namespace Nevron.Collections.Fakes
                 // every NDLList created while the shim is active. The value is not uncurried
                 // because Action<NDLList> already receives the object under construction as its
                 // argument.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(value), typeof(NDLList), null, ".ctor", ReturnType, ArgumentTypes);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(NDLList), null, ".ctor", ReturnType, ArgumentTypes);
             }
         }
         
@@ -177,7 +177,7 @@ namespace Nevron.Collections.Fakes
                 global::System.Type[] ArgumentTypes = new System.Type[1];
                 ArgumentTypes[0] = typeof(global::Nevron.Collections.NDLListNode);
                 global::System.Type ReturnType = typeof(bool);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NDLList, global::Nevron.Collections.NDLListNode, bool>(value)), typeof(NDLList), Instance, "Contains", ReturnType, ArgumentTypes);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NDLList, global::Nevron.Collections.NDLListNode, bool>(value), typeof(NDLList), Instance, "Contains", ReturnType, ArgumentTypes);
             }
         }
         
@@ -192,7 +192,7 @@ namespace Nevron.Collections.Fakes
                 global::System.Type ReturnType = typeof(bool);
                 // ContainsNode is a separate method from Contains(NDLListNode) even though the two
                 // have the same parameter. Shimming one does not affect the other.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NDLList, global::Nevron.Collections.NDLListNode, bool>(value)), typeof(NDLList), Instance, "ContainsNode", ReturnType, ArgumentTypes);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NDLList, global::Nevron.Collections.NDLListNode, bool>(value), typeof(NDLList), Instance, "ContainsNode", ReturnType, ArgumentTypes);
             }
         }
         
@@ -208,7 +208,7 @@ namespace Nevron.Collections.Fakes
                 global::System.Type[] ArgumentTypes = new System.Type[1];
                 ArgumentTypes[0] = typeof(object);
                 global::System.Type ReturnType = typeof(bool);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NDLList, object, bool>(value)), typeof(NDLList), Instance, "Contains", ReturnType, ArgumentTypes);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NDLList, object, bool>(value), typeof(NDLList), Instance, "Contains", ReturnType, ArgumentTypes);
             }
         }
         
@@ -226,7 +226,7 @@ namespace Nevron.Collections.Fakes
                 global::System.Type ReturnType = typeof(void);
                 // The delegate receives the destination array and the start index in the same
                 // order as the real CopyTo.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NDLList, global::System.Array, int>(value)), typeof(NDLList), Instance, "CopyTo", ReturnType, ArgumentTypes);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NDLList, global::System.Array, int>(value), typeof(NDLList), Instance, "CopyTo", ReturnType, ArgumentTypes);
             }
         }
         
@@ -240,7 +240,7 @@ namespace Nevron.Collections.Fakes
                 global::System.Type ReturnType = typeof(int);
                 // Properties are shimmed through their accessor method, which is why the name is
                 // "get_Count" and not "Count".
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NDLList, int>(value)), typeof(NDLList), Instance, "get_Count", ReturnType, ArgumentTypes);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NDLList, int>(value), typeof(NDLList), Instance, "get_Count", ReturnType, ArgumentTypes);
             }
         }
         
@@ -254,7 +254,7 @@ namespace Nevron.Collections.Fakes
                 global::System.Type ReturnType = typeof(global::Nevron.Collections.NDLListNode);
                 // This uses the getter name of FirstNode. The delegate's result is returned to
                 // callers in place of the real first node.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NDLList, global::Nevron.Collections.NDLListNode>(value)), typeof(NDLList), Instance, "get_FirstNode", ReturnType, ArgumentTypes);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NDLList, global::Nevron.Collections.NDLListNode>(value), typeof(NDLList), Instance, "get_FirstNode", ReturnType, ArgumentTypes);
             }
         }
         
@@ -268,7 +268,7 @@ namespace Nevron.Collections.Fakes
                 global::System.Type ReturnType = typeof(global::System.Collections.IEnumerator);
                 // The return type is the non-generic IEnumerator, which matches the GetEnumerator
                 // signature being replaced.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NDLList, global::System.Collections.IEnumerator>(value)), typeof(NDLList), Instance, "GetEnumerator", ReturnType, ArgumentTypes);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NDLList, global::System.Collections.IEnumerator>(value), typeof(NDLList), Instance, "GetEnumerator", ReturnType, ArgumentTypes);
             }
         }
         
@@ -283,7 +283,7 @@ namespace Nevron.Collections.Fakes
                 global::System.Type ReturnType = typeof(global::Nevron.Collections.NDLListNode);
                 // The delegate receives the index as the real GetNodeAt would, and what it returns
                 // is handed back unchanged to callers.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NDLList, int, global::Nevron.Collections.NDLListNode>(value)), typeof(NDLList), Instance, "GetNodeAt", ReturnType, ArgumentTypes);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NDLList, int, global::Nevron.Collections.NDLListNode>(value), typeof(NDLList), Instance, "GetNodeAt", ReturnType, ArgumentTypes);
             }
         }
         
@@ -298,7 +298,7 @@ namespace Nevron.Collections.Fakes
                 global::System.Type ReturnType = typeof(int);
                 // IndexOf returns an int. Whatever the delegate returns, including values outside
                 // the list's range, reaches the caller directly.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NDLList, object, int>(value)), typeof(NDLList), Instance, "IndexOf", ReturnType, ArgumentTypes);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NDLList, object, int>(value), typeof(NDLList), Instance, "IndexOf", ReturnType, ArgumentTypes);
             }
         }
         
@@ -314,7 +314,7 @@ namespace Nevron.Collections.Fakes
                 ArgumentTypes[0] = typeof(int);
                 ArgumentTypes[1] = typeof(object);
                 global::System.Type ReturnType = typeof(void);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NDLList, int, object>(value)), typeof(NDLList), Instance, "Insert", ReturnType, ArgumentTypes);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NDLList, int, object>(value), typeof(NDLList), Instance, "Insert", ReturnType, ArgumentTypes);
             }
         }
         
@@ -330,7 +330,7 @@ namespace Nevron.Collections.Fakes
                 ArgumentTypes[0] = typeof(int);
                 ArgumentTypes[1] = typeof(global::Nevron.Collections.NDLListNode);
                 global::System.Type ReturnType = typeof(void);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NDLList, int, global::Nevron.Collections.NDLListNode>(value)), typeof(NDLList), Instance, "InsertNode", ReturnType, ArgumentTypes);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NDLList, int, global::Nevron.Collections.NDLListNode>(value), typeof(NDLList), Instance, "InsertNode", ReturnType, ArgumentTypes);
             }
         }
         
@@ -342,7 +342,7 @@ namespace Nevron.Collections.Fakes
             {
                 global::System.Type[] ArgumentTypes = new System.Type[0];
                 global::System.Type ReturnType = typeof(bool);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NDLList, bool>(value)), typeof(NDLList), Instance, "get_IsFixedSize", ReturnType, ArgumentTypes);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NDLList, bool>(value), typeof(NDLList), Instance, "get_IsFixedSize", ReturnType, ArgumentTypes);
             }
         }
         
@@ -356,7 +356,7 @@ namespace Nevron.Collections.Fakes
             {
                 global::System.Type[] ArgumentTypes = new System.Type[0];
                 global::System.Type ReturnType = typeof(bool);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NDLList, bool>(value)), typeof(NDLList), Instance, "get_IsReadOnly", ReturnType, ArgumentTypes);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NDLList, bool>(value), typeof(NDLList), Instance, "get_IsReadOnly", ReturnType, ArgumentTypes);
             }
         }
         
@@ -371,7 +371,7 @@ namespace Nevron.Collections.Fakes
             {
                 global::System.Type[] ArgumentTypes = new System.Type[0];
                 global::System.Type ReturnType = typeof(bool);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NDLList, bool>(value)), typeof(NDLList), Instance, "get_IsReadonly", ReturnType, ArgumentTypes);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NDLList, bool>(value), typeof(NDLList), Instance, "get_IsReadonly", ReturnType, ArgumentTypes);
             }
         }
         
@@ -383,7 +383,7 @@ namespace Nevron.Collections.Fakes
             {
                 global::System.Type[] ArgumentTypes = new System.Type[0];
                 global::System.Type ReturnType = typeof(bool);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NDLList, bool>(value)), typeof(NDLList), Instance, "get_IsSynchronized", ReturnType, ArgumentTypes);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NDLList, bool>(value), typeof(NDLList), Instance, "get_IsSynchronized", ReturnType, ArgumentTypes);
             }
         }
         
@@ -397,7 +397,7 @@ namespace Nevron.Collections.Fakes
                 ArgumentTypes[0] = typeof(int);
                 global::System.Type ReturnType = typeof(object);
                 // The indexer getter is the accessor "get_Item" with one int argument.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NDLList, int, object>(value)), typeof(NDLList), Instance, "get_Item", ReturnType, ArgumentTypes);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NDLList, int, object>(value), typeof(NDLList), Instance, "get_Item", ReturnType, ArgumentTypes);
             }
         }
         
@@ -415,7 +415,7 @@ namespace Nevron.Collections.Fakes
                 ArgumentTypes[0] = typeof(int);
                 ArgumentTypes[1] = typeof(object);
                 global::System.Type ReturnType = typeof(void);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NDLList, int, object>(value)), typeof(NDLList), Instance, "set_Item", ReturnType, ArgumentTypes);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NDLList, int, object>(value), typeof(NDLList), Instance, "set_Item", ReturnType, ArgumentTypes);
             }
         }
         
@@ -427,7 +427,7 @@ namespace Nevron.Collections.Fakes
             {
                 global::System.Type[] ArgumentTypes = new System.Type[0];
                 global::System.Type ReturnType = typeof(global::Nevron.Collections.NDLListNode);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NDLList, global::Nevron.Collections.NDLListNode>(value)), typeof(NDLList), Instance, "get_LastNode", ReturnType, ArgumentTypes);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NDLList, global::Nevron.Collections.NDLListNode>(value), typeof(NDLList), Instance, "get_LastNode", ReturnType, ArgumentTypes);
             }
         }
         
@@ -440,7 +440,7 @@ namespace Nevron.Collections.Fakes
                 global::System.Type[] ArgumentTypes = new System.Type[1];
                 ArgumentTypes[0] = typeof(global::Nevron.Collections.NDLListNode);
                 global::System.Type ReturnType = typeof(void);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NDLList, global::Nevron.Collections.NDLListNode>(value)), typeof(NDLList), Instance, "MoveFirst", ReturnType, ArgumentTypes);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NDLList, global::Nevron.Collections.NDLListNode>(value), typeof(NDLList), Instance, "MoveFirst", ReturnType, ArgumentTypes);
             }
         }
         
@@ -453,7 +453,7 @@ namespace Nevron.Collections.Fakes
                 global::System.Type[] ArgumentTypes = new System.Type[1];
                 ArgumentTypes[0] = typeof(global::Nevron.Collections.NDLListNode);
                 global::System.Type ReturnType = typeof(void);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NDLList, global::Nevron.Collections.NDLListNode>(value)), typeof(NDLList), Instance, "PrependNode", ReturnType, ArgumentTypes);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NDLList, global::Nevron.Collections.NDLListNode>(value), typeof(NDLList), Instance, "PrependNode", ReturnType, ArgumentTypes);
             }
         }
         
@@ -468,7 +468,7 @@ namespace Nevron.Collections.Fakes
                 global::System.Type ReturnType = typeof(void);
                 // RemoveAt and RemoveNode below are different methods. A delegate assigned here
                 // has no effect on removal by node or by value.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NDLList, int>(value)), typeof(NDLList), Instance, "RemoveAt", ReturnType, ArgumentTypes);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NDLList, int>(value), typeof(NDLList), Instance, "RemoveAt", ReturnType, ArgumentTypes);
             }
         }
         
@@ -481,7 +481,7 @@ namespace Nevron.Collections.Fakes
                 global::System.Type[] ArgumentTypes = new System.Type[1];
                 ArgumentTypes[0] = typeof(global::Nevron.Collections.NDLListNode);
                 global::System.Type ReturnType = typeof(void);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NDLList, global::Nevron.Collections.NDLListNode>(value)), typeof(NDLList), Instance, "RemoveNode", ReturnType, ArgumentTypes);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NDLList, global::Nevron.Collections.NDLListNode>(value), typeof(NDLList), Instance, "RemoveNode", ReturnType, ArgumentTypes);
             }
         }
         
@@ -496,7 +496,7 @@ namespace Nevron.Collections.Fakes
                 global::System.Type ReturnType = typeof(void);
                 // Remove(Object) returns void here, and ReturnType must say so for the method to
                 // be found.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NDLList, object>(value)), typeof(NDLList), Instance, "Remove", ReturnType, ArgumentTypes);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NDLList, object>(value), typeof(NDLList), Instance, "Remove", ReturnType, ArgumentTypes);
             }
         }
         
@@ -509,7 +509,7 @@ namespace Nevron.Collections.Fakes
                 global::System.Type[] ArgumentTypes = new System.Type[0];
                 global::System.Type ReturnType = typeof(object);
                 // SyncRoot is shimmed like the other properties, through its accessor name.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NDLList, object>(value)), typeof(NDLList), Instance, "get_SyncRoot", ReturnType, ArgumentTypes);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<NDLList, object>(value), typeof(NDLList), Instance, "get_SyncRoot", ReturnType, ArgumentTypes);
             }
         }
         
@@ -528,7 +528,7 @@ namespace Nevron.Collections.Fakes
                     // AllInstances passes null for the instance, so this delegate replaces Add on
                     // every NDLList and not only on a bound one. No Uncurrify is needed because
                     // the delegate already takes the NDLList as its first parameter.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(value), typeof(NDLList), null, "Add", ReturnType, ArgumentTypes);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(NDLList), null, "Add", ReturnType, ArgumentTypes);
                 }
             }
             
@@ -543,7 +543,7 @@ namespace Nevron.Collections.Fakes
                     global::System.Type ReturnType = typeof(void);
                     // A null instance makes this apply to all lists. The delegate's second
                     // parameter is the node being appended.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(value), typeof(NDLList), null, "AppendNode", ReturnType, ArgumentTypes);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(NDLList), null, "AppendNode", ReturnType, ArgumentTypes);
                 }
             }
             
@@ -557,7 +557,7 @@ namespace Nevron.Collections.Fakes
                     global::System.Type ReturnType = typeof(void);
                     // This replaces Clear on every NDLList, and the delegate's only argument is
                     // the list being cleared.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(value), typeof(NDLList), null, "Clear", ReturnType, ArgumentTypes);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(NDLList), null, "Clear", ReturnType, ArgumentTypes);
                 }
             }
             
@@ -573,7 +573,7 @@ namespace Nevron.Collections.Fakes
                     global::System.Type[] ArgumentTypes = new System.Type[1];
                     ArgumentTypes[0] = typeof(global::Nevron.Collections.NDLListNode);
                     global::System.Type ReturnType = typeof(bool);
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(value), typeof(NDLList), null, "Contains", ReturnType, ArgumentTypes);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(NDLList), null, "Contains", ReturnType, ArgumentTypes);
                 }
             }
             
@@ -586,7 +586,7 @@ namespace Nevron.Collections.Fakes
                     global::System.Type[] ArgumentTypes = new System.Type[1];
                     ArgumentTypes[0] = typeof(global::Nevron.Collections.NDLListNode);
                     global::System.Type ReturnType = typeof(bool);
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(value), typeof(NDLList), null, "ContainsNode", ReturnType, ArgumentTypes);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(NDLList), null, "ContainsNode", ReturnType, ArgumentTypes);
                 }
             }
             
@@ -601,7 +601,7 @@ namespace Nevron.Collections.Fakes
                     global::System.Type[] ArgumentTypes = new System.Type[1];
                     ArgumentTypes[0] = typeof(object);
                     global::System.Type ReturnType = typeof(bool);
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(value), typeof(NDLList), null, "Contains", ReturnType, ArgumentTypes);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(NDLList), null, "Contains", ReturnType, ArgumentTypes);
                 }
             }
             
@@ -617,7 +617,7 @@ namespace Nevron.Collections.Fakes
                     global::System.Type ReturnType = typeof(void);
                     // The delegate gets the list, then the array, then the index, which is the
                     // real CopyTo order with the list placed first.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(value), typeof(NDLList), null, "CopyTo", ReturnType, ArgumentTypes);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(NDLList), null, "CopyTo", ReturnType, ArgumentTypes);
                 }
             }
             
@@ -631,7 +631,7 @@ namespace Nevron.Collections.Fakes
                     global::System.Type ReturnType = typeof(int);
                     // Every list reports whatever this delegate returns as its Count, so other
                     // shimmed members may disagree with it unless they are set to match.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(value), typeof(NDLList), null, "get_Count", ReturnType, ArgumentTypes);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(NDLList), null, "get_Count", ReturnType, ArgumentTypes);
                 }
             }
             
@@ -643,7 +643,7 @@ namespace Nevron.Collections.Fakes
                 {
                     global::System.Type[] ArgumentTypes = new System.Type[0];
                     global::System.Type ReturnType = typeof(global::Nevron.Collections.NDLListNode);
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(value), typeof(NDLList), null, "get_FirstNode", ReturnType, ArgumentTypes);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(NDLList), null, "get_FirstNode", ReturnType, ArgumentTypes);
                 }
             }
             
@@ -657,7 +657,7 @@ namespace Nevron.Collections.Fakes
                     global::System.Type ReturnType = typeof(global::System.Collections.IEnumerator);
                     // This replaces enumeration for all lists, including foreach loops over any
                     // NDLList.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(value), typeof(NDLList), null, "GetEnumerator", ReturnType, ArgumentTypes);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(NDLList), null, "GetEnumerator", ReturnType, ArgumentTypes);
                 }
             }
             
@@ -672,7 +672,7 @@ namespace Nevron.Collections.Fakes
                     global::System.Type ReturnType = typeof(global::Nevron.Collections.NDLListNode);
                     // The delegate receives the list and the requested index for every GetNodeAt
                     // call on any instance.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(value), typeof(NDLList), null, "GetNodeAt", ReturnType, ArgumentTypes);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(NDLList), null, "GetNodeAt", ReturnType, ArgumentTypes);
                 }
             }
             
@@ -685,7 +685,7 @@ namespace Nevron.Collections.Fakes
                     global::System.Type[] ArgumentTypes = new System.Type[1];
                     ArgumentTypes[0] = typeof(object);
                     global::System.Type ReturnType = typeof(int);
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(value), typeof(NDLList), null, "IndexOf", ReturnType, ArgumentTypes);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(NDLList), null, "IndexOf", ReturnType, ArgumentTypes);
                 }
             }
             
@@ -700,7 +700,7 @@ namespace Nevron.Collections.Fakes
                     ArgumentTypes[1] = typeof(object);
                     global::System.Type ReturnType = typeof(void);
                     // The argument order here is list, index, then value.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(value), typeof(NDLList), null, "Insert", ReturnType, ArgumentTypes);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(NDLList), null, "Insert", ReturnType, ArgumentTypes);
                 }
             }
             
@@ -715,7 +715,7 @@ namespace Nevron.Collections.Fakes
                     ArgumentTypes[1] = typeof(global::Nevron.Collections.NDLListNode);
                     global::System.Type ReturnType = typeof(void);
                     // The argument order here is list, index, then node.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(value), typeof(NDLList), null, "InsertNode", ReturnType, ArgumentTypes);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(NDLList), null, "InsertNode", ReturnType, ArgumentTypes);
                 }
             }
             
@@ -727,7 +727,7 @@ namespace Nevron.Collections.Fakes
                 {
                     global::System.Type[] ArgumentTypes = new System.Type[0];
                     global::System.Type ReturnType = typeof(bool);
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(value), typeof(NDLList), null, "get_IsFixedSize", ReturnType, ArgumentTypes);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(NDLList), null, "get_IsFixedSize", ReturnType, ArgumentTypes);
                 }
             }
             
@@ -741,7 +741,7 @@ namespace Nevron.Collections.Fakes
                 {
                     global::System.Type[] ArgumentTypes = new System.Type[0];
                     global::System.Type ReturnType = typeof(bool);
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(value), typeof(NDLList), null, "get_IsReadOnly", ReturnType, ArgumentTypes);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(NDLList), null, "get_IsReadOnly", ReturnType, ArgumentTypes);
                 }
             }
             
@@ -755,7 +755,7 @@ namespace Nevron.Collections.Fakes
                 {
                     global::System.Type[] ArgumentTypes = new System.Type[0];
                     global::System.Type ReturnType = typeof(bool);
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(value), typeof(NDLList), null, "get_IsReadonly", ReturnType, ArgumentTypes);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(NDLList), null, "get_IsReadonly", ReturnType, ArgumentTypes);
                 }
             }
             
@@ -767,7 +767,7 @@ namespace Nevron.Collections.Fakes
                 {
                     global::System.Type[] ArgumentTypes = new System.Type[0];
                     global::System.Type ReturnType = typeof(bool);
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(value), typeof(NDLList), null, "get_IsSynchronized", ReturnType, ArgumentTypes);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(NDLList), null, "get_IsSynchronized", ReturnType, ArgumentTypes);
                 }
             }
             
@@ -782,7 +782,7 @@ namespace Nevron.Collections.Fakes
                     global::System.Type ReturnType = typeof(object);
                     // This replaces indexer reads on every instance. The setter below must be
                     // shimmed separately to cover writes.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(value), typeof(NDLList), null, "get_Item", ReturnType, ArgumentTypes);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(NDLList), null, "get_Item", ReturnType, ArgumentTypes);
                 }
             }
             
@@ -798,7 +798,7 @@ namespace Nevron.Collections.Fakes
                     global::System.Type ReturnType = typeof(void);
                     // This covers indexer writes only, and the reads are shimmed by the getter
                     // above.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(value), typeof(NDLList), null, "set_Item", ReturnType, ArgumentTypes);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(NDLList), null, "set_Item", ReturnType, ArgumentTypes);
                 }
             }
             
@@ -810,7 +810,7 @@ namespace Nevron.Collections.Fakes
                 {
                     global::System.Type[] ArgumentTypes = new System.Type[0];
                     global::System.Type ReturnType = typeof(global::Nevron.Collections.NDLListNode);
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(value), typeof(NDLList), null, "get_LastNode", ReturnType, ArgumentTypes);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(NDLList), null, "get_LastNode", ReturnType, ArgumentTypes);
                 }
             }
             
@@ -825,7 +825,7 @@ namespace Nevron.Collections.Fakes
                     global::System.Type ReturnType = typeof(void);
                     // MoveFirst is replaced for all lists, and the delegate gets the list and the
                     // node to move.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(value), typeof(NDLList), null, "MoveFirst", ReturnType, ArgumentTypes);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(NDLList), null, "MoveFirst", ReturnType, ArgumentTypes);
                 }
             }
             
@@ -838,7 +838,7 @@ namespace Nevron.Collections.Fakes
                     global::System.Type[] ArgumentTypes = new System.Type[1];
                     ArgumentTypes[0] = typeof(global::Nevron.Collections.NDLListNode);
                     global::System.Type ReturnType = typeof(void);
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(value), typeof(NDLList), null, "PrependNode", ReturnType, ArgumentTypes);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(NDLList), null, "PrependNode", ReturnType, ArgumentTypes);
                 }
             }
             
@@ -853,7 +853,7 @@ namespace Nevron.Collections.Fakes
                     global::System.Type ReturnType = typeof(void);
                     // This is removal by position only. Removal by node and by value have their
                     // own setters.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(value), typeof(NDLList), null, "RemoveAt", ReturnType, ArgumentTypes);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(NDLList), null, "RemoveAt", ReturnType, ArgumentTypes);
                 }
             }
             
@@ -866,7 +866,7 @@ namespace Nevron.Collections.Fakes
                     global::System.Type[] ArgumentTypes = new System.Type[1];
                     ArgumentTypes[0] = typeof(global::Nevron.Collections.NDLListNode);
                     global::System.Type ReturnType = typeof(void);
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(value), typeof(NDLList), null, "RemoveNode", ReturnType, ArgumentTypes);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(NDLList), null, "RemoveNode", ReturnType, ArgumentTypes);
                 }
             }
             
@@ -879,7 +879,7 @@ namespace Nevron.Collections.Fakes
                     global::System.Type[] ArgumentTypes = new System.Type[1];
                     ArgumentTypes[0] = typeof(object);
                     global::System.Type ReturnType = typeof(void);
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(value), typeof(NDLList), null, "Remove", ReturnType, ArgumentTypes);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(NDLList), null, "Remove", ReturnType, ArgumentTypes);
                 }
             }
             
@@ -892,7 +892,7 @@ namespace Nevron.Collections.Fakes
                     global::System.Type[] ArgumentTypes = new System.Type[0];
                     global::System.Type ReturnType = typeof(object);
                     // This replaces the object that every list returns as SyncRoot.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((System.Delegate)(value), typeof(NDLList), null, "get_SyncRoot", ReturnType, ArgumentTypes);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(NDLList), null, "get_SyncRoot", ReturnType, ArgumentTypes);
                 }
             }
         }

@@ -67,7 +67,7 @@ namespace Nevron.Compiler.Fakes
                 // Passing null for the instance makes the delegate replace construction for every
                 // new InstallReference, and the delegate receives the object being built as its
                 // first argument.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(InstallReference), (global::System.Object)null, ".ctor", typeof(void), new Type[]{typeof(System.Guid), typeof(System.String), typeof(System.String)});
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(InstallReference), null, ".ctor", typeof(void), new Type[]{typeof(System.Guid), typeof(System.String), typeof(System.String)});
             }
         }
 
@@ -115,7 +115,7 @@ namespace Nevron.Compiler.Fakes
                     // InstallReference objects. When a per-instance shim is also set for an
                     // object, the more specific registration is the one that is expected to win
                     // for that object.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(InstallReference), (global::System.Object)null, "get_Description", typeof(System.String), new Type[]{});
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(InstallReference), null, "get_Description", typeof(System.String), new Type[]{});
                 }
             }
             /// <summary>Sets a stub of System.Guid Nevron.Compiler.InstallReference.get_GuidScheme(Nevron.Compiler.InstallReference @this)</summary>
@@ -124,7 +124,7 @@ namespace Nevron.Compiler.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_GuidScheme", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(InstallReference), (global::System.Object)null, "get_GuidScheme", typeof(System.Guid), new Type[]{});
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(InstallReference), null, "get_GuidScheme", typeof(System.Guid), new Type[]{});
                 }
             }
             /// <summary>Sets a stub of System.String Nevron.Compiler.InstallReference.get_Identifier(Nevron.Compiler.InstallReference @this)</summary>
@@ -133,7 +133,7 @@ namespace Nevron.Compiler.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_Identifier", BindingFlags.Instance | BindingFlags.Public)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(InstallReference), (global::System.Object)null, "get_Identifier", typeof(System.String), new Type[]{});
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(InstallReference), null, "get_Identifier", typeof(System.String), new Type[]{});
                 }
             }
         }
@@ -190,7 +190,7 @@ namespace Nevron.Compiler.Fakes
                 // The parameterless constructor is chosen by the empty Type array. The delegate
                 // gets the newly allocated InstallReferenceGuid and runs in place of the real
                 // constructor body.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(InstallReferenceGuid), (global::System.Object)null, ".ctor", typeof(void), new Type[]{});
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(InstallReferenceGuid), null, ".ctor", typeof(void), new Type[]{});
             }
         }
         /// <summary>Sets a stub of System.Boolean Nevron.Compiler.InstallReferenceGuid.IsValidGuidScheme(System.Guid)</summary>
@@ -271,7 +271,7 @@ namespace Nevron.Compiler.Fakes
             {
                 // The empty parameter list selects the parameterless Utils constructor. A null
                 // instance makes the detour global to all construction.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Utils), (global::System.Object)null, ".ctor", typeof(void), new Type[]{});
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Utils), null, ".ctor", typeof(void), new Type[]{});
             }
         }
     }
@@ -338,7 +338,7 @@ namespace Nevron.Compiler.Fakes
             {
                 // The (string, Assembly) Type pair must match the constructor exactly, or no
                 // constructor is found to detour.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(l111l1), (global::System.Object)null, ".ctor", typeof(void), new Type[]{typeof(System.String), typeof(System.Reflection.Assembly)});
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(l111l1), null, ".ctor", typeof(void), new Type[]{typeof(System.String), typeof(System.Reflection.Assembly)});
             }
         }
         /// <summary>Sets a stub of System.String Nevron.Compiler.l111l1.get_Hash()</summary>
@@ -364,7 +364,7 @@ namespace Nevron.Compiler.Fakes
                 {
                     // A null target makes the Assembly getter detour global to every l111l1, and
                     // the delegate receives each instance explicitly.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Nevron.Compiler.l111l1), (global::System.Object)null, "get_Assembly", typeof(System.Reflection.Assembly), new Type[]{});
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Nevron.Compiler.l111l1), null, "get_Assembly", typeof(System.Reflection.Assembly), new Type[]{});
                 }
             }
             /// <summary>Sets a stub of System.String Nevron.Compiler.l111l1.get_Hash(Nevron.Compiler.l111l1 @this)</summary>
@@ -375,7 +375,7 @@ namespace Nevron.Compiler.Fakes
                 {
                     // This is the all-instances form of the Hash getter. The delegate is used as
                     // given because it already takes the instance.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Nevron.Compiler.l111l1), (global::System.Object)null, "get_Hash", typeof(System.String), new Type[]{});
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Nevron.Compiler.l111l1), null, "get_Hash", typeof(System.String), new Type[]{});
                 }
             }
         }
@@ -441,7 +441,7 @@ namespace Nevron.Compiler.Fakes
             set
             {
                 // The parameterless lIIIl1 constructor is detoured for every new instance.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(lIIIl1), (global::System.Object)null, ".ctor", typeof(void), new Type[]{});
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(lIIIl1), null, ".ctor", typeof(void), new Type[]{});
             }
         }
         /// <summary>Sets a stub of System.String Nevron.Compiler.lIIIl1.GenerateHash()</summary>
@@ -581,7 +581,7 @@ namespace Nevron.Compiler.Fakes
                 {
                     // The all-instances Compile detour covers every lIIIl1 through a null target.
                     // The delegate's first parameter is the receiver.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Nevron.Compiler.lIIIl1), (global::System.Object)null, "Compile", typeof(System.CodeDom.Compiler.CompilerResults), new Type[]{typeof(global::Nevron.Compiler.CodeLanguage)});
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Nevron.Compiler.lIIIl1), null, "Compile", typeof(System.CodeDom.Compiler.CompilerResults), new Type[]{typeof(global::Nevron.Compiler.CodeLanguage)});
                 }
             }
             /// <summary>Sets a stub of System.String Nevron.Compiler.lIIIl1.GenerateHash(Nevron.Compiler.lIIIl1 @this)</summary>
@@ -591,7 +591,7 @@ namespace Nevron.Compiler.Fakes
                 set
                 {
                     // With a null target, GenerateHash is detoured for every instance.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Nevron.Compiler.lIIIl1), (global::System.Object)null, "GenerateHash", typeof(System.String), new Type[]{});
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Nevron.Compiler.lIIIl1), null, "GenerateHash", typeof(System.String), new Type[]{});
                 }
             }
             /// <summary>Sets a stub of System.String[] Nevron.Compiler.lIIIl1.get_ReferencedAssemblies(Nevron.Compiler.lIIIl1 @this)</summary>
@@ -602,7 +602,7 @@ namespace Nevron.Compiler.Fakes
                 {
                     // This all-instances getter for ReferencedAssemblies receives the instance
                     // explicitly.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Nevron.Compiler.lIIIl1), (global::System.Object)null, "get_ReferencedAssemblies", typeof(System.String[]), new Type[]{});
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Nevron.Compiler.lIIIl1), null, "get_ReferencedAssemblies", typeof(System.String[]), new Type[]{});
                 }
             }
             /// <summary>Sets a stub of System.Void Nevron.Compiler.lIIIl1.set_ReferencedAssemblies(Nevron.Compiler.lIIIl1 @this, System.String[])</summary>
@@ -612,7 +612,7 @@ namespace Nevron.Compiler.Fakes
                 set
                 {
                     // This all-instances setter takes (instance, value) and returns void.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Nevron.Compiler.lIIIl1), (global::System.Object)null, "set_ReferencedAssemblies", typeof(void), new Type[]{typeof(System.String[])});
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Nevron.Compiler.lIIIl1), null, "set_ReferencedAssemblies", typeof(void), new Type[]{typeof(System.String[])});
                 }
             }
             /// <summary>Sets a stub of System.String Nevron.Compiler.lIIIl1.get_Source(Nevron.Compiler.lIIIl1 @this)</summary>
@@ -622,7 +622,7 @@ namespace Nevron.Compiler.Fakes
                 set
                 {
                     // This all-instances Source getter applies to every lIIIl1.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Nevron.Compiler.lIIIl1), (global::System.Object)null, "get_Source", typeof(System.String), new Type[]{});
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Nevron.Compiler.lIIIl1), null, "get_Source", typeof(System.String), new Type[]{});
                 }
             }
             /// <summary>Sets a stub of System.Void Nevron.Compiler.lIIIl1.set_Source(Nevron.Compiler.lIIIl1 @this, System.String)</summary>
@@ -632,7 +632,7 @@ namespace Nevron.Compiler.Fakes
                 set
                 {
                     // This all-instances Source setter receives the instance and the new value.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Nevron.Compiler.lIIIl1), (global::System.Object)null, "set_Source", typeof(void), new Type[]{typeof(System.String)});
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Nevron.Compiler.lIIIl1), null, "set_Source", typeof(void), new Type[]{typeof(System.String)});
                 }
             }
             /// <summary>Sets a stub of System.Void Nevron.Compiler.lIIIl1.l11lI111(Nevron.Compiler.lIIIl1 @this, System.CodeDom.Compiler.CompilerParameters)</summary>
@@ -644,7 +644,7 @@ namespace Nevron.Compiler.Fakes
                     // Passing null as the instance target makes the detour apply to every lIIIl1.
                     // The delegate already receives the instance as its first argument, so it is
                     // not uncurried.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Nevron.Compiler.lIIIl1), (global::System.Object)null, "l11lI111", typeof(void), new Type[]{typeof(System.CodeDom.Compiler.CompilerParameters)});
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Nevron.Compiler.lIIIl1), null, "l11lI111", typeof(void), new Type[]{typeof(System.CodeDom.Compiler.CompilerParameters)});
                 }
             }
             /// <summary>Sets a stub of System.String Nevron.Compiler.lIIIl1.l11lI1II(Nevron.Compiler.lIIIl1 @this)</summary>
@@ -655,7 +655,7 @@ namespace Nevron.Compiler.Fakes
                 {
                     // This is a non-public instance method shimmed globally, with a null target
                     // and the receiver passed as the first delegate argument.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Nevron.Compiler.lIIIl1), (global::System.Object)null, "l11lI1II", typeof(System.String), new Type[]{});
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Nevron.Compiler.lIIIl1), null, "l11lI1II", typeof(System.String), new Type[]{});
                 }
             }
         }

@@ -157,7 +157,7 @@ namespace Nevron.Compression.Fakes
                 // runs. The runtime passes the object being constructed as the delegate's first
                 // argument instead. That is why the constructor shims are static and are not
                 // uncurried.
-                ShimRuntime.SetShimPublicInstance(@delegate, typeof(DeflaterOutputStream), (object)null, ".ctor", typeof(void), typeof(System.IO.Stream));
+                ShimRuntime.SetShimPublicInstance(@delegate, typeof(DeflaterOutputStream), null, ".ctor", typeof(void), typeof(System.IO.Stream));
             }
         }
 
@@ -169,7 +169,7 @@ namespace Nevron.Compression.Fakes
                 var @delegate = value;
                 // The overloads share the name ".ctor" and differ only by the parameter types
                 // listed here. This list alone decides which constructor the delegate replaces.
-                ShimRuntime.SetShimPublicInstance(@delegate, typeof(DeflaterOutputStream), (object)null, ".ctor", typeof(void), typeof(System.IO.Stream), typeof(Deflater));
+                ShimRuntime.SetShimPublicInstance(@delegate, typeof(DeflaterOutputStream), null, ".ctor", typeof(void), typeof(System.IO.Stream), typeof(Deflater));
             }
         }
 
@@ -182,7 +182,7 @@ namespace Nevron.Compression.Fakes
                 // The Int32 parameter is the third entry after void. Listing it in a different
                 // position would target a constructor signature that this registration does not
                 // name.
-                ShimRuntime.SetShimPublicInstance(@delegate, typeof(DeflaterOutputStream), (object)null, ".ctor", typeof(void), typeof(System.IO.Stream), typeof(Deflater), typeof(Int32));
+                ShimRuntime.SetShimPublicInstance(@delegate, typeof(DeflaterOutputStream), null, ".ctor", typeof(void), typeof(System.IO.Stream), typeof(Deflater), typeof(Int32));
             }
         }
 
@@ -192,7 +192,7 @@ namespace Nevron.Compression.Fakes
             set
             {
                 var @delegate = value;
-                ShimRuntime.SetShimPublicInstance(@delegate, typeof(DeflaterOutputStream), (object)null, ".ctor", typeof(void), typeof(System.IO.Stream), typeof(ENCompressionLevel));
+                ShimRuntime.SetShimPublicInstance(@delegate, typeof(DeflaterOutputStream), null, ".ctor", typeof(void), typeof(System.IO.Stream), typeof(ENCompressionLevel));
             }
         }
 
@@ -430,7 +430,7 @@ namespace Nevron.Compression.Fakes
                     // instance created after this point is covered too. Each call receives the
                     // actual stream as its first argument, so the delegate can tell instances
                     // apart.
-                    ShimRuntime.SetShimPublicInstance(@delegate, typeof(DeflaterOutputStream), (object)null, "BeginRead", typeof(System.IAsyncResult), typeof(Byte).MakeArrayType(), typeof(Int32), typeof(Int32), typeof(System.AsyncCallback), typeof(Object));
+                    ShimRuntime.SetShimPublicInstance(@delegate, typeof(DeflaterOutputStream), null, "BeginRead", typeof(System.IAsyncResult), typeof(Byte).MakeArrayType(), typeof(Int32), typeof(Int32), typeof(System.AsyncCallback), typeof(Object));
                 }
             }
 
@@ -440,7 +440,7 @@ namespace Nevron.Compression.Fakes
                 set
                 {
                     var @delegate = value;
-                    ShimRuntime.SetShimPublicInstance(@delegate, typeof(DeflaterOutputStream), (object)null, "BeginWrite", typeof(System.IAsyncResult), typeof(Byte).MakeArrayType(), typeof(Int32), typeof(Int32), typeof(System.AsyncCallback), typeof(Object));
+                    ShimRuntime.SetShimPublicInstance(@delegate, typeof(DeflaterOutputStream), null, "BeginWrite", typeof(System.IAsyncResult), typeof(Byte).MakeArrayType(), typeof(Int32), typeof(Int32), typeof(System.AsyncCallback), typeof(Object));
                 }
             }
 
@@ -450,7 +450,7 @@ namespace Nevron.Compression.Fakes
                 set
                 {
                     var @delegate = value;
-                    ShimRuntime.SetShimPublicInstance(@delegate, typeof(DeflaterOutputStream), (object)null, "get_CanRead", typeof(Boolean));
+                    ShimRuntime.SetShimPublicInstance(@delegate, typeof(DeflaterOutputStream), null, "get_CanRead", typeof(Boolean));
                 }
             }
 
@@ -460,7 +460,7 @@ namespace Nevron.Compression.Fakes
                 set
                 {
                     var @delegate = value;
-                    ShimRuntime.SetShimPublicInstance(@delegate, typeof(DeflaterOutputStream), (object)null, "get_CanSeek", typeof(Boolean));
+                    ShimRuntime.SetShimPublicInstance(@delegate, typeof(DeflaterOutputStream), null, "get_CanSeek", typeof(Boolean));
                 }
             }
 
@@ -470,7 +470,7 @@ namespace Nevron.Compression.Fakes
                 set
                 {
                     var @delegate = value;
-                    ShimRuntime.SetShimPublicInstance(@delegate, typeof(DeflaterOutputStream), (object)null, "get_CanWrite", typeof(Boolean));
+                    ShimRuntime.SetShimPublicInstance(@delegate, typeof(DeflaterOutputStream), null, "get_CanWrite", typeof(Boolean));
                 }
             }
 
@@ -480,7 +480,7 @@ namespace Nevron.Compression.Fakes
                 set
                 {
                     var @delegate = value;
-                    ShimRuntime.SetShimPublicInstance(@delegate, typeof(DeflaterOutputStream), (object)null, "Close", typeof(void));
+                    ShimRuntime.SetShimPublicInstance(@delegate, typeof(DeflaterOutputStream), null, "Close", typeof(void));
                 }
             }
 
@@ -492,7 +492,7 @@ namespace Nevron.Compression.Fakes
                     var @delegate = value;
                     // With a null instance, the non-public Deflate is replaced on every stream.
                     // The runtime supplies each stream as the delegate's argument.
-                    ShimRuntime.SetShimNonPublicInstance(@delegate, typeof(DeflaterOutputStream), (object)null, "Deflate", typeof(void));
+                    ShimRuntime.SetShimNonPublicInstance(@delegate, typeof(DeflaterOutputStream), null, "Deflate", typeof(void));
                 }
             }
 
@@ -502,7 +502,7 @@ namespace Nevron.Compression.Fakes
                 set
                 {
                     var @delegate = value;
-                    ShimRuntime.SetShimNonPublicInstance(@delegate, typeof(DeflaterOutputStream), (object)null, "EncryptBlock", typeof(void), typeof(Byte).MakeArrayType(), typeof(Int32), typeof(Int32));
+                    ShimRuntime.SetShimNonPublicInstance(@delegate, typeof(DeflaterOutputStream), null, "EncryptBlock", typeof(void), typeof(Byte).MakeArrayType(), typeof(Int32), typeof(Int32));
                 }
             }
 
@@ -512,7 +512,7 @@ namespace Nevron.Compression.Fakes
                 set
                 {
                     var @delegate = value;
-                    ShimRuntime.SetShimPublicInstance(@delegate, typeof(DeflaterOutputStream), (object)null, "Finish", typeof(void));
+                    ShimRuntime.SetShimPublicInstance(@delegate, typeof(DeflaterOutputStream), null, "Finish", typeof(void));
                 }
             }
 
@@ -522,7 +522,7 @@ namespace Nevron.Compression.Fakes
                 set
                 {
                     var @delegate = value;
-                    ShimRuntime.SetShimPublicInstance(@delegate, typeof(DeflaterOutputStream), (object)null, "Flush", typeof(void));
+                    ShimRuntime.SetShimPublicInstance(@delegate, typeof(DeflaterOutputStream), null, "Flush", typeof(void));
                 }
             }
 
@@ -532,7 +532,7 @@ namespace Nevron.Compression.Fakes
                 set
                 {
                     var @delegate = value;
-                    ShimRuntime.SetShimNonPublicInstance(@delegate, typeof(DeflaterOutputStream), (object)null, "InitializePassword", typeof(void), typeof(System.String));
+                    ShimRuntime.SetShimNonPublicInstance(@delegate, typeof(DeflaterOutputStream), null, "InitializePassword", typeof(void), typeof(System.String));
                 }
             }
 
@@ -542,7 +542,7 @@ namespace Nevron.Compression.Fakes
                 set
                 {
                     var @delegate = value;
-                    ShimRuntime.SetShimPublicInstance(@delegate, typeof(DeflaterOutputStream), (object)null, "get_Length", typeof(System.Int64));
+                    ShimRuntime.SetShimPublicInstance(@delegate, typeof(DeflaterOutputStream), null, "get_Length", typeof(System.Int64));
                 }
             }
 
@@ -552,7 +552,7 @@ namespace Nevron.Compression.Fakes
                 set
                 {
                     var @delegate = value;
-                    ShimRuntime.SetShimNonPublicInstance(@delegate, typeof(DeflaterOutputStream), (object)null, "get_Password", typeof(System.String));
+                    ShimRuntime.SetShimNonPublicInstance(@delegate, typeof(DeflaterOutputStream), null, "get_Password", typeof(System.String));
                 }
             }
 
@@ -562,7 +562,7 @@ namespace Nevron.Compression.Fakes
                 set
                 {
                     var @delegate = value;
-                    ShimRuntime.SetShimNonPublicInstance(@delegate, typeof(DeflaterOutputStream), (object)null, "set_Password", typeof(void), typeof(System.String));
+                    ShimRuntime.SetShimNonPublicInstance(@delegate, typeof(DeflaterOutputStream), null, "set_Password", typeof(void), typeof(System.String));
                 }
             }
 
@@ -572,7 +572,7 @@ namespace Nevron.Compression.Fakes
                 set
                 {
                     var @delegate = value;
-                    ShimRuntime.SetShimPublicInstance(@delegate, typeof(DeflaterOutputStream), (object)null, "get_Position", typeof(System.Int64));
+                    ShimRuntime.SetShimPublicInstance(@delegate, typeof(DeflaterOutputStream), null, "get_Position", typeof(System.Int64));
                 }
             }
 
@@ -582,7 +582,7 @@ namespace Nevron.Compression.Fakes
                 set
                 {
                     var @delegate = value;
-                    ShimRuntime.SetShimPublicInstance(@delegate, typeof(DeflaterOutputStream), (object)null, "set_Position", typeof(void), typeof(System.Int64));
+                    ShimRuntime.SetShimPublicInstance(@delegate, typeof(DeflaterOutputStream), null, "set_Position", typeof(void), typeof(System.Int64));
                 }
             }
 
@@ -592,7 +592,7 @@ namespace Nevron.Compression.Fakes
                 set
                 {
                     var @delegate = value;
-                    ShimRuntime.SetShimPublicInstance(@delegate, typeof(DeflaterOutputStream), (object)null, "ReadByte", typeof(System.Int32));
+                    ShimRuntime.SetShimPublicInstance(@delegate, typeof(DeflaterOutputStream), null, "ReadByte", typeof(System.Int32));
                 }
             }
 
@@ -602,7 +602,7 @@ namespace Nevron.Compression.Fakes
                 set
                 {
                     var @delegate = value;
-                    ShimRuntime.SetShimPublicInstance(@delegate, typeof(DeflaterOutputStream), (object)null, "Read", typeof(System.Int32), typeof(Byte).MakeArrayType(), typeof(Int32), typeof(Int32));
+                    ShimRuntime.SetShimPublicInstance(@delegate, typeof(DeflaterOutputStream), null, "Read", typeof(System.Int32), typeof(Byte).MakeArrayType(), typeof(Int32), typeof(Int32));
                 }
             }
 
@@ -612,7 +612,7 @@ namespace Nevron.Compression.Fakes
                 set
                 {
                     var @delegate = value;
-                    ShimRuntime.SetShimPublicInstance(@delegate, typeof(DeflaterOutputStream), (object)null, "Seek", typeof(System.Int64), typeof(System.Int64), typeof(System.IO.SeekOrigin));
+                    ShimRuntime.SetShimPublicInstance(@delegate, typeof(DeflaterOutputStream), null, "Seek", typeof(System.Int64), typeof(System.Int64), typeof(System.IO.SeekOrigin));
                 }
             }
 
@@ -622,7 +622,7 @@ namespace Nevron.Compression.Fakes
                 set
                 {
                     var @delegate = value;
-                    ShimRuntime.SetShimPublicInstance(@delegate, typeof(DeflaterOutputStream), (object)null, "SetLength", typeof(void), typeof(System.Int64));
+                    ShimRuntime.SetShimPublicInstance(@delegate, typeof(DeflaterOutputStream), null, "SetLength", typeof(void), typeof(System.Int64));
                 }
             }
 
@@ -632,7 +632,7 @@ namespace Nevron.Compression.Fakes
                 set
                 {
                     var @delegate = value;
-                    ShimRuntime.SetShimPublicInstance(@delegate, typeof(DeflaterOutputStream), (object)null, "Write", typeof(void), typeof(Byte).MakeArrayType(), typeof(Int32), typeof(Int32));
+                    ShimRuntime.SetShimPublicInstance(@delegate, typeof(DeflaterOutputStream), null, "Write", typeof(void), typeof(Byte).MakeArrayType(), typeof(Int32), typeof(Int32));
                 }
             }
 
@@ -642,7 +642,7 @@ namespace Nevron.Compression.Fakes
                 set
                 {
                     var @delegate = value;
-                    ShimRuntime.SetShimPublicInstance(@delegate, typeof(DeflaterOutputStream), (object)null, "WriteByte", typeof(void), typeof(Byte));
+                    ShimRuntime.SetShimPublicInstance(@delegate, typeof(DeflaterOutputStream), null, "WriteByte", typeof(void), typeof(Byte));
                 }
             }
 
@@ -654,7 +654,7 @@ namespace Nevron.Compression.Fakes
                     var @delegate = value;
                     // Applies to every instance. The same exact-name rule holds: only
                     // "get_l1l1llll1ll" selects the member.
-                    ShimRuntime.SetShimNonPublicInstance(@delegate, typeof(DeflaterOutputStream), (object)null, "get_l1l1llll1ll", typeof(System.Boolean));
+                    ShimRuntime.SetShimNonPublicInstance(@delegate, typeof(DeflaterOutputStream), null, "get_l1l1llll1ll", typeof(System.Boolean));
                 }
             }
 
@@ -664,7 +664,7 @@ namespace Nevron.Compression.Fakes
                 set
                 {
                     var @delegate = value;
-                    ShimRuntime.SetShimNonPublicInstance(@delegate, typeof(DeflaterOutputStream), (object)null, "get_l1llIII1lI1", typeof(System.Boolean));
+                    ShimRuntime.SetShimNonPublicInstance(@delegate, typeof(DeflaterOutputStream), null, "get_l1llIII1lI1", typeof(System.Boolean));
                 }
             }
 
@@ -676,7 +676,7 @@ namespace Nevron.Compression.Fakes
                     var @delegate = value;
                     // Type-wide replacement of the setter only. The matching getter is registered
                     // by InternalFlagGet.
-                    ShimRuntime.SetShimNonPublicInstance(@delegate, typeof(DeflaterOutputStream), (object)null, "set_l1llIII1lI1", typeof(void), typeof(System.Boolean));
+                    ShimRuntime.SetShimNonPublicInstance(@delegate, typeof(DeflaterOutputStream), null, "set_l1llIII1lI1", typeof(void), typeof(System.Boolean));
                 }
             }
         }

@@ -36,7 +36,7 @@ namespace Nevron.Dom.Fakes
                     // A null instance registers the detour for every NNodeEventSinkService, so the
                     // delegate gets the receiver as its first argument rather than being tied to
                     // one object.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate) value, typeof(global::Nevron.Dom.NNodeEventSinkService), null, "AddNodeEventListener", typeof(void), typeof(int), typeof(global::Nevron.Dom.INNode), typeof(global::System.Delegate));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Nevron.Dom.NNodeEventSinkService), null, "AddNodeEventListener", typeof(void), typeof(int), typeof(global::Nevron.Dom.INNode), typeof(global::System.Delegate));
                 }
             }
             
@@ -50,7 +50,7 @@ namespace Nevron.Dom.Fakes
                     // This differs from the Int32 overload only in the first parameter type being
                     // string; if the two type lists were swapped, each delegate would be attached
                     // to the wrong overload.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate) value, typeof(global::Nevron.Dom.NNodeEventSinkService), null, "AddNodeEventListener", typeof(void), typeof(string), typeof(global::Nevron.Dom.INNode), typeof(global::System.Delegate));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Nevron.Dom.NNodeEventSinkService), null, "AddNodeEventListener", typeof(void), typeof(string), typeof(global::Nevron.Dom.INNode), typeof(global::System.Delegate));
                 }
             }
             
@@ -63,7 +63,7 @@ namespace Nevron.Dom.Fakes
                 set {
                     // get_BroadcastedEvents is registered through the non-public path, so a public
                     // registration of the same name would not find this getter.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate) value, typeof(global::Nevron.Dom.NNodeEventSinkService), null, "get_BroadcastedEvents", typeof(global::Nevron.Collections.NDelegateStorage));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Nevron.Dom.NNodeEventSinkService), null, "get_BroadcastedEvents", typeof(global::Nevron.Collections.NDelegateStorage));
                 }
             }
             
@@ -74,7 +74,7 @@ namespace Nevron.Dom.Fakes
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("FireNodeAttributeChanged", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate) value, typeof(global::Nevron.Dom.NNodeEventSinkService), null, "FireNodeAttributeChanged", typeof(void), typeof(global::Nevron.Dom.INNode), typeof(string));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Nevron.Dom.NNodeEventSinkService), null, "FireNodeAttributeChanged", typeof(void), typeof(global::Nevron.Dom.INNode), typeof(string));
                 }
             }
             
@@ -85,7 +85,7 @@ namespace Nevron.Dom.Fakes
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("FireNodeAttributePropertyChanged", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate) value, typeof(global::Nevron.Dom.NNodeEventSinkService), null, "FireNodeAttributePropertyChanged", typeof(void), typeof(global::Nevron.Dom.INNode), typeof(string), typeof(string));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Nevron.Dom.NNodeEventSinkService), null, "FireNodeAttributePropertyChanged", typeof(void), typeof(global::Nevron.Dom.INNode), typeof(string), typeof(string));
                 }
             }
             
@@ -99,7 +99,7 @@ namespace Nevron.Dom.Fakes
                     // The return type must be typeof(bool) to match the Func delegate and the
                     // original method's signature; with typeof(void) no matching method would be
                     // found.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate) value, typeof(global::Nevron.Dom.NNodeEventSinkService), null, "FireNodeAttributePropertyChanging", typeof(bool), typeof(global::Nevron.Dom.INNode), typeof(string), typeof(string), typeof(object));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Nevron.Dom.NNodeEventSinkService), null, "FireNodeAttributePropertyChanging", typeof(bool), typeof(global::Nevron.Dom.INNode), typeof(string), typeof(string), typeof(object));
                 }
             }
             
@@ -110,7 +110,7 @@ namespace Nevron.Dom.Fakes
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("FireNodeIndexChanged", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate) value, typeof(global::Nevron.Dom.NNodeEventSinkService), null, "FireNodeIndexChanged", typeof(void), typeof(global::Nevron.Dom.INNode), typeof(global::Nevron.Dom.INNode));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Nevron.Dom.NNodeEventSinkService), null, "FireNodeIndexChanged", typeof(void), typeof(global::Nevron.Dom.INNode), typeof(global::Nevron.Dom.INNode));
                 }
             }
             
@@ -121,7 +121,7 @@ namespace Nevron.Dom.Fakes
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("FireNodeInserted", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate) value, typeof(global::Nevron.Dom.NNodeEventSinkService), null, "FireNodeInserted", typeof(void), typeof(global::Nevron.Dom.INNode), typeof(global::Nevron.Dom.INNode));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Nevron.Dom.NNodeEventSinkService), null, "FireNodeInserted", typeof(void), typeof(global::Nevron.Dom.INNode), typeof(global::Nevron.Dom.INNode));
                 }
             }
             
@@ -132,7 +132,7 @@ namespace Nevron.Dom.Fakes
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("FireNodePropertyChanged", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate) value, typeof(global::Nevron.Dom.NNodeEventSinkService), null, "FireNodePropertyChanged", typeof(void), typeof(global::Nevron.Dom.INNode), typeof(string));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Nevron.Dom.NNodeEventSinkService), null, "FireNodePropertyChanged", typeof(void), typeof(global::Nevron.Dom.INNode), typeof(string));
                 }
             }
             
@@ -146,7 +146,7 @@ namespace Nevron.Dom.Fakes
                     // The Changing and Removing fire methods return bool, so a replacement
                     // delegate has to supply that result itself once the original body no longer
                     // runs.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate) value, typeof(global::Nevron.Dom.NNodeEventSinkService), null, "FireNodePropertyChanging", typeof(bool), typeof(global::Nevron.Dom.INNode), typeof(string), typeof(object));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Nevron.Dom.NNodeEventSinkService), null, "FireNodePropertyChanging", typeof(bool), typeof(global::Nevron.Dom.INNode), typeof(string), typeof(object));
                 }
             }
             
@@ -157,7 +157,7 @@ namespace Nevron.Dom.Fakes
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("FireNodeRemoved", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate) value, typeof(global::Nevron.Dom.NNodeEventSinkService), null, "FireNodeRemoved", typeof(void), typeof(global::Nevron.Dom.INNode), typeof(global::Nevron.Dom.INNode));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Nevron.Dom.NNodeEventSinkService), null, "FireNodeRemoved", typeof(void), typeof(global::Nevron.Dom.INNode), typeof(global::Nevron.Dom.INNode));
                 }
             }
             
@@ -168,7 +168,7 @@ namespace Nevron.Dom.Fakes
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("FireNodeRemoving", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate) value, typeof(global::Nevron.Dom.NNodeEventSinkService), null, "FireNodeRemoving", typeof(bool), typeof(global::Nevron.Dom.INNode), typeof(global::Nevron.Dom.INNode));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Nevron.Dom.NNodeEventSinkService), null, "FireNodeRemoving", typeof(bool), typeof(global::Nevron.Dom.INNode), typeof(global::Nevron.Dom.INNode));
                 }
             }
             
@@ -181,7 +181,7 @@ namespace Nevron.Dom.Fakes
                 set {
                     // GetNodeEventListener is non-public and returns a Delegate, and both facts
                     // have to match here for the lookup to resolve.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate) value, typeof(global::Nevron.Dom.NNodeEventSinkService), null, "GetNodeEventListener", typeof(global::System.Delegate), typeof(int), typeof(global::Nevron.Dom.INNode));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Nevron.Dom.NNodeEventSinkService), null, "GetNodeEventListener", typeof(global::System.Delegate), typeof(int), typeof(global::Nevron.Dom.INNode));
                 }
             }
             
@@ -195,7 +195,7 @@ namespace Nevron.Dom.Fakes
                     // Replacing Initialize for all instances also affects every object constructed
                     // while the shim is active, including objects created indirectly by the code
                     // under test.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate) value, typeof(global::Nevron.Dom.NNodeEventSinkService), null, "Initialize", typeof(void));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Nevron.Dom.NNodeEventSinkService), null, "Initialize", typeof(void));
                 }
             }
             
@@ -206,7 +206,7 @@ namespace Nevron.Dom.Fakes
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("add_NodeAttributeChanged", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate) value, typeof(global::Nevron.Dom.NNodeEventSinkService), null, "add_NodeAttributeChanged", typeof(void), typeof(global::Nevron.Dom.NodeAttributeEventHandler));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Nevron.Dom.NNodeEventSinkService), null, "add_NodeAttributeChanged", typeof(void), typeof(global::Nevron.Dom.NodeAttributeEventHandler));
                 }
             }
             
@@ -217,7 +217,7 @@ namespace Nevron.Dom.Fakes
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("remove_NodeAttributeChanged", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate) value, typeof(global::Nevron.Dom.NNodeEventSinkService), null, "remove_NodeAttributeChanged", typeof(void), typeof(global::Nevron.Dom.NodeAttributeEventHandler));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Nevron.Dom.NNodeEventSinkService), null, "remove_NodeAttributeChanged", typeof(void), typeof(global::Nevron.Dom.NodeAttributeEventHandler));
                 }
             }
             
@@ -228,7 +228,7 @@ namespace Nevron.Dom.Fakes
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("add_NodeAttributePropertyChanged", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate) value, typeof(global::Nevron.Dom.NNodeEventSinkService), null, "add_NodeAttributePropertyChanged", typeof(void), typeof(global::Nevron.Dom.NodeAttributePropertyEventHandler));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Nevron.Dom.NNodeEventSinkService), null, "add_NodeAttributePropertyChanged", typeof(void), typeof(global::Nevron.Dom.NodeAttributePropertyEventHandler));
                 }
             }
             
@@ -239,7 +239,7 @@ namespace Nevron.Dom.Fakes
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("remove_NodeAttributePropertyChanged", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate) value, typeof(global::Nevron.Dom.NNodeEventSinkService), null, "remove_NodeAttributePropertyChanged", typeof(void), typeof(global::Nevron.Dom.NodeAttributePropertyEventHandler));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Nevron.Dom.NNodeEventSinkService), null, "remove_NodeAttributePropertyChanged", typeof(void), typeof(global::Nevron.Dom.NodeAttributePropertyEventHandler));
                 }
             }
             
@@ -250,7 +250,7 @@ namespace Nevron.Dom.Fakes
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("add_NodeAttributePropertyChanging", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate) value, typeof(global::Nevron.Dom.NNodeEventSinkService), null, "add_NodeAttributePropertyChanging", typeof(void), typeof(global::Nevron.Dom.NodeAttributePropertyCancelEventHandler));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Nevron.Dom.NNodeEventSinkService), null, "add_NodeAttributePropertyChanging", typeof(void), typeof(global::Nevron.Dom.NodeAttributePropertyCancelEventHandler));
                 }
             }
             
@@ -261,7 +261,7 @@ namespace Nevron.Dom.Fakes
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("remove_NodeAttributePropertyChanging", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate) value, typeof(global::Nevron.Dom.NNodeEventSinkService), null, "remove_NodeAttributePropertyChanging", typeof(void), typeof(global::Nevron.Dom.NodeAttributePropertyCancelEventHandler));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Nevron.Dom.NNodeEventSinkService), null, "remove_NodeAttributePropertyChanging", typeof(void), typeof(global::Nevron.Dom.NodeAttributePropertyCancelEventHandler));
                 }
             }
             
@@ -274,7 +274,7 @@ namespace Nevron.Dom.Fakes
                 set {
                     // The getter is non-public and returns a Hashtable; a replacement may hand
                     // back any table the test prepares.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate) value, typeof(global::Nevron.Dom.NNodeEventSinkService), null, "get_NodeEventToKeyMap", typeof(global::System.Collections.Hashtable));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Nevron.Dom.NNodeEventSinkService), null, "get_NodeEventToKeyMap", typeof(global::System.Collections.Hashtable));
                 }
             }
             
@@ -285,7 +285,7 @@ namespace Nevron.Dom.Fakes
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_NodeFilter", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate) value, typeof(global::Nevron.Dom.NNodeEventSinkService), null, "get_NodeFilter", typeof(global::Nevron.Filters.INFilter));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Nevron.Dom.NNodeEventSinkService), null, "get_NodeFilter", typeof(global::Nevron.Filters.INFilter));
                 }
             }
             
@@ -296,7 +296,7 @@ namespace Nevron.Dom.Fakes
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_NodeFilter", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate) value, typeof(global::Nevron.Dom.NNodeEventSinkService), null, "set_NodeFilter", typeof(void), typeof(global::Nevron.Filters.INFilter));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Nevron.Dom.NNodeEventSinkService), null, "set_NodeFilter", typeof(void), typeof(global::Nevron.Filters.INFilter));
                 }
             }
             
@@ -307,7 +307,7 @@ namespace Nevron.Dom.Fakes
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("add_NodeIndexChanged", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate) value, typeof(global::Nevron.Dom.NNodeEventSinkService), null, "add_NodeIndexChanged", typeof(void), typeof(global::Nevron.Dom.ChildNodeEventHandler));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Nevron.Dom.NNodeEventSinkService), null, "add_NodeIndexChanged", typeof(void), typeof(global::Nevron.Dom.ChildNodeEventHandler));
                 }
             }
             
@@ -318,7 +318,7 @@ namespace Nevron.Dom.Fakes
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("remove_NodeIndexChanged", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate) value, typeof(global::Nevron.Dom.NNodeEventSinkService), null, "remove_NodeIndexChanged", typeof(void), typeof(global::Nevron.Dom.ChildNodeEventHandler));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Nevron.Dom.NNodeEventSinkService), null, "remove_NodeIndexChanged", typeof(void), typeof(global::Nevron.Dom.ChildNodeEventHandler));
                 }
             }
             
@@ -329,7 +329,7 @@ namespace Nevron.Dom.Fakes
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("add_NodeInserted", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate) value, typeof(global::Nevron.Dom.NNodeEventSinkService), null, "add_NodeInserted", typeof(void), typeof(global::Nevron.Dom.ChildNodeEventHandler));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Nevron.Dom.NNodeEventSinkService), null, "add_NodeInserted", typeof(void), typeof(global::Nevron.Dom.ChildNodeEventHandler));
                 }
             }
             
@@ -340,7 +340,7 @@ namespace Nevron.Dom.Fakes
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("remove_NodeInserted", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate) value, typeof(global::Nevron.Dom.NNodeEventSinkService), null, "remove_NodeInserted", typeof(void), typeof(global::Nevron.Dom.ChildNodeEventHandler));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Nevron.Dom.NNodeEventSinkService), null, "remove_NodeInserted", typeof(void), typeof(global::Nevron.Dom.ChildNodeEventHandler));
                 }
             }
             
@@ -351,7 +351,7 @@ namespace Nevron.Dom.Fakes
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("add_NodePropertyChanged", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate) value, typeof(global::Nevron.Dom.NNodeEventSinkService), null, "add_NodePropertyChanged", typeof(void), typeof(global::Nevron.Dom.NodePropertyEventHandler));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Nevron.Dom.NNodeEventSinkService), null, "add_NodePropertyChanged", typeof(void), typeof(global::Nevron.Dom.NodePropertyEventHandler));
                 }
             }
             
@@ -362,7 +362,7 @@ namespace Nevron.Dom.Fakes
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("remove_NodePropertyChanged", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate) value, typeof(global::Nevron.Dom.NNodeEventSinkService), null, "remove_NodePropertyChanged", typeof(void), typeof(global::Nevron.Dom.NodePropertyEventHandler));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Nevron.Dom.NNodeEventSinkService), null, "remove_NodePropertyChanged", typeof(void), typeof(global::Nevron.Dom.NodePropertyEventHandler));
                 }
             }
             
@@ -373,7 +373,7 @@ namespace Nevron.Dom.Fakes
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("add_NodePropertyChanging", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate) value, typeof(global::Nevron.Dom.NNodeEventSinkService), null, "add_NodePropertyChanging", typeof(void), typeof(global::Nevron.Dom.NodePropertyCancelEventHandler));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Nevron.Dom.NNodeEventSinkService), null, "add_NodePropertyChanging", typeof(void), typeof(global::Nevron.Dom.NodePropertyCancelEventHandler));
                 }
             }
             
@@ -384,7 +384,7 @@ namespace Nevron.Dom.Fakes
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("remove_NodePropertyChanging", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate) value, typeof(global::Nevron.Dom.NNodeEventSinkService), null, "remove_NodePropertyChanging", typeof(void), typeof(global::Nevron.Dom.NodePropertyCancelEventHandler));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Nevron.Dom.NNodeEventSinkService), null, "remove_NodePropertyChanging", typeof(void), typeof(global::Nevron.Dom.NodePropertyCancelEventHandler));
                 }
             }
             
@@ -395,7 +395,7 @@ namespace Nevron.Dom.Fakes
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("add_NodeRemoved", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate) value, typeof(global::Nevron.Dom.NNodeEventSinkService), null, "add_NodeRemoved", typeof(void), typeof(global::Nevron.Dom.ChildNodeEventHandler));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Nevron.Dom.NNodeEventSinkService), null, "add_NodeRemoved", typeof(void), typeof(global::Nevron.Dom.ChildNodeEventHandler));
                 }
             }
             
@@ -406,7 +406,7 @@ namespace Nevron.Dom.Fakes
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("remove_NodeRemoved", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate) value, typeof(global::Nevron.Dom.NNodeEventSinkService), null, "remove_NodeRemoved", typeof(void), typeof(global::Nevron.Dom.ChildNodeEventHandler));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Nevron.Dom.NNodeEventSinkService), null, "remove_NodeRemoved", typeof(void), typeof(global::Nevron.Dom.ChildNodeEventHandler));
                 }
             }
             
@@ -417,7 +417,7 @@ namespace Nevron.Dom.Fakes
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("add_NodeRemoving", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate) value, typeof(global::Nevron.Dom.NNodeEventSinkService), null, "add_NodeRemoving", typeof(void), typeof(global::Nevron.Dom.ChildNodeCancelEventHandler));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Nevron.Dom.NNodeEventSinkService), null, "add_NodeRemoving", typeof(void), typeof(global::Nevron.Dom.ChildNodeCancelEventHandler));
                 }
             }
             
@@ -428,7 +428,7 @@ namespace Nevron.Dom.Fakes
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("remove_NodeRemoving", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate) value, typeof(global::Nevron.Dom.NNodeEventSinkService), null, "remove_NodeRemoving", typeof(void), typeof(global::Nevron.Dom.ChildNodeCancelEventHandler));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Nevron.Dom.NNodeEventSinkService), null, "remove_NodeRemoving", typeof(void), typeof(global::Nevron.Dom.ChildNodeCancelEventHandler));
                 }
             }
             
@@ -439,7 +439,7 @@ namespace Nevron.Dom.Fakes
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_NodeToListenersMap", 36)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate) value, typeof(global::Nevron.Dom.NNodeEventSinkService), null, "get_NodeToListenersMap", typeof(global::System.Collections.Hashtable));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Nevron.Dom.NNodeEventSinkService), null, "get_NodeToListenersMap", typeof(global::System.Collections.Hashtable));
                 }
             }
             
@@ -452,7 +452,7 @@ namespace Nevron.Dom.Fakes
                 set {
                     // Only the INNode parameter identifies this method, so the type list has just
                     // that one entry after void.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate) value, typeof(global::Nevron.Dom.NNodeEventSinkService), null, "RemoveAllNodeEventListeners", typeof(void), typeof(global::Nevron.Dom.INNode));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Nevron.Dom.NNodeEventSinkService), null, "RemoveAllNodeEventListeners", typeof(void), typeof(global::Nevron.Dom.INNode));
                 }
             }
             
@@ -465,7 +465,7 @@ namespace Nevron.Dom.Fakes
                 set {
                     // This shares its name with the string overload below; the int/string type in
                     // the list is what selects the target.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate) value, typeof(global::Nevron.Dom.NNodeEventSinkService), null, "RemoveNodeEventListener", typeof(void), typeof(int), typeof(global::Nevron.Dom.INNode), typeof(global::System.Delegate));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Nevron.Dom.NNodeEventSinkService), null, "RemoveNodeEventListener", typeof(void), typeof(int), typeof(global::Nevron.Dom.INNode), typeof(global::System.Delegate));
                 }
             }
             
@@ -476,7 +476,7 @@ namespace Nevron.Dom.Fakes
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("RemoveNodeEventListener", 20)]
                 set {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate) value, typeof(global::Nevron.Dom.NNodeEventSinkService), null, "RemoveNodeEventListener", typeof(void), typeof(string), typeof(global::Nevron.Dom.INNode), typeof(global::System.Delegate));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Nevron.Dom.NNodeEventSinkService), null, "RemoveNodeEventListener", typeof(void), typeof(string), typeof(global::Nevron.Dom.INNode), typeof(global::System.Delegate));
                 }
             }
         }
@@ -492,7 +492,7 @@ namespace Nevron.Dom.Fakes
                 // The type initializer is static and non-public, so it is registered without any
                 // instance; replacing it stops the original static setup from running for the
                 // shim's lifetime.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic((global::System.Delegate) value, typeof(global::Nevron.Dom.NNodeEventSinkService), ".cctor", typeof(void));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::Nevron.Dom.NNodeEventSinkService), ".cctor", typeof(void));
             }
         }
         
@@ -505,7 +505,7 @@ namespace Nevron.Dom.Fakes
             set {
                 // The parameterless constructor is selected by its empty parameter list, and the
                 // delegate receives the object being constructed.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate) value, typeof(global::Nevron.Dom.NNodeEventSinkService), null, ".ctor", typeof(void));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Nevron.Dom.NNodeEventSinkService), null, ".ctor", typeof(void));
             }
         }
         
@@ -518,7 +518,7 @@ namespace Nevron.Dom.Fakes
             set {
                 // This is the (string, bool) constructor; its delegate gets the new object first,
                 // followed by both constructor arguments.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate) value, typeof(global::Nevron.Dom.NNodeEventSinkService), null, ".ctor", typeof(void), typeof(string), typeof(bool));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Nevron.Dom.NNodeEventSinkService), null, ".ctor", typeof(void), typeof(string), typeof(bool));
             }
         }
         
@@ -531,7 +531,7 @@ namespace Nevron.Dom.Fakes
             set {
                 // Uncurrify wraps the receiver-less delegate in one that takes the instance first,
                 // and passing this.Instance limits the detour to the object this shim wraps.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate) global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Dom.NNodeEventSinkService, int, global::Nevron.Dom.INNode, global::System.Delegate>(value), typeof(global::Nevron.Dom.NNodeEventSinkService), this.Instance, "AddNodeEventListener", typeof(void), typeof(int), typeof(global::Nevron.Dom.INNode), typeof(global::System.Delegate));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Dom.NNodeEventSinkService, int, global::Nevron.Dom.INNode, global::System.Delegate>(value), typeof(global::Nevron.Dom.NNodeEventSinkService), this.Instance, "AddNodeEventListener", typeof(void), typeof(int), typeof(global::Nevron.Dom.INNode), typeof(global::System.Delegate));
             }
         }
         
@@ -542,7 +542,7 @@ namespace Nevron.Dom.Fakes
         {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("AddNodeEventListener", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate) global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Dom.NNodeEventSinkService, string, global::Nevron.Dom.INNode, global::System.Delegate>(value), typeof(global::Nevron.Dom.NNodeEventSinkService), this.Instance, "AddNodeEventListener", typeof(void), typeof(string), typeof(global::Nevron.Dom.INNode), typeof(global::System.Delegate));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Dom.NNodeEventSinkService, string, global::Nevron.Dom.INNode, global::System.Delegate>(value), typeof(global::Nevron.Dom.NNodeEventSinkService), this.Instance, "AddNodeEventListener", typeof(void), typeof(string), typeof(global::Nevron.Dom.INNode), typeof(global::System.Delegate));
             }
         }
         
@@ -555,7 +555,7 @@ namespace Nevron.Dom.Fakes
             set {
                 // Per-instance non-public getter: the detour applies only to this.Instance and
                 // uses the non-public registration like its AllInstances counterpart.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate) global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Dom.NNodeEventSinkService, global::Nevron.Collections.NDelegateStorage>(value), typeof(global::Nevron.Dom.NNodeEventSinkService), this.Instance, "get_BroadcastedEvents", typeof(global::Nevron.Collections.NDelegateStorage));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Dom.NNodeEventSinkService, global::Nevron.Collections.NDelegateStorage>(value), typeof(global::Nevron.Dom.NNodeEventSinkService), this.Instance, "get_BroadcastedEvents", typeof(global::Nevron.Collections.NDelegateStorage));
             }
         }
         
@@ -566,7 +566,7 @@ namespace Nevron.Dom.Fakes
         {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("FireNodeAttributeChanged", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate) global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Dom.NNodeEventSinkService, global::Nevron.Dom.INNode, string>(value), typeof(global::Nevron.Dom.NNodeEventSinkService), this.Instance, "FireNodeAttributeChanged", typeof(void), typeof(global::Nevron.Dom.INNode), typeof(string));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Dom.NNodeEventSinkService, global::Nevron.Dom.INNode, string>(value), typeof(global::Nevron.Dom.NNodeEventSinkService), this.Instance, "FireNodeAttributeChanged", typeof(void), typeof(global::Nevron.Dom.INNode), typeof(string));
             }
         }
         
@@ -577,7 +577,7 @@ namespace Nevron.Dom.Fakes
         {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("FireNodeAttributePropertyChanged", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate) global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Dom.NNodeEventSinkService, global::Nevron.Dom.INNode, string, string>(value), typeof(global::Nevron.Dom.NNodeEventSinkService), this.Instance, "FireNodeAttributePropertyChanged", typeof(void), typeof(global::Nevron.Dom.INNode), typeof(string), typeof(string));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Dom.NNodeEventSinkService, global::Nevron.Dom.INNode, string, string>(value), typeof(global::Nevron.Dom.NNodeEventSinkService), this.Instance, "FireNodeAttributePropertyChanged", typeof(void), typeof(global::Nevron.Dom.INNode), typeof(string), typeof(string));
             }
         }
         
@@ -590,7 +590,7 @@ namespace Nevron.Dom.Fakes
             set {
                 // The uncurried delegate has to keep the bool result, because callers of
                 // FireNodeAttributePropertyChanging receive the value the test returns.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate) global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Dom.NNodeEventSinkService, global::Nevron.Dom.INNode, string, string, object, bool>(value), typeof(global::Nevron.Dom.NNodeEventSinkService), this.Instance, "FireNodeAttributePropertyChanging", typeof(bool), typeof(global::Nevron.Dom.INNode), typeof(string), typeof(string), typeof(object));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Dom.NNodeEventSinkService, global::Nevron.Dom.INNode, string, string, object, bool>(value), typeof(global::Nevron.Dom.NNodeEventSinkService), this.Instance, "FireNodeAttributePropertyChanging", typeof(bool), typeof(global::Nevron.Dom.INNode), typeof(string), typeof(string), typeof(object));
             }
         }
         
@@ -601,7 +601,7 @@ namespace Nevron.Dom.Fakes
         {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("FireNodeIndexChanged", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate) global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Dom.NNodeEventSinkService, global::Nevron.Dom.INNode, global::Nevron.Dom.INNode>(value), typeof(global::Nevron.Dom.NNodeEventSinkService), this.Instance, "FireNodeIndexChanged", typeof(void), typeof(global::Nevron.Dom.INNode), typeof(global::Nevron.Dom.INNode));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Dom.NNodeEventSinkService, global::Nevron.Dom.INNode, global::Nevron.Dom.INNode>(value), typeof(global::Nevron.Dom.NNodeEventSinkService), this.Instance, "FireNodeIndexChanged", typeof(void), typeof(global::Nevron.Dom.INNode), typeof(global::Nevron.Dom.INNode));
             }
         }
         
@@ -612,7 +612,7 @@ namespace Nevron.Dom.Fakes
         {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("FireNodeInserted", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate) global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Dom.NNodeEventSinkService, global::Nevron.Dom.INNode, global::Nevron.Dom.INNode>(value), typeof(global::Nevron.Dom.NNodeEventSinkService), this.Instance, "FireNodeInserted", typeof(void), typeof(global::Nevron.Dom.INNode), typeof(global::Nevron.Dom.INNode));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Dom.NNodeEventSinkService, global::Nevron.Dom.INNode, global::Nevron.Dom.INNode>(value), typeof(global::Nevron.Dom.NNodeEventSinkService), this.Instance, "FireNodeInserted", typeof(void), typeof(global::Nevron.Dom.INNode), typeof(global::Nevron.Dom.INNode));
             }
         }
         
@@ -623,7 +623,7 @@ namespace Nevron.Dom.Fakes
         {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("FireNodePropertyChanged", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate) global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Dom.NNodeEventSinkService, global::Nevron.Dom.INNode, string>(value), typeof(global::Nevron.Dom.NNodeEventSinkService), this.Instance, "FireNodePropertyChanged", typeof(void), typeof(global::Nevron.Dom.INNode), typeof(string));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Dom.NNodeEventSinkService, global::Nevron.Dom.INNode, string>(value), typeof(global::Nevron.Dom.NNodeEventSinkService), this.Instance, "FireNodePropertyChanged", typeof(void), typeof(global::Nevron.Dom.INNode), typeof(string));
             }
         }
         
@@ -634,7 +634,7 @@ namespace Nevron.Dom.Fakes
         {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("FireNodePropertyChanging", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate) global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Dom.NNodeEventSinkService, global::Nevron.Dom.INNode, string, object, bool>(value), typeof(global::Nevron.Dom.NNodeEventSinkService), this.Instance, "FireNodePropertyChanging", typeof(bool), typeof(global::Nevron.Dom.INNode), typeof(string), typeof(object));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Dom.NNodeEventSinkService, global::Nevron.Dom.INNode, string, object, bool>(value), typeof(global::Nevron.Dom.NNodeEventSinkService), this.Instance, "FireNodePropertyChanging", typeof(bool), typeof(global::Nevron.Dom.INNode), typeof(string), typeof(object));
             }
         }
         
@@ -645,7 +645,7 @@ namespace Nevron.Dom.Fakes
         {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("FireNodeRemoved", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate) global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Dom.NNodeEventSinkService, global::Nevron.Dom.INNode, global::Nevron.Dom.INNode>(value), typeof(global::Nevron.Dom.NNodeEventSinkService), this.Instance, "FireNodeRemoved", typeof(void), typeof(global::Nevron.Dom.INNode), typeof(global::Nevron.Dom.INNode));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Dom.NNodeEventSinkService, global::Nevron.Dom.INNode, global::Nevron.Dom.INNode>(value), typeof(global::Nevron.Dom.NNodeEventSinkService), this.Instance, "FireNodeRemoved", typeof(void), typeof(global::Nevron.Dom.INNode), typeof(global::Nevron.Dom.INNode));
             }
         }
         
@@ -656,7 +656,7 @@ namespace Nevron.Dom.Fakes
         {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("FireNodeRemoving", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate) global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Dom.NNodeEventSinkService, global::Nevron.Dom.INNode, global::Nevron.Dom.INNode, bool>(value), typeof(global::Nevron.Dom.NNodeEventSinkService), this.Instance, "FireNodeRemoving", typeof(bool), typeof(global::Nevron.Dom.INNode), typeof(global::Nevron.Dom.INNode));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Dom.NNodeEventSinkService, global::Nevron.Dom.INNode, global::Nevron.Dom.INNode, bool>(value), typeof(global::Nevron.Dom.NNodeEventSinkService), this.Instance, "FireNodeRemoving", typeof(bool), typeof(global::Nevron.Dom.INNode), typeof(global::Nevron.Dom.INNode));
             }
         }
         
@@ -667,7 +667,7 @@ namespace Nevron.Dom.Fakes
         {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetNodeEventListener", 36)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate) global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Dom.NNodeEventSinkService, int, global::Nevron.Dom.INNode, global::System.Delegate>(value), typeof(global::Nevron.Dom.NNodeEventSinkService), this.Instance, "GetNodeEventListener", typeof(global::System.Delegate), typeof(int), typeof(global::Nevron.Dom.INNode));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Dom.NNodeEventSinkService, int, global::Nevron.Dom.INNode, global::System.Delegate>(value), typeof(global::Nevron.Dom.NNodeEventSinkService), this.Instance, "GetNodeEventListener", typeof(global::System.Delegate), typeof(int), typeof(global::Nevron.Dom.INNode));
             }
         }
         
@@ -680,7 +680,7 @@ namespace Nevron.Dom.Fakes
             set {
                 // Initialize takes no arguments, so after uncurrying, the delegate's only
                 // parameter is the receiving instance.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate) global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Dom.NNodeEventSinkService>(value), typeof(global::Nevron.Dom.NNodeEventSinkService), this.Instance, "Initialize", typeof(void));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Dom.NNodeEventSinkService>(value), typeof(global::Nevron.Dom.NNodeEventSinkService), this.Instance, "Initialize", typeof(void));
             }
         }
         
@@ -691,7 +691,7 @@ namespace Nevron.Dom.Fakes
         {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("add_NodeAttributeChanged", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate) global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Dom.NNodeEventSinkService, global::Nevron.Dom.NodeAttributeEventHandler>(value), typeof(global::Nevron.Dom.NNodeEventSinkService), this.Instance, "add_NodeAttributeChanged", typeof(void), typeof(global::Nevron.Dom.NodeAttributeEventHandler));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Dom.NNodeEventSinkService, global::Nevron.Dom.NodeAttributeEventHandler>(value), typeof(global::Nevron.Dom.NNodeEventSinkService), this.Instance, "add_NodeAttributeChanged", typeof(void), typeof(global::Nevron.Dom.NodeAttributeEventHandler));
             }
         }
         
@@ -702,7 +702,7 @@ namespace Nevron.Dom.Fakes
         {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("remove_NodeAttributeChanged", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate) global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Dom.NNodeEventSinkService, global::Nevron.Dom.NodeAttributeEventHandler>(value), typeof(global::Nevron.Dom.NNodeEventSinkService), this.Instance, "remove_NodeAttributeChanged", typeof(void), typeof(global::Nevron.Dom.NodeAttributeEventHandler));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Dom.NNodeEventSinkService, global::Nevron.Dom.NodeAttributeEventHandler>(value), typeof(global::Nevron.Dom.NNodeEventSinkService), this.Instance, "remove_NodeAttributeChanged", typeof(void), typeof(global::Nevron.Dom.NodeAttributeEventHandler));
             }
         }
         
@@ -713,7 +713,7 @@ namespace Nevron.Dom.Fakes
         {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("add_NodeAttributePropertyChanged", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate) global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Dom.NNodeEventSinkService, global::Nevron.Dom.NodeAttributePropertyEventHandler>(value), typeof(global::Nevron.Dom.NNodeEventSinkService), this.Instance, "add_NodeAttributePropertyChanged", typeof(void), typeof(global::Nevron.Dom.NodeAttributePropertyEventHandler));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Dom.NNodeEventSinkService, global::Nevron.Dom.NodeAttributePropertyEventHandler>(value), typeof(global::Nevron.Dom.NNodeEventSinkService), this.Instance, "add_NodeAttributePropertyChanged", typeof(void), typeof(global::Nevron.Dom.NodeAttributePropertyEventHandler));
             }
         }
         
@@ -724,7 +724,7 @@ namespace Nevron.Dom.Fakes
         {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("remove_NodeAttributePropertyChanged", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate) global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Dom.NNodeEventSinkService, global::Nevron.Dom.NodeAttributePropertyEventHandler>(value), typeof(global::Nevron.Dom.NNodeEventSinkService), this.Instance, "remove_NodeAttributePropertyChanged", typeof(void), typeof(global::Nevron.Dom.NodeAttributePropertyEventHandler));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Dom.NNodeEventSinkService, global::Nevron.Dom.NodeAttributePropertyEventHandler>(value), typeof(global::Nevron.Dom.NNodeEventSinkService), this.Instance, "remove_NodeAttributePropertyChanged", typeof(void), typeof(global::Nevron.Dom.NodeAttributePropertyEventHandler));
             }
         }
         
@@ -735,7 +735,7 @@ namespace Nevron.Dom.Fakes
         {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("add_NodeAttributePropertyChanging", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate) global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Dom.NNodeEventSinkService, global::Nevron.Dom.NodeAttributePropertyCancelEventHandler>(value), typeof(global::Nevron.Dom.NNodeEventSinkService), this.Instance, "add_NodeAttributePropertyChanging", typeof(void), typeof(global::Nevron.Dom.NodeAttributePropertyCancelEventHandler));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Dom.NNodeEventSinkService, global::Nevron.Dom.NodeAttributePropertyCancelEventHandler>(value), typeof(global::Nevron.Dom.NNodeEventSinkService), this.Instance, "add_NodeAttributePropertyChanging", typeof(void), typeof(global::Nevron.Dom.NodeAttributePropertyCancelEventHandler));
             }
         }
         
@@ -746,7 +746,7 @@ namespace Nevron.Dom.Fakes
         {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("remove_NodeAttributePropertyChanging", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate) global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Dom.NNodeEventSinkService, global::Nevron.Dom.NodeAttributePropertyCancelEventHandler>(value), typeof(global::Nevron.Dom.NNodeEventSinkService), this.Instance, "remove_NodeAttributePropertyChanging", typeof(void), typeof(global::Nevron.Dom.NodeAttributePropertyCancelEventHandler));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Dom.NNodeEventSinkService, global::Nevron.Dom.NodeAttributePropertyCancelEventHandler>(value), typeof(global::Nevron.Dom.NNodeEventSinkService), this.Instance, "remove_NodeAttributePropertyChanging", typeof(void), typeof(global::Nevron.Dom.NodeAttributePropertyCancelEventHandler));
             }
         }
         
@@ -757,7 +757,7 @@ namespace Nevron.Dom.Fakes
         {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_NodeEventToKeyMap", 36)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate) global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Dom.NNodeEventSinkService, global::System.Collections.Hashtable>(value), typeof(global::Nevron.Dom.NNodeEventSinkService), this.Instance, "get_NodeEventToKeyMap", typeof(global::System.Collections.Hashtable));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Dom.NNodeEventSinkService, global::System.Collections.Hashtable>(value), typeof(global::Nevron.Dom.NNodeEventSinkService), this.Instance, "get_NodeEventToKeyMap", typeof(global::System.Collections.Hashtable));
             }
         }
         
@@ -768,7 +768,7 @@ namespace Nevron.Dom.Fakes
         {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_NodeFilter", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate) global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Dom.NNodeEventSinkService, global::Nevron.Filters.INFilter>(value), typeof(global::Nevron.Dom.NNodeEventSinkService), this.Instance, "get_NodeFilter", typeof(global::Nevron.Filters.INFilter));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Dom.NNodeEventSinkService, global::Nevron.Filters.INFilter>(value), typeof(global::Nevron.Dom.NNodeEventSinkService), this.Instance, "get_NodeFilter", typeof(global::Nevron.Filters.INFilter));
             }
         }
         
@@ -781,7 +781,7 @@ namespace Nevron.Dom.Fakes
             set {
                 // The setter delegate receives the new INFilter value; the original assignment is
                 // skipped unless the test stores the value itself.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate) global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Dom.NNodeEventSinkService, global::Nevron.Filters.INFilter>(value), typeof(global::Nevron.Dom.NNodeEventSinkService), this.Instance, "set_NodeFilter", typeof(void), typeof(global::Nevron.Filters.INFilter));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Dom.NNodeEventSinkService, global::Nevron.Filters.INFilter>(value), typeof(global::Nevron.Dom.NNodeEventSinkService), this.Instance, "set_NodeFilter", typeof(void), typeof(global::Nevron.Filters.INFilter));
             }
         }
         
@@ -792,7 +792,7 @@ namespace Nevron.Dom.Fakes
         {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("add_NodeIndexChanged", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate) global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Dom.NNodeEventSinkService, global::Nevron.Dom.ChildNodeEventHandler>(value), typeof(global::Nevron.Dom.NNodeEventSinkService), this.Instance, "add_NodeIndexChanged", typeof(void), typeof(global::Nevron.Dom.ChildNodeEventHandler));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Dom.NNodeEventSinkService, global::Nevron.Dom.ChildNodeEventHandler>(value), typeof(global::Nevron.Dom.NNodeEventSinkService), this.Instance, "add_NodeIndexChanged", typeof(void), typeof(global::Nevron.Dom.ChildNodeEventHandler));
             }
         }
         
@@ -803,7 +803,7 @@ namespace Nevron.Dom.Fakes
         {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("remove_NodeIndexChanged", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate) global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Dom.NNodeEventSinkService, global::Nevron.Dom.ChildNodeEventHandler>(value), typeof(global::Nevron.Dom.NNodeEventSinkService), this.Instance, "remove_NodeIndexChanged", typeof(void), typeof(global::Nevron.Dom.ChildNodeEventHandler));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Dom.NNodeEventSinkService, global::Nevron.Dom.ChildNodeEventHandler>(value), typeof(global::Nevron.Dom.NNodeEventSinkService), this.Instance, "remove_NodeIndexChanged", typeof(void), typeof(global::Nevron.Dom.ChildNodeEventHandler));
             }
         }
         
@@ -814,7 +814,7 @@ namespace Nevron.Dom.Fakes
         {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("add_NodeInserted", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate) global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Dom.NNodeEventSinkService, global::Nevron.Dom.ChildNodeEventHandler>(value), typeof(global::Nevron.Dom.NNodeEventSinkService), this.Instance, "add_NodeInserted", typeof(void), typeof(global::Nevron.Dom.ChildNodeEventHandler));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Dom.NNodeEventSinkService, global::Nevron.Dom.ChildNodeEventHandler>(value), typeof(global::Nevron.Dom.NNodeEventSinkService), this.Instance, "add_NodeInserted", typeof(void), typeof(global::Nevron.Dom.ChildNodeEventHandler));
             }
         }
         
@@ -825,7 +825,7 @@ namespace Nevron.Dom.Fakes
         {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("remove_NodeInserted", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate) global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Dom.NNodeEventSinkService, global::Nevron.Dom.ChildNodeEventHandler>(value), typeof(global::Nevron.Dom.NNodeEventSinkService), this.Instance, "remove_NodeInserted", typeof(void), typeof(global::Nevron.Dom.ChildNodeEventHandler));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Dom.NNodeEventSinkService, global::Nevron.Dom.ChildNodeEventHandler>(value), typeof(global::Nevron.Dom.NNodeEventSinkService), this.Instance, "remove_NodeInserted", typeof(void), typeof(global::Nevron.Dom.ChildNodeEventHandler));
             }
         }
         
@@ -836,7 +836,7 @@ namespace Nevron.Dom.Fakes
         {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("add_NodePropertyChanged", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate) global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Dom.NNodeEventSinkService, global::Nevron.Dom.NodePropertyEventHandler>(value), typeof(global::Nevron.Dom.NNodeEventSinkService), this.Instance, "add_NodePropertyChanged", typeof(void), typeof(global::Nevron.Dom.NodePropertyEventHandler));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Dom.NNodeEventSinkService, global::Nevron.Dom.NodePropertyEventHandler>(value), typeof(global::Nevron.Dom.NNodeEventSinkService), this.Instance, "add_NodePropertyChanged", typeof(void), typeof(global::Nevron.Dom.NodePropertyEventHandler));
             }
         }
         
@@ -847,7 +847,7 @@ namespace Nevron.Dom.Fakes
         {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("remove_NodePropertyChanged", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate) global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Dom.NNodeEventSinkService, global::Nevron.Dom.NodePropertyEventHandler>(value), typeof(global::Nevron.Dom.NNodeEventSinkService), this.Instance, "remove_NodePropertyChanged", typeof(void), typeof(global::Nevron.Dom.NodePropertyEventHandler));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Dom.NNodeEventSinkService, global::Nevron.Dom.NodePropertyEventHandler>(value), typeof(global::Nevron.Dom.NNodeEventSinkService), this.Instance, "remove_NodePropertyChanged", typeof(void), typeof(global::Nevron.Dom.NodePropertyEventHandler));
             }
         }
         
@@ -858,7 +858,7 @@ namespace Nevron.Dom.Fakes
         {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("add_NodePropertyChanging", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate) global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Dom.NNodeEventSinkService, global::Nevron.Dom.NodePropertyCancelEventHandler>(value), typeof(global::Nevron.Dom.NNodeEventSinkService), this.Instance, "add_NodePropertyChanging", typeof(void), typeof(global::Nevron.Dom.NodePropertyCancelEventHandler));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Dom.NNodeEventSinkService, global::Nevron.Dom.NodePropertyCancelEventHandler>(value), typeof(global::Nevron.Dom.NNodeEventSinkService), this.Instance, "add_NodePropertyChanging", typeof(void), typeof(global::Nevron.Dom.NodePropertyCancelEventHandler));
             }
         }
         
@@ -869,7 +869,7 @@ namespace Nevron.Dom.Fakes
         {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("remove_NodePropertyChanging", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate) global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Dom.NNodeEventSinkService, global::Nevron.Dom.NodePropertyCancelEventHandler>(value), typeof(global::Nevron.Dom.NNodeEventSinkService), this.Instance, "remove_NodePropertyChanging", typeof(void), typeof(global::Nevron.Dom.NodePropertyCancelEventHandler));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Dom.NNodeEventSinkService, global::Nevron.Dom.NodePropertyCancelEventHandler>(value), typeof(global::Nevron.Dom.NNodeEventSinkService), this.Instance, "remove_NodePropertyChanging", typeof(void), typeof(global::Nevron.Dom.NodePropertyCancelEventHandler));
             }
         }
         
@@ -880,7 +880,7 @@ namespace Nevron.Dom.Fakes
         {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("add_NodeRemoved", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate) global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Dom.NNodeEventSinkService, global::Nevron.Dom.ChildNodeEventHandler>(value), typeof(global::Nevron.Dom.NNodeEventSinkService), this.Instance, "add_NodeRemoved", typeof(void), typeof(global::Nevron.Dom.ChildNodeEventHandler));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Dom.NNodeEventSinkService, global::Nevron.Dom.ChildNodeEventHandler>(value), typeof(global::Nevron.Dom.NNodeEventSinkService), this.Instance, "add_NodeRemoved", typeof(void), typeof(global::Nevron.Dom.ChildNodeEventHandler));
             }
         }
         
@@ -891,7 +891,7 @@ namespace Nevron.Dom.Fakes
         {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("remove_NodeRemoved", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate) global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Dom.NNodeEventSinkService, global::Nevron.Dom.ChildNodeEventHandler>(value), typeof(global::Nevron.Dom.NNodeEventSinkService), this.Instance, "remove_NodeRemoved", typeof(void), typeof(global::Nevron.Dom.ChildNodeEventHandler));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Dom.NNodeEventSinkService, global::Nevron.Dom.ChildNodeEventHandler>(value), typeof(global::Nevron.Dom.NNodeEventSinkService), this.Instance, "remove_NodeRemoved", typeof(void), typeof(global::Nevron.Dom.ChildNodeEventHandler));
             }
         }
         
@@ -902,7 +902,7 @@ namespace Nevron.Dom.Fakes
         {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("add_NodeRemoving", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate) global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Dom.NNodeEventSinkService, global::Nevron.Dom.ChildNodeCancelEventHandler>(value), typeof(global::Nevron.Dom.NNodeEventSinkService), this.Instance, "add_NodeRemoving", typeof(void), typeof(global::Nevron.Dom.ChildNodeCancelEventHandler));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Dom.NNodeEventSinkService, global::Nevron.Dom.ChildNodeCancelEventHandler>(value), typeof(global::Nevron.Dom.NNodeEventSinkService), this.Instance, "add_NodeRemoving", typeof(void), typeof(global::Nevron.Dom.ChildNodeCancelEventHandler));
             }
         }
         
@@ -913,7 +913,7 @@ namespace Nevron.Dom.Fakes
         {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("remove_NodeRemoving", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate) global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Dom.NNodeEventSinkService, global::Nevron.Dom.ChildNodeCancelEventHandler>(value), typeof(global::Nevron.Dom.NNodeEventSinkService), this.Instance, "remove_NodeRemoving", typeof(void), typeof(global::Nevron.Dom.ChildNodeCancelEventHandler));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Dom.NNodeEventSinkService, global::Nevron.Dom.ChildNodeCancelEventHandler>(value), typeof(global::Nevron.Dom.NNodeEventSinkService), this.Instance, "remove_NodeRemoving", typeof(void), typeof(global::Nevron.Dom.ChildNodeCancelEventHandler));
             }
         }
         
@@ -924,7 +924,7 @@ namespace Nevron.Dom.Fakes
         {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_NodeToListenersMap", 36)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate) global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Dom.NNodeEventSinkService, global::System.Collections.Hashtable>(value), typeof(global::Nevron.Dom.NNodeEventSinkService), this.Instance, "get_NodeToListenersMap", typeof(global::System.Collections.Hashtable));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Dom.NNodeEventSinkService, global::System.Collections.Hashtable>(value), typeof(global::Nevron.Dom.NNodeEventSinkService), this.Instance, "get_NodeToListenersMap", typeof(global::System.Collections.Hashtable));
             }
         }
         
@@ -935,7 +935,7 @@ namespace Nevron.Dom.Fakes
         {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("RemoveAllNodeEventListeners", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate) global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Dom.NNodeEventSinkService, global::Nevron.Dom.INNode>(value), typeof(global::Nevron.Dom.NNodeEventSinkService), this.Instance, "RemoveAllNodeEventListeners", typeof(void), typeof(global::Nevron.Dom.INNode));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Dom.NNodeEventSinkService, global::Nevron.Dom.INNode>(value), typeof(global::Nevron.Dom.NNodeEventSinkService), this.Instance, "RemoveAllNodeEventListeners", typeof(void), typeof(global::Nevron.Dom.INNode));
             }
         }
         
@@ -946,7 +946,7 @@ namespace Nevron.Dom.Fakes
         {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("RemoveNodeEventListener", 20)]
             set {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate) global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Dom.NNodeEventSinkService, int, global::Nevron.Dom.INNode, global::System.Delegate>(value), typeof(global::Nevron.Dom.NNodeEventSinkService), this.Instance, "RemoveNodeEventListener", typeof(void), typeof(int), typeof(global::Nevron.Dom.INNode), typeof(global::System.Delegate));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Dom.NNodeEventSinkService, int, global::Nevron.Dom.INNode, global::System.Delegate>(value), typeof(global::Nevron.Dom.NNodeEventSinkService), this.Instance, "RemoveNodeEventListener", typeof(void), typeof(int), typeof(global::Nevron.Dom.INNode), typeof(global::System.Delegate));
             }
         }
         
@@ -959,7 +959,7 @@ namespace Nevron.Dom.Fakes
             set {
                 // The string overload of RemoveNodeEventListener, kept distinct from the Int32 one
                 // by the type list.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate) global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Dom.NNodeEventSinkService, string, global::Nevron.Dom.INNode, global::System.Delegate>(value), typeof(global::Nevron.Dom.NNodeEventSinkService), this.Instance, "RemoveNodeEventListener", typeof(void), typeof(string), typeof(global::Nevron.Dom.INNode), typeof(global::System.Delegate));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Dom.NNodeEventSinkService, string, global::Nevron.Dom.INNode, global::System.Delegate>(value), typeof(global::Nevron.Dom.NNodeEventSinkService), this.Instance, "RemoveNodeEventListener", typeof(void), typeof(string), typeof(global::Nevron.Dom.INNode), typeof(global::System.Delegate));
             }
         }
         

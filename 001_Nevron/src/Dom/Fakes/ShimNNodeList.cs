@@ -44,7 +44,7 @@ namespace Nevron.Dom.Fakes
                       // as its first argument, so one delegate can tell instances apart. The Int32
                       // return type and the single INNode parameter type must match the real Add
                       // exactly, or no method is found to replace.
-                      ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(global::Nevron.Dom.NNodeList), /*instance*/ null, "Add", typeof(global::System.Int32), new Type[] { typeof(global::Nevron.Dom.INNode) });
+                      ShimRuntime.SetShimPublicInstance(value, typeof(global::Nevron.Dom.NNodeList), /*instance*/ null, "Add", typeof(global::System.Int32), new Type[] { typeof(global::Nevron.Dom.INNode) });
                 }
             }
             /// <summary>
@@ -57,7 +57,7 @@ namespace Nevron.Dom.Fakes
                 {
                       // AddNoDuplicates has its own registration, separate from Add. Replacing Add
                       // does not change this method, and the reverse is also true.
-                      ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(global::Nevron.Dom.NNodeList), /*instance*/ null, "AddNoDuplicates", typeof(global::System.Int32), new Type[] { typeof(global::Nevron.Dom.INNode) });
+                      ShimRuntime.SetShimPublicInstance(value, typeof(global::Nevron.Dom.NNodeList), /*instance*/ null, "AddNoDuplicates", typeof(global::System.Int32), new Type[] { typeof(global::Nevron.Dom.INNode) });
                 }
             }
             /// <summary>
@@ -71,7 +71,7 @@ namespace Nevron.Dom.Fakes
                       // This selects the AddRange overload that takes an ICollection. Keep it
                       // distinct from the INNode[] and NNodeList overloads, because the Type array
                       // is the only thing that separates them.
-                      ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(global::Nevron.Dom.NNodeList), /*instance*/ null, "AddRange", typeof(void), new Type[] { typeof(global::System.Collections.ICollection) });
+                      ShimRuntime.SetShimPublicInstance(value, typeof(global::Nevron.Dom.NNodeList), /*instance*/ null, "AddRange", typeof(void), new Type[] { typeof(global::System.Collections.ICollection) });
                 }
             }
             /// <summary>
@@ -86,7 +86,7 @@ namespace Nevron.Dom.Fakes
                       // This Type array, holding INNode[], is what selects the array overload.
                       // Changing it to another element type would redirect the shim to a different
                       // AddRange.
-                      ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(global::Nevron.Dom.NNodeList), /*instance*/ null, "AddRange", typeof(void), new Type[] { typeof(global::Nevron.Dom.INNode[]) });
+                      ShimRuntime.SetShimPublicInstance(value, typeof(global::Nevron.Dom.NNodeList), /*instance*/ null, "AddRange", typeof(void), new Type[] { typeof(global::Nevron.Dom.INNode[]) });
                 }
             }
             /// <summary>
@@ -100,7 +100,7 @@ namespace Nevron.Dom.Fakes
                       // This selects the AddRange overload that takes another NNodeList. The
                       // delegate then receives two lists: the target first and the argument
                       // second.
-                      ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(global::Nevron.Dom.NNodeList), /*instance*/ null, "AddRange", typeof(void), new Type[] { typeof(global::Nevron.Dom.NNodeList) });
+                      ShimRuntime.SetShimPublicInstance(value, typeof(global::Nevron.Dom.NNodeList), /*instance*/ null, "AddRange", typeof(void), new Type[] { typeof(global::Nevron.Dom.NNodeList) });
                 }
             }
             /// <summary>
@@ -113,7 +113,7 @@ namespace Nevron.Dom.Fakes
                 {
                       // AddRangeNoDuplicates is separate from all three AddRange overloads.
                       // Shimming AddRange does not cover it.
-                      ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(global::Nevron.Dom.NNodeList), /*instance*/ null, "AddRangeNoDuplicates", typeof(void), new Type[] { typeof(global::System.Collections.ICollection) });
+                      ShimRuntime.SetShimPublicInstance(value, typeof(global::Nevron.Dom.NNodeList), /*instance*/ null, "AddRangeNoDuplicates", typeof(void), new Type[] { typeof(global::System.Collections.ICollection) });
                 }
             }
             /// <summary>
@@ -126,7 +126,7 @@ namespace Nevron.Dom.Fakes
                 {
                       // An empty Type array means Clone is matched as the parameterless overload
                       // returning Object.
-                      ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(global::Nevron.Dom.NNodeList), /*instance*/ null, "Clone", typeof(global::System.Object), new Type[] { });
+                      ShimRuntime.SetShimPublicInstance(value, typeof(global::Nevron.Dom.NNodeList), /*instance*/ null, "Clone", typeof(global::System.Object), new Type[] { });
                 }
             }
             /// <summary>
@@ -138,7 +138,7 @@ namespace Nevron.Dom.Fakes
                 set
                 {
                       // Contains is matched on a single INNode parameter with a Boolean result.
-                      ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(global::Nevron.Dom.NNodeList), /*instance*/ null, "Contains", typeof(global::System.Boolean), new Type[] { typeof(global::Nevron.Dom.INNode) });
+                      ShimRuntime.SetShimPublicInstance(value, typeof(global::Nevron.Dom.NNodeList), /*instance*/ null, "Contains", typeof(global::System.Boolean), new Type[] { typeof(global::Nevron.Dom.INNode) });
                 }
             }
             /// <summary>
@@ -151,7 +151,7 @@ namespace Nevron.Dom.Fakes
                 {
                       // CopyTo is matched on both parameters, in order: the destination INNode
                       // array and then the Int32 start position.
-                      ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(global::Nevron.Dom.NNodeList), /*instance*/ null, "CopyTo", typeof(void), new Type[] { typeof(global::Nevron.Dom.INNode[]), typeof(global::System.Int32) });
+                      ShimRuntime.SetShimPublicInstance(value, typeof(global::Nevron.Dom.NNodeList), /*instance*/ null, "CopyTo", typeof(void), new Type[] { typeof(global::Nevron.Dom.INNode[]), typeof(global::System.Int32) });
                 }
             }
             /// <summary>
@@ -164,7 +164,7 @@ namespace Nevron.Dom.Fakes
                 {
                       // FilterCount returns Int32 and Filter returns NNodeList. Each is registered
                       // under its own name and must be shimmed on its own.
-                      ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(global::Nevron.Dom.NNodeList), /*instance*/ null, "FilterCount", typeof(global::System.Int32), new Type[] { typeof(global::Nevron.Filters.INFilter) });
+                      ShimRuntime.SetShimPublicInstance(value, typeof(global::Nevron.Dom.NNodeList), /*instance*/ null, "FilterCount", typeof(global::System.Int32), new Type[] { typeof(global::Nevron.Filters.INFilter) });
                 }
             }
             /// <summary>
@@ -177,7 +177,7 @@ namespace Nevron.Dom.Fakes
                 {
                       // The return type NNodeList is part of the lookup together with the INFilter
                       // parameter.
-                      ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(global::Nevron.Dom.NNodeList), /*instance*/ null, "Filter", typeof(global::Nevron.Dom.NNodeList), new Type[] { typeof(global::Nevron.Filters.INFilter) });
+                      ShimRuntime.SetShimPublicInstance(value, typeof(global::Nevron.Dom.NNodeList), /*instance*/ null, "Filter", typeof(global::Nevron.Dom.NNodeList), new Type[] { typeof(global::Nevron.Filters.INFilter) });
                 }
             }
             /// <summary>
@@ -189,7 +189,7 @@ namespace Nevron.Dom.Fakes
                 set
                 {
                       // IndexOf is matched on a single INNode parameter with an Int32 result.
-                      ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(global::Nevron.Dom.NNodeList), /*instance*/ null, "IndexOf", typeof(global::System.Int32), new Type[] { typeof(global::Nevron.Dom.INNode) });
+                      ShimRuntime.SetShimPublicInstance(value, typeof(global::Nevron.Dom.NNodeList), /*instance*/ null, "IndexOf", typeof(global::System.Int32), new Type[] { typeof(global::Nevron.Dom.INNode) });
                 }
             }
             /// <summary>
@@ -202,7 +202,7 @@ namespace Nevron.Dom.Fakes
                 {
                       // Insert takes the index first and the node second. Swapping the two types
                       // in the array would look for a method that does not exist.
-                      ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(global::Nevron.Dom.NNodeList), /*instance*/ null, "Insert", typeof(void), new Type[] { typeof(global::System.Int32), typeof(global::Nevron.Dom.INNode) });
+                      ShimRuntime.SetShimPublicInstance(value, typeof(global::Nevron.Dom.NNodeList), /*instance*/ null, "Insert", typeof(void), new Type[] { typeof(global::System.Int32), typeof(global::Nevron.Dom.INNode) });
                 }
             }
             /// <summary>
@@ -215,7 +215,7 @@ namespace Nevron.Dom.Fakes
                 {
                       // IntersectsWith is matched on a single ICollection parameter and a Boolean
                       // result.
-                      ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(global::Nevron.Dom.NNodeList), /*instance*/ null, "IntersectsWith", typeof(global::System.Boolean), new Type[] { typeof(global::System.Collections.ICollection) });
+                      ShimRuntime.SetShimPublicInstance(value, typeof(global::Nevron.Dom.NNodeList), /*instance*/ null, "IntersectsWith", typeof(global::System.Boolean), new Type[] { typeof(global::System.Collections.ICollection) });
                 }
             }
             /// <summary>
@@ -229,7 +229,7 @@ namespace Nevron.Dom.Fakes
                       // get_Item is the accessor name the compiler gives the indexer getter. The
                       // indexer has to be shimmed under that name, and the Int32 parameter is the
                       // index.
-                      ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(global::Nevron.Dom.NNodeList), /*instance*/ null, "get_Item", typeof(global::Nevron.Dom.INNode), new Type[] { typeof(global::System.Int32) });
+                      ShimRuntime.SetShimPublicInstance(value, typeof(global::Nevron.Dom.NNodeList), /*instance*/ null, "get_Item", typeof(global::Nevron.Dom.INNode), new Type[] { typeof(global::System.Int32) });
                 }
             }
             /// <summary>
@@ -242,7 +242,7 @@ namespace Nevron.Dom.Fakes
                 {
                       // set_Item is the indexer setter, and it returns void. Its parameters come
                       // in the order index, then value, and the Type array must keep that order.
-                      ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(global::Nevron.Dom.NNodeList), /*instance*/ null, "set_Item", typeof(void), new Type[] { typeof(global::System.Int32), typeof(global::Nevron.Dom.INNode) });
+                      ShimRuntime.SetShimPublicInstance(value, typeof(global::Nevron.Dom.NNodeList), /*instance*/ null, "set_Item", typeof(void), new Type[] { typeof(global::System.Int32), typeof(global::Nevron.Dom.INNode) });
                 }
             }
             /// <summary>
@@ -255,7 +255,7 @@ namespace Nevron.Dom.Fakes
                 {
                       // Remove returns void, so the delegate is an Action. If the return type here
                       // did not match the real method, nothing would be replaced.
-                      ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(global::Nevron.Dom.NNodeList), /*instance*/ null, "Remove", typeof(void), new Type[] { typeof(global::Nevron.Dom.INNode) });
+                      ShimRuntime.SetShimPublicInstance(value, typeof(global::Nevron.Dom.NNodeList), /*instance*/ null, "Remove", typeof(void), new Type[] { typeof(global::Nevron.Dom.INNode) });
                 }
             }
             /// <summary>
@@ -268,7 +268,7 @@ namespace Nevron.Dom.Fakes
                 {
                       // RemoveRange is matched on an ICollection parameter. It is a separate
                       // member from Remove, which takes a single INNode.
-                      ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(global::Nevron.Dom.NNodeList), /*instance*/ null, "RemoveRange", typeof(void), new Type[] { typeof(global::System.Collections.ICollection) });
+                      ShimRuntime.SetShimPublicInstance(value, typeof(global::Nevron.Dom.NNodeList), /*instance*/ null, "RemoveRange", typeof(void), new Type[] { typeof(global::System.Collections.ICollection) });
                 }
             }
             /// <summary>
@@ -281,7 +281,7 @@ namespace Nevron.Dom.Fakes
                 {
                       // Sort is matched only with the IComparer parameter. Any other Sort overload
                       // stays unshimmed.
-                      ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(global::Nevron.Dom.NNodeList), /*instance*/ null, "Sort", typeof(void), new Type[] { typeof(global::System.Collections.IComparer) });
+                      ShimRuntime.SetShimPublicInstance(value, typeof(global::Nevron.Dom.NNodeList), /*instance*/ null, "Sort", typeof(void), new Type[] { typeof(global::System.Collections.IComparer) });
                 }
             }
             /// <summary>
@@ -293,7 +293,7 @@ namespace Nevron.Dom.Fakes
                 set
                 {
                       // ToArray is matched on the Type parameter and the Array return type.
-                      ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(global::Nevron.Dom.NNodeList), /*instance*/ null, "ToArray", typeof(global::System.Array), new Type[] { typeof(global::System.Type) });
+                      ShimRuntime.SetShimPublicInstance(value, typeof(global::Nevron.Dom.NNodeList), /*instance*/ null, "ToArray", typeof(global::System.Array), new Type[] { typeof(global::System.Type) });
                 }
             }
         }
@@ -397,7 +397,7 @@ namespace Nevron.Dom.Fakes
                   // one that takes the list first. That is the shape SetShimPublicInstance
                   // expects. Passing this.Instance limits the replacement to that one object, so
                   // other NNodeList objects keep their own behaviour.
-                  ShimRuntime.SetShimPublicInstance((Delegate)FakesExtensions.Uncurrify<global::Nevron.Dom.NNodeList, global::Nevron.Dom.INNode, global::System.Int32>(value), typeof(global::Nevron.Dom.NNodeList), this.Instance, "Add", typeof(global::System.Int32), new Type[] { typeof(global::Nevron.Dom.INNode) });
+                  ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::Nevron.Dom.NNodeList, global::Nevron.Dom.INNode, global::System.Int32>(value), typeof(global::Nevron.Dom.NNodeList), this.Instance, "Add", typeof(global::System.Int32), new Type[] { typeof(global::Nevron.Dom.INNode) });
             }
         }
         /// <summary>
@@ -408,7 +408,7 @@ namespace Nevron.Dom.Fakes
             [ShimMethod("AddNoDuplicates", 20)]
             set
             {
-                  ShimRuntime.SetShimPublicInstance((Delegate)FakesExtensions.Uncurrify<global::Nevron.Dom.NNodeList, global::Nevron.Dom.INNode, global::System.Int32>(value), typeof(global::Nevron.Dom.NNodeList), this.Instance, "AddNoDuplicates", typeof(global::System.Int32), new Type[] { typeof(global::Nevron.Dom.INNode) });
+                  ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::Nevron.Dom.NNodeList, global::Nevron.Dom.INNode, global::System.Int32>(value), typeof(global::Nevron.Dom.NNodeList), this.Instance, "AddNoDuplicates", typeof(global::System.Int32), new Type[] { typeof(global::Nevron.Dom.INNode) });
             }
         }
         /// <summary>
@@ -419,7 +419,7 @@ namespace Nevron.Dom.Fakes
             [ShimMethod("AddRange", 20)]
             set
             {
-                  ShimRuntime.SetShimPublicInstance((Delegate)FakesExtensions.Uncurrify<global::Nevron.Dom.NNodeList, global::System.Collections.ICollection>(value), typeof(global::Nevron.Dom.NNodeList), this.Instance, "AddRange", typeof(void), new Type[] { typeof(global::System.Collections.ICollection) });
+                  ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::Nevron.Dom.NNodeList, global::System.Collections.ICollection>(value), typeof(global::Nevron.Dom.NNodeList), this.Instance, "AddRange", typeof(void), new Type[] { typeof(global::System.Collections.ICollection) });
             }
         }
         /// <summary>
@@ -430,7 +430,7 @@ namespace Nevron.Dom.Fakes
             [ShimMethod("AddRange", 20)]
             set
             {
-                  ShimRuntime.SetShimPublicInstance((Delegate)FakesExtensions.Uncurrify<global::Nevron.Dom.NNodeList, global::Nevron.Dom.INNode[]>(value), typeof(global::Nevron.Dom.NNodeList), this.Instance, "AddRange", typeof(void), new Type[] { typeof(global::Nevron.Dom.INNode[]) });
+                  ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::Nevron.Dom.NNodeList, global::Nevron.Dom.INNode[]>(value), typeof(global::Nevron.Dom.NNodeList), this.Instance, "AddRange", typeof(void), new Type[] { typeof(global::Nevron.Dom.INNode[]) });
             }
         }
         /// <summary>
@@ -443,7 +443,7 @@ namespace Nevron.Dom.Fakes
             {
                   // For the per-instance AddRange(NNodeList), the delegate's one argument is the
                   // list being added, not the target.
-                  ShimRuntime.SetShimPublicInstance((Delegate)FakesExtensions.Uncurrify<global::Nevron.Dom.NNodeList, global::Nevron.Dom.NNodeList>(value), typeof(global::Nevron.Dom.NNodeList), this.Instance, "AddRange", typeof(void), new Type[] { typeof(global::Nevron.Dom.NNodeList) });
+                  ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::Nevron.Dom.NNodeList, global::Nevron.Dom.NNodeList>(value), typeof(global::Nevron.Dom.NNodeList), this.Instance, "AddRange", typeof(void), new Type[] { typeof(global::Nevron.Dom.NNodeList) });
             }
         }
         /// <summary>
@@ -454,7 +454,7 @@ namespace Nevron.Dom.Fakes
             [ShimMethod("AddRangeNoDuplicates", 20)]
             set
             {
-                  ShimRuntime.SetShimPublicInstance((Delegate)FakesExtensions.Uncurrify<global::Nevron.Dom.NNodeList, global::System.Collections.ICollection>(value), typeof(global::Nevron.Dom.NNodeList), this.Instance, "AddRangeNoDuplicates", typeof(void), new Type[] { typeof(global::System.Collections.ICollection) });
+                  ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::Nevron.Dom.NNodeList, global::System.Collections.ICollection>(value), typeof(global::Nevron.Dom.NNodeList), this.Instance, "AddRangeNoDuplicates", typeof(void), new Type[] { typeof(global::System.Collections.ICollection) });
             }
         }
         /// <summary>
@@ -467,7 +467,7 @@ namespace Nevron.Dom.Fakes
             {
                   // The instance Clone shim takes no arguments, because Uncurrify adds the list
                   // parameter when the delegate is registered for this object.
-                  ShimRuntime.SetShimPublicInstance((Delegate)FakesExtensions.Uncurrify<global::Nevron.Dom.NNodeList, global::System.Object>(value), typeof(global::Nevron.Dom.NNodeList), this.Instance, "Clone", typeof(global::System.Object), new Type[] { });
+                  ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::Nevron.Dom.NNodeList, global::System.Object>(value), typeof(global::Nevron.Dom.NNodeList), this.Instance, "Clone", typeof(global::System.Object), new Type[] { });
             }
         }
         /// <summary>
@@ -482,7 +482,7 @@ namespace Nevron.Dom.Fakes
                   // no object exists before construction. The delegate receives the object being
                   // built as its only argument. The empty Type array selects the parameterless
                   // constructor.
-                  ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(global::Nevron.Dom.NNodeList), /*instance*/ null, ".ctor", typeof(void), new Type[] { });
+                  ShimRuntime.SetShimPublicInstance(value, typeof(global::Nevron.Dom.NNodeList), /*instance*/ null, ".ctor", typeof(void), new Type[] { });
             }
         }
         /// <summary>
@@ -496,7 +496,7 @@ namespace Nevron.Dom.Fakes
                   // The single ArrayList parameter type picks this constructor over the
                   // ICollection and Int32 ones. All three share the name .ctor, so the Type array
                   // is what keeps them apart.
-                  ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(global::Nevron.Dom.NNodeList), /*instance*/ null, ".ctor", typeof(void), new Type[] { typeof(global::System.Collections.ArrayList) });
+                  ShimRuntime.SetShimPublicInstance(value, typeof(global::Nevron.Dom.NNodeList), /*instance*/ null, ".ctor", typeof(void), new Type[] { typeof(global::System.Collections.ArrayList) });
             }
         }
         /// <summary>
@@ -510,7 +510,7 @@ namespace Nevron.Dom.Fakes
                   // This targets the ICollection constructor. An ArrayList argument still binds to
                   // the ArrayList constructor at compile time, so replacing only this one does not
                   // intercept calls that pass an ArrayList.
-                  ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(global::Nevron.Dom.NNodeList), /*instance*/ null, ".ctor", typeof(void), new Type[] { typeof(global::System.Collections.ICollection) });
+                  ShimRuntime.SetShimPublicInstance(value, typeof(global::Nevron.Dom.NNodeList), /*instance*/ null, ".ctor", typeof(void), new Type[] { typeof(global::System.Collections.ICollection) });
             }
         }
         /// <summary>
@@ -523,7 +523,7 @@ namespace Nevron.Dom.Fakes
             {
                   // This targets the Int32 constructor. The delegate decides what to do with the
                   // number, because the real constructor body does not run when it is replaced.
-                  ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(global::Nevron.Dom.NNodeList), /*instance*/ null, ".ctor", typeof(void), new Type[] { typeof(global::System.Int32) });
+                  ShimRuntime.SetShimPublicInstance(value, typeof(global::Nevron.Dom.NNodeList), /*instance*/ null, ".ctor", typeof(void), new Type[] { typeof(global::System.Int32) });
             }
         }
         /// <summary>
@@ -534,7 +534,7 @@ namespace Nevron.Dom.Fakes
             [ShimMethod("Contains", 20)]
             set
             {
-                  ShimRuntime.SetShimPublicInstance((Delegate)FakesExtensions.Uncurrify<global::Nevron.Dom.NNodeList, global::Nevron.Dom.INNode, global::System.Boolean>(value), typeof(global::Nevron.Dom.NNodeList), this.Instance, "Contains", typeof(global::System.Boolean), new Type[] { typeof(global::Nevron.Dom.INNode) });
+                  ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::Nevron.Dom.NNodeList, global::Nevron.Dom.INNode, global::System.Boolean>(value), typeof(global::Nevron.Dom.NNodeList), this.Instance, "Contains", typeof(global::System.Boolean), new Type[] { typeof(global::Nevron.Dom.INNode) });
             }
         }
         /// <summary>
@@ -547,7 +547,7 @@ namespace Nevron.Dom.Fakes
             {
                   // The per-instance CopyTo delegate takes the array and the start index. The list
                   // argument is added when the delegate is registered.
-                  ShimRuntime.SetShimPublicInstance((Delegate)FakesExtensions.Uncurrify<global::Nevron.Dom.NNodeList, global::Nevron.Dom.INNode[], global::System.Int32>(value), typeof(global::Nevron.Dom.NNodeList), this.Instance, "CopyTo", typeof(void), new Type[] { typeof(global::Nevron.Dom.INNode[]), typeof(global::System.Int32) });
+                  ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::Nevron.Dom.NNodeList, global::Nevron.Dom.INNode[], global::System.Int32>(value), typeof(global::Nevron.Dom.NNodeList), this.Instance, "CopyTo", typeof(void), new Type[] { typeof(global::Nevron.Dom.INNode[]), typeof(global::System.Int32) });
             }
         }
         /// <summary>
@@ -558,7 +558,7 @@ namespace Nevron.Dom.Fakes
             [ShimMethod("FilterCount", 20)]
             set
             {
-                  ShimRuntime.SetShimPublicInstance((Delegate)FakesExtensions.Uncurrify<global::Nevron.Dom.NNodeList, global::Nevron.Filters.INFilter, global::System.Int32>(value), typeof(global::Nevron.Dom.NNodeList), this.Instance, "FilterCount", typeof(global::System.Int32), new Type[] { typeof(global::Nevron.Filters.INFilter) });
+                  ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::Nevron.Dom.NNodeList, global::Nevron.Filters.INFilter, global::System.Int32>(value), typeof(global::Nevron.Dom.NNodeList), this.Instance, "FilterCount", typeof(global::System.Int32), new Type[] { typeof(global::Nevron.Filters.INFilter) });
             }
         }
         /// <summary>
@@ -569,7 +569,7 @@ namespace Nevron.Dom.Fakes
             [ShimMethod("Filter", 20)]
             set
             {
-                  ShimRuntime.SetShimPublicInstance((Delegate)FakesExtensions.Uncurrify<global::Nevron.Dom.NNodeList, global::Nevron.Filters.INFilter, global::Nevron.Dom.NNodeList>(value), typeof(global::Nevron.Dom.NNodeList), this.Instance, "Filter", typeof(global::Nevron.Dom.NNodeList), new Type[] { typeof(global::Nevron.Filters.INFilter) });
+                  ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::Nevron.Dom.NNodeList, global::Nevron.Filters.INFilter, global::Nevron.Dom.NNodeList>(value), typeof(global::Nevron.Dom.NNodeList), this.Instance, "Filter", typeof(global::Nevron.Dom.NNodeList), new Type[] { typeof(global::Nevron.Filters.INFilter) });
             }
         }
         /// <summary>
@@ -580,7 +580,7 @@ namespace Nevron.Dom.Fakes
             [ShimMethod("IndexOf", 20)]
             set
             {
-                  ShimRuntime.SetShimPublicInstance((Delegate)FakesExtensions.Uncurrify<global::Nevron.Dom.NNodeList, global::Nevron.Dom.INNode, global::System.Int32>(value), typeof(global::Nevron.Dom.NNodeList), this.Instance, "IndexOf", typeof(global::System.Int32), new Type[] { typeof(global::Nevron.Dom.INNode) });
+                  ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::Nevron.Dom.NNodeList, global::Nevron.Dom.INNode, global::System.Int32>(value), typeof(global::Nevron.Dom.NNodeList), this.Instance, "IndexOf", typeof(global::System.Int32), new Type[] { typeof(global::Nevron.Dom.INNode) });
             }
         }
         /// <summary>
@@ -593,7 +593,7 @@ namespace Nevron.Dom.Fakes
             {
                   // This per-instance delegate takes the index and then the node, in the same
                   // order as the real Insert.
-                  ShimRuntime.SetShimPublicInstance((Delegate)FakesExtensions.Uncurrify<global::Nevron.Dom.NNodeList, global::System.Int32, global::Nevron.Dom.INNode>(value), typeof(global::Nevron.Dom.NNodeList), this.Instance, "Insert", typeof(void), new Type[] { typeof(global::System.Int32), typeof(global::Nevron.Dom.INNode) });
+                  ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::Nevron.Dom.NNodeList, global::System.Int32, global::Nevron.Dom.INNode>(value), typeof(global::Nevron.Dom.NNodeList), this.Instance, "Insert", typeof(void), new Type[] { typeof(global::System.Int32), typeof(global::Nevron.Dom.INNode) });
             }
         }
         /// <summary>
@@ -604,7 +604,7 @@ namespace Nevron.Dom.Fakes
             [ShimMethod("IntersectsWith", 20)]
             set
             {
-                  ShimRuntime.SetShimPublicInstance((Delegate)FakesExtensions.Uncurrify<global::Nevron.Dom.NNodeList, global::System.Collections.ICollection, global::System.Boolean>(value), typeof(global::Nevron.Dom.NNodeList), this.Instance, "IntersectsWith", typeof(global::System.Boolean), new Type[] { typeof(global::System.Collections.ICollection) });
+                  ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::Nevron.Dom.NNodeList, global::System.Collections.ICollection, global::System.Boolean>(value), typeof(global::Nevron.Dom.NNodeList), this.Instance, "IntersectsWith", typeof(global::System.Boolean), new Type[] { typeof(global::System.Collections.ICollection) });
             }
         }
         /// <summary>
@@ -617,7 +617,7 @@ namespace Nevron.Dom.Fakes
             {
                   // This per-instance getter shim receives only the index, and the list is
                   // supplied by Uncurrify.
-                  ShimRuntime.SetShimPublicInstance((Delegate)FakesExtensions.Uncurrify<global::Nevron.Dom.NNodeList, global::System.Int32, global::Nevron.Dom.INNode>(value), typeof(global::Nevron.Dom.NNodeList), this.Instance, "get_Item", typeof(global::Nevron.Dom.INNode), new Type[] { typeof(global::System.Int32) });
+                  ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::Nevron.Dom.NNodeList, global::System.Int32, global::Nevron.Dom.INNode>(value), typeof(global::Nevron.Dom.NNodeList), this.Instance, "get_Item", typeof(global::Nevron.Dom.INNode), new Type[] { typeof(global::System.Int32) });
             }
         }
         /// <summary>
@@ -630,7 +630,7 @@ namespace Nevron.Dom.Fakes
             {
                   // The per-instance setter keeps the same index-then-value order as the
                   // AllInstances form.
-                  ShimRuntime.SetShimPublicInstance((Delegate)FakesExtensions.Uncurrify<global::Nevron.Dom.NNodeList, global::System.Int32, global::Nevron.Dom.INNode>(value), typeof(global::Nevron.Dom.NNodeList), this.Instance, "set_Item", typeof(void), new Type[] { typeof(global::System.Int32), typeof(global::Nevron.Dom.INNode) });
+                  ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::Nevron.Dom.NNodeList, global::System.Int32, global::Nevron.Dom.INNode>(value), typeof(global::Nevron.Dom.NNodeList), this.Instance, "set_Item", typeof(void), new Type[] { typeof(global::System.Int32), typeof(global::Nevron.Dom.INNode) });
             }
         }
         /// <summary>
@@ -641,7 +641,7 @@ namespace Nevron.Dom.Fakes
             [ShimMethod("Remove", 20)]
             set
             {
-                  ShimRuntime.SetShimPublicInstance((Delegate)FakesExtensions.Uncurrify<global::Nevron.Dom.NNodeList, global::Nevron.Dom.INNode>(value), typeof(global::Nevron.Dom.NNodeList), this.Instance, "Remove", typeof(void), new Type[] { typeof(global::Nevron.Dom.INNode) });
+                  ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::Nevron.Dom.NNodeList, global::Nevron.Dom.INNode>(value), typeof(global::Nevron.Dom.NNodeList), this.Instance, "Remove", typeof(void), new Type[] { typeof(global::Nevron.Dom.INNode) });
             }
         }
         /// <summary>
@@ -652,7 +652,7 @@ namespace Nevron.Dom.Fakes
             [ShimMethod("RemoveRange", 20)]
             set
             {
-                  ShimRuntime.SetShimPublicInstance((Delegate)FakesExtensions.Uncurrify<global::Nevron.Dom.NNodeList, global::System.Collections.ICollection>(value), typeof(global::Nevron.Dom.NNodeList), this.Instance, "RemoveRange", typeof(void), new Type[] { typeof(global::System.Collections.ICollection) });
+                  ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::Nevron.Dom.NNodeList, global::System.Collections.ICollection>(value), typeof(global::Nevron.Dom.NNodeList), this.Instance, "RemoveRange", typeof(void), new Type[] { typeof(global::System.Collections.ICollection) });
             }
         }
         /// <summary>
@@ -663,7 +663,7 @@ namespace Nevron.Dom.Fakes
             [ShimMethod("Sort", 20)]
             set
             {
-                  ShimRuntime.SetShimPublicInstance((Delegate)FakesExtensions.Uncurrify<global::Nevron.Dom.NNodeList, global::System.Collections.IComparer>(value), typeof(global::Nevron.Dom.NNodeList), this.Instance, "Sort", typeof(void), new Type[] { typeof(global::System.Collections.IComparer) });
+                  ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::Nevron.Dom.NNodeList, global::System.Collections.IComparer>(value), typeof(global::Nevron.Dom.NNodeList), this.Instance, "Sort", typeof(void), new Type[] { typeof(global::System.Collections.IComparer) });
             }
         }
         /// <summary>
@@ -674,7 +674,7 @@ namespace Nevron.Dom.Fakes
             [ShimMethod("ToArray", 20)]
             set
             {
-                  ShimRuntime.SetShimPublicInstance((Delegate)FakesExtensions.Uncurrify<global::Nevron.Dom.NNodeList, global::System.Type, global::System.Array>(value), typeof(global::Nevron.Dom.NNodeList), this.Instance, "ToArray", typeof(global::System.Array), new Type[] { typeof(global::System.Type) });
+                  ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::Nevron.Dom.NNodeList, global::System.Type, global::System.Array>(value), typeof(global::Nevron.Dom.NNodeList), this.Instance, "ToArray", typeof(global::System.Array), new Type[] { typeof(global::System.Type) });
             }
         }
     }

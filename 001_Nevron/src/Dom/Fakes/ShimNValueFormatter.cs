@@ -133,7 +133,7 @@ namespace Nevron.Dom.Fakes
 				// Uncurrify wraps the instance-free delegate into one that also takes the
 				// NValueFormatter, which is the signature the runtime expects for an instance
 				// member.
-				var detour = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Nevron.Dom.NValueFormatter, global::System.Globalization.CultureInfo>)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Nevron.Dom.NValueFormatter, global::System.Globalization.CultureInfo>(value);
+				var detour = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Nevron.Dom.NValueFormatter, global::System.Globalization.CultureInfo>(value);
 				// Passing base.Instance limits the detour to the bound object. Passing null
 				// instead would affect all instances.
 				Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(detour, typeof(Nevron.Dom.NValueFormatter), base.Instance, "get_CultureInfo", typeof(global::System.Globalization.CultureInfo), new System.Type[0]);
@@ -149,7 +149,7 @@ namespace Nevron.Dom.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_CultureInfo", 20)]
             set
             {
-				var detour = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Nevron.Dom.NValueFormatter, global::System.Globalization.CultureInfo>)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Nevron.Dom.NValueFormatter, global::System.Globalization.CultureInfo>(value);
+				var detour = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Nevron.Dom.NValueFormatter, global::System.Globalization.CultureInfo>(value);
 				Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(detour, typeof(Nevron.Dom.NValueFormatter), base.Instance, "set_CultureInfo", typeof(void), new System.Type[] { typeof(global::System.Globalization.CultureInfo) });
             }
         }
@@ -162,7 +162,7 @@ namespace Nevron.Dom.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_FormatSpecifier", 20)]
             set
             {
-				var detour = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Nevron.Dom.NValueFormatter, string>)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Nevron.Dom.NValueFormatter, string>(value);
+				var detour = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Nevron.Dom.NValueFormatter, string>(value);
 				Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(detour, typeof(Nevron.Dom.NValueFormatter), base.Instance, "get_FormatSpecifier", typeof(string), new System.Type[0]);
             }
         }
@@ -176,7 +176,7 @@ namespace Nevron.Dom.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_FormatSpecifier", 20)]
             set
             {
-				var detour = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Nevron.Dom.NValueFormatter, string>)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Nevron.Dom.NValueFormatter, string>(value);
+				var detour = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Nevron.Dom.NValueFormatter, string>(value);
 				Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(detour, typeof(Nevron.Dom.NValueFormatter), base.Instance, "set_FormatSpecifier", typeof(void), new System.Type[] { typeof(string) });
             }
         }
@@ -190,7 +190,7 @@ namespace Nevron.Dom.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_l1l111lI", 20)]
             set
             {
-				var detour = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Nevron.Dom.NValueFormatter, string>)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Nevron.Dom.NValueFormatter, string>(value);
+				var detour = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Nevron.Dom.NValueFormatter, string>(value);
 				Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(detour, typeof(Nevron.Dom.NValueFormatter), base.Instance, "get_l1l111lI", typeof(string), new System.Type[0]);
             }
         }
@@ -203,7 +203,7 @@ namespace Nevron.Dom.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_l1l111lI", 20)]
             set
             {
-				var detour = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Nevron.Dom.NValueFormatter, string>)Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Nevron.Dom.NValueFormatter, string>(value);
+				var detour = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Nevron.Dom.NValueFormatter, string>(value);
 				Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(detour, typeof(Nevron.Dom.NValueFormatter), base.Instance, "set_l1l111lI", typeof(void), new System.Type[] { typeof(string) });
             }
         }

@@ -69,7 +69,7 @@ namespace Nevron.Globalization.Fakes
             {
 			   // The delegate gets the new instance and runs in place of the real constructor
 			   // body, so its fields keep their defaults unless the delegate sets them.
-			   global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate) value, typeof(global::Nevron.Globalization.NCultureInfo), null, ".ctor", typeof(void), new global::System.Type[0]);
+			   global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Nevron.Globalization.NCultureInfo), null, ".ctor", typeof(void), new global::System.Type[0]);
             }
         }
         
@@ -84,7 +84,7 @@ namespace Nevron.Globalization.Fakes
             set
             {
 			   // The static constructor takes no parameters, so the type list is empty.
-			   global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic((global::System.Delegate) value, typeof(global::Nevron.Globalization.NCultureInfo), ".cctor", typeof(void), new global::System.Type[0]);
+			   global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::Nevron.Globalization.NCultureInfo), ".cctor", typeof(void), new global::System.Type[0]);
             }
         }
         

@@ -173,7 +173,7 @@ namespace Nevron.Serialization.Fakes
 			{
 				// The empty Type array selects the parameterless getter, and the return type must
 				// be PrimitiveType for the member to be found.
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Serialization.NChar, global::Nevron.Serialization.PrimitiveType>(value), typeof(global::Nevron.Serialization.NChar), (object)base.Instance, "get_PrimitiveType", typeof(global::Nevron.Serialization.PrimitiveType), new global::System.Type[0]);
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Serialization.NChar, global::Nevron.Serialization.PrimitiveType>(value), typeof(global::Nevron.Serialization.NChar), base.Instance, "get_PrimitiveType", typeof(global::Nevron.Serialization.PrimitiveType), new global::System.Type[0]);
 			}
 		}
 		
@@ -240,7 +240,7 @@ namespace Nevron.Serialization.Fakes
 			{
 				// The property is named ToString and hides object.ToString on the shim. Assigning
 				// it replaces NChar.ToString for the wrapped instance only.
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Serialization.NChar, System.String>(value), typeof(global::Nevron.Serialization.NChar), (object)base.Instance, "ToString", typeof(string), new global::System.Type[0]);
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Serialization.NChar, System.String>(value), typeof(global::Nevron.Serialization.NChar), base.Instance, "ToString", typeof(string), new global::System.Type[0]);
 			}
 		}
 		
@@ -253,7 +253,7 @@ namespace Nevron.Serialization.Fakes
 			{
 				// The return type is object, matching the getter's declared type. A different type
 				// here would fail to resolve get_Value.
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Serialization.NChar, object>(value), typeof(global::Nevron.Serialization.NChar), (object)base.Instance, "get_Value", typeof(object), new global::System.Type[0]);
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Serialization.NChar, object>(value), typeof(global::Nevron.Serialization.NChar), base.Instance, "get_Value", typeof(object), new global::System.Type[0]);
 			}
 		}
 		
@@ -510,7 +510,7 @@ namespace Nevron.Serialization.Fakes
 				// CreateInstance is not public on NCloneTypeActivator, so this goes through
 				// SetShimNonPublicInstance. Using the public variant here would not match the
 				// method.
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Serialization.NCloneTypeActivator, object>(value), typeof(global::Nevron.Serialization.NCloneTypeActivator), (object)base.Instance, "CreateInstance", typeof(global::System.Object), new global::System.Type[0]);
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Serialization.NCloneTypeActivator, object>(value), typeof(global::Nevron.Serialization.NCloneTypeActivator), base.Instance, "CreateInstance", typeof(global::System.Object), new global::System.Type[0]);
 			}
 		}
 
@@ -686,7 +686,7 @@ namespace Nevron.Serialization.Fakes
 			{
 				// The delegate's bool result becomes the return value of LoadControlStateFromFile
 				// for this instance, so no file is read.
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Serialization.NControlSerializer, System.Boolean>(value), typeof(global::Nevron.Serialization.NControlSerializer), (object)base.Instance, "LoadControlStateFromFile", typeof(bool), new global::System.Type[0]);
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Serialization.NControlSerializer, System.Boolean>(value), typeof(global::Nevron.Serialization.NControlSerializer), base.Instance, "LoadControlStateFromFile", typeof(bool), new global::System.Type[0]);
 			}
 		}
 		
@@ -702,7 +702,7 @@ namespace Nevron.Serialization.Fakes
 			{
 				// The delegate's bool result is returned in place of SaveControlStateToFile for
 				// this instance, so no file is written.
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Serialization.NControlSerializer, System.Boolean>(value), typeof(global::Nevron.Serialization.NControlSerializer), (object)base.Instance, "SaveControlStateToFile", typeof(bool), new global::System.Type[0]);
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Serialization.NControlSerializer, System.Boolean>(value), typeof(global::Nevron.Serialization.NControlSerializer), base.Instance, "SaveControlStateToFile", typeof(bool), new global::System.Type[0]);
 			}
 		}
 

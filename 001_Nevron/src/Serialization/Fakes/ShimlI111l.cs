@@ -79,7 +79,7 @@ namespace Nevron.Serialization.Fakes
           {
             // The null instance makes this apply to every instance. The delegate receives the
             // object under construction as its first argument.
-            ShimRuntime.SetShimPublicInstance((Delegate) value, typeof (lI111l), (object) null, ".ctor", typeof (void), typeof (l11lIll));
+            ShimRuntime.SetShimPublicInstance(value, typeof (lI111l), null, ".ctor", typeof (void), typeof (l11lIll));
           }
         }
         
@@ -92,7 +92,7 @@ namespace Nevron.Serialization.Fakes
             // The float parameter type is what tells this overload apart from the one-argument
             // constructor. If it does not match the real signature, the wrong constructor is
             // shimmed or none at all.
-            ShimRuntime.SetShimPublicInstance((Delegate) value, typeof (lI111l), (object) null, ".ctor", typeof (void), typeof (l11lIll), typeof (float));
+            ShimRuntime.SetShimPublicInstance(value, typeof (lI111l), null, ".ctor", typeof (void), typeof (l11lIll), typeof (float));
           }
         }
 
@@ -105,7 +105,7 @@ namespace Nevron.Serialization.Fakes
             // Uncurrify turns the instance-free delegate into one that also takes the receiver,
             // which is the shape the runtime expects. Passing Instance limits the replacement to
             // the single object this shim wraps.
-            ShimRuntime.SetShimPublicInstance((Delegate) FakesExtensions.Uncurrify<lI111l, string>(value), typeof (lI111l), (object) Instance, "FromString", typeof (void), typeof (string));
+            ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<lI111l, string>(value), typeof (lI111l), Instance, "FromString", typeof (void), typeof (string));
           }
         }
         
@@ -117,7 +117,7 @@ namespace Nevron.Serialization.Fakes
           {
             // The getter is registered under its accessor name "get_PrimitiveType". A shim
             // registered under the property name would not match the real member.
-            ShimRuntime.SetShimPublicInstance((Delegate) FakesExtensions.Uncurrify<lI111l, PrimitiveType>(value), typeof (lI111l), (object) Instance, "get_PrimitiveType", typeof (PrimitiveType));
+            ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<lI111l, PrimitiveType>(value), typeof (lI111l), Instance, "get_PrimitiveType", typeof (PrimitiveType));
           }
         }
 
@@ -129,7 +129,7 @@ namespace Nevron.Serialization.Fakes
           {
             // Limited to this shim's Instance. Other objects of the type still read from the
             // stream with the real code, unless an AllInstances shim is also set.
-            ShimRuntime.SetShimPublicInstance((Delegate) FakesExtensions.Uncurrify<lI111l, BinaryReader>(value), typeof (lI111l), (object) Instance, "StreamFromReader", typeof (void), typeof (BinaryReader));
+            ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<lI111l, BinaryReader>(value), typeof (lI111l), Instance, "StreamFromReader", typeof (void), typeof (BinaryReader));
           }
         }
 
@@ -141,7 +141,7 @@ namespace Nevron.Serialization.Fakes
           {
             // The void return type and the BinaryWriter parameter type together form the signature
             // the runtime matches, so both must agree with the real method.
-            ShimRuntime.SetShimPublicInstance((Delegate) FakesExtensions.Uncurrify<lI111l, BinaryWriter>(value), typeof (lI111l), (object) Instance, "StreamToWriter", typeof (void), typeof (BinaryWriter));
+            ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<lI111l, BinaryWriter>(value), typeof (lI111l), Instance, "StreamToWriter", typeof (void), typeof (BinaryWriter));
           }
         }
 
@@ -155,7 +155,7 @@ namespace Nevron.Serialization.Fakes
           {
             // Only the receiver is added by Uncurrify. The delegate's string result is returned
             // unchanged from calls on this instance.
-            ShimRuntime.SetShimPublicInstance((Delegate) FakesExtensions.Uncurrify<lI111l, string>(value), typeof (lI111l), (object) Instance, "ToString", typeof (string));
+            ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<lI111l, string>(value), typeof (lI111l), Instance, "ToString", typeof (string));
           }
         }
 
@@ -167,7 +167,7 @@ namespace Nevron.Serialization.Fakes
           {
             // The getter and setter of Value are separate methods, "get_Value" and "set_Value",
             // and each must be shimmed on its own.
-            ShimRuntime.SetShimPublicInstance((Delegate) FakesExtensions.Uncurrify<lI111l, object>(value), typeof (lI111l), (object) Instance, "get_Value", typeof (object));
+            ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<lI111l, object>(value), typeof (lI111l), Instance, "get_Value", typeof (object));
           }
         }
         
@@ -179,7 +179,7 @@ namespace Nevron.Serialization.Fakes
           {
             // The set_Value signature is void with one object parameter, so the delegate gets the
             // new value as given, without any conversion.
-            ShimRuntime.SetShimPublicInstance((Delegate) FakesExtensions.Uncurrify<lI111l, object>(value), typeof (lI111l), (object) Instance, "set_Value", typeof (void), typeof (object));
+            ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<lI111l, object>(value), typeof (lI111l), Instance, "set_Value", typeof (void), typeof (object));
           }
         }
         
@@ -195,7 +195,7 @@ namespace Nevron.Serialization.Fakes
             [ShimMethod("FromString", 20)]
             set
             {
-              ShimRuntime.SetShimPublicInstance((Delegate) value, typeof (lI111l), null, "FromString", typeof (void), typeof (string));
+              ShimRuntime.SetShimPublicInstance(value, typeof (lI111l), null, "FromString", typeof (void), typeof (string));
             }
           }
           
@@ -205,7 +205,7 @@ namespace Nevron.Serialization.Fakes
             [ShimMethod("get_PrimitiveType", 20)]
             set
             {
-              ShimRuntime.SetShimPublicInstance((Delegate) value, typeof (lI111l), null, "get_PrimitiveType", typeof (PrimitiveType));
+              ShimRuntime.SetShimPublicInstance(value, typeof (lI111l), null, "get_PrimitiveType", typeof (PrimitiveType));
             }
           }
           
@@ -215,7 +215,7 @@ namespace Nevron.Serialization.Fakes
             [ShimMethod("StreamFromReader", 20)]
             set
             {
-              ShimRuntime.SetShimPublicInstance((Delegate) value, typeof (lI111l), null, "StreamFromReader", typeof (void), typeof (BinaryReader));
+              ShimRuntime.SetShimPublicInstance(value, typeof (lI111l), null, "StreamFromReader", typeof (void), typeof (BinaryReader));
             }
           }
           
@@ -225,7 +225,7 @@ namespace Nevron.Serialization.Fakes
             [ShimMethod("StreamToWriter", 20)]
             set
             {
-              ShimRuntime.SetShimPublicInstance((Delegate) value, typeof (lI111l), null, "StreamToWriter", typeof (void), typeof (BinaryWriter));
+              ShimRuntime.SetShimPublicInstance(value, typeof (lI111l), null, "StreamToWriter", typeof (void), typeof (BinaryWriter));
             }
           }
           
@@ -237,7 +237,7 @@ namespace Nevron.Serialization.Fakes
             [ShimMethod("ToString", 20)]
             set
             {
-              ShimRuntime.SetShimPublicInstance((Delegate) value, typeof (lI111l), null, "ToString", typeof (string));
+              ShimRuntime.SetShimPublicInstance(value, typeof (lI111l), null, "ToString", typeof (string));
             }
           }
 
@@ -247,7 +247,7 @@ namespace Nevron.Serialization.Fakes
             [ShimMethod("get_Value", 20)]
             set
             {
-              ShimRuntime.SetShimPublicInstance((Delegate) value, typeof (lI111l), null, "get_Value", typeof (object));
+              ShimRuntime.SetShimPublicInstance(value, typeof (lI111l), null, "get_Value", typeof (object));
             }
           }
           
@@ -257,7 +257,7 @@ namespace Nevron.Serialization.Fakes
             [ShimMethod("set_Value", 20)]
             set
             {
-              ShimRuntime.SetShimPublicInstance((Delegate) value, typeof (lI111l), null, "set_Value", typeof (void), typeof (object));
+              ShimRuntime.SetShimPublicInstance(value, typeof (lI111l), null, "set_Value", typeof (void), typeof (object));
             }
           }
         }

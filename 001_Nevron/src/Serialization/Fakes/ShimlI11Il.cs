@@ -75,7 +75,7 @@ namespace Nevron.Serialization.Fakes
           [ShimMethod(".ctor", 20)]
           set
           {
-            ShimRuntime.SetShimPublicInstance((Delegate) value, typeof (lI11Il), (object) null, ".ctor", typeof (void), typeof (l11lIll));
+            ShimRuntime.SetShimPublicInstance(value, typeof (lI11Il), null, ".ctor", typeof (void), typeof (l11lIll));
           }
         }
         
@@ -87,7 +87,7 @@ namespace Nevron.Serialization.Fakes
           {
             // The Guid parameter type is what selects the two-argument overload. If it is wrong,
             // the one-argument constructor may be matched instead, or nothing at all.
-            ShimRuntime.SetShimPublicInstance((Delegate) value, typeof (lI11Il), (object) null, ".ctor", typeof (void), typeof (l11lIll), typeof (Guid));
+            ShimRuntime.SetShimPublicInstance(value, typeof (lI11Il), null, ".ctor", typeof (void), typeof (l11lIll), typeof (Guid));
           }
         }
         
@@ -99,7 +99,7 @@ namespace Nevron.Serialization.Fakes
           {
             // Uncurrify adds the receiver to the delegate. Passing Instance means only the object
             // wrapped by this shim is affected.
-            ShimRuntime.SetShimPublicInstance((Delegate) FakesExtensions.Uncurrify<lI11Il, string>(value), typeof (lI11Il), (object) Instance, "FromString", typeof (void), typeof (string));
+            ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<lI11Il, string>(value), typeof (lI11Il), Instance, "FromString", typeof (void), typeof (string));
           }
         }
         
@@ -111,7 +111,7 @@ namespace Nevron.Serialization.Fakes
           {
             // The getter is registered under its accessor name "get_PrimitiveType". A shim
             // registered under the property name would match nothing.
-            ShimRuntime.SetShimPublicInstance((Delegate) FakesExtensions.Uncurrify<lI11Il, PrimitiveType>(value), typeof (lI11Il), (object) Instance, "get_PrimitiveType", typeof (PrimitiveType));
+            ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<lI11Il, PrimitiveType>(value), typeof (lI11Il), Instance, "get_PrimitiveType", typeof (PrimitiveType));
           }
         }
         
@@ -123,7 +123,7 @@ namespace Nevron.Serialization.Fakes
           {
             // Only this shim's Instance is affected. Other objects keep the real stream reading
             // unless AllInstances is also set.
-            ShimRuntime.SetShimPublicInstance((Delegate) FakesExtensions.Uncurrify<lI11Il, BinaryReader>(value), typeof (lI11Il), (object) Instance, "StreamFromReader", typeof (void), typeof (BinaryReader));
+            ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<lI11Il, BinaryReader>(value), typeof (lI11Il), Instance, "StreamFromReader", typeof (void), typeof (BinaryReader));
           }
         }
         
@@ -133,7 +133,7 @@ namespace Nevron.Serialization.Fakes
           [ShimMethod("StreamToWriter", 20)]
           set
           {
-            ShimRuntime.SetShimPublicInstance((Delegate) FakesExtensions.Uncurrify<lI11Il, BinaryWriter>(value), typeof (lI11Il), (object) Instance, "StreamToWriter", typeof (void), typeof (BinaryWriter));
+            ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<lI11Il, BinaryWriter>(value), typeof (lI11Il), Instance, "StreamToWriter", typeof (void), typeof (BinaryWriter));
           }
         }
         
@@ -145,7 +145,7 @@ namespace Nevron.Serialization.Fakes
           [ShimMethod("ToString", 20)]
           set
           {
-            ShimRuntime.SetShimPublicInstance((Delegate) FakesExtensions.Uncurrify<lI11Il, string>(value), typeof (lI11Il), (object) Instance, "ToString", typeof (string));
+            ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<lI11Il, string>(value), typeof (lI11Il), Instance, "ToString", typeof (string));
           }
         }
         
@@ -157,7 +157,7 @@ namespace Nevron.Serialization.Fakes
           {
             // Value has separate "get_Value" and "set_Value" methods, and shimming one leaves the
             // other running its real code.
-            ShimRuntime.SetShimPublicInstance((Delegate) FakesExtensions.Uncurrify<lI11Il, object>(value), typeof (lI11Il), (object) Instance, "get_Value", typeof (object));
+            ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<lI11Il, object>(value), typeof (lI11Il), Instance, "get_Value", typeof (object));
           }
         }
         
@@ -169,7 +169,7 @@ namespace Nevron.Serialization.Fakes
           {
             // The delegate gets the assigned object exactly as passed, since the real setter takes
             // a plain object.
-            ShimRuntime.SetShimPublicInstance((Delegate) FakesExtensions.Uncurrify<lI11Il, object>(value), typeof (lI11Il), (object) Instance, "set_Value", typeof (void), typeof (object));
+            ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<lI11Il, object>(value), typeof (lI11Il), Instance, "set_Value", typeof (void), typeof (object));
           }
         }
         
@@ -184,7 +184,7 @@ namespace Nevron.Serialization.Fakes
             [ShimMethod("FromString", 20)]
             set
             {
-              ShimRuntime.SetShimPublicInstance((Delegate) value, typeof (lI11Il), null, "FromString", typeof (void), typeof (string));
+              ShimRuntime.SetShimPublicInstance(value, typeof (lI11Il), null, "FromString", typeof (void), typeof (string));
             }
           }
 
@@ -194,7 +194,7 @@ namespace Nevron.Serialization.Fakes
             [ShimMethod("get_PrimitiveType", 20)]
             set
             {
-              ShimRuntime.SetShimPublicInstance((Delegate) value, typeof (lI11Il), null, "get_PrimitiveType", typeof (PrimitiveType));
+              ShimRuntime.SetShimPublicInstance(value, typeof (lI11Il), null, "get_PrimitiveType", typeof (PrimitiveType));
             }
           }
 
@@ -204,7 +204,7 @@ namespace Nevron.Serialization.Fakes
             [ShimMethod("StreamFromReader", 20)]
             set
             {
-              ShimRuntime.SetShimPublicInstance((Delegate) value, typeof (lI11Il), null, "StreamFromReader", typeof (void), typeof (BinaryReader));
+              ShimRuntime.SetShimPublicInstance(value, typeof (lI11Il), null, "StreamFromReader", typeof (void), typeof (BinaryReader));
             }
           }
           
@@ -214,7 +214,7 @@ namespace Nevron.Serialization.Fakes
             [ShimMethod("StreamToWriter", 20)]
             set
             {
-              ShimRuntime.SetShimPublicInstance((Delegate) value, typeof (lI11Il), null, "StreamToWriter", typeof (void), typeof (BinaryWriter));
+              ShimRuntime.SetShimPublicInstance(value, typeof (lI11Il), null, "StreamToWriter", typeof (void), typeof (BinaryWriter));
             }
           }
 
@@ -226,7 +226,7 @@ namespace Nevron.Serialization.Fakes
             [ShimMethod("ToString", 20)]
             set
             {
-              ShimRuntime.SetShimPublicInstance((Delegate) value, typeof (lI11Il), null, "ToString", typeof (string));
+              ShimRuntime.SetShimPublicInstance(value, typeof (lI11Il), null, "ToString", typeof (string));
             }
           }
           
@@ -236,7 +236,7 @@ namespace Nevron.Serialization.Fakes
             [ShimMethod("get_Value", 20)]
             set
             {
-              ShimRuntime.SetShimPublicInstance((Delegate) value, typeof (lI11Il), null, "get_Value", typeof (object));
+              ShimRuntime.SetShimPublicInstance(value, typeof (lI11Il), null, "get_Value", typeof (object));
             }
           }
           
@@ -246,7 +246,7 @@ namespace Nevron.Serialization.Fakes
             [ShimMethod("set_Value", 20)]
             set
             {
-              ShimRuntime.SetShimPublicInstance((Delegate) value, typeof (lI11Il), null, "set_Value", typeof (void), typeof (object));
+              ShimRuntime.SetShimPublicInstance(value, typeof (lI11Il), null, "set_Value", typeof (void), typeof (object));
             }
           }
         }

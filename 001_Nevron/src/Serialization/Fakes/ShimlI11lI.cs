@@ -76,7 +76,7 @@ namespace Nevron.Serialization.Fakes
         /// </summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Nevron.Serialization.lI11lI, global::Nevron.Serialization.l11lIll> Constructorl11lIll
         {
-            [ShimMethodAttribute(".ctor", 20)] set { ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(global::Nevron.Serialization.lI11lI), null, (".ctor"), typeof(void), typeof(global::Nevron.Serialization.l11lIll)); }
+            [ShimMethodAttribute(".ctor", 20)] set { ShimRuntime.SetShimPublicInstance(value, typeof(global::Nevron.Serialization.lI11lI), null, (".ctor"), typeof(void), typeof(global::Nevron.Serialization.l11lIll)); }
         }
 
         /// <summary>
@@ -85,7 +85,7 @@ namespace Nevron.Serialization.Fakes
         /// </summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Nevron.Serialization.lI11lI, global::Nevron.Serialization.l11lIll, global::System.TimeSpan> Constructorl11lIllTimeSpan
         {
-            [ShimMethodAttribute(".ctor", 20)] set { ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(global::Nevron.Serialization.lI11lI), null, (".ctor"), typeof(void), typeof(global::Nevron.Serialization.l11lIll), typeof(global::System.TimeSpan)); }
+            [ShimMethodAttribute(".ctor", 20)] set { ShimRuntime.SetShimPublicInstance(value, typeof(global::Nevron.Serialization.lI11lI), null, (".ctor"), typeof(void), typeof(global::Nevron.Serialization.l11lIll), typeof(global::System.TimeSpan)); }
         }
 
         /// <summary>
@@ -94,7 +94,7 @@ namespace Nevron.Serialization.Fakes
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> FromStringString
         {
-            [ShimMethodAttribute("FromString", 20)] set { ShimRuntime.SetShimPublicInstance((System.Delegate)value.Uncurrify<global::Nevron.Serialization.lI11lI, string>(), typeof(global::Nevron.Serialization.lI11lI), Instance, ("FromString"), typeof(void), typeof(string)); }
+            [ShimMethodAttribute("FromString", 20)] set { ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Nevron.Serialization.lI11lI, string>(), typeof(global::Nevron.Serialization.lI11lI), Instance, ("FromString"), typeof(void), typeof(string)); }
         }
 
         /// <summary>
@@ -103,7 +103,7 @@ namespace Nevron.Serialization.Fakes
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Nevron.Serialization.PrimitiveType> PrimitiveTypeGet
         {
-            [ShimMethodAttribute("get_PrimitiveType", 20)] set { ShimRuntime.SetShimPublicInstance((System.Delegate)value.Uncurrify<global::Nevron.Serialization.lI11lI, global::Nevron.Serialization.PrimitiveType>(), typeof(global::Nevron.Serialization.lI11lI), Instance, ("get_PrimitiveType"), typeof(global::Nevron.Serialization.PrimitiveType)); }
+            [ShimMethodAttribute("get_PrimitiveType", 20)] set { ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Nevron.Serialization.lI11lI, global::Nevron.Serialization.PrimitiveType>(), typeof(global::Nevron.Serialization.lI11lI), Instance, ("get_PrimitiveType"), typeof(global::Nevron.Serialization.PrimitiveType)); }
         }
 
         /// <summary>
@@ -113,7 +113,7 @@ namespace Nevron.Serialization.Fakes
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.IO.BinaryReader> StreamFromReaderBinaryReader
         {
-            [ShimMethodAttribute("StreamFromReader", 20)] set { ShimRuntime.SetShimPublicInstance((System.Delegate)value.Uncurrify<global::Nevron.Serialization.lI11lI, global::System.IO.BinaryReader>(), typeof(global::Nevron.Serialization.lI11lI), Instance, ("StreamFromReader"), typeof(void), typeof(global::System.IO.BinaryReader)); }
+            [ShimMethodAttribute("StreamFromReader", 20)] set { ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Nevron.Serialization.lI11lI, global::System.IO.BinaryReader>(), typeof(global::Nevron.Serialization.lI11lI), Instance, ("StreamFromReader"), typeof(void), typeof(global::System.IO.BinaryReader)); }
         }
 
         /// <summary>
@@ -122,7 +122,7 @@ namespace Nevron.Serialization.Fakes
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.IO.BinaryWriter> StreamToWriterBinaryWriter
         {
-            [ShimMethodAttribute("StreamToWriter", 20)] set { ShimRuntime.SetShimPublicInstance((System.Delegate)value.Uncurrify<global::Nevron.Serialization.lI11lI, global::System.IO.BinaryWriter>(), typeof(global::Nevron.Serialization.lI11lI), Instance, ("StreamToWriter"), typeof(void), typeof(global::System.IO.BinaryWriter)); }
+            [ShimMethodAttribute("StreamToWriter", 20)] set { ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Nevron.Serialization.lI11lI, global::System.IO.BinaryWriter>(), typeof(global::Nevron.Serialization.lI11lI), Instance, ("StreamToWriter"), typeof(void), typeof(global::System.IO.BinaryWriter)); }
         }
 
         /// <summary>
@@ -131,7 +131,7 @@ namespace Nevron.Serialization.Fakes
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> ToString
         {
-            [ShimMethodAttribute("ToString", 20)] set { ShimRuntime.SetShimPublicInstance((System.Delegate)value.Uncurrify<global::Nevron.Serialization.lI11lI, string>(), typeof(global::Nevron.Serialization.lI11lI), Instance, ("ToString"), typeof(string)); }
+            [ShimMethodAttribute("ToString", 20)] set { ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Nevron.Serialization.lI11lI, string>(), typeof(global::Nevron.Serialization.lI11lI), Instance, ("ToString"), typeof(string)); }
         }
 
         /// <summary>
@@ -140,7 +140,7 @@ namespace Nevron.Serialization.Fakes
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Object> ValueGet
         {
-            [ShimMethodAttribute("get_Value", 20)] set { ShimRuntime.SetShimPublicInstance((System.Delegate)value.Uncurrify<global::Nevron.Serialization.lI11lI, global::System.Object>(), typeof(global::Nevron.Serialization.lI11lI), Instance, ("get_Value"), typeof(global::System.Object)); }
+            [ShimMethodAttribute("get_Value", 20)] set { ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Nevron.Serialization.lI11lI, global::System.Object>(), typeof(global::Nevron.Serialization.lI11lI), Instance, ("get_Value"), typeof(global::System.Object)); }
         }
 
         /// <summary>
@@ -148,7 +148,7 @@ namespace Nevron.Serialization.Fakes
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Object> ValueSetObject
         {
-            [ShimMethodAttribute("set_Value", 20)] set { ShimRuntime.SetShimPublicInstance((System.Delegate)value.Uncurrify<global::Nevron.Serialization.lI11lI, global::System.Object>(), typeof(global::Nevron.Serialization.lI11lI), Instance, ("set_Value"), typeof(void), typeof(global::System.Object)); }
+            [ShimMethodAttribute("set_Value", 20)] set { ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Nevron.Serialization.lI11lI, global::System.Object>(), typeof(global::Nevron.Serialization.lI11lI), Instance, ("set_Value"), typeof(void), typeof(global::System.Object)); }
         }
 
         /// <summary>
@@ -162,22 +162,22 @@ namespace Nevron.Serialization.Fakes
             /// </summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Nevron.Serialization.lI11lI, string> FromStringString
             {
-                [ShimMethodAttribute("FromString", 20)] set { ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(global::Nevron.Serialization.lI11lI), null, ("FromString"), typeof(void), typeof(string)); }
+                [ShimMethodAttribute("FromString", 20)] set { ShimRuntime.SetShimPublicInstance(value, typeof(global::Nevron.Serialization.lI11lI), null, ("FromString"), typeof(void), typeof(string)); }
             }
 
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Nevron.Serialization.lI11lI, global::Nevron.Serialization.PrimitiveType> PrimitiveTypeGet
             {
-                [ShimMethodAttribute("get_PrimitiveType", 20)] set { ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(global::Nevron.Serialization.lI11lI), null, ("get_PrimitiveType"), typeof(global::Nevron.Serialization.PrimitiveType)); }
+                [ShimMethodAttribute("get_PrimitiveType", 20)] set { ShimRuntime.SetShimPublicInstance(value, typeof(global::Nevron.Serialization.lI11lI), null, ("get_PrimitiveType"), typeof(global::Nevron.Serialization.PrimitiveType)); }
             }
 
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Nevron.Serialization.lI11lI, global::System.IO.BinaryReader> StreamFromReaderBinaryReader
             {
-                [ShimMethodAttribute("StreamFromReader", 20)] set { ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(global::Nevron.Serialization.lI11lI), null, ("StreamFromReader"), typeof(void), typeof(global::System.IO.BinaryReader)); }
+                [ShimMethodAttribute("StreamFromReader", 20)] set { ShimRuntime.SetShimPublicInstance(value, typeof(global::Nevron.Serialization.lI11lI), null, ("StreamFromReader"), typeof(void), typeof(global::System.IO.BinaryReader)); }
             }
 
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Nevron.Serialization.lI11lI, global::System.IO.BinaryWriter> StreamToWriterBinaryWriter
             {
-                [ShimMethodAttribute("StreamToWriter", 20)] set { ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(global::Nevron.Serialization.lI11lI), null, ("StreamToWriter"), typeof(void), typeof(global::System.IO.BinaryWriter)); }
+                [ShimMethodAttribute("StreamToWriter", 20)] set { ShimRuntime.SetShimPublicInstance(value, typeof(global::Nevron.Serialization.lI11lI), null, ("StreamToWriter"), typeof(void), typeof(global::System.IO.BinaryWriter)); }
             }
 
             /// <summary>
@@ -186,17 +186,17 @@ namespace Nevron.Serialization.Fakes
             /// </summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Nevron.Serialization.lI11lI, string> ToString01
             {
-                [ShimMethodAttribute("ToString", 20)] set { ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(global::Nevron.Serialization.lI11lI), null, ("ToString"), typeof(string)); }
+                [ShimMethodAttribute("ToString", 20)] set { ShimRuntime.SetShimPublicInstance(value, typeof(global::Nevron.Serialization.lI11lI), null, ("ToString"), typeof(string)); }
             }
 
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Nevron.Serialization.lI11lI, global::System.Object> ValueGet
             {
-                [ShimMethodAttribute("get_Value", 20)] set { ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(global::Nevron.Serialization.lI11lI), null, ("get_Value"), typeof(global::System.Object)); }
+                [ShimMethodAttribute("get_Value", 20)] set { ShimRuntime.SetShimPublicInstance(value, typeof(global::Nevron.Serialization.lI11lI), null, ("get_Value"), typeof(global::System.Object)); }
             }
 
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Nevron.Serialization.lI11lI, global::System.Object> ValueSetObject
             {
-                [ShimMethodAttribute("set_Value", 20)] set { ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(global::Nevron.Serialization.lI11lI), null, ("set_Value"), typeof(void), typeof(global::System.Object)); }
+                [ShimMethodAttribute("set_Value", 20)] set { ShimRuntime.SetShimPublicInstance(value, typeof(global::Nevron.Serialization.lI11lI), null, ("set_Value"), typeof(void), typeof(global::System.Object)); }
             }
 
         }

@@ -74,7 +74,7 @@ namespace Nevron.Serialization.Fakes
         /// </summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Nevron.Serialization.lIII11, global::Nevron.Serialization.l11lIll> Constructorl11lIll
         {
-            [ShimMethodAttribute(".ctor", 20)] set { ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(global::Nevron.Serialization.lIII11), null, (".ctor"), typeof(void), typeof(global::Nevron.Serialization.l11lIll)); }
+            [ShimMethodAttribute(".ctor", 20)] set { ShimRuntime.SetShimPublicInstance(value, typeof(global::Nevron.Serialization.lIII11), null, (".ctor"), typeof(void), typeof(global::Nevron.Serialization.l11lIll)); }
         }
 
         /// <summary>
@@ -83,7 +83,7 @@ namespace Nevron.Serialization.Fakes
         /// </summary>
         public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Nevron.Serialization.lIII11, global::Nevron.Serialization.l11lIll, byte> Constructorl11lIllByte
         {
-            [ShimMethodAttribute(".ctor", 20)] set { ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(global::Nevron.Serialization.lIII11), null, (".ctor"), typeof(void), typeof(global::Nevron.Serialization.l11lIll), typeof(byte)); }
+            [ShimMethodAttribute(".ctor", 20)] set { ShimRuntime.SetShimPublicInstance(value, typeof(global::Nevron.Serialization.lIII11), null, (".ctor"), typeof(void), typeof(global::Nevron.Serialization.l11lIll), typeof(byte)); }
         }
 
         /// <summary>
@@ -92,7 +92,7 @@ namespace Nevron.Serialization.Fakes
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> FromStringString
         {
-            [ShimMethodAttribute("FromString", 20)] set { ShimRuntime.SetShimPublicInstance((System.Delegate)value.Uncurrify<global::Nevron.Serialization.lIII11, string>(), typeof(global::Nevron.Serialization.lIII11), Instance, ("FromString"), typeof(void), typeof(string)); }
+            [ShimMethodAttribute("FromString", 20)] set { ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Nevron.Serialization.lIII11, string>(), typeof(global::Nevron.Serialization.lIII11), Instance, ("FromString"), typeof(void), typeof(string)); }
         }
 
         /// <summary>
@@ -101,7 +101,7 @@ namespace Nevron.Serialization.Fakes
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Nevron.Serialization.PrimitiveType> PrimitiveTypeGet
         {
-            [ShimMethodAttribute("get_PrimitiveType", 20)] set { ShimRuntime.SetShimPublicInstance((System.Delegate)value.Uncurrify<global::Nevron.Serialization.lIII11, global::Nevron.Serialization.PrimitiveType>(), typeof(global::Nevron.Serialization.lIII11), Instance, ("get_PrimitiveType"), typeof(global::Nevron.Serialization.PrimitiveType)); }
+            [ShimMethodAttribute("get_PrimitiveType", 20)] set { ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Nevron.Serialization.lIII11, global::Nevron.Serialization.PrimitiveType>(), typeof(global::Nevron.Serialization.lIII11), Instance, ("get_PrimitiveType"), typeof(global::Nevron.Serialization.PrimitiveType)); }
         }
 
         /// <summary>
@@ -110,7 +110,7 @@ namespace Nevron.Serialization.Fakes
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.IO.BinaryReader> StreamFromReaderBinaryReader
         {
-            [ShimMethodAttribute("StreamFromReader", 20)] set { ShimRuntime.SetShimPublicInstance((System.Delegate)value.Uncurrify<global::Nevron.Serialization.lIII11, global::System.IO.BinaryReader>(), typeof(global::Nevron.Serialization.lIII11), Instance, ("StreamFromReader"), typeof(void), typeof(global::System.IO.BinaryReader)); }
+            [ShimMethodAttribute("StreamFromReader", 20)] set { ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Nevron.Serialization.lIII11, global::System.IO.BinaryReader>(), typeof(global::Nevron.Serialization.lIII11), Instance, ("StreamFromReader"), typeof(void), typeof(global::System.IO.BinaryReader)); }
         }
 
         /// <summary>
@@ -119,7 +119,7 @@ namespace Nevron.Serialization.Fakes
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.IO.BinaryWriter> StreamToWriterBinaryWriter
         {
-            [ShimMethodAttribute("StreamToWriter", 20)] set { ShimRuntime.SetShimPublicInstance((System.Delegate)value.Uncurrify<global::Nevron.Serialization.lIII11, global::System.IO.BinaryWriter>(), typeof(global::Nevron.Serialization.lIII11), Instance, ("StreamToWriter"), typeof(void), typeof(global::System.IO.BinaryWriter)); }
+            [ShimMethodAttribute("StreamToWriter", 20)] set { ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Nevron.Serialization.lIII11, global::System.IO.BinaryWriter>(), typeof(global::Nevron.Serialization.lIII11), Instance, ("StreamToWriter"), typeof(void), typeof(global::System.IO.BinaryWriter)); }
         }
 
         /// <summary>
@@ -128,7 +128,7 @@ namespace Nevron.Serialization.Fakes
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> ToString
         {
-            [ShimMethodAttribute("ToString", 20)] set { ShimRuntime.SetShimPublicInstance((System.Delegate)value.Uncurrify<global::Nevron.Serialization.lIII11, string>(), typeof(global::Nevron.Serialization.lIII11), Instance, ("ToString"), typeof(string)); }
+            [ShimMethodAttribute("ToString", 20)] set { ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Nevron.Serialization.lIII11, string>(), typeof(global::Nevron.Serialization.lIII11), Instance, ("ToString"), typeof(string)); }
         }
 
         /// <summary>
@@ -137,7 +137,7 @@ namespace Nevron.Serialization.Fakes
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Object> ValueGet
         {
-            [ShimMethodAttribute("get_Value", 20)] set { ShimRuntime.SetShimPublicInstance((System.Delegate)value.Uncurrify<global::Nevron.Serialization.lIII11, global::System.Object>(), typeof(global::Nevron.Serialization.lIII11), Instance, ("get_Value"), typeof(global::System.Object)); }
+            [ShimMethodAttribute("get_Value", 20)] set { ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Nevron.Serialization.lIII11, global::System.Object>(), typeof(global::Nevron.Serialization.lIII11), Instance, ("get_Value"), typeof(global::System.Object)); }
         }
 
         /// <summary>
@@ -145,7 +145,7 @@ namespace Nevron.Serialization.Fakes
         /// </summary>
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Object> ValueSetObject
         {
-            [ShimMethodAttribute("set_Value", 20)] set { ShimRuntime.SetShimPublicInstance((System.Delegate)value.Uncurrify<global::Nevron.Serialization.lIII11, global::System.Object>(), typeof(global::Nevron.Serialization.lIII11), Instance, ("set_Value"), typeof(void), typeof(global::System.Object)); }
+            [ShimMethodAttribute("set_Value", 20)] set { ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::Nevron.Serialization.lIII11, global::System.Object>(), typeof(global::Nevron.Serialization.lIII11), Instance, ("set_Value"), typeof(void), typeof(global::System.Object)); }
         }
 
         /// <summary>
@@ -159,22 +159,22 @@ namespace Nevron.Serialization.Fakes
             /// </summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Nevron.Serialization.lIII11, string> FromStringString
             {
-                [ShimMethodAttribute("FromString", 20)] set { ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(global::Nevron.Serialization.lIII11), null, ("FromString"), typeof(void), typeof(string)); }
+                [ShimMethodAttribute("FromString", 20)] set { ShimRuntime.SetShimPublicInstance(value, typeof(global::Nevron.Serialization.lIII11), null, ("FromString"), typeof(void), typeof(string)); }
             }
 
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Nevron.Serialization.lIII11, global::Nevron.Serialization.PrimitiveType> PrimitiveTypeGet
             {
-                [ShimMethodAttribute("get_PrimitiveType", 20)] set { ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(global::Nevron.Serialization.lIII11), null, ("get_PrimitiveType"), typeof(global::Nevron.Serialization.PrimitiveType)); }
+                [ShimMethodAttribute("get_PrimitiveType", 20)] set { ShimRuntime.SetShimPublicInstance(value, typeof(global::Nevron.Serialization.lIII11), null, ("get_PrimitiveType"), typeof(global::Nevron.Serialization.PrimitiveType)); }
             }
 
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Nevron.Serialization.lIII11, global::System.IO.BinaryReader> StreamFromReaderBinaryReader
             {
-                [ShimMethodAttribute("StreamFromReader", 20)] set { ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(global::Nevron.Serialization.lIII11), null, ("StreamFromReader"), typeof(void), typeof(global::System.IO.BinaryReader)); }
+                [ShimMethodAttribute("StreamFromReader", 20)] set { ShimRuntime.SetShimPublicInstance(value, typeof(global::Nevron.Serialization.lIII11), null, ("StreamFromReader"), typeof(void), typeof(global::System.IO.BinaryReader)); }
             }
 
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Nevron.Serialization.lIII11, global::System.IO.BinaryWriter> StreamToWriterBinaryWriter
             {
-                [ShimMethodAttribute("StreamToWriter", 20)] set { ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(global::Nevron.Serialization.lIII11), null, ("StreamToWriter"), typeof(void), typeof(global::System.IO.BinaryWriter)); }
+                [ShimMethodAttribute("StreamToWriter", 20)] set { ShimRuntime.SetShimPublicInstance(value, typeof(global::Nevron.Serialization.lIII11), null, ("StreamToWriter"), typeof(void), typeof(global::System.IO.BinaryWriter)); }
             }
 
             /// <summary>
@@ -182,17 +182,17 @@ namespace Nevron.Serialization.Fakes
             /// </summary>
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Nevron.Serialization.lIII11, string> ToString01
             {
-                [ShimMethodAttribute("ToString", 20)] set { ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(global::Nevron.Serialization.lIII11), null, ("ToString"), typeof(string)); }
+                [ShimMethodAttribute("ToString", 20)] set { ShimRuntime.SetShimPublicInstance(value, typeof(global::Nevron.Serialization.lIII11), null, ("ToString"), typeof(string)); }
             }
 
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Nevron.Serialization.lIII11, global::System.Object> ValueGet
             {
-                [ShimMethodAttribute("get_Value", 20)] set { ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(global::Nevron.Serialization.lIII11), null, ("get_Value"), typeof(global::System.Object)); }
+                [ShimMethodAttribute("get_Value", 20)] set { ShimRuntime.SetShimPublicInstance(value, typeof(global::Nevron.Serialization.lIII11), null, ("get_Value"), typeof(global::System.Object)); }
             }
 
             public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Nevron.Serialization.lIII11, global::System.Object> ValueSetObject
             {
-                [ShimMethodAttribute("set_Value", 20)] set { ShimRuntime.SetShimPublicInstance((System.Delegate)value, typeof(global::Nevron.Serialization.lIII11), null, ("set_Value"), typeof(void), typeof(global::System.Object)); }
+                [ShimMethodAttribute("set_Value", 20)] set { ShimRuntime.SetShimPublicInstance(value, typeof(global::Nevron.Serialization.lIII11), null, ("set_Value"), typeof(void), typeof(global::System.Object)); }
             }
 
         }

@@ -46,7 +46,7 @@ namespace Nevron.Threading.Fakes
                 // The empty type array selects the parameterless constructor overload, and passing
                 // null as the instance applies the shim to every construction rather than to one
                 // object.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((Delegate)(value), typeof(NThreadTaskManager), null, ".ctor", typeof(void), new Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(NThreadTaskManager), null, ".ctor", typeof(void), new Type[0]);
             }
         }
         
@@ -101,7 +101,7 @@ namespace Nevron.Threading.Fakes
                 {
                     // A null instance argument applies the detour to all instances; the delegate
                     // receives the target instance as its first parameter.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Delegate)(value), typeof(NThreadTaskManager), null, "ExecuteAndRecycleTasks", typeof(void), new Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(NThreadTaskManager), null, "ExecuteAndRecycleTasks", typeof(void), new Type[] {
                                 typeof(NThreadTask[])}
                         );
                 }
@@ -119,7 +119,7 @@ namespace Nevron.Threading.Fakes
                 {
                     // The parameter type list picks the NThreadTask[] overload, so the static
                     // NThreadTaskItem[] overload is left untouched.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Delegate)(value), typeof(NThreadTaskManager), null, "ExecuteTasksAsync", typeof(void), new Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(NThreadTaskManager), null, "ExecuteTasksAsync", typeof(void), new Type[] {
                                 typeof(NThreadTask[])}
                         );
                 }
@@ -137,7 +137,7 @@ namespace Nevron.Threading.Fakes
                 {
                     // Changing this parameter type list would retarget the detour to a different
                     // overload.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Delegate)(value), typeof(NThreadTaskManager), null, "ExecuteTasks", typeof(void), new Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(NThreadTaskManager), null, "ExecuteTasks", typeof(void), new Type[] {
                                 typeof(NThreadTask[])}
                         );
                 }
@@ -155,7 +155,7 @@ namespace Nevron.Threading.Fakes
                 {
                     // The return type passed here must equal the real return type for the method
                     // lookup to succeed.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Delegate)(value), typeof(NThreadTaskManager), null, "GetTask", typeof(NThreadTask), new Type[0]);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(NThreadTaskManager), null, "GetTask", typeof(NThreadTask), new Type[0]);
                 }
             }
             
@@ -170,7 +170,7 @@ namespace Nevron.Threading.Fakes
                 set
                 {
                     // Applies to every instance because the instance argument is null.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Delegate)(value), typeof(NThreadTaskManager), null, "RecycleTask", typeof(void), new Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(NThreadTaskManager), null, "RecycleTask", typeof(void), new Type[] {
                                 typeof(NThreadTask)}
                         );
                 }
@@ -186,7 +186,7 @@ namespace Nevron.Threading.Fakes
                 set
                 {
                     // A null instance makes this detour global for the type.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Delegate)(value), typeof(NThreadTaskManager), null, "RecycleTasks", typeof(void), new Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(NThreadTaskManager), null, "RecycleTasks", typeof(void), new Type[] {
                                 typeof(NThreadTask[])}
                         );
                 }
@@ -205,7 +205,7 @@ namespace Nevron.Threading.Fakes
                 // Uncurrify turns the single-argument delegate into one that also takes the
                 // instance, which is the form the runtime expects; passing this.Instance scopes
                 // the detour to that object.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Delegate)(value).Uncurrify<NThreadTaskManager, NThreadTask[]>(), typeof(NThreadTaskManager), this.Instance, "ExecuteAndRecycleTasks", typeof(void), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<NThreadTaskManager, NThreadTask[]>(), typeof(NThreadTaskManager), this.Instance, "ExecuteAndRecycleTasks", typeof(void), new Type[] {
                             typeof(NThreadTask[])}
                     );
             }
@@ -223,7 +223,7 @@ namespace Nevron.Threading.Fakes
             {
                 // Without Uncurrify the delegate signature would not match the instance method's
                 // calling shape.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Delegate)(value).Uncurrify<NThreadTaskManager, NThreadTask[]>(), typeof(NThreadTaskManager), this.Instance, "ExecuteTasksAsync", typeof(void), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<NThreadTaskManager, NThreadTask[]>(), typeof(NThreadTaskManager), this.Instance, "ExecuteTasksAsync", typeof(void), new Type[] {
                             typeof(NThreadTask[])}
                     );
             }
@@ -240,7 +240,7 @@ namespace Nevron.Threading.Fakes
             {
                 // SetShimPublicStatic takes no instance argument, and the NThreadTaskItem[] type
                 // picks the static overload over the instance one.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic((Delegate)(value), typeof(NThreadTaskManager), "ExecuteTasksAsync", typeof(void), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(NThreadTaskManager), "ExecuteTasksAsync", typeof(void), new Type[] {
                             typeof(NThreadTaskItem[])}
                     );
             }
@@ -256,7 +256,7 @@ namespace Nevron.Threading.Fakes
             set
             {
                 // The delegate is uncurried so the runtime can pass the target instance first.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Delegate)(value).Uncurrify<NThreadTaskManager, NThreadTask[]>(), typeof(NThreadTaskManager), this.Instance, "ExecuteTasks", typeof(void), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<NThreadTaskManager, NThreadTask[]>(), typeof(NThreadTaskManager), this.Instance, "ExecuteTasks", typeof(void), new Type[] {
                             typeof(NThreadTask[])}
                     );
             }
@@ -274,7 +274,7 @@ namespace Nevron.Threading.Fakes
             {
                 // The parameter type must be NThreadTaskItem[] or the instance overload would be
                 // sought instead.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic((Delegate)(value), typeof(NThreadTaskManager), "ExecuteTasks", typeof(void), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(NThreadTaskManager), "ExecuteTasks", typeof(void), new Type[] {
                             typeof(NThreadTaskItem[])}
                     );
             }
@@ -290,7 +290,7 @@ namespace Nevron.Threading.Fakes
             set
             {
                 // The empty parameter type array matches the argument-less GetTask.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Delegate)(value).Uncurrify<NThreadTaskManager, NThreadTask>(), typeof(NThreadTaskManager), this.Instance, "GetTask", typeof(NThreadTask), new Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<NThreadTaskManager, NThreadTask>(), typeof(NThreadTaskManager), this.Instance, "GetTask", typeof(NThreadTask), new Type[0]);
             }
         }
         
@@ -305,7 +305,7 @@ namespace Nevron.Threading.Fakes
             {
                 // Replacing this lets a test hand out its own NThreadTaskManager to code that
                 // reads the static Instance property.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic((Delegate)(value), typeof(NThreadTaskManager), "get_Instance", typeof(NThreadTaskManager), new Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(NThreadTaskManager), "get_Instance", typeof(NThreadTaskManager), new Type[0]);
             }
         }
         
@@ -319,7 +319,7 @@ namespace Nevron.Threading.Fakes
             set
             {
                 // Uncurrify adds the instance parameter expected by the runtime.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Delegate)(value).Uncurrify<NThreadTaskManager, NThreadTask>(), typeof(NThreadTaskManager), this.Instance, "RecycleTask", typeof(void), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<NThreadTaskManager, NThreadTask>(), typeof(NThreadTaskManager), this.Instance, "RecycleTask", typeof(void), new Type[] {
                             typeof(NThreadTask)}
                     );
             }
@@ -335,7 +335,7 @@ namespace Nevron.Threading.Fakes
             set
             {
                 // The instance argument restricts the detour to this.Instance.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((Delegate)(value).Uncurrify<NThreadTaskManager, NThreadTask[]>(), typeof(NThreadTaskManager), this.Instance, "RecycleTasks", typeof(void), new Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<NThreadTaskManager, NThreadTask[]>(), typeof(NThreadTaskManager), this.Instance, "RecycleTasks", typeof(void), new Type[] {
                             typeof(NThreadTask[])}
                     );
             }

@@ -54,7 +54,7 @@ namespace Nevron.Xml.Fakes {
                 // The constructor shim is registered as a non-public instance method named ".ctor"
                 // with a void return and an empty parameter list, so it only replaces the
                 // parameterless constructor; the delegate receives the instance being built.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(value), typeof(global::Nevron.Xml.l1lll1I), null, ".ctor", typeof(void), new Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Nevron.Xml.l1lll1I), null, ".ctor", typeof(void), new Type[] {
                     });
             }
         }
