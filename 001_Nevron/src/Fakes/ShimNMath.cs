@@ -84,7 +84,7 @@ namespace Nevron.Fakes
                 // This registers the delegate in place of the public static method. Until the
                 // surrounding ShimsContext is disposed, every caller in the process gets the
                 // delegate instead.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(((global::System.Delegate)(d)), type, name, returnType, paramTypes);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(d, type, name, returnType, paramTypes);
             }
         }
 
@@ -100,7 +100,7 @@ namespace Nevron.Fakes
                 Type[] paramTypes = new Type[] {
                 typeof(global::System.Single),
                 typeof(global::System.Single)};
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(((global::System.Delegate)(d)), type, name, returnType, paramTypes);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(d, type, name, returnType, paramTypes);
             }
         }
 
@@ -116,7 +116,7 @@ namespace Nevron.Fakes
                 Type[] paramTypes = new Type[] {
                 typeof(global::System.Single),
                 typeof(global::System.Single)};
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(((global::System.Delegate)(d)), type, name, returnType, paramTypes);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(d, type, name, returnType, paramTypes);
             }
         }
 
@@ -136,7 +136,7 @@ namespace Nevron.Fakes
                 Type[] paramTypes = new Type[] {
                 typeof(global::System.Double),
                 typeof(global::System.Double)};
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(((global::System.Delegate)(d)), type, name, returnType, paramTypes);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(d, type, name, returnType, paramTypes);
             }
         }
 
@@ -157,7 +157,7 @@ namespace Nevron.Fakes
                 typeof(global::System.Single),
                 typeof(global::System.Single),
                 typeof(global::System.Boolean)};
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(((global::System.Delegate)(d)), type, name, returnType, paramTypes);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(d, type, name, returnType, paramTypes);
             }
         }
 
@@ -173,7 +173,7 @@ namespace Nevron.Fakes
                 Type[] paramTypes = new Type[] {
                 typeof(global::System.Double),
                 typeof(global::System.Double)};
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(((global::System.Delegate)(d)), type, name, returnType, paramTypes);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(d, type, name, returnType, paramTypes);
             }
         }
 
@@ -193,7 +193,7 @@ namespace Nevron.Fakes
                 Type returnType = typeof(global::System.Double);
                 Type[] paramTypes = new Type[] {
                 typeof(global::System.Double)};
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(((global::System.Delegate)(d)), type, name, returnType, paramTypes);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(d, type, name, returnType, paramTypes);
             }
         }
 
@@ -212,7 +212,7 @@ namespace Nevron.Fakes
                 Type returnType = typeof(global::System.Single);
                 Type[] paramTypes = new Type[] {
                 typeof(global::System.Single)};
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(((global::System.Delegate)(d)), type, name, returnType, paramTypes);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(d, type, name, returnType, paramTypes);
             }
         }
 
@@ -227,7 +227,7 @@ namespace Nevron.Fakes
                 Type returnType = typeof(global::System.Single);
                 Type[] paramTypes = new Type[] {
                 typeof(global::System.Single)};
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(((global::System.Delegate)(d)), type, name, returnType, paramTypes);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(d, type, name, returnType, paramTypes);
             }
         }
 
@@ -242,7 +242,7 @@ namespace Nevron.Fakes
                 Type returnType = typeof(global::System.Single);
                 Type[] paramTypes = new Type[] {
                 typeof(global::System.Single)};
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(((global::System.Delegate)(d)), type, name, returnType, paramTypes);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(d, type, name, returnType, paramTypes);
             }
         }
 
@@ -257,7 +257,7 @@ namespace Nevron.Fakes
                 Type returnType = typeof(global::System.Single);
                 Type[] paramTypes = new Type[] {
                 typeof(global::System.Single)};
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(((global::System.Delegate)(d)), type, name, returnType, paramTypes);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(d, type, name, returnType, paramTypes);
             }
         }
 
@@ -272,7 +272,7 @@ namespace Nevron.Fakes
                 Type returnType = typeof(global::System.Single);
                 Type[] paramTypes = new Type[] {
                 typeof(global::System.Single)};
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(((global::System.Delegate)(d)), type, name, returnType, paramTypes);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(d, type, name, returnType, paramTypes);
             }
         }
 
@@ -291,7 +291,7 @@ namespace Nevron.Fakes
                 Type returnType = typeof(global::System.Double);
                 Type[] paramTypes = new Type[] {
                 typeof(global::System.Double)};
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(((global::System.Delegate)(d)), type, name, returnType, paramTypes);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(d, type, name, returnType, paramTypes);
             }
         }
 
@@ -310,7 +310,7 @@ namespace Nevron.Fakes
                 Type returnType = typeof(global::System.Drawing.RectangleF);
                 Type[] paramTypes = new Type[] {
                 typeof(global::System.Drawing.RectangleF).MakeByRefType()};
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(((global::System.Delegate)(d)), type, name, returnType, paramTypes);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(d, type, name, returnType, paramTypes);
             }
         }
 
@@ -325,7 +325,7 @@ namespace Nevron.Fakes
                 Type returnType = typeof(global::System.Single);
                 Type[] paramTypes = new Type[] {
                 typeof(global::System.Single)};
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(((global::System.Delegate)(d)), type, name, returnType, paramTypes);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(d, type, name, returnType, paramTypes);
             }
         }
 
@@ -340,7 +340,7 @@ namespace Nevron.Fakes
                 Type returnType = typeof(global::System.Double);
                 Type[] paramTypes = new Type[] {
                 typeof(global::System.Double)};
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(((global::System.Delegate)(d)), type, name, returnType, paramTypes);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(d, type, name, returnType, paramTypes);
             }
         }
 
@@ -355,7 +355,7 @@ namespace Nevron.Fakes
                 Type returnType = typeof(global::System.Double);
                 Type[] paramTypes = new Type[] {
                 typeof(global::System.Double)};
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(((global::System.Delegate)(d)), type, name, returnType, paramTypes);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(d, type, name, returnType, paramTypes);
             }
         }
 
@@ -371,7 +371,7 @@ namespace Nevron.Fakes
                 Type[] paramTypes = new Type[] {
                 typeof(global::System.Double),
                 typeof(global::System.Double)};
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(((global::System.Delegate)(d)), type, name, returnType, paramTypes);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(d, type, name, returnType, paramTypes);
             }
         }
 
@@ -386,7 +386,7 @@ namespace Nevron.Fakes
                 Type returnType = typeof(global::System.Double);
                 Type[] paramTypes = new Type[] {
                 typeof(global::System.Double)};
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(((global::System.Delegate)(d)), type, name, returnType, paramTypes);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(d, type, name, returnType, paramTypes);
             }
         }
 
@@ -406,7 +406,7 @@ namespace Nevron.Fakes
                 Type[] paramTypes = new Type[] {
                 typeof(global::System.Single),
                 typeof(global::System.Single[])};
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(((global::System.Delegate)(d)), type, name, returnType, paramTypes);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(d, type, name, returnType, paramTypes);
             }
         }
 
@@ -425,7 +425,7 @@ namespace Nevron.Fakes
                 Type returnType = typeof(global::System.Double);
                 Type[] paramTypes = new Type[] {
                 typeof(global::System.Object)};
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(((global::System.Delegate)(d)), type, name, returnType, paramTypes);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(d, type, name, returnType, paramTypes);
             }
         }
 
@@ -440,7 +440,7 @@ namespace Nevron.Fakes
                 Type returnType = typeof(global::System.Single);
                 Type[] paramTypes = new Type[] {
                 typeof(global::System.Single)};
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(((global::System.Delegate)(d)), type, name, returnType, paramTypes);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(d, type, name, returnType, paramTypes);
             }
         }
     }

@@ -82,7 +82,7 @@ namespace Nevron.Fakes
                 typeof(global::System.Int64)};
                 // Passing this.Instance limits the detour to that one object. AllInstances passes
                 // null instead, so its detour covers every object.
-                ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(d)), type, this.Instance, name, returnType, paramTypes);
+                ShimRuntime.SetShimPublicInstance(d, type, this.Instance, name, returnType, paramTypes);
             }
         }
     
@@ -234,7 +234,7 @@ namespace Nevron.Fakes
                 typeof(global::System.DateTime),
                 typeof(global::System.Int64)};
                     // A null instance means every object of the type uses this delegate.
-                    ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(d)), type, null, name, returnType, paramTypes);
+                    ShimRuntime.SetShimPublicInstance(d, type, null, name, returnType, paramTypes);
                 }
             }
             
@@ -250,7 +250,7 @@ namespace Nevron.Fakes
                     // An empty paramTypes array matches only the parameterless getter.
                     Type[] paramTypes = new Type[] {
                 };
-                    ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(d)), type, null, name, returnType, paramTypes);
+                    ShimRuntime.SetShimPublicInstance(d, type, null, name, returnType, paramTypes);
                 }
             }
             
@@ -265,7 +265,7 @@ namespace Nevron.Fakes
                     Type returnType = typeof(global::System.Int64);
                     Type[] paramTypes = new Type[] {
                 };
-                    ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(d)), type, null, name, returnType, paramTypes);
+                    ShimRuntime.SetShimPublicInstance(d, type, null, name, returnType, paramTypes);
                 }
             }
             
@@ -280,7 +280,7 @@ namespace Nevron.Fakes
                     Type returnType = typeof(global::System.TimeSpan);
                     Type[] paramTypes = new Type[] {
                 };
-                    ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(d)), type, null, name, returnType, paramTypes);
+                    ShimRuntime.SetShimPublicInstance(d, type, null, name, returnType, paramTypes);
                 }
             }
         }

@@ -148,7 +148,7 @@ namespace Nevron.Collections.Fakes
                 // The instance-level delegate omits the NList parameter. Uncurrify wraps it in the
                 // instance-taking form the runtime expects, and this.Instance limits the detour to
                 // the bound object.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Nevron.Collections.NList>(value))), typeof(Nevron.Collections.NList), this.Instance, "Clear", typeof(void));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Nevron.Collections.NList>(value), typeof(Nevron.Collections.NList), this.Instance, "Clear", typeof(void));
             }
         }
         
@@ -161,7 +161,7 @@ namespace Nevron.Collections.Fakes
             {
                 // The trailing typeof argument is the return type. It must match Clone's real
                 // signature, object, or the runtime will not find the method.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Nevron.Collections.NList, System.Object>(value))), typeof(Nevron.Collections.NList), this.Instance, "Clone", typeof(object));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Nevron.Collections.NList, System.Object>(value), typeof(Nevron.Collections.NList), this.Instance, "Clone", typeof(object));
             }
         }
         
@@ -177,7 +177,7 @@ namespace Nevron.Collections.Fakes
             {
                 // No Uncurrify here: the delegate already takes the NList as its first parameter,
                 // just as the AllInstances members do.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(Nevron.Collections.NList), null, ".ctor", typeof(void));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Nevron.Collections.NList), null, ".ctor", typeof(void));
             }
         }
         
@@ -193,7 +193,7 @@ namespace Nevron.Collections.Fakes
             {
                 // The return type is void for a constructor, followed by the parameter types in
                 // declaration order.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(Nevron.Collections.NList), null, ".ctor", typeof(void), typeof(int));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Nevron.Collections.NList), null, ".ctor", typeof(void), typeof(int));
             }
         }
         
@@ -206,7 +206,7 @@ namespace Nevron.Collections.Fakes
             {
                 // Properties are detoured through their accessor method name, get_Count, not
                 // through the property name.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Nevron.Collections.NList, System.Int32>(value))), typeof(Nevron.Collections.NList), this.Instance, "get_Count", typeof(int));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Nevron.Collections.NList, System.Int32>(value), typeof(Nevron.Collections.NList), this.Instance, "get_Count", typeof(int));
             }
         }
         
@@ -219,7 +219,7 @@ namespace Nevron.Collections.Fakes
             {
                 // The return type given here is IEnumerator, which must match the declared return
                 // of GetEnumerator for the lookup to succeed.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Nevron.Collections.NList, System.Collections.IEnumerator>(value))), typeof(Nevron.Collections.NList), this.Instance, "GetEnumerator", typeof(System.Collections.IEnumerator));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Nevron.Collections.NList, System.Collections.IEnumerator>(value), typeof(Nevron.Collections.NList), this.Instance, "GetEnumerator", typeof(System.Collections.IEnumerator));
             }
         }
         
@@ -234,7 +234,7 @@ namespace Nevron.Collections.Fakes
             {
                 // The member name string must include the "System.Collections.IList." prefix. A
                 // plain "get_IsFixedSize" would not resolve to this accessor.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Nevron.Collections.NList, System.Boolean>(value))), typeof(Nevron.Collections.NList), this.Instance, "System.Collections.IList.get_IsFixedSize", typeof(bool));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Nevron.Collections.NList, System.Boolean>(value), typeof(Nevron.Collections.NList), this.Instance, "System.Collections.IList.get_IsFixedSize", typeof(bool));
             }
         }
         
@@ -247,7 +247,7 @@ namespace Nevron.Collections.Fakes
             {
                 // This follows the same explicit-implementation rule as IsFixedSize. The shim only
                 // changes what callers see through IList.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Nevron.Collections.NList, System.Boolean>(value))), typeof(Nevron.Collections.NList), this.Instance, "System.Collections.IList.get_IsReadOnly", typeof(bool));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Nevron.Collections.NList, System.Boolean>(value), typeof(Nevron.Collections.NList), this.Instance, "System.Collections.IList.get_IsReadOnly", typeof(bool));
             }
         }
         
@@ -260,7 +260,7 @@ namespace Nevron.Collections.Fakes
             {
                 // IsSynchronized is reached only through ICollection, so the lookup name carries
                 // the ICollection prefix.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Nevron.Collections.NList, System.Boolean>(value))), typeof(Nevron.Collections.NList), this.Instance, "System.Collections.ICollection.get_IsSynchronized", typeof(bool));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Nevron.Collections.NList, System.Boolean>(value), typeof(Nevron.Collections.NList), this.Instance, "System.Collections.ICollection.get_IsSynchronized", typeof(bool));
             }
         }
         
@@ -273,7 +273,7 @@ namespace Nevron.Collections.Fakes
             {
                 // The indexer getter is registered as get_Item. The list reads as return type
                 // object, then the int index.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Nevron.Collections.NList, System.Int32, System.Object>(value))), typeof(Nevron.Collections.NList), this.Instance, "System.Collections.IList.get_Item", typeof(object), typeof(int));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Nevron.Collections.NList, System.Int32, System.Object>(value), typeof(Nevron.Collections.NList), this.Instance, "System.Collections.IList.get_Item", typeof(object), typeof(int));
             }
         }
         
@@ -287,7 +287,7 @@ namespace Nevron.Collections.Fakes
                 // The indexer setter returns void and takes the index before the value. That order
                 // matches the Action<int, object> delegate, so swapping either side breaks the
                 // match.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Nevron.Collections.NList, System.Int32, System.Object>(value))), typeof(Nevron.Collections.NList), this.Instance, "System.Collections.IList.set_Item", typeof(void), typeof(int), typeof(object));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Nevron.Collections.NList, System.Int32, System.Object>(value), typeof(Nevron.Collections.NList), this.Instance, "System.Collections.IList.set_Item", typeof(void), typeof(int), typeof(object));
             }
         }
         
@@ -300,7 +300,7 @@ namespace Nevron.Collections.Fakes
             {
                 // RemoveAt is public on NList, unlike the other IList members here. That is why it
                 // uses the public setter and the 20 flag.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Nevron.Collections.NList, System.Int32>(value))), typeof(Nevron.Collections.NList), this.Instance, "RemoveAt", typeof(void), typeof(int));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Nevron.Collections.NList, System.Int32>(value), typeof(Nevron.Collections.NList), this.Instance, "RemoveAt", typeof(void), typeof(int));
             }
         }
         
@@ -313,7 +313,7 @@ namespace Nevron.Collections.Fakes
             {
                 // SyncRoot is an explicit ICollection getter returning object. A detour may return
                 // any object the test wants callers to lock on.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Nevron.Collections.NList, System.Object>(value))), typeof(Nevron.Collections.NList), this.Instance, "System.Collections.ICollection.get_SyncRoot", typeof(object));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Nevron.Collections.NList, System.Object>(value), typeof(Nevron.Collections.NList), this.Instance, "System.Collections.ICollection.get_SyncRoot", typeof(object));
             }
         }
         
@@ -326,7 +326,7 @@ namespace Nevron.Collections.Fakes
             {
                 // CopyTo takes the Array before the int index, matching the Action<Array, int>
                 // delegate order.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Nevron.Collections.NList, System.Array, System.Int32>(value))), typeof(Nevron.Collections.NList), this.Instance, "System.Collections.ICollection.CopyTo", typeof(void), typeof(System.Array), typeof(int));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Nevron.Collections.NList, System.Array, System.Int32>(value), typeof(Nevron.Collections.NList), this.Instance, "System.Collections.ICollection.CopyTo", typeof(void), typeof(System.Array), typeof(int));
             }
         }
         
@@ -339,7 +339,7 @@ namespace Nevron.Collections.Fakes
             {
                 // Add returns int, so the int return type precedes the object parameter in this
                 // list.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Nevron.Collections.NList, System.Object, System.Int32>(value))), typeof(Nevron.Collections.NList), this.Instance, "System.Collections.IList.Add", typeof(int), typeof(object));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Nevron.Collections.NList, System.Object, System.Int32>(value), typeof(Nevron.Collections.NList), this.Instance, "System.Collections.IList.Add", typeof(int), typeof(object));
             }
         }
         
@@ -352,7 +352,7 @@ namespace Nevron.Collections.Fakes
             {
                 // Contains returns bool for an object argument. The lookup needs both types to
                 // pick this explicit implementation.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Nevron.Collections.NList, System.Object, System.Boolean>(value))), typeof(Nevron.Collections.NList), this.Instance, "System.Collections.IList.Contains", typeof(bool), typeof(object));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Nevron.Collections.NList, System.Object, System.Boolean>(value), typeof(Nevron.Collections.NList), this.Instance, "System.Collections.IList.Contains", typeof(bool), typeof(object));
             }
         }
         
@@ -365,7 +365,7 @@ namespace Nevron.Collections.Fakes
             {
                 // IndexOf shares the Func<object, int> shape with Add. Only the member name string
                 // distinguishes the two registrations.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Nevron.Collections.NList, System.Object, System.Int32>(value))), typeof(Nevron.Collections.NList), this.Instance, "System.Collections.IList.IndexOf", typeof(int), typeof(object));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Nevron.Collections.NList, System.Object, System.Int32>(value), typeof(Nevron.Collections.NList), this.Instance, "System.Collections.IList.IndexOf", typeof(int), typeof(object));
             }
         }
         
@@ -378,7 +378,7 @@ namespace Nevron.Collections.Fakes
             {
                 // Insert shares its Action<int, object> shape with the indexer setter. Only the
                 // member name string separates them.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Nevron.Collections.NList, System.Int32, System.Object>(value))), typeof(Nevron.Collections.NList), this.Instance, "System.Collections.IList.Insert", typeof(void), typeof(int), typeof(object));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Nevron.Collections.NList, System.Int32, System.Object>(value), typeof(Nevron.Collections.NList), this.Instance, "System.Collections.IList.Insert", typeof(void), typeof(int), typeof(object));
             }
         }
         
@@ -391,7 +391,7 @@ namespace Nevron.Collections.Fakes
             {
                 // Remove returns void and takes one object, which differs from RemoveAt's int
                 // parameter.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Nevron.Collections.NList, System.Object>(value))), typeof(Nevron.Collections.NList), this.Instance, "System.Collections.IList.Remove", typeof(void), typeof(object));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Nevron.Collections.NList, System.Object>(value), typeof(Nevron.Collections.NList), this.Instance, "System.Collections.IList.Remove", typeof(void), typeof(object));
             }
         }
         
@@ -404,7 +404,7 @@ namespace Nevron.Collections.Fakes
             {
                 // The registration uses the member name "l1l1I11l" as it stands. It takes no
                 // parameters and returns object.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Nevron.Collections.NList, System.Object>(value))), typeof(Nevron.Collections.NList), this.Instance, "l1l1I11l", typeof(object));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Nevron.Collections.NList, System.Object>(value), typeof(Nevron.Collections.NList), this.Instance, "l1l1I11l", typeof(object));
             }
         }
         
@@ -417,7 +417,7 @@ namespace Nevron.Collections.Fakes
             {
                 // This targets "l1l1I1lI", which differs from the previous name in its last
                 // characters. Each string must match its own member exactly.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Nevron.Collections.NList, System.Object>(value))), typeof(Nevron.Collections.NList), this.Instance, "l1l1I1lI", typeof(object));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<Nevron.Collections.NList, System.Object>(value), typeof(Nevron.Collections.NList), this.Instance, "l1l1I1lI", typeof(object));
             }
         }
         
@@ -434,7 +434,7 @@ namespace Nevron.Collections.Fakes
                 {
                     // A null instance means every NList, including ones created after this
                     // assignment. The delegate is passed as is because it already takes the NList.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(Nevron.Collections.NList), null, "Clear", typeof(void));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Nevron.Collections.NList), null, "Clear", typeof(void));
                 }
             }
             
@@ -447,7 +447,7 @@ namespace Nevron.Collections.Fakes
                 {
                     // Clone is detoured for all instances. A per-instance shim bound to an object
                     // remains separate from this registration.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(Nevron.Collections.NList), null, "Clone", typeof(object));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Nevron.Collections.NList), null, "Clone", typeof(object));
                 }
             }
             
@@ -460,7 +460,7 @@ namespace Nevron.Collections.Fakes
                 {
                     // get_Count is detoured for every NList. Code reading Count on any list in the
                     // test will see this value.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(Nevron.Collections.NList), null, "get_Count", typeof(int));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Nevron.Collections.NList), null, "get_Count", typeof(int));
                 }
             }
             
@@ -473,7 +473,7 @@ namespace Nevron.Collections.Fakes
                 {
                     // Every enumeration of any NList, for example a foreach over it, goes through
                     // this delegate once it is set.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(Nevron.Collections.NList), null, "GetEnumerator", typeof(System.Collections.IEnumerator));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Nevron.Collections.NList), null, "GetEnumerator", typeof(System.Collections.IEnumerator));
                 }
             }
             
@@ -486,7 +486,7 @@ namespace Nevron.Collections.Fakes
                 {
                     // This is the non-public explicit getter for all instances. The prefixed name
                     // and the 36 flag follow the same rule as in the instance form.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(Nevron.Collections.NList), null, "System.Collections.IList.get_IsFixedSize", typeof(bool));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(Nevron.Collections.NList), null, "System.Collections.IList.get_IsFixedSize", typeof(bool));
                 }
             }
             
@@ -498,7 +498,7 @@ namespace Nevron.Collections.Fakes
                 set
                 {
                     // IsReadOnly seen through IList is replaced for every NList.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(Nevron.Collections.NList), null, "System.Collections.IList.get_IsReadOnly", typeof(bool));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(Nevron.Collections.NList), null, "System.Collections.IList.get_IsReadOnly", typeof(bool));
                 }
             }
             
@@ -511,7 +511,7 @@ namespace Nevron.Collections.Fakes
                 {
                     // The ICollection-prefixed name resolves the explicit IsSynchronized accessor
                     // for every instance.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(Nevron.Collections.NList), null, "System.Collections.ICollection.get_IsSynchronized", typeof(bool));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(Nevron.Collections.NList), null, "System.Collections.ICollection.get_IsSynchronized", typeof(bool));
                 }
             }
             
@@ -523,7 +523,7 @@ namespace Nevron.Collections.Fakes
                 set
                 {
                     // The delegate takes the NList first, then the index. It must return object.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(Nevron.Collections.NList), null, "System.Collections.IList.get_Item", typeof(object), typeof(int));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(Nevron.Collections.NList), null, "System.Collections.IList.get_Item", typeof(object), typeof(int));
                 }
             }
             
@@ -536,7 +536,7 @@ namespace Nevron.Collections.Fakes
                 {
                     // The setter delegate takes the NList, index, then value. The type list has
                     // void first, then int and object.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(Nevron.Collections.NList), null, "System.Collections.IList.set_Item", typeof(void), typeof(int), typeof(object));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(Nevron.Collections.NList), null, "System.Collections.IList.set_Item", typeof(void), typeof(int), typeof(object));
                 }
             }
             
@@ -548,7 +548,7 @@ namespace Nevron.Collections.Fakes
                 set
                 {
                     // RemoveAt remains a public member and so uses the public setter, even here.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(Nevron.Collections.NList), null, "RemoveAt", typeof(void), typeof(int));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Nevron.Collections.NList), null, "RemoveAt", typeof(void), typeof(int));
                 }
             }
             
@@ -561,7 +561,7 @@ namespace Nevron.Collections.Fakes
                 {
                     // SyncRoot is replaced for every NList instance, so any lock taken through
                     // ICollection uses what this delegate returns.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(Nevron.Collections.NList), null, "System.Collections.ICollection.get_SyncRoot", typeof(object));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(Nevron.Collections.NList), null, "System.Collections.ICollection.get_SyncRoot", typeof(object));
                 }
             }
             
@@ -573,7 +573,7 @@ namespace Nevron.Collections.Fakes
                 set
                 {
                     // The parameter order is Array then int, the same as the real CopyTo.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(Nevron.Collections.NList), null, "System.Collections.ICollection.CopyTo", typeof(void), typeof(System.Array), typeof(int));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(Nevron.Collections.NList), null, "System.Collections.ICollection.CopyTo", typeof(void), typeof(System.Array), typeof(int));
                 }
             }
             
@@ -585,7 +585,7 @@ namespace Nevron.Collections.Fakes
                 set
                 {
                     // Add's int return type must lead this list, ahead of the object parameter.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(Nevron.Collections.NList), null, "System.Collections.IList.Add", typeof(int), typeof(object));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(Nevron.Collections.NList), null, "System.Collections.IList.Add", typeof(int), typeof(object));
                 }
             }
             
@@ -597,7 +597,7 @@ namespace Nevron.Collections.Fakes
                 set
                 {
                     // Contains is detoured for every instance. The return type is bool.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(Nevron.Collections.NList), null, "System.Collections.IList.Contains", typeof(bool), typeof(object));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(Nevron.Collections.NList), null, "System.Collections.IList.Contains", typeof(bool), typeof(object));
                 }
             }
             
@@ -609,7 +609,7 @@ namespace Nevron.Collections.Fakes
                 set
                 {
                     // IndexOf shares its shape with Add, so only the name string tells them apart.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(Nevron.Collections.NList), null, "System.Collections.IList.IndexOf", typeof(int), typeof(object));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(Nevron.Collections.NList), null, "System.Collections.IList.IndexOf", typeof(int), typeof(object));
                 }
             }
             
@@ -622,7 +622,7 @@ namespace Nevron.Collections.Fakes
                 {
                     // Insert shares its shape with the indexer setter, so only the name string
                     // tells them apart.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(Nevron.Collections.NList), null, "System.Collections.IList.Insert", typeof(void), typeof(int), typeof(object));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(Nevron.Collections.NList), null, "System.Collections.IList.Insert", typeof(void), typeof(int), typeof(object));
                 }
             }
             
@@ -634,7 +634,7 @@ namespace Nevron.Collections.Fakes
                 set
                 {
                     // Remove(object) is kept distinct from RemoveAt by the parameter type object.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(Nevron.Collections.NList), null, "System.Collections.IList.Remove", typeof(void), typeof(object));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(Nevron.Collections.NList), null, "System.Collections.IList.Remove", typeof(void), typeof(object));
                 }
             }
             
@@ -647,7 +647,7 @@ namespace Nevron.Collections.Fakes
                 {
                     // "l1l1I11l" is detoured for every instance. The name string must match
                     // exactly.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(Nevron.Collections.NList), null, "l1l1I11l", typeof(object));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(Nevron.Collections.NList), null, "l1l1I11l", typeof(object));
                 }
             }
             
@@ -660,7 +660,7 @@ namespace Nevron.Collections.Fakes
                 {
                     // "l1l1I1lI" is detoured for every instance. It has no parameters and returns
                     // object.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(value)), typeof(Nevron.Collections.NList), null, "l1l1I1lI", typeof(object));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(Nevron.Collections.NList), null, "l1l1I1lI", typeof(object));
                 }
             }
         }

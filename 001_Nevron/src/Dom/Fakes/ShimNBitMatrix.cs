@@ -55,7 +55,7 @@ namespace Nevron.Dom.Fakes
                 // Uncurrify turns the parameterless delegate into one that takes the NBitMatrix as
                 // its first argument, because the runtime calls an instance method with its target
                 // first. Passing this.Instance limits the replacement to the one wrapped object.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Dom.NBitMatrix>(value))), typeof(global::Nevron.Dom.NBitMatrix), this.Instance, "Clear", typeof(void));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Dom.NBitMatrix>(value), typeof(global::Nevron.Dom.NBitMatrix), this.Instance, "Clear", typeof(void));
             }
         }
         
@@ -93,7 +93,7 @@ namespace Nevron.Dom.Fakes
                 // GetBit is registered through SetShimNonPublicInstance and carries flag 36
                 // instead of the 20 used for public members, so the runtime finds it among the
                 // non-public methods. Registering it as public would fail to match it.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Dom.NBitMatrix, int, int, bool>(value))), typeof(global::Nevron.Dom.NBitMatrix), this.Instance, "GetBit", typeof(bool), typeof(int), typeof(int));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Dom.NBitMatrix, int, int, bool>(value), typeof(global::Nevron.Dom.NBitMatrix), this.Instance, "GetBit", typeof(bool), typeof(int), typeof(int));
             }
         }
         
@@ -106,7 +106,7 @@ namespace Nevron.Dom.Fakes
                 // The parameter types are given in the order int, then bool. The runtime uses them
                 // to pick the exact GetCount overload, so they must match the method's signature
                 // in that order.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Dom.NBitMatrix, int, bool, int>(value))), typeof(global::Nevron.Dom.NBitMatrix), this.Instance, "GetCount", typeof(int), typeof(int), typeof(bool));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Dom.NBitMatrix, int, bool, int>(value), typeof(global::Nevron.Dom.NBitMatrix), this.Instance, "GetCount", typeof(int), typeof(int), typeof(bool));
             }
         }
         
@@ -118,7 +118,7 @@ namespace Nevron.Dom.Fakes
             {
                 // Property getters are shimmed under their accessor name, get_Height, and take no
                 // parameters, so only the return type int is passed.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Dom.NBitMatrix, int>(value))), typeof(global::Nevron.Dom.NBitMatrix), this.Instance, "get_Height", typeof(int));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Dom.NBitMatrix, int>(value), typeof(global::Nevron.Dom.NBitMatrix), this.Instance, "get_Height", typeof(int));
             }
         }
         
@@ -130,7 +130,7 @@ namespace Nevron.Dom.Fakes
             {
                 // The indexer getter is named get_Item and takes a row and a column index. A
                 // replacement here does not change GetBit, which has its own non-public shim.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Dom.NBitMatrix, int, int, bool>(value))), typeof(global::Nevron.Dom.NBitMatrix), this.Instance, "get_Item", typeof(bool), typeof(int), typeof(int));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Dom.NBitMatrix, int, int, bool>(value), typeof(global::Nevron.Dom.NBitMatrix), this.Instance, "get_Item", typeof(bool), typeof(int), typeof(int));
             }
         }
         
@@ -142,7 +142,7 @@ namespace Nevron.Dom.Fakes
             {
                 // For the indexer setter, the value being assigned comes last, after both indices,
                 // and the return type is void.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Dom.NBitMatrix, int, int, bool>(value))), typeof(global::Nevron.Dom.NBitMatrix), this.Instance, "set_Item", typeof(void), typeof(int), typeof(int), typeof(bool));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Dom.NBitMatrix, int, int, bool>(value), typeof(global::Nevron.Dom.NBitMatrix), this.Instance, "set_Item", typeof(void), typeof(int), typeof(int), typeof(bool));
             }
         }
         
@@ -154,7 +154,7 @@ namespace Nevron.Dom.Fakes
             {
                 // SetBit is non-public like GetBit and returns a bool, so its registration lists
                 // bool as the return type ahead of the three parameter types.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Dom.NBitMatrix, int, int, bool, bool>(value))), typeof(global::Nevron.Dom.NBitMatrix), this.Instance, "SetBit", typeof(bool), typeof(int), typeof(int), typeof(bool));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Dom.NBitMatrix, int, int, bool, bool>(value), typeof(global::Nevron.Dom.NBitMatrix), this.Instance, "SetBit", typeof(bool), typeof(int), typeof(int), typeof(bool));
             }
         }
         
@@ -166,7 +166,7 @@ namespace Nevron.Dom.Fakes
             {
                 // This matches only the Set overload that takes one bool. An overload with a
                 // different parameter list would need its own shim.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Dom.NBitMatrix, bool>(value))), typeof(global::Nevron.Dom.NBitMatrix), this.Instance, "Set", typeof(void), typeof(bool));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Dom.NBitMatrix, bool>(value), typeof(global::Nevron.Dom.NBitMatrix), this.Instance, "Set", typeof(void), typeof(bool));
             }
         }
         
@@ -178,7 +178,7 @@ namespace Nevron.Dom.Fakes
             {
                 // The int and bool are passed on unchanged to the replacement, in the order the
                 // real SetColumn declares them.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Dom.NBitMatrix, int, bool>(value))), typeof(global::Nevron.Dom.NBitMatrix), this.Instance, "SetColumn", typeof(void), typeof(int), typeof(bool));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Dom.NBitMatrix, int, bool>(value), typeof(global::Nevron.Dom.NBitMatrix), this.Instance, "SetColumn", typeof(void), typeof(int), typeof(bool));
             }
         }
         
@@ -190,7 +190,7 @@ namespace Nevron.Dom.Fakes
             {
                 // SetRow is registered the same way as SetColumn. The method name string alone
                 // keeps the two apart, since their signatures are identical.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Dom.NBitMatrix, int, bool>(value))), typeof(global::Nevron.Dom.NBitMatrix), this.Instance, "SetRow", typeof(void), typeof(int), typeof(bool));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Dom.NBitMatrix, int, bool>(value), typeof(global::Nevron.Dom.NBitMatrix), this.Instance, "SetRow", typeof(void), typeof(int), typeof(bool));
             }
         }
         
@@ -202,7 +202,7 @@ namespace Nevron.Dom.Fakes
             {
                 // The ToString shim uses this.Instance, so only the wrapped object's ToString is
                 // replaced. Other NBitMatrix objects keep their own.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Dom.NBitMatrix, string>(value))), typeof(global::Nevron.Dom.NBitMatrix), this.Instance, "ToString", typeof(string));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Dom.NBitMatrix, string>(value), typeof(global::Nevron.Dom.NBitMatrix), this.Instance, "ToString", typeof(string));
             }
         }
         
@@ -214,7 +214,7 @@ namespace Nevron.Dom.Fakes
             {
                 // get_Width is registered independently of get_Height, so setting one leaves the
                 // other with its current behavior.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Dom.NBitMatrix, int>(value))), typeof(global::Nevron.Dom.NBitMatrix), this.Instance, "get_Width", typeof(int));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Dom.NBitMatrix, int>(value), typeof(global::Nevron.Dom.NBitMatrix), this.Instance, "get_Width", typeof(int));
             }
         }
         
@@ -244,7 +244,7 @@ namespace Nevron.Dom.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetBit", 36)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::Nevron.Dom.NBitMatrix), null, "GetBit", typeof(bool), typeof(int), typeof(int));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Nevron.Dom.NBitMatrix), null, "GetBit", typeof(bool), typeof(int), typeof(int));
                 }
             }
             
@@ -256,7 +256,7 @@ namespace Nevron.Dom.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GetCount", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Nevron.Dom.NBitMatrix), null, "GetCount", typeof(int), typeof(int), typeof(bool));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Nevron.Dom.NBitMatrix), null, "GetCount", typeof(int), typeof(int), typeof(bool));
                 }
             }
             
@@ -280,7 +280,7 @@ namespace Nevron.Dom.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Item", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Nevron.Dom.NBitMatrix), null, "get_Item", typeof(bool), typeof(int), typeof(int));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Nevron.Dom.NBitMatrix), null, "get_Item", typeof(bool), typeof(int), typeof(int));
                 }
             }
             
@@ -292,7 +292,7 @@ namespace Nevron.Dom.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Item", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Nevron.Dom.NBitMatrix), null, "set_Item", typeof(void), typeof(int), typeof(int), typeof(bool));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Nevron.Dom.NBitMatrix), null, "set_Item", typeof(void), typeof(int), typeof(int), typeof(bool));
                 }
             }
             
@@ -304,7 +304,7 @@ namespace Nevron.Dom.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("SetBit", 36)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)), typeof(global::Nevron.Dom.NBitMatrix), null, "SetBit", typeof(bool), typeof(int), typeof(int), typeof(bool));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::Nevron.Dom.NBitMatrix), null, "SetBit", typeof(bool), typeof(int), typeof(int), typeof(bool));
                 }
             }
             
@@ -316,7 +316,7 @@ namespace Nevron.Dom.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Set", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Nevron.Dom.NBitMatrix), null, "Set", typeof(void), typeof(bool));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Nevron.Dom.NBitMatrix), null, "Set", typeof(void), typeof(bool));
                 }
             }
             
@@ -328,7 +328,7 @@ namespace Nevron.Dom.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("SetColumn", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Nevron.Dom.NBitMatrix), null, "SetColumn", typeof(void), typeof(int), typeof(bool));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Nevron.Dom.NBitMatrix), null, "SetColumn", typeof(void), typeof(int), typeof(bool));
                 }
             }
             
@@ -340,7 +340,7 @@ namespace Nevron.Dom.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("SetRow", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Nevron.Dom.NBitMatrix), null, "SetRow", typeof(void), typeof(int), typeof(bool));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Nevron.Dom.NBitMatrix), null, "SetRow", typeof(void), typeof(int), typeof(bool));
                 }
             }
             
@@ -352,7 +352,7 @@ namespace Nevron.Dom.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ToString", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)), typeof(global::Nevron.Dom.NBitMatrix), null, "ToString", typeof(string));
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Nevron.Dom.NBitMatrix), null, "ToString", typeof(string));
                 }
             }
             

@@ -70,7 +70,7 @@ namespace Nevron.Dom.Fakes
                 // NElementIndex as its first argument, because the runtime needs the
                 // instance-method signature. Passing this.Instance limits the detour to the single
                 // wrapped object; other NElementIndex objects keep their own behaviour.
-                ShimRuntime.SetShimPublicInstance(((Delegate)(FakesExtensions.Uncurrify<global::Nevron.Dom.NElementIndex>(value))), typeof(global::Nevron.Dom.NElementIndex), this.Instance, "Clear", typeof(void), new Type[0]);
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::Nevron.Dom.NElementIndex>(value), typeof(global::Nevron.Dom.NElementIndex), this.Instance, "Clear", typeof(void), new Type[0]);
             }
         }
 
@@ -84,7 +84,7 @@ namespace Nevron.Dom.Fakes
                 // The constructor shim is static and binds with a null instance, so it runs for
                 // every construction of NElementIndex. The delegate receives the object being
                 // built as its argument, which lets a test attach a per-instance shim to it.
-                ShimRuntime.SetShimPublicInstance(((Delegate)(value)), typeof(global::Nevron.Dom.NElementIndex), null, ".ctor", typeof(void), new Type[0]);
+                ShimRuntime.SetShimPublicInstance(value, typeof(global::Nevron.Dom.NElementIndex), null, ".ctor", typeof(void), new Type[0]);
             }
         }
 
@@ -99,7 +99,7 @@ namespace Nevron.Dom.Fakes
                 // signature exactly. The array holds the parameter types in order and selects the
                 // overload. If the signature on NElementIndex changes, these arguments must change
                 // with it, or the detour will not bind.
-                ShimRuntime.SetShimPublicInstance(((Delegate)(FakesExtensions.Uncurrify<global::Nevron.Dom.NElementIndex, int, bool>(value))), typeof(global::Nevron.Dom.NElementIndex), this.Instance, "ContainsElementWithId", typeof(bool), new Type[] {
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::Nevron.Dom.NElementIndex, int, bool>(value), typeof(global::Nevron.Dom.NElementIndex), this.Instance, "ContainsElementWithId", typeof(bool), new Type[] {
                             typeof(int)});
             }
         }
@@ -113,7 +113,7 @@ namespace Nevron.Dom.Fakes
             {
                 // Guid is the only parameter here. The delegate must return bool to match the real
                 // ContainsElementWithUniqueId.
-                ShimRuntime.SetShimPublicInstance(((Delegate)(FakesExtensions.Uncurrify<global::Nevron.Dom.NElementIndex, System.Guid, bool>(value))), typeof(global::Nevron.Dom.NElementIndex), this.Instance, "ContainsElementWithUniqueId", typeof(bool), new Type[] {
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::Nevron.Dom.NElementIndex, System.Guid, bool>(value), typeof(global::Nevron.Dom.NElementIndex), this.Instance, "ContainsElementWithUniqueId", typeof(bool), new Type[] {
                             typeof(System.Guid)});
             }
         }
@@ -127,7 +127,7 @@ namespace Nevron.Dom.Fakes
             {
                 // The delegate may return null to simulate a lookup miss, because the declared
                 // return type is the INElement interface.
-                ShimRuntime.SetShimPublicInstance(((Delegate)(FakesExtensions.Uncurrify<global::Nevron.Dom.NElementIndex, int, global::Nevron.Dom.INElement>(value))), typeof(global::Nevron.Dom.NElementIndex), this.Instance, "GetElementFromId", typeof(global::Nevron.Dom.INElement), new Type[] {
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::Nevron.Dom.NElementIndex, int, global::Nevron.Dom.INElement>(value), typeof(global::Nevron.Dom.NElementIndex), this.Instance, "GetElementFromId", typeof(global::Nevron.Dom.INElement), new Type[] {
                             typeof(int)});
             }
         }
@@ -139,7 +139,7 @@ namespace Nevron.Dom.Fakes
             [ShimMethodAttribute("GetElementFromUniqueId", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(((Delegate)(FakesExtensions.Uncurrify<global::Nevron.Dom.NElementIndex, System.Guid, global::Nevron.Dom.INElement>(value))), typeof(global::Nevron.Dom.NElementIndex), this.Instance, "GetElementFromUniqueId", typeof(global::Nevron.Dom.INElement), new Type[] {
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::Nevron.Dom.NElementIndex, System.Guid, global::Nevron.Dom.INElement>(value), typeof(global::Nevron.Dom.NElementIndex), this.Instance, "GetElementFromUniqueId", typeof(global::Nevron.Dom.INElement), new Type[] {
                             typeof(System.Guid)});
             }
         }
@@ -154,7 +154,7 @@ namespace Nevron.Dom.Fakes
                 // A property getter is matched by its metadata name "get_IdIndex", not by the
                 // property name. An empty Type array means the getter takes no parameters. The
                 // delegate must return the same Dictionary type that the getter declares.
-                ShimRuntime.SetShimPublicInstance(((Delegate)(FakesExtensions.Uncurrify<global::Nevron.Dom.NElementIndex, System.Collections.Generic.Dictionary<int, global::Nevron.Dom.INElement> >(value))), typeof(global::Nevron.Dom.NElementIndex), this.Instance, "get_IdIndex", typeof(System.Collections.Generic.Dictionary<int, global::Nevron.Dom.INElement>), new Type[0]);
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::Nevron.Dom.NElementIndex, System.Collections.Generic.Dictionary<int, global::Nevron.Dom.INElement> >(value), typeof(global::Nevron.Dom.NElementIndex), this.Instance, "get_IdIndex", typeof(System.Collections.Generic.Dictionary<int, global::Nevron.Dom.INElement>), new Type[0]);
             }
         }
 
@@ -167,7 +167,7 @@ namespace Nevron.Dom.Fakes
             {
                 // The delegate receives the element that needs an id and must return the int id.
                 // The real id allocation does not run while this detour is set on the instance.
-                ShimRuntime.SetShimPublicInstance(((Delegate)(FakesExtensions.Uncurrify<global::Nevron.Dom.NElementIndex, global::Nevron.Dom.INElement, int>(value))), typeof(global::Nevron.Dom.NElementIndex), this.Instance, "NewElementId", typeof(int), new Type[] {
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::Nevron.Dom.NElementIndex, global::Nevron.Dom.INElement, int>(value), typeof(global::Nevron.Dom.NElementIndex), this.Instance, "NewElementId", typeof(int), new Type[] {
                             typeof(global::Nevron.Dom.INElement)});
             }
         }
@@ -182,7 +182,7 @@ namespace Nevron.Dom.Fakes
                 // The delegate receives the element and returns the Guid to use as its unique id.
                 // This lets a test give fixed, repeatable unique ids instead of the ones the real
                 // method would produce.
-                ShimRuntime.SetShimPublicInstance(((Delegate)(FakesExtensions.Uncurrify<global::Nevron.Dom.NElementIndex, global::Nevron.Dom.INElement, System.Guid>(value))), typeof(global::Nevron.Dom.NElementIndex), this.Instance, "NewElementUniqueId", typeof(System.Guid), new Type[] {
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::Nevron.Dom.NElementIndex, global::Nevron.Dom.INElement, System.Guid>(value), typeof(global::Nevron.Dom.NElementIndex), this.Instance, "NewElementUniqueId", typeof(System.Guid), new Type[] {
                             typeof(global::Nevron.Dom.INElement)});
             }
         }
@@ -196,7 +196,7 @@ namespace Nevron.Dom.Fakes
             {
                 // This is an instance method with no parameters that returns an int. Uncurrify
                 // still adds the NElementIndex as the first argument.
-                ShimRuntime.SetShimPublicInstance(((Delegate)(FakesExtensions.Uncurrify<global::Nevron.Dom.NElementIndex, int>(value))), typeof(global::Nevron.Dom.NElementIndex), this.Instance, "QueryNextAvailableId", typeof(int), new Type[0]);
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::Nevron.Dom.NElementIndex, int>(value), typeof(global::Nevron.Dom.NElementIndex), this.Instance, "QueryNextAvailableId", typeof(int), new Type[0]);
             }
         }
 
@@ -209,7 +209,7 @@ namespace Nevron.Dom.Fakes
             {
                 // The parameter type INElement must match the real method's parameter exactly,
                 // because the runtime selects the method by name plus this Type array.
-                ShimRuntime.SetShimPublicInstance(((Delegate)(FakesExtensions.Uncurrify<global::Nevron.Dom.NElementIndex, global::Nevron.Dom.INElement>(value))), typeof(global::Nevron.Dom.NElementIndex), this.Instance, "Rebuild", typeof(void), new Type[] {
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::Nevron.Dom.NElementIndex, global::Nevron.Dom.INElement>(value), typeof(global::Nevron.Dom.NElementIndex), this.Instance, "Rebuild", typeof(void), new Type[] {
                             typeof(global::Nevron.Dom.INElement)});
             }
         }
@@ -225,7 +225,7 @@ namespace Nevron.Dom.Fakes
                 // also needs unregistration to behave the same way must set
                 // UnregisterElementSubtreeINElement as well, because each member is detoured on
                 // its own.
-                ShimRuntime.SetShimPublicInstance(((Delegate)(FakesExtensions.Uncurrify<global::Nevron.Dom.NElementIndex, global::Nevron.Dom.INElement>(value))), typeof(global::Nevron.Dom.NElementIndex), this.Instance, "RegisterElementSubtree", typeof(void), new Type[] {
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::Nevron.Dom.NElementIndex, global::Nevron.Dom.INElement>(value), typeof(global::Nevron.Dom.NElementIndex), this.Instance, "RegisterElementSubtree", typeof(void), new Type[] {
                             typeof(global::Nevron.Dom.INElement)});
             }
         }
@@ -239,7 +239,7 @@ namespace Nevron.Dom.Fakes
             {
                 // Like IdIndexGet, this is matched by "get_UniqueIdIndex", with no parameters and
                 // a Dictionary keyed by Guid as the return type.
-                ShimRuntime.SetShimPublicInstance(((Delegate)(FakesExtensions.Uncurrify<global::Nevron.Dom.NElementIndex, System.Collections.Generic.Dictionary<System.Guid, global::Nevron.Dom.INElement> >(value))), typeof(global::Nevron.Dom.NElementIndex), this.Instance, "get_UniqueIdIndex", typeof(System.Collections.Generic.Dictionary<System.Guid, global::Nevron.Dom.INElement>), new Type[0]);
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::Nevron.Dom.NElementIndex, System.Collections.Generic.Dictionary<System.Guid, global::Nevron.Dom.INElement> >(value), typeof(global::Nevron.Dom.NElementIndex), this.Instance, "get_UniqueIdIndex", typeof(System.Collections.Generic.Dictionary<System.Guid, global::Nevron.Dom.INElement>), new Type[0]);
             }
         }
 
@@ -250,7 +250,7 @@ namespace Nevron.Dom.Fakes
             [ShimMethodAttribute("UnregisterElementSubtree", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance(((Delegate)(FakesExtensions.Uncurrify<global::Nevron.Dom.NElementIndex, global::Nevron.Dom.INElement>(value))), typeof(global::Nevron.Dom.NElementIndex), this.Instance, "UnregisterElementSubtree", typeof(void), new Type[] {
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<global::Nevron.Dom.NElementIndex, global::Nevron.Dom.INElement>(value), typeof(global::Nevron.Dom.NElementIndex), this.Instance, "UnregisterElementSubtree", typeof(void), new Type[] {
                             typeof(global::Nevron.Dom.INElement)});
             }
         }
@@ -268,7 +268,7 @@ namespace Nevron.Dom.Fakes
                     // Here the delegate already takes the NElementIndex as its first parameter, so
                     // it is passed without Uncurrify. The null instance makes the detour apply to
                     // every NElementIndex, including objects created after it is set.
-                    ShimRuntime.SetShimPublicInstance(((Delegate)(value)), typeof(global::Nevron.Dom.NElementIndex), null, "Clear", typeof(void), new Type[0]);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Nevron.Dom.NElementIndex), null, "Clear", typeof(void), new Type[0]);
                 }
             }
 
@@ -282,7 +282,7 @@ namespace Nevron.Dom.Fakes
                     // This uses the same name and Type array as the per-instance setter, but with
                     // a null instance so it applies to all objects. Where the same member also has
                     // a per-instance detour, the two are separate registrations.
-                    ShimRuntime.SetShimPublicInstance(((Delegate)(value)), typeof(global::Nevron.Dom.NElementIndex), null, "ContainsElementWithId", typeof(bool), new Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Nevron.Dom.NElementIndex), null, "ContainsElementWithId", typeof(bool), new Type[] {
                                 typeof(int)});
                 }
             }
@@ -294,7 +294,7 @@ namespace Nevron.Dom.Fakes
                 [ShimMethodAttribute("ContainsElementWithUniqueId", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(((Delegate)(value)), typeof(global::Nevron.Dom.NElementIndex), null, "ContainsElementWithUniqueId", typeof(bool), new Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Nevron.Dom.NElementIndex), null, "ContainsElementWithUniqueId", typeof(bool), new Type[] {
                                 typeof(System.Guid)});
                 }
             }
@@ -306,7 +306,7 @@ namespace Nevron.Dom.Fakes
                 [ShimMethodAttribute("GetElementFromId", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(((Delegate)(value)), typeof(global::Nevron.Dom.NElementIndex), null, "GetElementFromId", typeof(global::Nevron.Dom.INElement), new Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Nevron.Dom.NElementIndex), null, "GetElementFromId", typeof(global::Nevron.Dom.INElement), new Type[] {
                                 typeof(int)});
                 }
             }
@@ -318,7 +318,7 @@ namespace Nevron.Dom.Fakes
                 [ShimMethodAttribute("GetElementFromUniqueId", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(((Delegate)(value)), typeof(global::Nevron.Dom.NElementIndex), null, "GetElementFromUniqueId", typeof(global::Nevron.Dom.INElement), new Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Nevron.Dom.NElementIndex), null, "GetElementFromUniqueId", typeof(global::Nevron.Dom.INElement), new Type[] {
                                 typeof(System.Guid)});
                 }
             }
@@ -332,7 +332,7 @@ namespace Nevron.Dom.Fakes
                 {
                     // The delegate's first parameter is the NElementIndex whose getter was called.
                     // It can use that parameter to return a different dictionary for each object.
-                    ShimRuntime.SetShimPublicInstance(((Delegate)(value)), typeof(global::Nevron.Dom.NElementIndex), null, "get_IdIndex", typeof(System.Collections.Generic.Dictionary<int, global::Nevron.Dom.INElement>), new Type[0]);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Nevron.Dom.NElementIndex), null, "get_IdIndex", typeof(System.Collections.Generic.Dictionary<int, global::Nevron.Dom.INElement>), new Type[0]);
                 }
             }
 
@@ -345,7 +345,7 @@ namespace Nevron.Dom.Fakes
                 {
                     // The element passed in is the second delegate argument, after the
                     // NElementIndex that received the call.
-                    ShimRuntime.SetShimPublicInstance(((Delegate)(value)), typeof(global::Nevron.Dom.NElementIndex), null, "NewElementId", typeof(int), new Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Nevron.Dom.NElementIndex), null, "NewElementId", typeof(int), new Type[] {
                                 typeof(global::Nevron.Dom.INElement)});
                 }
             }
@@ -357,7 +357,7 @@ namespace Nevron.Dom.Fakes
                 [ShimMethodAttribute("NewElementUniqueId", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(((Delegate)(value)), typeof(global::Nevron.Dom.NElementIndex), null, "NewElementUniqueId", typeof(System.Guid), new Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Nevron.Dom.NElementIndex), null, "NewElementUniqueId", typeof(System.Guid), new Type[] {
                                 typeof(global::Nevron.Dom.INElement)});
                 }
             }
@@ -369,7 +369,7 @@ namespace Nevron.Dom.Fakes
                 [ShimMethodAttribute("QueryNextAvailableId", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(((Delegate)(value)), typeof(global::Nevron.Dom.NElementIndex), null, "QueryNextAvailableId", typeof(int), new Type[0]);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Nevron.Dom.NElementIndex), null, "QueryNextAvailableId", typeof(int), new Type[0]);
                 }
             }
 
@@ -383,7 +383,7 @@ namespace Nevron.Dom.Fakes
                     // These all-instances setters apply only to detours installed while shims are
                     // active, that is, inside a ShimsContext. Outside that scope the real methods
                     // run.
-                    ShimRuntime.SetShimPublicInstance(((Delegate)(value)), typeof(global::Nevron.Dom.NElementIndex), null, "Rebuild", typeof(void), new Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Nevron.Dom.NElementIndex), null, "Rebuild", typeof(void), new Type[] {
                                 typeof(global::Nevron.Dom.INElement)});
                 }
             }
@@ -395,7 +395,7 @@ namespace Nevron.Dom.Fakes
                 [ShimMethodAttribute("RegisterElementSubtree", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(((Delegate)(value)), typeof(global::Nevron.Dom.NElementIndex), null, "RegisterElementSubtree", typeof(void), new Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Nevron.Dom.NElementIndex), null, "RegisterElementSubtree", typeof(void), new Type[] {
                                 typeof(global::Nevron.Dom.INElement)});
                 }
             }
@@ -407,7 +407,7 @@ namespace Nevron.Dom.Fakes
                 [ShimMethodAttribute("get_UniqueIdIndex", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance(((Delegate)(value)), typeof(global::Nevron.Dom.NElementIndex), null, "get_UniqueIdIndex", typeof(System.Collections.Generic.Dictionary<System.Guid, global::Nevron.Dom.INElement>), new Type[0]);
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Nevron.Dom.NElementIndex), null, "get_UniqueIdIndex", typeof(System.Collections.Generic.Dictionary<System.Guid, global::Nevron.Dom.INElement>), new Type[0]);
                 }
             }
 
@@ -420,7 +420,7 @@ namespace Nevron.Dom.Fakes
                 {
                     // The signature matches RegisterElementSubtree, so the same delegate shape can
                     // serve both. They are still registered under different method names.
-                    ShimRuntime.SetShimPublicInstance(((Delegate)(value)), typeof(global::Nevron.Dom.NElementIndex), null, "UnregisterElementSubtree", typeof(void), new Type[] {
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Nevron.Dom.NElementIndex), null, "UnregisterElementSubtree", typeof(void), new Type[] {
                                 typeof(global::Nevron.Dom.INElement)});
                 }
             }

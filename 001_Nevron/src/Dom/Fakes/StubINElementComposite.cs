@@ -221,7 +221,7 @@ namespace Nevron.Dom.Fakes
                 if ((fakesInstanceObserver != null)) {
                     // Properties pass a delegate bound to the accessor by name. The true flag
                     // selects the getter, and the same call with false is used for setters.
-                    Delegate callHandlerDelegate = ((Delegate)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<NAttributeList>), this, typeof(INAttributeContainer), "Attributes", true, typeof(NAttributeList))));
+                    Delegate callHandlerDelegate = StubRuntime.BindProperty(typeof(FakesDelegates.Func<NAttributeList>), this, typeof(INAttributeContainer), "Attributes", true, typeof(NAttributeList));
                     fakesInstanceObserver.Enter(typeof(INAttributeContainer), callHandlerDelegate);
                 }
                 FakesDelegates.Func<NAttributeList> attributesGetDelegate = this.AttributesGet;
@@ -246,7 +246,7 @@ namespace Nevron.Dom.Fakes
                 this.AttachBackingFieldToId();
                 IStubObserver fakesInstanceObserver = ((IStubObservable)(this)).InstanceObserver;
                 if ((fakesInstanceObserver != null)) {
-                    Delegate callHandlerDelegate = ((Delegate)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(INIdentifiable), "Id", true, typeof(int))));
+                    Delegate callHandlerDelegate = StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(INIdentifiable), "Id", true, typeof(int));
                     fakesInstanceObserver.Enter(typeof(INIdentifiable), callHandlerDelegate);
                 }
                 FakesDelegates.Func<int> idGetDelegate = this.IdGet;
@@ -262,7 +262,7 @@ namespace Nevron.Dom.Fakes
                 this.AttachBackingFieldToId();
                 IStubObserver fakesInstanceObserver = ((IStubObservable)(this)).InstanceObserver;
                 if ((fakesInstanceObserver != null)) {
-                    Delegate callHandlerDelegate = ((Delegate)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<int>), this, typeof(INIdentifiable), "Id", false, typeof(int))));
+                    Delegate callHandlerDelegate = StubRuntime.BindProperty(typeof(FakesDelegates.Action<int>), this, typeof(INIdentifiable), "Id", false, typeof(int));
                     // The value being set is passed to the observer as the call's argument, so a
                     // recorded set keeps the value that was written.
                     fakesInstanceObserver.Enter(typeof(INIdentifiable), callHandlerDelegate, value);
@@ -291,7 +291,7 @@ namespace Nevron.Dom.Fakes
                 FakesDelegates.Func<string, INAttribute> callHandlerDelegate = new FakesDelegates.Func<string, INAttribute>(((INAttributeContainer)(this)).GetAttributeByName);
                 // The arguments are passed to the observer unchanged and in declaration order;
                 // null values are passed along as they are.
-                fakesInstanceObserver.Enter(typeof(INAttributeContainer), ((Delegate)(callHandlerDelegate)), attributeName);
+                fakesInstanceObserver.Enter(typeof(INAttributeContainer), callHandlerDelegate, attributeName);
             }
             FakesDelegates.Func<string, INAttribute> getAttributeByNameStringDelegate = this.GetAttributeByNameString;
             if ((getAttributeByNameStringDelegate != null)) {
@@ -308,7 +308,7 @@ namespace Nevron.Dom.Fakes
             IStubObserver fakesInstanceObserver = ((IStubObservable)(this)).InstanceObserver;
             if ((fakesInstanceObserver != null)) {
                 FakesDelegates.Func<INAttribute, string> callHandlerDelegate = new FakesDelegates.Func<INAttribute, string>(((INAttributeContainer)(this)).GetAttributeName);
-                fakesInstanceObserver.Enter(typeof(INAttributeContainer), ((Delegate)(callHandlerDelegate)), attribute);
+                fakesInstanceObserver.Enter(typeof(INAttributeContainer), callHandlerDelegate, attribute);
             }
             FakesDelegates.Func<INAttribute, string> getAttributeNameINAttributeDelegate = this.GetAttributeNameINAttribute;
             if ((getAttributeNameINAttributeDelegate != null)) {
@@ -323,7 +323,7 @@ namespace Nevron.Dom.Fakes
             IStubObserver fakesInstanceObserver = ((IStubObservable)(this)).InstanceObserver;
             if ((fakesInstanceObserver != null)) {
                 FakesDelegates.Action<string, INAttribute> callHandlerDelegate = new FakesDelegates.Action<string, INAttribute>(((INAttributeContainer)(this)).SetAttributeByName);
-                fakesInstanceObserver.Enter(typeof(INAttributeContainer), ((Delegate)(callHandlerDelegate)), attributeName, attribute);
+                fakesInstanceObserver.Enter(typeof(INAttributeContainer), callHandlerDelegate, attributeName, attribute);
             }
             FakesDelegates.Action<string, INAttribute> setAttributeByNameStringINAttributeDelegate = this.SetAttributeByNameStringINAttribute;
             if ((setAttributeByNameStringINAttributeDelegate != null)) {
@@ -341,7 +341,7 @@ namespace Nevron.Dom.Fakes
             IStubObserver fakesInstanceObserver = ((IStubObservable)(this)).InstanceObserver;
             if ((fakesInstanceObserver != null)) {
                 FakesDelegates.Action<string> callHandlerDelegate = new FakesDelegates.Action<string>(((INAttributeObserver)(this)).OnAttributeChanged);
-                fakesInstanceObserver.Enter(typeof(INAttributeObserver), ((Delegate)(callHandlerDelegate)), attributeFullName);
+                fakesInstanceObserver.Enter(typeof(INAttributeObserver), callHandlerDelegate, attributeFullName);
             }
             FakesDelegates.Action<string> onAttributeChangedStringDelegate = this.OnAttributeChangedString;
             if ((onAttributeChangedStringDelegate != null)) {
@@ -360,7 +360,7 @@ namespace Nevron.Dom.Fakes
             IStubObserver fakesInstanceObserver = ((IStubObservable)(this)).InstanceObserver;
             if ((fakesInstanceObserver != null)) {
                 FakesDelegates.Action<string, string> callHandlerDelegate = new FakesDelegates.Action<string, string>(((INAttributeObserver)(this)).OnAttributePropertyChanged);
-                fakesInstanceObserver.Enter(typeof(INAttributeObserver), ((Delegate)(callHandlerDelegate)), attributeFullName, propertyName);
+                fakesInstanceObserver.Enter(typeof(INAttributeObserver), callHandlerDelegate, attributeFullName, propertyName);
             }
             FakesDelegates.Action<string, string> onAttributePropertyChangedStringStringDelegate = this.OnAttributePropertyChangedStringString;
             if ((onAttributePropertyChangedStringStringDelegate != null)) {
@@ -376,7 +376,7 @@ namespace Nevron.Dom.Fakes
             IStubObserver fakesInstanceObserver = ((IStubObservable)(this)).InstanceObserver;
             if ((fakesInstanceObserver != null)) {
                 FakesDelegates.Func<string, string, object, bool> callHandlerDelegate = new FakesDelegates.Func<string, string, object, bool>(((INAttributeObserver)(this)).OnAttributePropertyChanging);
-                fakesInstanceObserver.Enter(typeof(INAttributeObserver), ((Delegate)(callHandlerDelegate)), attributeFullName, propertyName, newValue);
+                fakesInstanceObserver.Enter(typeof(INAttributeObserver), callHandlerDelegate, attributeFullName, propertyName, newValue);
             }
             FakesDelegates.Func<string, string, object, bool> onAttributePropertyChangingStringStringObjectDelegate = this.OnAttributePropertyChangingStringStringObject;
             if ((onAttributePropertyChangingStringStringObjectDelegate != null)) {
@@ -394,7 +394,7 @@ namespace Nevron.Dom.Fakes
             IStubObserver fakesInstanceObserver = ((IStubObservable)(this)).InstanceObserver;
             if ((fakesInstanceObserver != null)) {
                 FakesDelegates.Func<Hashtable, INElement> callHandlerDelegate = new FakesDelegates.Func<Hashtable, INElement>(((INElement)(this)).CloneWithNewUniqueId);
-                fakesInstanceObserver.Enter(typeof(INElement), ((Delegate)(callHandlerDelegate)), mapUIds);
+                fakesInstanceObserver.Enter(typeof(INElement), callHandlerDelegate, mapUIds);
             }
             FakesDelegates.Func<Hashtable, INElement> cloneWithNewUniqueIdHashtableDelegate = this.CloneWithNewUniqueIdHashtable;
             if ((cloneWithNewUniqueIdHashtableDelegate != null)) {
@@ -411,7 +411,7 @@ namespace Nevron.Dom.Fakes
             IStubObserver fakesInstanceObserver = ((IStubObservable)(this)).InstanceObserver;
             if ((fakesInstanceObserver != null)) {
                 FakesDelegates.Action<NElementIndex> callHandlerDelegate = new FakesDelegates.Action<NElementIndex>(((INElement)(this)).RegisterElement);
-                fakesInstanceObserver.Enter(typeof(INElement), ((Delegate)(callHandlerDelegate)), elementIndex);
+                fakesInstanceObserver.Enter(typeof(INElement), callHandlerDelegate, elementIndex);
             }
             FakesDelegates.Action<NElementIndex> registerElementNElementIndexDelegate = this.RegisterElementNElementIndex;
             if ((registerElementNElementIndexDelegate != null)) {
@@ -427,7 +427,7 @@ namespace Nevron.Dom.Fakes
             IStubObserver fakesInstanceObserver = ((IStubObservable)(this)).InstanceObserver;
             if ((fakesInstanceObserver != null)) {
                 FakesDelegates.Action<Hashtable, bool> callHandlerDelegate = new FakesDelegates.Action<Hashtable, bool>(((INElement)(this)).ReplaceForeignUniqueIds);
-                fakesInstanceObserver.Enter(typeof(INElement), ((Delegate)(callHandlerDelegate)), mapUIds, makeNotFoundEmpty);
+                fakesInstanceObserver.Enter(typeof(INElement), callHandlerDelegate, mapUIds, makeNotFoundEmpty);
             }
             FakesDelegates.Action<Hashtable, bool> replaceForeignUniqueIdsHashtableBooleanDelegate = this.ReplaceForeignUniqueIdsHashtableBoolean;
             if ((replaceForeignUniqueIdsHashtableBooleanDelegate != null)) {
@@ -445,7 +445,7 @@ namespace Nevron.Dom.Fakes
             IStubObserver fakesInstanceObserver = ((IStubObservable)(this)).InstanceObserver;
             if ((fakesInstanceObserver != null)) {
                 FakesDelegates.Func<NElementIndex, int> callHandlerDelegate = new FakesDelegates.Func<NElementIndex, int>(((INElement)(this)).UnregisterElement);
-                fakesInstanceObserver.Enter(typeof(INElement), ((Delegate)(callHandlerDelegate)), elementIndex);
+                fakesInstanceObserver.Enter(typeof(INElement), callHandlerDelegate, elementIndex);
             }
             FakesDelegates.Func<NElementIndex, int> unregisterElementNElementIndexDelegate = this.UnregisterElementNElementIndex;
             if ((unregisterElementNElementIndexDelegate != null)) {
@@ -461,7 +461,7 @@ namespace Nevron.Dom.Fakes
             IStubObserver fakesInstanceObserver = ((IStubObservable)(this)).InstanceObserver;
             if ((fakesInstanceObserver != null)) {
                 FakesDelegates.Func<int, INElement> callHandlerDelegate = new FakesDelegates.Func<int, INElement>(((INElementContainer)(this)).GetChildFromId);
-                fakesInstanceObserver.Enter(typeof(INElementContainer), ((Delegate)(callHandlerDelegate)), id);
+                fakesInstanceObserver.Enter(typeof(INElementContainer), callHandlerDelegate, id);
             }
             FakesDelegates.Func<int, INElement> getChildFromIdInt32Delegate = this.GetChildFromIdInt32;
             if ((getChildFromIdInt32Delegate != null)) {
@@ -478,7 +478,7 @@ namespace Nevron.Dom.Fakes
             IStubObserver fakesInstanceObserver = ((IStubObservable)(this)).InstanceObserver;
             if ((fakesInstanceObserver != null)) {
                 FakesDelegates.Func<Guid, INElement> callHandlerDelegate = new FakesDelegates.Func<Guid, INElement>(((INElementContainer)(this)).GetChildFromUniqueId);
-                fakesInstanceObserver.Enter(typeof(INElementContainer), ((Delegate)(callHandlerDelegate)), uid);
+                fakesInstanceObserver.Enter(typeof(INElementContainer), callHandlerDelegate, uid);
             }
             FakesDelegates.Func<Guid, INElement> getChildFromUniqueIdGuidDelegate = this.GetChildFromUniqueIdGuid;
             if ((getChildFromUniqueIdGuidDelegate != null)) {
@@ -493,7 +493,7 @@ namespace Nevron.Dom.Fakes
             IStubObserver fakesInstanceObserver = ((IStubObservable)(this)).InstanceObserver;
             if ((fakesInstanceObserver != null)) {
                 FakesDelegates.Func<int, int, INElement> callHandlerDelegate = new FakesDelegates.Func<int, int, INElement>(((INElementContainer)(this)).GetDescendantFromId);
-                fakesInstanceObserver.Enter(typeof(INElementContainer), ((Delegate)(callHandlerDelegate)), id, depth);
+                fakesInstanceObserver.Enter(typeof(INElementContainer), callHandlerDelegate, id, depth);
             }
             FakesDelegates.Func<int, int, INElement> getDescendantFromIdInt32Int32Delegate = this.GetDescendantFromIdInt32Int32;
             if ((getDescendantFromIdInt32Int32Delegate != null)) {
@@ -508,7 +508,7 @@ namespace Nevron.Dom.Fakes
             IStubObserver fakesInstanceObserver = ((IStubObservable)(this)).InstanceObserver;
             if ((fakesInstanceObserver != null)) {
                 FakesDelegates.Func<Guid, int, INElement> callHandlerDelegate = new FakesDelegates.Func<Guid, int, INElement>(((INElementContainer)(this)).GetDescendantFromUniqueId);
-                fakesInstanceObserver.Enter(typeof(INElementContainer), ((Delegate)(callHandlerDelegate)), uid, depth);
+                fakesInstanceObserver.Enter(typeof(INElementContainer), callHandlerDelegate, uid, depth);
             }
             FakesDelegates.Func<Guid, int, INElement> getDescendantFromUniqueIdGuidInt32Delegate = this.GetDescendantFromUniqueIdGuidInt32;
             if ((getDescendantFromUniqueIdGuidInt32Delegate != null)) {
@@ -525,7 +525,7 @@ namespace Nevron.Dom.Fakes
             IStubObserver fakesInstanceObserver = ((IStubObservable)(this)).InstanceObserver;
             if ((fakesInstanceObserver != null)) {
                 FakesDelegates.Action<INNode> callHandlerDelegate = new FakesDelegates.Action<INNode>(((INNodeComposite)(this)).AddChild);
-                fakesInstanceObserver.Enter(typeof(INNodeComposite), ((Delegate)(callHandlerDelegate)), node);
+                fakesInstanceObserver.Enter(typeof(INNodeComposite), callHandlerDelegate, node);
             }
             FakesDelegates.Action<INNode> addChildINNodeDelegate = this.AddChildINNode;
             if ((addChildINNodeDelegate != null)) {
@@ -543,7 +543,7 @@ namespace Nevron.Dom.Fakes
             IStubObserver fakesInstanceObserver = ((IStubObservable)(this)).InstanceObserver;
             if ((fakesInstanceObserver != null)) {
                 FakesDelegates.Func<int, INNode, bool> callHandlerDelegate = new FakesDelegates.Func<int, INNode, bool>(((INNodeComposite)(this)).CanInsertChild);
-                fakesInstanceObserver.Enter(typeof(INNodeComposite), ((Delegate)(callHandlerDelegate)), index, node);
+                fakesInstanceObserver.Enter(typeof(INNodeComposite), callHandlerDelegate, index, node);
             }
             FakesDelegates.Func<int, INNode, bool> canInsertChildInt32INNodeDelegate = this.CanInsertChildInt32INNode;
             if ((canInsertChildInt32INNodeDelegate != null)) {
@@ -560,7 +560,7 @@ namespace Nevron.Dom.Fakes
             IStubObserver fakesInstanceObserver = ((IStubObservable)(this)).InstanceObserver;
             if ((fakesInstanceObserver != null)) {
                 FakesDelegates.Func<INNode, bool> callHandlerDelegate = new FakesDelegates.Func<INNode, bool>(((INNodeComposite)(this)).CanRemoveChild);
-                fakesInstanceObserver.Enter(typeof(INNodeComposite), ((Delegate)(callHandlerDelegate)), node);
+                fakesInstanceObserver.Enter(typeof(INNodeComposite), callHandlerDelegate, node);
             }
             FakesDelegates.Func<INNode, bool> canRemoveChildINNodeDelegate = this.CanRemoveChildINNode;
             if ((canRemoveChildINNodeDelegate != null)) {
@@ -575,7 +575,7 @@ namespace Nevron.Dom.Fakes
             IStubObserver fakesInstanceObserver = ((IStubObservable)(this)).InstanceObserver;
             if ((fakesInstanceObserver != null)) {
                 FakesDelegates.Action<int, INNode> callHandlerDelegate = new FakesDelegates.Action<int, INNode>(((INNodeComposite)(this)).InsertChild);
-                fakesInstanceObserver.Enter(typeof(INNodeComposite), ((Delegate)(callHandlerDelegate)), index, node);
+                fakesInstanceObserver.Enter(typeof(INNodeComposite), callHandlerDelegate, index, node);
             }
             FakesDelegates.Action<int, INNode> insertChildInt32INNodeDelegate = this.InsertChildInt32INNode;
             if ((insertChildInt32INNodeDelegate != null)) {
@@ -594,7 +594,7 @@ namespace Nevron.Dom.Fakes
             IStubObserver fakesInstanceObserver = ((IStubObservable)(this)).InstanceObserver;
             if ((fakesInstanceObserver != null)) {
                 FakesDelegates.Action callHandlerDelegate = new FakesDelegates.Action(((INNodeComposite)(this)).RemoveAllChildren);
-                fakesInstanceObserver.Enter(typeof(INNodeComposite), ((Delegate)(callHandlerDelegate)));
+                fakesInstanceObserver.Enter(typeof(INNodeComposite), callHandlerDelegate);
             }
             FakesDelegates.Action removeAllChildrenDelegate = this.RemoveAllChildren;
             if ((removeAllChildrenDelegate != null)) {
@@ -613,7 +613,7 @@ namespace Nevron.Dom.Fakes
             IStubObserver fakesInstanceObserver = ((IStubObservable)(this)).InstanceObserver;
             if ((fakesInstanceObserver != null)) {
                 FakesDelegates.Action<INNode> callHandlerDelegate = new FakesDelegates.Action<INNode>(((INNodeComposite)(this)).RemoveChild);
-                fakesInstanceObserver.Enter(typeof(INNodeComposite), ((Delegate)(callHandlerDelegate)), node);
+                fakesInstanceObserver.Enter(typeof(INNodeComposite), callHandlerDelegate, node);
             }
             FakesDelegates.Action<INNode> removeChildINNodeDelegate = this.RemoveChildINNode;
             if ((removeChildINNodeDelegate != null)) {
@@ -629,7 +629,7 @@ namespace Nevron.Dom.Fakes
             IStubObserver fakesInstanceObserver = ((IStubObservable)(this)).InstanceObserver;
             if ((fakesInstanceObserver != null)) {
                 FakesDelegates.Action<int> callHandlerDelegate = new FakesDelegates.Action<int>(((INNodeComposite)(this)).RemoveChildAt);
-                fakesInstanceObserver.Enter(typeof(INNodeComposite), ((Delegate)(callHandlerDelegate)), index);
+                fakesInstanceObserver.Enter(typeof(INNodeComposite), callHandlerDelegate, index);
             }
             FakesDelegates.Action<int> removeChildAtInt32Delegate = this.RemoveChildAtInt32;
             if ((removeChildAtInt32Delegate != null)) {
@@ -647,7 +647,7 @@ namespace Nevron.Dom.Fakes
             IStubObserver fakesInstanceObserver = ((IStubObservable)(this)).InstanceObserver;
             if ((fakesInstanceObserver != null)) {
                 FakesDelegates.Action<INFilter, NNodeList> callHandlerDelegate = new FakesDelegates.Action<INFilter, NNodeList>(((INNodeContainer)(this)).AccumulateChildren);
-                fakesInstanceObserver.Enter(typeof(INNodeContainer), ((Delegate)(callHandlerDelegate)), filter, list);
+                fakesInstanceObserver.Enter(typeof(INNodeContainer), callHandlerDelegate, filter, list);
             }
             FakesDelegates.Action<INFilter, NNodeList> accumulateChildrenINFilterNNodeListDelegate = this.AccumulateChildrenINFilterNNodeList;
             if ((accumulateChildrenINFilterNNodeListDelegate != null)) {
@@ -666,7 +666,7 @@ namespace Nevron.Dom.Fakes
             IStubObserver fakesInstanceObserver = ((IStubObservable)(this)).InstanceObserver;
             if ((fakesInstanceObserver != null)) {
                 FakesDelegates.Action<INFilter, int, NNodeList> callHandlerDelegate = new FakesDelegates.Action<INFilter, int, NNodeList>(((INNodeContainer)(this)).AccumulateDescendants);
-                fakesInstanceObserver.Enter(typeof(INNodeContainer), ((Delegate)(callHandlerDelegate)), filter, depth, list);
+                fakesInstanceObserver.Enter(typeof(INNodeContainer), callHandlerDelegate, filter, depth, list);
             }
             FakesDelegates.Action<INFilter, int, NNodeList> accumulateDescendantsINFilterInt32NNodeListDelegate = this.AccumulateDescendantsINFilterInt32NNodeList;
             if ((accumulateDescendantsINFilterInt32NNodeListDelegate != null)) {
@@ -684,7 +684,7 @@ namespace Nevron.Dom.Fakes
             IStubObserver fakesInstanceObserver = ((IStubObservable)(this)).InstanceObserver;
             if ((fakesInstanceObserver != null)) {
                 FakesDelegates.Func<INFilter, NNodeList> callHandlerDelegate = new FakesDelegates.Func<INFilter, NNodeList>(((INNodeContainer)(this)).Children);
-                fakesInstanceObserver.Enter(typeof(INNodeContainer), ((Delegate)(callHandlerDelegate)), filter);
+                fakesInstanceObserver.Enter(typeof(INNodeContainer), callHandlerDelegate, filter);
             }
             FakesDelegates.Func<INFilter, NNodeList> childrenINFilterDelegate = this.ChildrenINFilter;
             if ((childrenINFilterDelegate != null)) {
@@ -701,7 +701,7 @@ namespace Nevron.Dom.Fakes
             IStubObserver fakesInstanceObserver = ((IStubObservable)(this)).InstanceObserver;
             if ((fakesInstanceObserver != null)) {
                 FakesDelegates.Func<INFilter, int> callHandlerDelegate = new FakesDelegates.Func<INFilter, int>(((INNodeContainer)(this)).ChildrenCount);
-                fakesInstanceObserver.Enter(typeof(INNodeContainer), ((Delegate)(callHandlerDelegate)), filter);
+                fakesInstanceObserver.Enter(typeof(INNodeContainer), callHandlerDelegate, filter);
             }
             FakesDelegates.Func<INFilter, int> childrenCountINFilterDelegate = this.ChildrenCountINFilter;
             if ((childrenCountINFilterDelegate != null)) {
@@ -716,7 +716,7 @@ namespace Nevron.Dom.Fakes
             IStubObserver fakesInstanceObserver = ((IStubObservable)(this)).InstanceObserver;
             if ((fakesInstanceObserver != null)) {
                 FakesDelegates.Func<INFilter, int, NNodeList> callHandlerDelegate = new FakesDelegates.Func<INFilter, int, NNodeList>(((INNodeContainer)(this)).Descendants);
-                fakesInstanceObserver.Enter(typeof(INNodeContainer), ((Delegate)(callHandlerDelegate)), filter, depth);
+                fakesInstanceObserver.Enter(typeof(INNodeContainer), callHandlerDelegate, filter, depth);
             }
             FakesDelegates.Func<INFilter, int, NNodeList> descendantsINFilterInt32Delegate = this.DescendantsINFilterInt32;
             if ((descendantsINFilterInt32Delegate != null)) {
@@ -731,7 +731,7 @@ namespace Nevron.Dom.Fakes
             IStubObserver fakesInstanceObserver = ((IStubObservable)(this)).InstanceObserver;
             if ((fakesInstanceObserver != null)) {
                 FakesDelegates.Func<INFilter, int, int> callHandlerDelegate = new FakesDelegates.Func<INFilter, int, int>(((INNodeContainer)(this)).DescendantsCount);
-                fakesInstanceObserver.Enter(typeof(INNodeContainer), ((Delegate)(callHandlerDelegate)), filter, depth);
+                fakesInstanceObserver.Enter(typeof(INNodeContainer), callHandlerDelegate, filter, depth);
             }
             FakesDelegates.Func<INFilter, int, int> descendantsCountINFilterInt32Delegate = this.DescendantsCountINFilterInt32;
             if ((descendantsCountINFilterInt32Delegate != null)) {
@@ -748,7 +748,7 @@ namespace Nevron.Dom.Fakes
             IStubObserver fakesInstanceObserver = ((IStubObservable)(this)).InstanceObserver;
             if ((fakesInstanceObserver != null)) {
                 FakesDelegates.Func<int, INNode> callHandlerDelegate = new FakesDelegates.Func<int, INNode>(((INNodeContainer)(this)).GetChildAt);
-                fakesInstanceObserver.Enter(typeof(INNodeContainer), ((Delegate)(callHandlerDelegate)), index);
+                fakesInstanceObserver.Enter(typeof(INNodeContainer), callHandlerDelegate, index);
             }
             FakesDelegates.Func<int, INNode> getChildAtInt32Delegate = this.GetChildAtInt32;
             if ((getChildAtInt32Delegate != null)) {
@@ -763,7 +763,7 @@ namespace Nevron.Dom.Fakes
             IStubObserver fakesInstanceObserver = ((IStubObservable)(this)).InstanceObserver;
             if ((fakesInstanceObserver != null)) {
                 FakesDelegates.Func<INFilter, NNodeEnumerator> callHandlerDelegate = new FakesDelegates.Func<INFilter, NNodeEnumerator>(((INNodeContainer)(this)).GetEnumerator);
-                fakesInstanceObserver.Enter(typeof(INNodeContainer), ((Delegate)(callHandlerDelegate)), filter);
+                fakesInstanceObserver.Enter(typeof(INNodeContainer), callHandlerDelegate, filter);
             }
             FakesDelegates.Func<INFilter, NNodeEnumerator> getEnumeratorINFilterDelegate = this.GetEnumeratorINFilter;
             if ((getEnumeratorINFilterDelegate != null)) {
@@ -781,7 +781,7 @@ namespace Nevron.Dom.Fakes
             IStubObserver fakesInstanceObserver = ((IStubObservable)(this)).InstanceObserver;
             if ((fakesInstanceObserver != null)) {
                 FakesDelegates.Func<IEnumerator> callHandlerDelegate = new FakesDelegates.Func<IEnumerator>(((INNodeContainer)(this)).GetEnumerator);
-                fakesInstanceObserver.Enter(typeof(INNodeContainer), ((Delegate)(callHandlerDelegate)));
+                fakesInstanceObserver.Enter(typeof(INNodeContainer), callHandlerDelegate);
             }
             // The GetEnumerator field has the same name as the parameterless interface method. The
             // explicit interface implementation keeps the two apart, and this line reads the
@@ -799,7 +799,7 @@ namespace Nevron.Dom.Fakes
             IStubObserver fakesInstanceObserver = ((IStubObservable)(this)).InstanceObserver;
             if ((fakesInstanceObserver != null)) {
                 FakesDelegates.Func<INNode, int> callHandlerDelegate = new FakesDelegates.Func<INNode, int>(((INNodeContainer)(this)).IndexOfChild);
-                fakesInstanceObserver.Enter(typeof(INNodeContainer), ((Delegate)(callHandlerDelegate)), node);
+                fakesInstanceObserver.Enter(typeof(INNodeContainer), callHandlerDelegate, node);
             }
             FakesDelegates.Func<INNode, int> indexOfChildINNodeDelegate = this.IndexOfChildINNode;
             if ((indexOfChildINNodeDelegate != null)) {
@@ -816,7 +816,7 @@ namespace Nevron.Dom.Fakes
             IStubObserver fakesInstanceObserver = ((IStubObservable)(this)).InstanceObserver;
             if ((fakesInstanceObserver != null)) {
                 FakesDelegates.Func<INNode, bool> callHandlerDelegate = new FakesDelegates.Func<INNode, bool>(((INNodeContainer)(this)).IsChild);
-                fakesInstanceObserver.Enter(typeof(INNodeContainer), ((Delegate)(callHandlerDelegate)), node);
+                fakesInstanceObserver.Enter(typeof(INNodeContainer), callHandlerDelegate, node);
             }
             FakesDelegates.Func<INNode, bool> isChildINNodeDelegate = this.IsChildINNode;
             if ((isChildINNodeDelegate != null)) {
@@ -831,7 +831,7 @@ namespace Nevron.Dom.Fakes
             IStubObserver fakesInstanceObserver = ((IStubObservable)(this)).InstanceObserver;
             if ((fakesInstanceObserver != null)) {
                 FakesDelegates.Func<INNode, int, bool> callHandlerDelegate = new FakesDelegates.Func<INNode, int, bool>(((INNodeContainer)(this)).IsDescendant);
-                fakesInstanceObserver.Enter(typeof(INNodeContainer), ((Delegate)(callHandlerDelegate)), node, depth);
+                fakesInstanceObserver.Enter(typeof(INNodeContainer), callHandlerDelegate, node, depth);
             }
             FakesDelegates.Func<INNode, int, bool> isDescendantINNodeInt32Delegate = this.IsDescendantINNodeInt32;
             if ((isDescendantINNodeInt32Delegate != null)) {
@@ -846,7 +846,7 @@ namespace Nevron.Dom.Fakes
             IStubObserver fakesInstanceObserver = ((IStubObservable)(this)).InstanceObserver;
             if ((fakesInstanceObserver != null)) {
                 FakesDelegates.Func<INNode, int, int> callHandlerDelegate = new FakesDelegates.Func<INNode, int, int>(((INNodeContainer)(this)).SetChildIndex);
-                fakesInstanceObserver.Enter(typeof(INNodeContainer), ((Delegate)(callHandlerDelegate)), node, index);
+                fakesInstanceObserver.Enter(typeof(INNodeContainer), callHandlerDelegate, node, index);
             }
             FakesDelegates.Func<INNode, int, int> setChildIndexINNodeInt32Delegate = this.SetChildIndexINNodeInt32;
             if ((setChildIndexINNodeInt32Delegate != null)) {
@@ -863,7 +863,7 @@ namespace Nevron.Dom.Fakes
             get {
                 IStubObserver fakesInstanceObserver = ((IStubObservable)(this)).InstanceObserver;
                 if ((fakesInstanceObserver != null)) {
-                    Delegate callHandlerDelegate = ((Delegate)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<INNode>), this, typeof(INNode), "ParentNode", true, typeof(INNode))));
+                    Delegate callHandlerDelegate = StubRuntime.BindProperty(typeof(FakesDelegates.Func<INNode>), this, typeof(INNode), "ParentNode", true, typeof(INNode));
                     fakesInstanceObserver.Enter(typeof(INNode), callHandlerDelegate);
                 }
                 FakesDelegates.Func<INNode> parentNodeGetDelegate = this.ParentNodeGet;
@@ -882,7 +882,7 @@ namespace Nevron.Dom.Fakes
             get {
                 IStubObserver fakesInstanceObserver = ((IStubObservable)(this)).InstanceObserver;
                 if ((fakesInstanceObserver != null)) {
-                    Delegate callHandlerDelegate = ((Delegate)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<INNode>), this, typeof(INNode), "RootNode", true, typeof(INNode))));
+                    Delegate callHandlerDelegate = StubRuntime.BindProperty(typeof(FakesDelegates.Func<INNode>), this, typeof(INNode), "RootNode", true, typeof(INNode));
                     fakesInstanceObserver.Enter(typeof(INNode), callHandlerDelegate);
                 }
                 FakesDelegates.Func<INNode> rootNodeGetDelegate = this.RootNodeGet;
@@ -901,7 +901,7 @@ namespace Nevron.Dom.Fakes
                 // ICloneable is written with global:: in the declaration, because the Nevron
                 // namespaces in scope could otherwise resolve the name System differently.
                 FakesDelegates.Func<object> callHandlerDelegate = new FakesDelegates.Func<object>(((System.ICloneable)(this)).Clone);
-                fakesInstanceObserver.Enter(typeof(System.ICloneable), ((Delegate)(callHandlerDelegate)));
+                fakesInstanceObserver.Enter(typeof(System.ICloneable), callHandlerDelegate);
             }
             // The Clone field has the same name as ICloneable.Clone, and the explicit
             // implementation keeps the two apart. The stub returns the handler's object without
@@ -922,7 +922,7 @@ namespace Nevron.Dom.Fakes
                 this.AttachBackingFieldToTag();
                 IStubObserver fakesInstanceObserver = ((IStubObservable)(this)).InstanceObserver;
                 if ((fakesInstanceObserver != null)) {
-                    Delegate callHandlerDelegate = ((Delegate)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), this, typeof(INElement), "Tag", true, typeof(object))));
+                    Delegate callHandlerDelegate = StubRuntime.BindProperty(typeof(FakesDelegates.Func<object>), this, typeof(INElement), "Tag", true, typeof(object));
                     fakesInstanceObserver.Enter(typeof(INElement), callHandlerDelegate);
                 }
                 FakesDelegates.Func<object> tagGetDelegate = this.TagGet;
@@ -936,7 +936,7 @@ namespace Nevron.Dom.Fakes
                 this.AttachBackingFieldToTag();
                 IStubObserver fakesInstanceObserver = ((IStubObservable)(this)).InstanceObserver;
                 if ((fakesInstanceObserver != null)) {
-                    Delegate callHandlerDelegate = ((Delegate)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<object>), this, typeof(INElement), "Tag", false, typeof(object))));
+                    Delegate callHandlerDelegate = StubRuntime.BindProperty(typeof(FakesDelegates.Action<object>), this, typeof(INElement), "Tag", false, typeof(object));
                     fakesInstanceObserver.Enter(typeof(INElement), callHandlerDelegate, value);
                 }
                 FakesDelegates.Action<object> tagSetObjectDelegate = this.TagSetObject;
@@ -957,7 +957,7 @@ namespace Nevron.Dom.Fakes
                 this.AttachBackingFieldToUniqueId();
                 IStubObserver fakesInstanceObserver = ((IStubObservable)(this)).InstanceObserver;
                 if ((fakesInstanceObserver != null)) {
-                    Delegate callHandlerDelegate = ((Delegate)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<Guid>), this, typeof(INUniquelyIdentifiable), "UniqueId", true, typeof(System.Guid))));
+                    Delegate callHandlerDelegate = StubRuntime.BindProperty(typeof(FakesDelegates.Func<Guid>), this, typeof(INUniquelyIdentifiable), "UniqueId", true, typeof(System.Guid));
                     fakesInstanceObserver.Enter(typeof(INUniquelyIdentifiable), callHandlerDelegate);
                 }
                 FakesDelegates.Func<Guid> uniqueIdGetDelegate = this.UniqueIdGet;
@@ -971,7 +971,7 @@ namespace Nevron.Dom.Fakes
                 this.AttachBackingFieldToUniqueId();
                 IStubObserver fakesInstanceObserver = ((IStubObservable)(this)).InstanceObserver;
                 if ((fakesInstanceObserver != null)) {
-                    Delegate callHandlerDelegate = ((Delegate)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<Guid>), this, typeof(INUniquelyIdentifiable), "UniqueId", false, typeof(System.Guid))));
+                    Delegate callHandlerDelegate = StubRuntime.BindProperty(typeof(FakesDelegates.Action<Guid>), this, typeof(INUniquelyIdentifiable), "UniqueId", false, typeof(System.Guid));
                     fakesInstanceObserver.Enter(typeof(INUniquelyIdentifiable), callHandlerDelegate, value);
                 }
                 FakesDelegates.Action<Guid> uniqueIdSetGuidDelegate = this.UniqueIdSetGuid;

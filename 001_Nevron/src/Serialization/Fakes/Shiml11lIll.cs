@@ -68,7 +68,7 @@ namespace Nevron.Serialization.Fakes
                 // exists yet when a constructor runs. It therefore applies to every l11lIll built
                 // with an INStringToTypeResolver while the shim context is active, not only to the
                 // object held by this shim.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)),
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value,
                     typeof(l11lIll),
                     null,
                     ".ctor",
@@ -92,7 +92,7 @@ namespace Nevron.Serialization.Fakes
                 // arguments, into the shape the runtime expects, with the receiving l11lIll as an
                 // extra first argument. Passing base.Instance scopes the detour to that one
                 // object, so other instances keep their real GetIdFromType.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Serialization.l11lIll, global::System.Type, int>(value))),
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Serialization.l11lIll, global::System.Type, int>(value),
                     typeof(l11lIll),
                     base.Instance,
                     "GetIdFromType",
@@ -115,7 +115,7 @@ namespace Nevron.Serialization.Fakes
                 // The runtime matches the detour by method name, return type and parameter types
                 // together. If GetPrimitiveTypeFromEnum's signature in l11lIll changes, this type
                 // list has to change with it, or the detour will not attach to the method.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Serialization.l11lIll, PrimitiveType, global::Nevron.Serialization.l1lI1I>(value))),
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Serialization.l11lIll, PrimitiveType, global::Nevron.Serialization.l1lI1I>(value),
                     typeof(l11lIll),
                     base.Instance,
                     "GetPrimitiveTypeFromEnum",
@@ -138,7 +138,7 @@ namespace Nevron.Serialization.Fakes
                 // The parameter is typed as object, so the detour is selected by that exact
                 // signature. An overload of GetPrimitiveTypeFromObject with a narrower parameter
                 // type would not be covered by it.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Serialization.l11lIll, object, global::Nevron.Serialization.l1lI1I>(value))),
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Serialization.l11lIll, object, global::Nevron.Serialization.l1lI1I>(value),
                     typeof(l11lIll),
                     base.Instance,
                     "GetPrimitiveTypeFromObject",
@@ -161,7 +161,7 @@ namespace Nevron.Serialization.Fakes
                 // GetPrimitiveTypeFromType and GetIdFromType both take a Type parameter. Only the
                 // name string tells them apart, so a mistake in that string would detour the wrong
                 // lookup.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Serialization.l11lIll, global::System.Type, global::Nevron.Serialization.l1lI1I>(value))),
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Serialization.l11lIll, global::System.Type, global::Nevron.Serialization.l1lI1I>(value),
                     typeof(l11lIll),
                     base.Instance,
                     "GetPrimitiveTypeFromType",
@@ -183,7 +183,7 @@ namespace Nevron.Serialization.Fakes
             {
                 // The parameter list holds typeof(int), matching the Int32 suffix in the property
                 // name. The return type is System.Type.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Serialization.l11lIll, int, global::System.Type>(value))),
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Serialization.l11lIll, int, global::System.Type>(value),
                     typeof(l11lIll),
                     base.Instance,
                     "GetTypeFromId",
@@ -205,7 +205,7 @@ namespace Nevron.Serialization.Fakes
             {
                 // The return type passed here is bool. It has to match what IsPrimitiveType
                 // actually returns, or the registration will not find the method.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Serialization.l11lIll, global::System.Type, bool>(value))),
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Serialization.l11lIll, global::System.Type, bool>(value),
                     typeof(l11lIll),
                     base.Instance,
                     "IsPrimitiveType",
@@ -228,7 +228,7 @@ namespace Nevron.Serialization.Fakes
                 // A property getter is shimmed through the method the compiler emits for it, which
                 // is why the name is get_StringToTypeResolver. The argument list is empty because
                 // a getter takes no arguments.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Serialization.l11lIll, INStringToTypeResolver>(value))),
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Serialization.l11lIll, INStringToTypeResolver>(value),
                     typeof(l11lIll),
                     base.Instance,
                     "get_StringToTypeResolver",
@@ -255,7 +255,7 @@ namespace Nevron.Serialization.Fakes
                 // members, and the two must stay in step with the registration call. If a public
                 // call were used here, the runtime would look for a public method and would not
                 // find this one.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Serialization.l11lIll>(value))),
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Serialization.l11lIll>(value),
                     typeof(l11lIll),
                     base.Instance,
                     "l111I1ll",
@@ -279,7 +279,7 @@ namespace Nevron.Serialization.Fakes
                 // non-public registration with an empty parameter list. Its return type is passed
                 // as void, and the name string must match the member exactly, or no method will be
                 // found.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Serialization.l11lIll>(value))),
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Serialization.l11lIll>(value),
                     typeof(l11lIll),
                     base.Instance,
                     "l111IlII",
@@ -305,7 +305,7 @@ namespace Nevron.Serialization.Fakes
                     // Passing a null instance applies the detour to all instances. The delegate
                     // already takes the receiver as its first argument, so no Uncurrify is needed,
                     // unlike in the per-instance setters.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)),
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value,
                         typeof(l11lIll),
                         null,
                         "GetIdFromType",
@@ -326,7 +326,7 @@ namespace Nevron.Serialization.Fakes
                     // This is the all-instances counterpart of the per-instance setter. When both
                     // are set for the same object, which of the two wins is decided by the Fakes
                     // runtime and not by this class.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)),
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value,
                         typeof(l11lIll),
                         null,
                         "GetPrimitiveTypeFromEnum",
@@ -347,7 +347,7 @@ namespace Nevron.Serialization.Fakes
                     // Here the delegate's first argument is the l11lIll that was called and its
                     // second is the object being inspected. Because that object is typed as
                     // object, a test can receive null in it.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)),
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value,
                         typeof(l11lIll),
                         null,
                         "GetPrimitiveTypeFromObject",
@@ -367,7 +367,7 @@ namespace Nevron.Serialization.Fakes
                 {
                     // This is registered for every instance, with the same name and parameter
                     // types as the per-instance GetPrimitiveTypeFromType setter.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)),
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value,
                         typeof(l11lIll),
                         null,
                         "GetPrimitiveTypeFromType",
@@ -387,7 +387,7 @@ namespace Nevron.Serialization.Fakes
                 {
                     // This applies to all instances and is keyed on an int parameter with a
                     // System.Type result.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)),
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value,
                         typeof(l11lIll),
                         null,
                         "GetTypeFromId",
@@ -407,7 +407,7 @@ namespace Nevron.Serialization.Fakes
                 {
                     // This applies to all instances, and the delegate must return a bool for each
                     // Type it is given.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)),
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value,
                         typeof(l11lIll),
                         null,
                         "IsPrimitiveType",
@@ -427,7 +427,7 @@ namespace Nevron.Serialization.Fakes
                 {
                     // This getter detour covers every instance and takes the receiver as its only
                     // argument.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(value)),
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value,
                         typeof(l11lIll),
                         null,
                         "get_StringToTypeResolver",
@@ -447,7 +447,7 @@ namespace Nevron.Serialization.Fakes
                 {
                     // This is a non-public registration with a null instance, so it replaces
                     // l111I1ll on every l11lIll object.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)),
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value,
                         typeof(l11lIll),
                         null,
                         "l111I1ll",
@@ -467,7 +467,7 @@ namespace Nevron.Serialization.Fakes
                 {
                     // This is a non-public registration for all instances. The delegate receives
                     // only the object that was called.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(value)),
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value,
                         typeof(l11lIll),
                         null,
                         "l111IlII",

@@ -65,7 +65,7 @@ namespace Nevron.Serialization.Fakes {
                 // Static detours take no instance argument. The delegate's two Int32 parameters
                 // and Int32 result must line up with ClearBit's real signature, or the method is
                 // not found.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(((System.Delegate)(value)), typeof(global::Nevron.Serialization.l1ll1ll), "ClearBit", typeof(global::System.Int32), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(global::Nevron.Serialization.l1ll1ll), "ClearBit", typeof(global::System.Int32), new System.Type[] {
                             typeof(global::System.Int32),
                             typeof(global::System.Int32)});
             }
@@ -78,7 +78,7 @@ namespace Nevron.Serialization.Fakes {
                 // Constructor detours are registered with a null instance because no object exists
                 // before construction. The delegate receives the new, uninitialised l1ll1ll first,
                 // followed by the constructor arguments.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::Nevron.Serialization.l1ll1ll), null, ".ctor", typeof(void), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Nevron.Serialization.l1ll1ll), null, ".ctor", typeof(void), new System.Type[] {
                             typeof(l11lIll)});
             }
         }
@@ -89,7 +89,7 @@ namespace Nevron.Serialization.Fakes {
             set {
                 // Both constructors share the name ".ctor", so the Type array is the only thing
                 // that tells this overload (l11lIll, Int32) apart from the single-argument one.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::Nevron.Serialization.l1ll1ll), null, ".ctor", typeof(void), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Nevron.Serialization.l1ll1ll), null, ".ctor", typeof(void), new System.Type[] {
                             typeof(global::Nevron.Serialization.l11lIll),
                             typeof(global::System.Int32)});
             }
@@ -102,7 +102,7 @@ namespace Nevron.Serialization.Fakes {
                 // Uncurrify turns the receiver-less delegate into one that takes the l1ll1ll
                 // instance as its first argument, which is the shape the runtime stores. Passing
                 // this.Instance limits the detour to the object this shim wraps.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<l1ll1ll, System.String>(value))), typeof(global::Nevron.Serialization.l1ll1ll), this.Instance, "FromString", typeof(void), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<l1ll1ll, System.String>(value), typeof(global::Nevron.Serialization.l1ll1ll), this.Instance, "FromString", typeof(void), new System.Type[] {
                             typeof(System.String)});
             }
         }
@@ -113,7 +113,7 @@ namespace Nevron.Serialization.Fakes {
             set {
                 // The second parameter is Int16 here, and the Type array must match exactly.
                 // Registering it as Int32 would not match the real GetByte signature.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(((System.Delegate)(value)), typeof(global::Nevron.Serialization.l1ll1ll), "GetByte", typeof(global::System.Byte), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(global::Nevron.Serialization.l1ll1ll), "GetByte", typeof(global::System.Byte), new System.Type[] {
                             typeof(global::System.Int32),
                             typeof(global::System.Int16)});
             }
@@ -125,7 +125,7 @@ namespace Nevron.Serialization.Fakes {
             set {
                 // IsBitSet shares the (Int32, Int32) parameter list with ClearBit and SetBit. Only
                 // the name string and the Boolean return type tell them apart.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(((System.Delegate)(value)), typeof(global::Nevron.Serialization.l1ll1ll), "IsBitSet", typeof(global::System.Boolean), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(global::Nevron.Serialization.l1ll1ll), "IsBitSet", typeof(global::System.Boolean), new System.Type[] {
                             typeof(global::System.Int32),
                             typeof(global::System.Int32)});
             }
@@ -137,7 +137,7 @@ namespace Nevron.Serialization.Fakes {
             set {
                 // The two Int32 inputs produce an Int64 result, so the return type given here must
                 // be Int64 for the lookup to succeed.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(((System.Delegate)(value)), typeof(global::Nevron.Serialization.l1ll1ll), "MakeInt64", typeof(global::System.Int64), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(global::Nevron.Serialization.l1ll1ll), "MakeInt64", typeof(global::System.Int64), new System.Type[] {
                             typeof(global::System.Int32),
                             typeof(global::System.Int32)});
             }
@@ -151,7 +151,7 @@ namespace Nevron.Serialization.Fakes {
             set {
                 // Property getters are shimmed through their accessor name get_PrimitiveType. An
                 // empty Type array means an accessor with no parameters.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<l1ll1ll, PrimitiveType>(value))), typeof(global::Nevron.Serialization.l1ll1ll), this.Instance, "get_PrimitiveType", typeof(PrimitiveType), new System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<l1ll1ll, PrimitiveType>(value), typeof(global::Nevron.Serialization.l1ll1ll), this.Instance, "get_PrimitiveType", typeof(PrimitiveType), new System.Type[0]);
             }
         }
         
@@ -161,7 +161,7 @@ namespace Nevron.Serialization.Fakes {
             set {
                 // SetBit has the same signature as ClearBit. Swapping the name strings would
                 // silently detour the other method.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(((System.Delegate)(value)), typeof(global::Nevron.Serialization.l1ll1ll), "SetBit", typeof(global::System.Int32), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(global::Nevron.Serialization.l1ll1ll), "SetBit", typeof(global::System.Int32), new System.Type[] {
                             typeof(global::System.Int32),
                             typeof(global::System.Int32)});
             }
@@ -173,7 +173,7 @@ namespace Nevron.Serialization.Fakes {
             set {
                 // The parameter list is Int32, Int16, Byte in that order. Its return type is
                 // Int32, so the shim must hand back the changed whole value rather than the byte.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(((System.Delegate)(value)), typeof(global::Nevron.Serialization.l1ll1ll), "SetByte", typeof(global::System.Int32), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(global::Nevron.Serialization.l1ll1ll), "SetByte", typeof(global::System.Int32), new System.Type[] {
                             typeof(global::System.Int32),
                             typeof(global::System.Int16),
                             typeof(global::System.Byte)});
@@ -187,7 +187,7 @@ namespace Nevron.Serialization.Fakes {
                 // Only the instance wrapped by this shim reads from the BinaryReader through the
                 // delegate. Other l1ll1ll objects keep their own reading code unless AllInstances
                 // is set.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<l1ll1ll, System.IO.BinaryReader>(value))), typeof(global::Nevron.Serialization.l1ll1ll), this.Instance, "StreamFromReader", typeof(void), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<l1ll1ll, System.IO.BinaryReader>(value), typeof(global::Nevron.Serialization.l1ll1ll), this.Instance, "StreamFromReader", typeof(void), new System.Type[] {
                             typeof(System.IO.BinaryReader)});
             }
         }
@@ -198,7 +198,7 @@ namespace Nevron.Serialization.Fakes {
             set {
                 // The delegate receives the BinaryWriter as passed in. Whatever it writes, or
                 // leaves unwritten, is what a later StreamFromReader will meet.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<l1ll1ll, System.IO.BinaryWriter>(value))), typeof(global::Nevron.Serialization.l1ll1ll), this.Instance, "StreamToWriter", typeof(void), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<l1ll1ll, System.IO.BinaryWriter>(value), typeof(global::Nevron.Serialization.l1ll1ll), this.Instance, "StreamToWriter", typeof(void), new System.Type[] {
                             typeof(System.IO.BinaryWriter)});
             }
         }
@@ -209,7 +209,7 @@ namespace Nevron.Serialization.Fakes {
             set {
                 // This detours l1ll1ll's own public ToString with no parameters. The property name
                 // matches the method, so it differs from the AllInstances member ToString01.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<l1ll1ll, System.String>(value))), typeof(global::Nevron.Serialization.l1ll1ll), this.Instance, "ToString", typeof(global::System.String), new System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<l1ll1ll, System.String>(value), typeof(global::Nevron.Serialization.l1ll1ll), this.Instance, "ToString", typeof(global::System.String), new System.Type[0]);
             }
         }
         
@@ -219,7 +219,7 @@ namespace Nevron.Serialization.Fakes {
             set {
                 // The getter returns object, so a shim delegate can hand back a value of any type.
                 // Callers that cast it will see whatever the test supplies.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<l1ll1ll, System.Object>(value))), typeof(global::Nevron.Serialization.l1ll1ll), this.Instance, "get_Value", typeof(global::System.Object), new System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<l1ll1ll, System.Object>(value), typeof(global::Nevron.Serialization.l1ll1ll), this.Instance, "get_Value", typeof(global::System.Object), new System.Type[0]);
             }
         }
         
@@ -229,7 +229,7 @@ namespace Nevron.Serialization.Fakes {
             set {
                 // set_Value is a separate accessor from get_Value, so shimming one leaves the
                 // other running under the current behavior.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<l1ll1ll, System.Object>(value))), typeof(global::Nevron.Serialization.l1ll1ll), this.Instance, "set_Value", typeof(void), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<l1ll1ll, System.Object>(value), typeof(global::Nevron.Serialization.l1ll1ll), this.Instance, "set_Value", typeof(void), new System.Type[] {
                             typeof(global::System.Object)});
             }
         }
@@ -244,7 +244,7 @@ namespace Nevron.Serialization.Fakes {
                     // A null instance registers the delegate for every l1ll1ll object, so the
                     // delegate itself receives the instance as its first argument. This is unlike
                     // the per-instance FromStringString, which passes this.Instance.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::Nevron.Serialization.l1ll1ll), null, "FromString", typeof(void), new System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Nevron.Serialization.l1ll1ll), null, "FromString", typeof(void), new System.Type[] {
                                 typeof(System.String)});
                 }
             }
@@ -256,7 +256,7 @@ namespace Nevron.Serialization.Fakes {
                     // Registered for all instances. A per-instance delegate set through
                     // PrimitiveTypeGet on a bound shim is stored separately, with its own instance
                     // key.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::Nevron.Serialization.l1ll1ll), null, "get_PrimitiveType", typeof(PrimitiveType), new System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Nevron.Serialization.l1ll1ll), null, "get_PrimitiveType", typeof(PrimitiveType), new System.Type[0]);
                 }
             }
             
@@ -266,7 +266,7 @@ namespace Nevron.Serialization.Fakes {
                 set {
                     // The delegate gets the instance and the reader, so a single delegate can tell
                     // apart the objects it serves.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::Nevron.Serialization.l1ll1ll), null, "StreamFromReader", typeof(void), new System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Nevron.Serialization.l1ll1ll), null, "StreamFromReader", typeof(void), new System.Type[] {
                                 typeof(System.IO.BinaryReader)});
                 }
             }
@@ -277,7 +277,7 @@ namespace Nevron.Serialization.Fakes {
                 set {
                     // The same all-instance rule applies. The writer is passed unchanged to the
                     // delegate.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::Nevron.Serialization.l1ll1ll), null, "StreamToWriter", typeof(void), new System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Nevron.Serialization.l1ll1ll), null, "StreamToWriter", typeof(void), new System.Type[] {
                                 typeof(System.IO.BinaryWriter)});
                 }
             }
@@ -289,7 +289,7 @@ namespace Nevron.Serialization.Fakes {
                     // The suffix 01 keeps this name apart from the member ToString it would
                     // otherwise clash with. The registered method is still "ToString" with no
                     // parameters.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::Nevron.Serialization.l1ll1ll), null, "ToString", typeof(string), new System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Nevron.Serialization.l1ll1ll), null, "ToString", typeof(string), new System.Type[0]);
                 }
             }
             
@@ -299,7 +299,7 @@ namespace Nevron.Serialization.Fakes {
                 set {
                     // Every l1ll1ll returns what this delegate returns for Value while the shim is
                     // in effect.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::Nevron.Serialization.l1ll1ll), null, "get_Value", typeof(global::System.Object), new System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Nevron.Serialization.l1ll1ll), null, "get_Value", typeof(global::System.Object), new System.Type[0]);
                 }
             }
             
@@ -309,7 +309,7 @@ namespace Nevron.Serialization.Fakes {
                 set {
                     // Every assignment to Value on any instance goes to this delegate instead of
                     // the real setter.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)(value)), typeof(global::Nevron.Serialization.l1ll1ll), null, "set_Value", typeof(void), new System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Nevron.Serialization.l1ll1ll), null, "set_Value", typeof(void), new System.Type[] {
                                 typeof(global::System.Object)});
                 }
             }
