@@ -93,20 +93,12 @@ namespace Nevron.Serialization.Fakes
 			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
 			set
 			{
-				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Nevron.Serialization.NChar, l11lIll> d = value;
-				global::System.Type t = typeof(global::Nevron.Serialization.NChar);
-				global::System.String n = ".ctor";
-				global::System.Type r = typeof(void);
 				// This parameter list must match the target constructor exactly. Only the overload
 				// taking a single l11lIll is replaced.
-				global::System.Type[] p = new global::System.Type[1]
-				{
-						typeof(l11lIll)
-				};
 				// The instance argument is null because a constructor shim is static and hooks
 				// every construction. The delegate receives the object being built as its first
 				// argument.
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, t, null, n, r, p);
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Nevron.Serialization.NChar), null, ".ctor", typeof(void), new global::System.Type[1] { typeof(l11lIll) });
 			}
 		}
 		
@@ -120,18 +112,9 @@ namespace Nevron.Serialization.Fakes
 			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
 			set
 			{
-				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Nevron.Serialization.NChar, l11lIll, char> d = value;
-				global::System.Type t = typeof(global::Nevron.Serialization.NChar);
-				global::System.String n = ".ctor";
-				global::System.Type r = typeof(void);
 				// The order l11lIll then char selects the two-argument overload. Swapping or
 				// dropping a type would bind a different constructor or none.
-				global::System.Type[] p = new global::System.Type[2]
-				{
-						typeof(l11lIll),
-						typeof(char)
-				};
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, t, null, n, r, p);
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Nevron.Serialization.NChar), null, ".ctor", typeof(void), new global::System.Type[2] { typeof(l11lIll), typeof(char) });
 			}
 		}
 		
@@ -147,20 +130,11 @@ namespace Nevron.Serialization.Fakes
 				// Uncurrify turns the test's one-argument action into one that also takes the
 				// NChar receiver, which is the shape the runtime expects. The receiver is ignored
 				// because the shim is tied to one instance.
-				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Nevron.Serialization.NChar, System.String> d = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Serialization.NChar, string>(value);
-				global::System.Type t = typeof(global::Nevron.Serialization.NChar);
 				// base.Instance limits this shim to the wrapped object. Other NChar instances keep
 				// their real FromString unless AllInstances is used.
-				global::Nevron.Serialization.NChar s = base.Instance;
-				global::System.String n = "FromString";
-				global::System.Type r = typeof(void);
-				global::System.Type[] p = new global::System.Type[1]
-				{
-						typeof(string)
-				};
 				// Passing the instance here, not null, is what makes the replacement per-object.
 				// Compare the AllInstances setter, which passes null.
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, t, (object)s, n, r, p);
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Serialization.NChar, string>(value), typeof(global::Nevron.Serialization.NChar), base.Instance, "FromString", typeof(void), new global::System.Type[1] { typeof(string) });
 			}
 		}
 		
@@ -189,18 +163,9 @@ namespace Nevron.Serialization.Fakes
 			{
 				// The uncurried delegate adds the NChar receiver in front of the BinaryReader, so
 				// the runtime can call it like an instance method.
-				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Nevron.Serialization.NChar, System.IO.BinaryReader> d = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Serialization.NChar, System.IO.BinaryReader>(value);
-				global::System.Type t = typeof(global::Nevron.Serialization.NChar);
-				global::Nevron.Serialization.NChar s = base.Instance;
-				global::System.String n = "StreamFromReader";
-				global::System.Type r = typeof(void);
-				global::System.Type[] p = new global::System.Type[1]
-				{
-						typeof(System.IO.BinaryReader)
-				};
 				// Only the wrapped instance is affected. Reads on other NChar objects still run
 				// the real StreamFromReader.
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, t, (object)s, n, r, p);
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Serialization.NChar, System.IO.BinaryReader>(value), typeof(global::Nevron.Serialization.NChar), base.Instance, "StreamFromReader", typeof(void), new global::System.Type[1] { typeof(System.IO.BinaryReader) });
 			}
 		}
 		
@@ -216,18 +181,9 @@ namespace Nevron.Serialization.Fakes
 			{
 				// The BinaryWriter action gains an NChar receiver parameter here. The test's
 				// delegate only ever sees the writer.
-				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Nevron.Serialization.NChar, System.IO.BinaryWriter> d = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Serialization.NChar, System.IO.BinaryWriter>(value);
-				global::System.Type t = typeof(global::Nevron.Serialization.NChar);
-				global::Nevron.Serialization.NChar s = base.Instance;
-				global::System.String n = "StreamToWriter";
-				global::System.Type r = typeof(void);
-				global::System.Type[] p = new global::System.Type[1]
-				{
-						typeof(System.IO.BinaryWriter)
-				};
 				// This is scoped to base.Instance. It replaces StreamToWriter for this object
 				// alone.
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, t, (object)s, n, r, p);
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Serialization.NChar, System.IO.BinaryWriter>(value), typeof(global::Nevron.Serialization.NChar), base.Instance, "StreamToWriter", typeof(void), new global::System.Type[1] { typeof(System.IO.BinaryWriter) });
 			}
 		}
 		
@@ -266,19 +222,10 @@ namespace Nevron.Serialization.Fakes
 			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Value", 20)]
 			set
 			{
-				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Nevron.Serialization.NChar, object> d = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Serialization.NChar, object>(value);
-				global::System.Type t = typeof(global::Nevron.Serialization.NChar);
-				global::Nevron.Serialization.NChar s = base.Instance;
-				global::System.String n = "set_Value";
-				global::System.Type r = typeof(void);
 				// set_Value is matched by its object parameter, so the shim covers every value
 				// type assigned through the property.
-				global::System.Type[] p = new global::System.Type[1]
-				{
-						typeof(object)
-				};
 				// The setter is replaced only on the wrapped instance.
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, t, (object)s, n, r, p);
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Nevron.Serialization.NChar, object>(value), typeof(global::Nevron.Serialization.NChar), base.Instance, "set_Value", typeof(void), new global::System.Type[1] { typeof(object) });
 			}
 		}
 
@@ -296,17 +243,9 @@ namespace Nevron.Serialization.Fakes
 				{
 					// No uncurrying is done here. The delegate already takes the NChar receiver,
 					// because with a null instance every object routes through it.
-					global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Nevron.Serialization.NChar, System.String> d = value;
-					global::System.Type t = typeof(global::Nevron.Serialization.NChar);
-					global::System.String n = "FromString";
-					global::System.Type r = typeof(void);
-					global::System.Type[] p = new global::System.Type[1]
-					{
-							typeof(string)
-					};
 					// A null instance means every NChar, existing or created later, uses this
 					// FromString while the shims context is active.
-					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, t, null, n, r, p);
+					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Nevron.Serialization.NChar), null, "FromString", typeof(void), new global::System.Type[1] { typeof(string) });
 				}
 			}
 			
@@ -335,16 +274,8 @@ namespace Nevron.Serialization.Fakes
 				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("StreamFromReader", 20)]
 				set
 				{
-					global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Nevron.Serialization.NChar, System.IO.BinaryReader> d = value;
-					global::System.Type t = typeof(global::Nevron.Serialization.NChar);
-					global::System.String n = "StreamFromReader";
-					global::System.Type r = typeof(void);
-					global::System.Type[] p = new global::System.Type[1]
-					{
-							typeof(System.IO.BinaryReader)
-					};
 					// A null instance applies the replacement type-wide.
-					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, t, null, n, r, p);
+					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Nevron.Serialization.NChar), null, "StreamFromReader", typeof(void), new global::System.Type[1] { typeof(System.IO.BinaryReader) });
 				}
 			}
 			
@@ -358,16 +289,8 @@ namespace Nevron.Serialization.Fakes
 				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("StreamToWriter", 20)]
 				set
 				{
-					global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Nevron.Serialization.NChar, System.IO.BinaryWriter> d = value;
-					global::System.Type t = typeof(global::Nevron.Serialization.NChar);
-					global::System.String n = "StreamToWriter";
-					global::System.Type r = typeof(void);
-					global::System.Type[] p = new global::System.Type[1]
-					{
-							typeof(System.IO.BinaryWriter)
-					};
 					// This has the same type-wide scope as the other AllInstances setters.
-					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, t, null, n, r, p);
+					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Nevron.Serialization.NChar), null, "StreamToWriter", typeof(void), new global::System.Type[1] { typeof(System.IO.BinaryWriter) });
 				}
 			}
 			
@@ -411,17 +334,9 @@ namespace Nevron.Serialization.Fakes
 				[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Value", 20)]
 				set
 				{
-					global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Nevron.Serialization.NChar, object> d = value;
-					global::System.Type t = typeof(global::Nevron.Serialization.NChar);
-					global::System.String n = "set_Value";
-					global::System.Type r = typeof(void);
-					global::System.Type[] p = new global::System.Type[1]
-					{
-							typeof(object)
-					};
 					// This replaces set_Value for every NChar. Assignments on any instance reach
 					// this delegate.
-					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, t, null, n, r, p);
+					global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Nevron.Serialization.NChar), null, "set_Value", typeof(void), new global::System.Type[1] { typeof(object) });
 				}
 			}
 		}
@@ -484,17 +399,9 @@ namespace Nevron.Serialization.Fakes
 			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
 			set
 			{
-				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Nevron.Serialization.NCloneTypeActivator, System.ICloneable> d = value;
-				global::System.Type t = typeof(global::Nevron.Serialization.NCloneTypeActivator);
-				global::System.String n = ".ctor";
-				global::System.Type r = typeof(void);
-				global::System.Type[] p = new global::System.Type[1]
-				{
-						typeof(System.ICloneable)
-				};
 				// The constructor taking an ICloneable is hooked for all constructions, because
 				// the instance argument is null.
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, t, null, n, r, p);
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Nevron.Serialization.NCloneTypeActivator), null, ".ctor", typeof(void), new global::System.Type[1] { typeof(System.ICloneable) });
 			}
 		}
 		
@@ -589,17 +496,9 @@ namespace Nevron.Serialization.Fakes
 			[global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
 			set
 			{
-				global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Nevron.Serialization.NConstructorActivator, System.Reflection.ConstructorInfo> d = value;
-				global::System.Type t = typeof(global::Nevron.Serialization.NConstructorActivator);
-				global::System.String n = ".ctor";
-				global::System.Type r = typeof(void);
-				global::System.Type[] p = new global::System.Type[1]
-				{
-						typeof(System.Reflection.ConstructorInfo)
-				};
 				// This hooks the ConstructorInfo overload for every new NConstructorActivator. The
 				// delegate receives the object under construction.
-				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, t, null, n, r, p);
+				global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::Nevron.Serialization.NConstructorActivator), null, ".ctor", typeof(void), new global::System.Type[1] { typeof(System.Reflection.ConstructorInfo) });
 			}
 		}
 	}
