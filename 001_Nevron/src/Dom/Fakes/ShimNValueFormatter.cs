@@ -219,9 +219,8 @@ namespace Nevron.Dom.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_CultureInfo", 20)]
                 set
                 {
-					var dele = value;
 					// A null instance argument is what makes this detour type-wide.
-					Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(dele, typeof(Nevron.Dom.NValueFormatter), null, "get_CultureInfo", typeof(global::System.Globalization.CultureInfo), new System.Type[0]);
+					Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Nevron.Dom.NValueFormatter), null, "get_CultureInfo", typeof(global::System.Globalization.CultureInfo), new System.Type[0]);
                 }
             }
             
@@ -230,8 +229,7 @@ namespace Nevron.Dom.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_CultureInfo", 20)]
                 set
                 {
-					var dele = value;
-					Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(dele, typeof(Nevron.Dom.NValueFormatter), null, "set_CultureInfo", typeof(void), new System.Type[] { typeof(global::System.Globalization.CultureInfo) });
+					Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Nevron.Dom.NValueFormatter), null, "set_CultureInfo", typeof(void), new System.Type[] { typeof(global::System.Globalization.CultureInfo) });
                 }
             }
             
@@ -240,8 +238,7 @@ namespace Nevron.Dom.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_FormatSpecifier", 20)]
                 set
                 {
-					var dele = value;
-					Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(dele, typeof(Nevron.Dom.NValueFormatter), null, "get_FormatSpecifier", typeof(string), new System.Type[0]);
+					Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Nevron.Dom.NValueFormatter), null, "get_FormatSpecifier", typeof(string), new System.Type[0]);
                 }
             }
             
@@ -250,8 +247,7 @@ namespace Nevron.Dom.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_FormatSpecifier", 20)]
                 set
                 {
-					var dele = value;
-					Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(dele, typeof(Nevron.Dom.NValueFormatter), null, "set_FormatSpecifier", typeof(void), new System.Type[] { typeof(string) });
+					Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Nevron.Dom.NValueFormatter), null, "set_FormatSpecifier", typeof(void), new System.Type[] { typeof(string) });
                 }
             }
             
@@ -260,8 +256,7 @@ namespace Nevron.Dom.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_l1l111lI", 20)]
                 set
                 {
-					var dele = value;
-					Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(dele, typeof(Nevron.Dom.NValueFormatter), null, "get_l1l111lI", typeof(string), new System.Type[0]);
+					Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Nevron.Dom.NValueFormatter), null, "get_l1l111lI", typeof(string), new System.Type[0]);
                 }
             }
             
@@ -270,8 +265,7 @@ namespace Nevron.Dom.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_l1l111lI", 20)]
                 set
                 {
-					var dele = value;
-					Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(dele, typeof(Nevron.Dom.NValueFormatter), null, "set_l1l111lI", typeof(void), new System.Type[] { typeof(string) });
+					Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(Nevron.Dom.NValueFormatter), null, "set_l1l111lI", typeof(void), new System.Type[] { typeof(string) });
                 }
             }
         }

@@ -69,13 +69,10 @@ namespace Nevron.Xml.Fakes {
             [ShimMethod("l111lll1", 24)]
             set
             {
-                 // The copy into action0 fixes the exact delegate type before the call, so
-                 // overload resolution sees this signature and not a loosely typed Delegate.
-                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, bool, global::System.Xml.XmlAttributeCollection, bool> action0 = value;
                  // The shim is matched by name, return type and the exact parameter type array, so
                  // this array must keep the order string, bool, XmlAttributeCollection; a
                  // different order or type finds no method to replace.
-                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(action0, typeof(global::Nevron.Xml.l1lll1I), "l111lll1", typeof(bool), new Type[] {typeof(string), typeof(bool), typeof(global::System.Xml.XmlAttributeCollection)});
+                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(global::Nevron.Xml.l1lll1I), "l111lll1", typeof(bool), new Type[] {typeof(string), typeof(bool), typeof(global::System.Xml.XmlAttributeCollection)});
             }
         }
 
@@ -87,10 +84,9 @@ namespace Nevron.Xml.Fakes {
             [ShimMethod("l111llll", 24)]
             set
             {
-                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, int, global::System.Xml.XmlAttributeCollection, int> action0 = value;
                  // The int overload is told apart from the bool one only by the second parameter
                  // type and the return type, so both must stay typeof(int) here.
-                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(action0, typeof(global::Nevron.Xml.l1lll1I), "l111llll", typeof(int), new Type[] {typeof(string), typeof(int), typeof(global::System.Xml.XmlAttributeCollection)});
+                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(global::Nevron.Xml.l1lll1I), "l111llll", typeof(int), new Type[] {typeof(string), typeof(int), typeof(global::System.Xml.XmlAttributeCollection)});
             }
         }
 
@@ -102,11 +98,10 @@ namespace Nevron.Xml.Fakes {
             [ShimMethod("l11lII11", 24)]
             set
             {
-                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, double, global::System.Xml.XmlAttributeCollection, global::System.Xml.XmlDocument> action0 = value;
                  // Writer methods register a void return and take an extra XmlDocument after the
                  // attribute collection; readers have no document and return the same type as
                  // their second parameter.
-                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(action0, typeof(global::Nevron.Xml.l1lll1I), "l11lII11", typeof(void), new Type[] {typeof(string), typeof(double), typeof(global::System.Xml.XmlAttributeCollection), typeof(global::System.Xml.XmlDocument)});
+                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(global::Nevron.Xml.l1lll1I), "l11lII11", typeof(void), new Type[] {typeof(string), typeof(double), typeof(global::System.Xml.XmlAttributeCollection), typeof(global::System.Xml.XmlDocument)});
             }
         }
 
@@ -118,8 +113,7 @@ namespace Nevron.Xml.Fakes {
             [ShimMethod("l11lII1I", 24)]
             set
             {
-                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, bool, global::System.Xml.XmlAttributeCollection, global::System.Xml.XmlDocument> action0 = value;
-                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(action0, typeof(global::Nevron.Xml.l1lll1I), "l11lII1I", typeof(void), new Type[] {typeof(string), typeof(bool), typeof(global::System.Xml.XmlAttributeCollection), typeof(global::System.Xml.XmlDocument)});
+                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(global::Nevron.Xml.l1lll1I), "l11lII1I", typeof(void), new Type[] {typeof(string), typeof(bool), typeof(global::System.Xml.XmlAttributeCollection), typeof(global::System.Xml.XmlDocument)});
             }
         }
 
@@ -131,8 +125,7 @@ namespace Nevron.Xml.Fakes {
             [ShimMethod("l11lII1l", 24)]
             set
             {
-                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, int, global::System.Xml.XmlAttributeCollection, global::System.Xml.XmlDocument> action0 = value;
-                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(action0, typeof(global::Nevron.Xml.l1lll1I), "l11lII1l", typeof(void), new Type[] {typeof(string), typeof(int), typeof(global::System.Xml.XmlAttributeCollection), typeof(global::System.Xml.XmlDocument)});
+                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(global::Nevron.Xml.l1lll1I), "l11lII1l", typeof(void), new Type[] {typeof(string), typeof(int), typeof(global::System.Xml.XmlAttributeCollection), typeof(global::System.Xml.XmlDocument)});
             }
         }
 
@@ -144,11 +137,10 @@ namespace Nevron.Xml.Fakes {
             [ShimMethod("l11lIII1", 24)]
             set
             {
-                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, string, global::System.Xml.XmlAttributeCollection, string> action0 = value;
                  // The second string is a reader argument of the same type as the result, so with
                  // two string parameters the order in the array still has to match the target
                  // exactly.
-                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(action0, typeof(global::Nevron.Xml.l1lll1I), "l11lIII1", typeof(string), new Type[] {typeof(string), typeof(string), typeof(global::System.Xml.XmlAttributeCollection)});
+                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(global::Nevron.Xml.l1lll1I), "l11lIII1", typeof(string), new Type[] {typeof(string), typeof(string), typeof(global::System.Xml.XmlAttributeCollection)});
             }
         }
 
@@ -160,10 +152,9 @@ namespace Nevron.Xml.Fakes {
             [ShimMethod("l11lIIII", 24)]
             set
             {
-                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, double, global::System.Xml.XmlAttributeCollection, double> action0 = value;
                  // Registered with a double return; a delegate that returns another numeric type
                  // does not fit this Func and will not compile.
-                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(action0, typeof(global::Nevron.Xml.l1lll1I), "l11lIIII", typeof(double), new Type[] {typeof(string), typeof(double), typeof(global::System.Xml.XmlAttributeCollection)});
+                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(global::Nevron.Xml.l1lll1I), "l11lIIII", typeof(double), new Type[] {typeof(string), typeof(double), typeof(global::System.Xml.XmlAttributeCollection)});
             }
         }
 
@@ -175,10 +166,9 @@ namespace Nevron.Xml.Fakes {
             [ShimMethod("l11lIIIl", 24)]
             set
             {
-                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string, global::System.TimeSpan, global::System.Xml.XmlAttributeCollection, global::System.TimeSpan> action0 = value;
                  // TimeSpan appears twice, as the second parameter and the return type, and both
                  // must match for the lookup to succeed.
-                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(action0, typeof(global::Nevron.Xml.l1lll1I), "l11lIIIl", typeof(global::System.TimeSpan), new Type[] {typeof(string), typeof(global::System.TimeSpan), typeof(global::System.Xml.XmlAttributeCollection)});
+                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(global::Nevron.Xml.l1lll1I), "l11lIIIl", typeof(global::System.TimeSpan), new Type[] {typeof(string), typeof(global::System.TimeSpan), typeof(global::System.Xml.XmlAttributeCollection)});
             }
         }
 
@@ -190,10 +180,9 @@ namespace Nevron.Xml.Fakes {
             [ShimMethod("l11lIIl1", 24)]
             set
             {
-                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, global::System.TimeSpan, global::System.Xml.XmlAttributeCollection, global::System.Xml.XmlDocument> action0 = value;
                  // This TimeSpan writer differs from the reader above only by the trailing
                  // XmlDocument and the void return.
-                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(action0, typeof(global::Nevron.Xml.l1lll1I), "l11lIIl1", typeof(void), new Type[] {typeof(string), typeof(global::System.TimeSpan), typeof(global::System.Xml.XmlAttributeCollection), typeof(global::System.Xml.XmlDocument)});
+                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(global::Nevron.Xml.l1lll1I), "l11lIIl1", typeof(void), new Type[] {typeof(string), typeof(global::System.TimeSpan), typeof(global::System.Xml.XmlAttributeCollection), typeof(global::System.Xml.XmlDocument)});
             }
         }
 
@@ -205,10 +194,9 @@ namespace Nevron.Xml.Fakes {
             [ShimMethod("l11lIIlI", 24)]
             set
             {
-                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string, string, global::System.Xml.XmlAttributeCollection, global::System.Xml.XmlDocument> action0 = value;
                  // Setting any of these properties again replaces the earlier delegate for the
                  // same method; the shims context in force decides how long the replacement lasts.
-                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(action0, typeof(global::Nevron.Xml.l1lll1I), "l11lIIlI", typeof(void), new Type[] {typeof(string), typeof(string), typeof(global::System.Xml.XmlAttributeCollection), typeof(global::System.Xml.XmlDocument)});
+                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicStatic(value, typeof(global::Nevron.Xml.l1lll1I), "l11lIIlI", typeof(void), new Type[] {typeof(string), typeof(string), typeof(global::System.Xml.XmlAttributeCollection), typeof(global::System.Xml.XmlDocument)});
             }
         }
         
