@@ -6,27 +6,27 @@ using System.Windows.Forms;
 
 namespace DraviLix {
     public partial class EditTemplate : System.Windows.Forms.UserControl {
-        private static List<System.WeakReference> __ENCList = new List<System.WeakReference>();
+        private static List<System.WeakReference> liveInstances = new List<System.WeakReference>();
         [DebuggerNonUserCode()]
-        private static void __ENCAddToList(object value) {
-            lock (__ENCList) {
-                if (__ENCList.Count == __ENCList.Capacity) {
-                    int __ENCPos = 0;
-                    int __ENCLast = __ENCList.Count - 1;
-                    for (int __ENCIndex = 0; __ENCIndex <= __ENCLast; __ENCIndex++) {
-                        var __ENCItem = __ENCList[__ENCIndex];
-                        if (__ENCItem.IsAlive) {
-                            if (__ENCIndex != __ENCPos)
-                                __ENCList[__ENCPos] = __ENCItem;
-                            __ENCPos += 1;
+        private static void AddToLiveInstances(object value) {
+            lock (liveInstances) {
+                if (liveInstances.Count == liveInstances.Capacity) {
+                    int keptCount = 0;
+                    int lastIndex = liveInstances.Count - 1;
+                    for (int index = 0; index <= lastIndex; index++) {
+                        var reference = liveInstances[index];
+                        if (reference.IsAlive) {
+                            if (index != keptCount)
+                                liveInstances[keptCount] = reference;
+                            keptCount += 1;
                         }
                     }
 
-                    __ENCList.RemoveRange(__ENCPos, __ENCList.Count - __ENCPos);
-                    __ENCList.Capacity = __ENCList.Count;
+                    liveInstances.RemoveRange(keptCount, liveInstances.Count - keptCount);
+                    liveInstances.Capacity = liveInstances.Count;
                 }
 
-                __ENCList.Add(new System.WeakReference(RuntimeHelpers.GetObjectValue(value)));
+                liveInstances.Add(new System.WeakReference(RuntimeHelpers.GetObjectValue(value)));
             }
         }
         [DebuggerNonUserCode()]

@@ -13,7 +13,7 @@ namespace DraviLix
     {
         public EditTemplate()
         {
-            __ENCAddToList(this);
+            AddToLiveInstances(this);
             conn = new SqlConnection();
             ds = new DataSet();
             InitializeComponent();

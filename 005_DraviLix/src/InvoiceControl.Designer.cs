@@ -328,32 +328,32 @@ namespace DraviLix
         private string CurrentInvoicetype;
         private bool isLoading;
 
-        private static System.Collections.Generic.List<System.WeakReference> __ENCList = new System.Collections.Generic.List<System.WeakReference>();
+        private static System.Collections.Generic.List<System.WeakReference> liveInstances = new System.Collections.Generic.List<System.WeakReference>();
         [System.Diagnostics.DebuggerNonUserCode()]
-        private static void __ENCAddToList(object value)
+        private static void AddToLiveInstances(object value)
         {
-            lock (__ENCList)
+            lock (liveInstances)
             {
-                if (__ENCList.Count == __ENCList.Capacity)
+                if (liveInstances.Count == liveInstances.Capacity)
                 {
-                    int __ENCPos = 0;
-                    int __ENCLast = __ENCList.Count - 1;
-                    for (int __ENCIndex = 0; __ENCIndex <= __ENCLast; __ENCIndex++)
+                    int keptCount = 0;
+                    int lastIndex = liveInstances.Count - 1;
+                    for (int index = 0; index <= lastIndex; index++)
                     {
-                        var __ENCItem = __ENCList[__ENCIndex];
-                        if (__ENCItem.IsAlive)
+                        var reference = liveInstances[index];
+                        if (reference.IsAlive)
                         {
-                            if (__ENCIndex != __ENCPos)
-                                __ENCList[__ENCPos] = __ENCItem;
-                            __ENCPos += 1;
+                            if (index != keptCount)
+                                liveInstances[keptCount] = reference;
+                            keptCount += 1;
                         }
                     }
 
-                    __ENCList.RemoveRange(__ENCPos, __ENCList.Count - __ENCPos);
-                    __ENCList.Capacity = __ENCList.Count;
+                    liveInstances.RemoveRange(keptCount, liveInstances.Count - keptCount);
+                    liveInstances.Capacity = liveInstances.Count;
                 }
 
-                __ENCList.Add(new System.WeakReference(System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(value)));
+                liveInstances.Add(new System.WeakReference(System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(value)));
             }
         }
     }

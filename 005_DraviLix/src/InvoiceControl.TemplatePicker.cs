@@ -149,7 +149,7 @@ namespace DraviLix
 
         public InvoiceControl()
         {
-            __ENCAddToList(this);
+            AddToLiveInstances(this);
             // These fields get values before InitializeComponent. Anything raised during designer
             // setup therefore finds a non-null adapter and data set, with isLoading false.
             da = new SqlDataAdapter();
