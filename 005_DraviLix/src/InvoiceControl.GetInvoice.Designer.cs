@@ -20,7 +20,7 @@ namespace DraviLix {
 			LoadtemplateDD();
 
 			string Field;
-			string dt;
+			string fieldText;
 
 			RichEditDocumentServer ser = new RichEditDocumentServer();
 			RichEditDocumentServer InvoiceDocServer = default(RichEditDocumentServer);
@@ -60,17 +60,17 @@ namespace DraviLix {
 					{
 						if (System.Convert.ToBoolean(ds.Tables["MergeColumns"].Rows[I]["isDate"]))
 						{
-							dt = System.Convert.ToString(ds.Tables["MergeColumns"].Rows[I]["DateFormat"]);
-							dt = System.Convert.ToDateTime(ds.Tables["Invoice"].Rows[0][Field]).ToString(dt);
+							fieldText = System.Convert.ToString(ds.Tables["MergeColumns"].Rows[I]["DateFormat"]);
+							fieldText = System.Convert.ToDateTime(ds.Tables["Invoice"].Rows[0][Field]).ToString(fieldText);
 						}
 						else if (System.Convert.ToBoolean(ds.Tables["MergeColumns"].Rows[I]["isFloat"]))
 						{
-							dt = System.Convert.ToString(ds.Tables["MergeColumns"].Rows[I]["FloatFormat"]);
-                            dt = ((decimal)ds.Tables["Invoice"].Rows[0][Field]).ToString(dt.Trim());
+							fieldText = System.Convert.ToString(ds.Tables["MergeColumns"].Rows[I]["FloatFormat"]);
+                            fieldText = ((decimal)ds.Tables["Invoice"].Rows[0][Field]).ToString(fieldText.Trim());
 						}
 						else
 						{
-                            dt = ds.Tables["Invoice"].Rows[0][System.Convert.ToString(ds.Tables["MergeColumns"].Rows[I]["MergeColumn"])].ToString();
+                            fieldText = ds.Tables["Invoice"].Rows[0][System.Convert.ToString(ds.Tables["MergeColumns"].Rows[I]["MergeColumn"])].ToString();
 						}
 
 						SubDocument TempDoc = default(SubDocument);
@@ -80,7 +80,7 @@ namespace DraviLix {
                         while (result.FindNext())
                         {
                             result.Replace(string.Empty);
-                            TempDoc.InsertText(result.CurrentResult.Start, dt);
+                            TempDoc.InsertText(result.CurrentResult.Start, fieldText);
                         }
 					}
 					else
