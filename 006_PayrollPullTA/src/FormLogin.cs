@@ -147,13 +147,13 @@ namespace Payroll_Pull_TA
         {
             // The offset is in minutes and includes daylight saving. For example, UTC+7 gives 420
             // and UTC-5 gives -300.
-            var dtOffet = TimeZoneInfo.Local.GetUtcOffset(DateTime.UtcNow);
+            var utcOffset = TimeZoneInfo.Local.GetUtcOffset(DateTime.UtcNow);
             var auth = new AuthenticateModel
             {
                 ClientId = StaticUtil.ToString(txtClientID.EditValue).Replace("-", ""),
                 Username = StaticUtil.ToString(txtUsername.EditValue),
                 Password = StaticUtil.ToString(txtPassword.EditValue),
-                Timezone = dtOffet.TotalMinutes,
+                Timezone = utcOffset.TotalMinutes,
                 KeepLogin = false
             };
             StaticUtil.Authentication = auth;
@@ -187,7 +187,7 @@ namespace Payroll_Pull_TA
 
         private bool GetConnectionString()
         {
-            var rt = true;
+            var succeeded = true;
             // With no client ID, nothing is discovered and the method returns true with
             // _connectionString unchanged.
             if (txtClientID.Text.Trim().Length > 0)
@@ -198,18 +198,18 @@ namespace Payroll_Pull_TA
                     SplashScreenManager.ShowForm(typeof(FormWait));
                     SplashScreenManager.Default.SetWaitFormCaption("Discovering Connection");
 
-                    using (var viewModel = new ConnStrDiscoServiceClient())
+                    using (var discoveryClient = new ConnStrDiscoServiceClient())
                     {
                         // The client ID is sent encrypted, and the reply is cached exactly as it
                         // was received.
-                        var clientID = Encryption.EncryptStringAES(txtClientID.Text.Replace("-", ""), Properties.Resources.CryptoPassphrase);
-                        var conString = viewModel.Discover(clientID);
-                        var connectionString2 = Encryption.DecryptStringAES(conString, Properties.Resources.CryptoPassphrase);
+                        var encryptedClientID = Encryption.EncryptStringAES(txtClientID.Text.Replace("-", ""), Properties.Resources.CryptoPassphrase);
+                        var encryptedConnectionString = discoveryClient.Discover(encryptedClientID);
+                        var connectionString = Encryption.DecryptStringAES(encryptedConnectionString, Properties.Resources.CryptoPassphrase);
                         // The reply is decrypted before this write, so if decryption throws, the
                         // old file stays. Only two lines are written, so the auto-login lines are
                         // dropped.
-                        File.WriteAllText(GetConfigFile(), clientID + Environment.NewLine + conString);
-                        _connectionString = connectionString2;
+                        File.WriteAllText(GetConfigFile(), encryptedClientID + Environment.NewLine + encryptedConnectionString);
+                        _connectionString = connectionString;
                     }
                 }
                 catch (Exception)
@@ -217,7 +217,7 @@ namespace Payroll_Pull_TA
 
                     // Any failure makes the method return false, and the splash form is still
                     // closed.
-                    rt = false;
+                    succeeded = false;
                     
                 }
                 finally
@@ -226,7 +226,7 @@ namespace Payroll_Pull_TA
                 }
             }
             
-            return rt;
+            return succeeded;
         }
 
         private void btnCancel_Click(object sender, EventArgs e)

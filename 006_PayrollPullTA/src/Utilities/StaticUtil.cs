@@ -300,7 +300,7 @@ namespace Payroll_Pull_TA.Utilities
 
         public static T GetItem<T>(DataRow dataRow)
         {
-            Type temp = typeof(T);
+            Type type = typeof(T);
             T obj = Activator.CreateInstance<T>();
 
             foreach (DataColumn column in dataRow.Table.Columns)
@@ -308,13 +308,13 @@ namespace Payroll_Pull_TA.Utilities
                 string columnName = column.ColumnName;
                 // Only properties whose name matches the column exactly are set, and DBNull cells
                 // are skipped, so those properties keep their default values.
-                foreach (PropertyInfo pro in temp.GetProperties().Where(pro => pro.Name == columnName && dataRow[columnName] != DBNull.Value))
+                foreach (PropertyInfo property in type.GetProperties().Where(property => property.Name == columnName && dataRow[columnName] != DBNull.Value))
                 {
                     try
                     {
                         // SetValue does no conversion, so each column's CLR type must match its
                         // property type or an ArgumentException is thrown.
-                        pro.SetValue(obj, dataRow[column.ColumnName], null);
+                        property.SetValue(obj, dataRow[column.ColumnName], null);
                     }
                     catch (Exception ex)
                     {
