@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 
 namespace Payroll_Pull_TA.Entities
@@ -24,13 +25,13 @@ namespace Payroll_Pull_TA.Entities
         {
             var items = new List<HrmsObjectView>
             {
-                new HrmsObjectView {Id = 1, ValueString = isEnglish ? "Monday" : "วันจันทร์"},
-                new HrmsObjectView {Id = 2, ValueString = isEnglish ? "Tuesday" : "วันอังคาร"},
-                new HrmsObjectView {Id = 3, ValueString = isEnglish ? "Wednesday" : "วันพุธ"},
-                new HrmsObjectView {Id = 4, ValueString = isEnglish ? "Thursday" : "วันพฤหัสบดี"},
-                new HrmsObjectView {Id = 5, ValueString = isEnglish ? "Friday" : "วันศุกร์"},
-                new HrmsObjectView {Id = 6, ValueString = isEnglish ? "Saturday" : "วันเสาร์"},
-                new HrmsObjectView {Id = 0, ValueString = isEnglish ? "Sunday" : "วันอาทิตย์"},
+                new HrmsObjectView {Id = (int)DayOfWeek.Monday, ValueString = isEnglish ? "Monday" : "วันจันทร์"},
+                new HrmsObjectView {Id = (int)DayOfWeek.Tuesday, ValueString = isEnglish ? "Tuesday" : "วันอังคาร"},
+                new HrmsObjectView {Id = (int)DayOfWeek.Wednesday, ValueString = isEnglish ? "Wednesday" : "วันพุธ"},
+                new HrmsObjectView {Id = (int)DayOfWeek.Thursday, ValueString = isEnglish ? "Thursday" : "วันพฤหัสบดี"},
+                new HrmsObjectView {Id = (int)DayOfWeek.Friday, ValueString = isEnglish ? "Friday" : "วันศุกร์"},
+                new HrmsObjectView {Id = (int)DayOfWeek.Saturday, ValueString = isEnglish ? "Saturday" : "วันเสาร์"},
+                new HrmsObjectView {Id = (int)DayOfWeek.Sunday, ValueString = isEnglish ? "Sunday" : "วันอาทิตย์"},
             };
             return items;
         }

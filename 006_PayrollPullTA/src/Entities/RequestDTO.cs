@@ -1,4 +1,5 @@
 using System;
+using Payroll_Pull_TA.Utilities;
 
 namespace Payroll_Pull_TA.Entities
 {
@@ -20,13 +21,13 @@ namespace Payroll_Pull_TA.Entities
             {
                 switch (RequestTypeId)
                 {
-                    case 1:
+                    case (int)RequestTypeEnum.LeaveRequest:
                         return LeaveType;
-                    case 2:
+                    case (int)RequestTypeEnum.ReimbursementRequest:
                         return ReimbursementType;
-                    case 3:
+                    case (int)RequestTypeEnum.OvertimeRequest:
                         return OTType;
-                    case 4:
+                    case (int)RequestTypeEnum.DayOffRequest:
                         // A day-off request counts as a swap only when both dates are set.
                         return RegularDayOff.HasValue && SwapDayOff.HasValue ? "Swap Day Off" : "Regular Day Off";
                 }
@@ -100,10 +101,10 @@ namespace Payroll_Pull_TA.Entities
             {
                 switch (RequestTypeId)
                 {
-                    case 2:
-                    case 3:
+                    case (int)RequestTypeEnum.ReimbursementRequest:
+                    case (int)RequestTypeEnum.OvertimeRequest:
                         return OrderDate;
-                    case 4:
+                    case (int)RequestTypeEnum.DayOffRequest:
                         return !SwapDayOff.HasValue && RegularDayOff.HasValue ? RegularDayOff : null;
                     default:
                         return null;
@@ -119,7 +120,7 @@ namespace Payroll_Pull_TA.Entities
         {
             get
             {
-                if (RequestTypeId == 4 && SwapDayOff.HasValue)
+                if (RequestTypeId == (int)RequestTypeEnum.DayOffRequest && SwapDayOff.HasValue)
                     return RegularDayOff.HasValue ? RegularDayOff : null;
                 return null;
             }

@@ -18,7 +18,7 @@ namespace Payroll_Pull_TA.Utilities
             {
                 try
                 {
-                    if (fs.Connected && fs.FingerScannerTypeId == 2) //NitGen
+                    if (fs.Connected && fs.FingerScannerTypeId == (int)FingerScannerTypeEnum.NitGen)
                     {
                         StaticUtil.SetOutputMessage("Start Syncing for NitGen: " + fs.Name);
                         using (SqlConnection db = new SqlConnection(StaticUtil.GenerateSqlConnectionString(fs.IPAddress, fs.Authentication.GetValueOrDefault(), fs.Login, fs.Password, fs.DatabaseName)))

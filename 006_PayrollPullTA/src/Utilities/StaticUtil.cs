@@ -347,7 +347,7 @@ namespace Payroll_Pull_TA.Utilities
 
             // Authentication 1 selects Windows integrated security and drops the login and
             // password; any other value uses SQL login.
-            if (authentication == 1) sqlConnectionString = "Integrated Security=SSPI;Persist Security Info=False;Data Source=" + server + "; Initial Catalog=" + db;
+            if (authentication == (int)AuthenticationType.WindowsAuthentication) sqlConnectionString = "Integrated Security=SSPI;Persist Security Info=False;Data Source=" + server + "; Initial Catalog=" + db;
             return sqlConnectionString;
         }
 
@@ -400,7 +400,7 @@ namespace Payroll_Pull_TA.Utilities
                 fs.IsProcessing = true;
                 switch (fs.FingerScannerTypeId)
                 {
-                    case 1: //ZKT
+                    case (int)FingerScannerTypeEnum.ZKTeco:
                         // Only ZKT has a live session to close; NitGen is only marked disconnected
                         // below.
                         fs.CZKEMClass.Disconnect();
@@ -442,11 +442,11 @@ namespace Payroll_Pull_TA.Utilities
                 if (fs.Connected || fs.IsProcessing) return;
                 switch (fs.FingerScannerTypeId)
                 {
-                    case 1: //ZKT
+                    case (int)FingerScannerTypeEnum.ZKTeco:
                         ConnectAndRegisterForZkt(fs, isRegisterRealTime);
                         break;
 
-                    case 2: //NitGen
+                    case (int)FingerScannerTypeEnum.NitGen:
                         CheckNitGenConnection(fs);
                         break;
                 }
@@ -605,7 +605,7 @@ namespace Payroll_Pull_TA.Utilities
         {
             try
             {
-                if (fs.FingerScannerTypeId != 1) return;
+                if (fs.FingerScannerTypeId != (int)FingerScannerTypeEnum.ZKTeco) return;
                 int idwErrorCode = 0;
                 string ipAdd = string.Empty;
                 // A failed IP read is taken as a sign of a dead session, which is then torn down.
