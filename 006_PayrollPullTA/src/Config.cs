@@ -11,8 +11,7 @@ namespace Payroll_Pull_TA
         {
             get
             {
-                var val = Utilities.StaticUtil.ToString(ConfigurationManager.AppSettings["ApiEndPoint"]);
-                return val;
+                return Utilities.StaticUtil.ToString(ConfigurationManager.AppSettings["ApiEndPoint"]);
             }
         }
     }

@@ -79,8 +79,7 @@ namespace Payroll_Pull_TA.Utilities
             {
                 // Any exception, including a transport error, is turned into false, so the caller
                 // treats it the same as a rejected batch.
-                var post = ApiHelper.Post<bool>("/fingerscansync/syncForNitGen", JsonConvert.SerializeObject(nitGenTimeStamps));
-                return post;
+                return ApiHelper.Post<bool>("/fingerscansync/syncForNitGen", JsonConvert.SerializeObject(nitGenTimeStamps));
             }
             catch (Exception e)
             {
