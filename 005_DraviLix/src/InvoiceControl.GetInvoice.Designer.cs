@@ -47,7 +47,7 @@ namespace DraviLix {
 			da = new SqlDataAdapter("Select * from MergeColumns", ConnectionString);
 			da.Fill(ds, "MergeColumns");
 
-			ser.RtfText = System.Convert.ToString(ds.Tables["Template"].Rows[0]["Template"]).ToString();
+			ser.RtfText = System.Convert.ToString(ds.Tables["Template"].Rows[0]["Template"]);
 
 			int I = 0;
 			while (I < ds.Tables["MergeColumns"].Rows.Count)
