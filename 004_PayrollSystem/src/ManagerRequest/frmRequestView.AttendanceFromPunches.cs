@@ -28,7 +28,7 @@ namespace Payroll_System.ManagerRequest
         {
             Dictionary<string, List<DateTime>> result = GenerateDataFromInput(lines, workedDates);
 
-            // [BULK-2] Case no input data to import valid TimeAttendant record even no record
+            // Case no input data to import valid TimeAttendant record even no record
             if (!(result.Count > 0))
                 result.Add(employee.EmployeeReferenceId, new List<DateTime>());
 
