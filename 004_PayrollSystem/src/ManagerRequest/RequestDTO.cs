@@ -54,17 +54,17 @@ namespace Payroll_System.ManagerRequest
                 // for a decision. Null or codes above 5 show as empty.
                 switch (Status)
                 {
-                    case 0:
+                    case (int)RequestStatusEnum.Submitted:
                         return Config.IsEnglish ? "Submitted" : "ร้องขออนุมัติ";
-                    case 3:
+                    case (int)RequestStatusEnum.Resubmitted:
                         return Config.IsEnglish ? "Resubmitted" : "ดำเนินการใหม่อีกครั้ง";
-                    case 1:
+                    case (int)RequestStatusEnum.Approved:
                         return Config.IsEnglish ? "Approved" : "อนุมัติแล้ว";
-                    case 2:
+                    case (int)RequestStatusEnum.Rejected:
                         return Config.IsEnglish ? "Rejected" : "ไม่อนุมัติ";
-                    case 4:
+                    case (int)RequestStatusEnum.Accepted:
                         return Config.IsEnglish ? "Accepted" : "ยอมรับ";
-                    case 5:
+                    case (int)RequestStatusEnum.Cancelled:
                         return Config.IsEnglish ? "Cancelled" : "ยกเลิก";
                     default:
                         return string.Empty;
@@ -129,10 +129,9 @@ namespace Payroll_System.ManagerRequest
         {
             get
             {
-                // The literal 4 is compared against RequestTypeId directly; this is the swap
-                // counterpart of the DayOff branch in DateText, which returns RegularDayOff only
-                // when no swap date exists.
-                if (RequestTypeId == 4 && SwapDayOff != null)
+                // This is the swap counterpart of the DayOff branch in DateText, which returns
+                // RegularDayOff only when no swap date exists.
+                if (RequestTypeId == (int)RequestTypeEnum.DayOff && SwapDayOff != null)
                 {
                     return RegularDayOff;
 

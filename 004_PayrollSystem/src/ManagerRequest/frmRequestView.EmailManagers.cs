@@ -99,8 +99,7 @@ namespace Payroll_System.ManagerRequest
 
                     switch (request.RequestTypeId)
                     {
-                        //Leave
-                        case 1:
+                        case (int)RequestTypeEnum.Leave:
 
                             // First throws if no leave type matches. The catch below then logs it,
                             // and no remaining supervisor is emailed. This lookup runs again for
@@ -259,8 +258,7 @@ namespace Payroll_System.ManagerRequest
                             notify = emp.supervisor_leave_notify.GetValueOrDefault();
                             break;
 
-                        //Reimbursement
-                        case 2:
+                        case (int)RequestTypeEnum.Reimbursement:
 
                             // First throws when the reimbursement type is missing, with the same
                             // effect as the leave type lookup: the exception is logged and no
@@ -361,8 +359,7 @@ namespace Payroll_System.ManagerRequest
                             notify = emp.supervisor_reim_notify.GetValueOrDefault();
                             break;
 
-                        //Overtime
-                        case 3:
+                        case (int)RequestTypeEnum.Overtime:
 
                             // OTType is inserted as stored on the request; unlike leave and
                             // reimbursement, no type table is looked up.
@@ -454,7 +451,7 @@ namespace Payroll_System.ManagerRequest
 
                         //Regular day off, multiple day off and swap day off
                         //All to be in regular day off type
-                        case 4:
+                        case (int)RequestTypeEnum.DayOff:
                             // A null SwapDayOff marks a regular or multiple day-off request; any
                             // value marks a swap. All of these are requested under type 4.
                             if (request.SwapDayOff == null)

@@ -39,8 +39,8 @@ namespace Payroll_System.ManagerRequest
             var btnApprove = windowsUIButtonPanel1.Buttons.FirstOrDefault(c => StaticUtil.ToString(c.Properties.Tag) == "APPROVE") as WindowsUIButton;
             var btnReject = windowsUIButtonPanel1.Buttons.FirstOrDefault(c => StaticUtil.ToString(c.Properties.Tag) == "REJECT") as WindowsUIButton;
 
-            var hasRejected = statuses.Any(c => c == 2);
-            var hasApproved = statuses.Any(c => c == 1);
+            var hasRejected = statuses.Any(c => c == (int)RequestStatusEnum.Rejected);
+            var hasApproved = statuses.Any(c => c == (int)RequestStatusEnum.Approved);
 
             // If either tagged button is not in the panel, the button states are left as they
             // were.
@@ -128,19 +128,19 @@ namespace Payroll_System.ManagerRequest
                     layoutFileName = "CustomManageRequest-All.xml";
                     break;
 
-                case 1:
+                case (int)RequestTypeEnum.Leave:
                     layoutFileName = "CustomManageRequest-Leave.xml";
                     break;
 
-                case 2:
+                case (int)RequestTypeEnum.Reimbursement:
                     layoutFileName = "CustomManageRequest-Reimbursement.xml";
                     break;
 
-                case 3:
+                case (int)RequestTypeEnum.Overtime:
                     layoutFileName = "CustomManageRequest-Overtime.xml";
                     break;
 
-                case 4:
+                case (int)RequestTypeEnum.DayOff:
                     layoutFileName = "CustomManageRequest-Dayoff.xml";
                     break;
             }
@@ -164,22 +164,22 @@ namespace Payroll_System.ManagerRequest
                     userLayoutFileName = "CustomManageRequest-All.xml";
                     break;
 
-                case 1:
+                case (int)RequestTypeEnum.Leave:
                     layoutFileName = "DefaultManageRequest-Leave.xml";
                     userLayoutFileName = "CustomManageRequest-Leave.xml";
                     break;
 
-                case 2:
+                case (int)RequestTypeEnum.Reimbursement:
                     layoutFileName = "DefaultManageRequest-Reimbursement.xml";
                     userLayoutFileName = "CustomManageRequest-Reimbursement.xml";
                     break;
 
-                case 3:
+                case (int)RequestTypeEnum.Overtime:
                     layoutFileName = "DefaultManageRequest-Overtime.xml";
                     userLayoutFileName = "CustomManageRequest-Overtime.xml";
                     break;
 
-                case 4:
+                case (int)RequestTypeEnum.DayOff:
                     layoutFileName = "DefaultManageRequest-Dayoff.xml";
                     userLayoutFileName = "CustomManageRequest-Dayoff.xml";
                     break;
@@ -254,7 +254,7 @@ namespace Payroll_System.ManagerRequest
                 // counts as not transferred.
                 var requests = rowIndexs
                     .Select(index => gvRequest.GetRow(index) as RequestDTO)
-                    .Where(c => c.Status == 1 && c.IsTransferredToPayroll != true)
+                    .Where(c => c.Status == (int)RequestStatusEnum.Approved && c.IsTransferredToPayroll != true)
                     .ToList();
 
                 if (requests.Count <= 0)
@@ -281,7 +281,7 @@ namespace Payroll_System.ManagerRequest
                         QueueAction = "Transfer " + requestIds.Count + " request(s) from " + txtFromDate.DateTime.ToString("dd/MM/yyyy") +
                                       " to " + txtToDate.DateTime.ToString("dd/MM/yyyy"),
                         QueueDate = Payroll_System.Utilities.StaticUtil.GetInternetTime(),
-                        QueueStatus = 0
+                        QueueStatus = (int)QueueStatus.NotStarted
                     };
 
                     db.QueueMessages.AddObject(messageQueue);

@@ -186,7 +186,7 @@ namespace Payroll_System.ManagerRequest
 
             // Transfer is offered only for type 1 (Leave). Submit needs a specific type, not
             // "All".
-            btnTransferRequests.Enabled = StaticUtil.ToInt(cboRequestType.EditValue) == 1;
+            btnTransferRequests.Enabled = StaticUtil.ToInt(cboRequestType.EditValue) == (int)RequestTypeEnum.Leave;
             btnSubmitRequest.Enabled = StaticUtil.ToInt(cboRequestType.EditValue) != 0;
             
         }
@@ -214,7 +214,7 @@ namespace Payroll_System.ManagerRequest
                 // Status codes are: All -1, Submitted 0, Approved 1, Rejected 2, Resubmitted 3,
                 // Accepted 4, Cancelled 5. Text that matches no case falls through as 0
                 // (Submitted).
-                var statusEnum = 0;
+                var statusEnum = (int)RequestStatusEnum.Submitted;
                 switch (status)
                 {
                     case "All":
@@ -223,27 +223,27 @@ namespace Payroll_System.ManagerRequest
                         break;
                     case "Submitted":
                     case "ร้องขออนุมัติ":
-                        statusEnum = 0;
+                        statusEnum = (int)RequestStatusEnum.Submitted;
                         break;
                     case "Resubmitted":
                     case "ดำเนินการใหม่อีกครั้ง":
-                        statusEnum = 3;
+                        statusEnum = (int)RequestStatusEnum.Resubmitted;
                         break;
                     case "Approved":
                     case "อนุมัติแล้ว":
-                        statusEnum = 1;
+                        statusEnum = (int)RequestStatusEnum.Approved;
                         break;
                     case "Rejected":
                     case "ไม่อนุมัติ":
-                        statusEnum = 2;
+                        statusEnum = (int)RequestStatusEnum.Rejected;
                         break;
                     case "Accepted":
                     case "ยอมรับ":
-                        statusEnum = 4;
+                        statusEnum = (int)RequestStatusEnum.Accepted;
                         break;
                     case "Cancelled":
                     case "ยกเลิก":
-                        statusEnum = 5;
+                        statusEnum = (int)RequestStatusEnum.Cancelled;
                         break;
                 }
 
@@ -255,7 +255,7 @@ namespace Payroll_System.ManagerRequest
                 // The layout is restored after the query, for the same type that was queried.
                 ChangeLayout(requestTypeEnum);
 
-                btnTransferRequests.Enabled = StaticUtil.ToInt(cboRequestType.EditValue) == 1;                
+                btnTransferRequests.Enabled = StaticUtil.ToInt(cboRequestType.EditValue) == (int)RequestTypeEnum.Leave;                
 
                 // After the layout restore, the values kept in _previousFilter are written back,
                 // by column name, into the row at _filterRowIndex.
@@ -331,22 +331,22 @@ namespace Payroll_System.ManagerRequest
                     defaultLayout = "DefaultManageRequest-All.xml";
                     customLayout = "CustomManageRequest-All.xml";
                     break;
-                case 1: //Leave
+                case (int)RequestTypeEnum.Leave:
                     gvRequest.Columns["LeaveName"].Caption = Config.IsEnglish ? "Leave Type" : "ประเภทของการลา";
                     defaultLayout = "DefaultManageRequest-Leave.xml";
                     customLayout = "CustomManageRequest-Leave.xml";
                     break;
-                case 2: //Reimbursement
+                case (int)RequestTypeEnum.Reimbursement:
                     gvRequest.Columns["LeaveName"].Caption = Config.IsEnglish ? "Reimbursement Type" : "ประเภทของการขอเงินคืน";
                     defaultLayout = "DefaultManageRequest-Reimbursement.xml";
                     customLayout = "CustomManageRequest-Reimbursement.xml";
                     break;
-                case 3: //Overtime
+                case (int)RequestTypeEnum.Overtime:
                     gvRequest.Columns["LeaveName"].Caption = Config.IsEnglish ? "OT Type" : "ประเภทOT";
                     defaultLayout = "DefaultManageRequest-Overtime.xml";
                     customLayout = "CustomManageRequest-Overtime.xml";
                     break;
-                case 4: //DayOff
+                case (int)RequestTypeEnum.DayOff:
                     gvRequest.Columns["LeaveName"].Caption = Config.IsEnglish ? "Type" : "ประเภท";
                     defaultLayout = "DefaultManageRequest-Dayoff.xml";
                     customLayout = "CustomManageRequest-Dayoff.xml";
@@ -365,7 +365,7 @@ namespace Payroll_System.ManagerRequest
             // Only Submitted (0), Resubmitted (3), Accepted (4) and Approved (1) rows take part.
             // Rejected and Cancelled selections are dropped.
             var requests = rowHandles.Select(index => gvRequest.GetRow(index) as RequestDTO)
-                .Where(c => c.Status == 0 || c.Status == 3 || c.Status == 4 || c.Status == 1).ToList();
+                .Where(c => c.Status == (int)RequestStatusEnum.Submitted || c.Status == (int)RequestStatusEnum.Resubmitted || c.Status == (int)RequestStatusEnum.Accepted || c.Status == (int)RequestStatusEnum.Approved).ToList();
 
             // Close works with nothing selected. Every other button needs at least one qualifying
             // row.
@@ -380,7 +380,7 @@ namespace Payroll_System.ManagerRequest
                 case "APPROVE":
                     // Rows that are already approved are not sent again. Reject, by contrast,
                     // receives approved rows as well.
-                    var _requests = requests.Where(c => c.Status != 1).ToList();
+                    var _requests = requests.Where(c => c.Status != (int)RequestStatusEnum.Approved).ToList();
                     if (_requests.Count <= 0)
                     {
                         ShowInfo("Please select In-Progress record.");
@@ -400,7 +400,7 @@ namespace Payroll_System.ManagerRequest
         private void ValidateLeaveBalance(List<RequestDTO> requests)
         {
             var errorEmp = new List<string>();
-            var ids = requests.Where(c => c.RequestTypeId == 1).Select(c => c.EmployeeIdRequester).Distinct().ToList();
+            var ids = requests.Where(c => c.RequestTypeId == (int)RequestTypeEnum.Leave).Select(c => c.EmployeeIdRequester).Distinct().ToList();
             foreach (var id in ids)
             {
                 var employeeContract = DataContext.EmployeeContracts.Where(_ => _.EmployeeId == id).OrderByDescending(_ => _.EmployeeContractId).FirstOrDefault();
@@ -466,7 +466,7 @@ namespace Payroll_System.ManagerRequest
                     var _requests = requests.Select(c =>
                     {
                         var request = _mapper.Map<RequestDTO>(c);
-                        request.Status = 1;
+                        request.Status = (int)RequestStatusEnum.Approved;
                         request.Remark = form.Reason;
                         return request;
                     });
@@ -504,7 +504,7 @@ namespace Payroll_System.ManagerRequest
                             requests.ForEach(c =>
                             {
                                 c.Remark = form.Reason;
-                                c.Status = 1;
+                                c.Status = (int)RequestStatusEnum.Approved;
                             });
                             gvRequest.RefreshData();                            
                         }

@@ -42,7 +42,7 @@ namespace Payroll_System.ManagerRequest
             Request newRequest = new Request
             {
                 RequestTypeId = _requestTypeId,
-                Status = 0,
+                Status = (int)RequestStatusEnum.Submitted,
                 EmployeeIdRequester = employeeId,
                 CreateDate = DateTime.Now,
                 Remark = txtRemark.Text
@@ -53,7 +53,7 @@ namespace Payroll_System.ManagerRequest
             //
             switch (_requestTypeId)
             {
-                case 1: // Leave
+                case (int)RequestTypeEnum.Leave:
 
                     bool isLessThanDay = chkLessThanDay.Checked;
 
@@ -114,7 +114,7 @@ namespace Payroll_System.ManagerRequest
 
                     // Only leave requests with status 0, 1 or 3 take part in the overlap checks.
                     // Requests in any other status never block a new leave.
-                    var requests = DataContext.Requests.Where(rqs => rqs.EmployeeIdRequester == employeeId && rqs.RequestTypeId == 1 && (rqs.Status == 0 || rqs.Status == 3 || rqs.Status == 1)).ToList();
+                    var requests = DataContext.Requests.Where(rqs => rqs.EmployeeIdRequester == employeeId && rqs.RequestTypeId == (int)RequestTypeEnum.Leave && (rqs.Status == (int)RequestStatusEnum.Submitted || rqs.Status == (int)RequestStatusEnum.Resubmitted || rqs.Status == (int)RequestStatusEnum.Approved)).ToList();
 
                     if (isLessThanDay)
                     {
@@ -284,7 +284,7 @@ namespace Payroll_System.ManagerRequest
 
                     if (newRequest.TotalDays == newHoldingConstantRequestNumber && (newRequest.Hours != null && newRequest.Hours > 0)) newRequest.Hours = null;
                     break;
-                case 2: // Reimbursement
+                case (int)RequestTypeEnum.Reimbursement:
                     int reimbursementTypeId = StaticUtil.ToInt(cboReimbursementType.EditValue);
                     decimal claimAmount = txtAmount.Value;
 
@@ -293,7 +293,7 @@ namespace Payroll_System.ManagerRequest
                     newRequest.OrderDate = txtDate.DateTime.Date;
                     newRequest.Amount = claimAmount;
                     break;
-                case 3: // Overtime
+                case (int)RequestTypeEnum.Overtime:
                     string otType = StaticUtil.ToString(cboOtType.EditValue);
 
                     if (_isShowOtType)
@@ -302,7 +302,7 @@ namespace Payroll_System.ManagerRequest
                     newRequest.OrderDate = txtDate.DateTime.Date;
                     newRequest.Hours = txtNoOfHours.Value;
                     break;
-                case 4: // Day off
+                case (int)RequestTypeEnum.DayOff:
                     DateTime regularDate = txtDate.DateTime.Date;
 
                     bool isRegular = StaticUtil.ToString(rdgDayOffType.EditValue) == "REGULARDAYOFF";
@@ -456,12 +456,12 @@ namespace Payroll_System.ManagerRequest
 
             // For Change Time of Work
             if (newRequest.SwapDayOff != null && newRequest.EmployeeIdRequester == newRequest.EmployeeIdSwap)
-                newRequest.Status = 4;
+                newRequest.Status = (int)RequestStatusEnum.Accepted;
 
             newRequest.GuidKey = Guid.NewGuid().ToString();
 
             // Calculate Total Days
-            if (newRequest.RequestTypeId == 1)
+            if (newRequest.RequestTypeId == (int)RequestTypeEnum.Leave)
             {
                 // TotalDays is calculated again here, on the final request values, so the stored
                 // figure follows the same rules as the balance check.
@@ -469,7 +469,7 @@ namespace Payroll_System.ManagerRequest
             }
 
             // Calculate Overtime Type
-            if (newRequest.RequestTypeId == 3 && !_isShowOtType)
+            if (newRequest.RequestTypeId == (int)RequestTypeEnum.Overtime && !_isShowOtType)
             {
                 var otRule = GetOvertimeRule(employeeId);
 
@@ -815,8 +815,8 @@ namespace Payroll_System.ManagerRequest
             {
                 switch (input.RequestTypeId)
                 {
-                    case 1:
-                        if (input.FromDate != null && input.ToDate != null && requestItem.Status == 1)
+                    case (int)RequestTypeEnum.Leave:
+                        if (input.FromDate != null && input.ToDate != null && requestItem.Status == (int)RequestStatusEnum.Approved)
                         {
                             // Skip when both requests are less than a day
                             if (input.Hours != null && input.Hours > 0 && requestItem.Hours != null && requestItem.Hours > 0) continue;
