@@ -319,9 +319,9 @@ namespace Payroll_System.TimeAttendance
 
             e.Menu.Items.Clear();
             var selectedDates = GetSelectedDates();
-            // Edit actions appear only when something is selected and UnableEdit() returns true.
+            // Edit actions appear only when something is selected and CanEdit() returns true.
             // The view switch is always offered.
-            if (selectedDates.Count > 0 && UnableEdit())
+            if (selectedDates.Count > 0 && CanEdit())
             {
                 e.Menu.Items.Add(new SchedulerMenuItem(Config.IsEnglish ? "Edit Selected Days" : "แก้ไข", schedulerCalendar_EditSelectedDays, Resources.Edit));
                 e.Menu.Items.Add(new SchedulerMenuItem(Config.IsEnglish ? "Apply to Other" : "ใช้กับพนักงาน", schedulerCalendar_ApplyToOtherEmployees, Resources.Contact_Edit));
@@ -530,8 +530,8 @@ namespace Payroll_System.TimeAttendance
 
         private void schedulerCalendar_MouseDoubleClick(object sender, MouseEventArgs e)
         {
-            // Double-click editing follows the same UnableEdit() check as the popup menu.
-            if (!UnableEdit())
+            // Double-click editing follows the same CanEdit() check as the popup menu.
+            if (!CanEdit())
             {
                 ShowInfo(Config.IsEnglish ? "Please select Shift Schedule to Edit" : "กรุณาเลือกตารางกะการทำงานเพื่อแก้ไข");
                 return;

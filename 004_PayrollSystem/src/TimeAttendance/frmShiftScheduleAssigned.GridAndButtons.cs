@@ -110,7 +110,7 @@ namespace Payroll_System.TimeAttendance
             colSunEndSplit2.OptionsColumn.ReadOnly = !isForEdit;
         }
 
-        private bool UnableEdit()
+        private bool CanEdit()
         {
             return FormStatus == FormStatus.Edit;
         }

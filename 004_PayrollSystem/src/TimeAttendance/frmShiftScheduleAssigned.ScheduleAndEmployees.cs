@@ -423,9 +423,9 @@ namespace Payroll_System.TimeAttendance
 
         private void EnableEditShiftSchedule()
         {
-            // A true result from UnableEdit() allows editing. The detail group, the period grid
+            // A true result from CanEdit() allows editing. The detail group, the period grid
             // and the buttons switch together.
-            var enable = UnableEdit();
+            var enable = CanEdit();
             layoutControlGroupShiftScheduleDetail.Enabled = enable;
             btnAddEmployees.Enabled = enable;
             btnDefineDaysOff.Enabled = enable;
@@ -553,9 +553,9 @@ namespace Payroll_System.TimeAttendance
 
         private void bandedGridViewShiftScheduleAssigned_DoubleClick(object sender, EventArgs e)
         {
-            // UnableEdit() returning false blocks editing here. The same value enables or disables
+            // CanEdit() returning false blocks editing here. The same value enables or disables
             // the buttons in EnableEditShiftSchedule.
-            if (!UnableEdit()) return;
+            if (!CanEdit()) return;
 
             var gridView = (DevExpress.XtraGrid.Views.BandedGrid.BandedGridView)sender;
             var location = gridView.GridControl.PointToClient(MousePosition);
