@@ -38,7 +38,6 @@ namespace Payroll_System.Timesheets
         /// </summary>
         private void ApplyRequestsForTimeSheet()
         {
-            int x = 1;
             try
             {
 
@@ -448,8 +447,8 @@ namespace Payroll_System.Timesheets
                                 c.Status = RecordStatus.Delete;
                         }
                         // Each day of the period is visited, and only the days that also fall
-                        // inside the leave are kept. Each such day counts as one day (Value = x =
-                        // 1) when it is a working day for the employee or the leave type includes
+                        // inside the leave are kept. Each such day counts as one day (Value = 1)
+                        // when it is a working day for the employee or the leave type includes
                         // days off.
                         for (int i = 0; i <= days; i++)
                         {
@@ -469,7 +468,7 @@ namespace Payroll_System.Timesheets
                                 LeaveDTO leave = new LeaveDTO
                                 {
                                     LeaveTypeId = approvedRequest.LeaveTypeId,
-                                    Value = x,
+                                    Value = 1,
                                     IsPaid = leaveType != null && StaticUtil.ToBoolean(leaveType.IsPaid),
                                     LeaveId = id,
                                     RemainingDaysInCurrent = leaveDetail == null ? 0 : leaveDetail.RemainingDays,

@@ -16,7 +16,6 @@ namespace Payroll_System.Timesheets
         {
             const int semiMonthlyRateFrequency = 2;
             const int hourlyRateFrequency = 3;
-            int _ONE = 1;
             if (cboEmployees.EditValue == null)
                 return;
 
@@ -33,7 +32,7 @@ namespace Payroll_System.Timesheets
                 // When the rate currency equals the base currency the looked-up rate is overridden
                 // with 1, so the contract rate is used unchanged.
                 if (rateCurrencyId == baseCurrency)
-                    _selectedEmployee.ExchangeRate = _ONE;
+                    _selectedEmployee.ExchangeRate = 1;
                 // The contract rate is converted to the base currency, e.g. a contract rate of
                 // 1000 with exchange rate 1.5 gives 1500.
                 _actuaPayRate = _readonlyTimesheet.PayRateOnshoreFromContract.GetValueOrDefault() * StaticUtil.ToDecimal(_selectedEmployee.ExchangeRate);

@@ -52,8 +52,7 @@ namespace Payroll_System.Timesheets
 
                 });
             }
-            IList<PerdiemRegionDTO> list = perdiemRegions;
-            return list;
+            return perdiemRegions;
         }
 
         private void InitData()
