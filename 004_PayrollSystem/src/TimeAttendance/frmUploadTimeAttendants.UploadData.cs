@@ -57,7 +57,7 @@ namespace Payroll_System.TimeAttendance
                 var timeAttendantsFull = GetAllTimeAttendantsDTO(employeeIds, fromDate, toDate);
                 var shiftScheduleAssignedsFull = GetAllShiftScheduleAssignedsDTO(employeeIds);
                 var shiftSchedulesFull = shiftScheduleAssignedsFull.Count == 0 ? new List<ShiftScheduleDTO>()
-                    : GetAllShiftSchedulesDTO(shiftScheduleAssignedsFull.Select(_ => (int?)_.ShiftScheduleId).Distinct().ToList());
+                    : GetAllShiftSchedulesDTO(shiftScheduleAssignedsFull.Select(_ => _.ShiftScheduleId).Distinct().ToList());
                 var requestsFull = GetAllRequestsDTO(employeeIds);
                 var leaveTypesFull = GetAllLeaveTypesDTO();
                 var holidaysFull = GetAllHolidaysDTO();

@@ -758,7 +758,7 @@ namespace Payroll_System.TimeAttendance
                     if (timeAttendant.RequestIds != null) {
 
                         //get request LeaveType Name
-                        List<String> strRequestIds = StaticUtil.Split((String)timeAttendant.RequestIds, ',').ToList();
+                        List<String> strRequestIds = StaticUtil.Split(timeAttendant.RequestIds, ',').ToList();
                         List<int> requestIdss = new List<int>();
                         foreach (string ids in strRequestIds)
                         {
@@ -794,7 +794,7 @@ namespace Payroll_System.TimeAttendance
                     if (timeAttendant.RequestIds != null)
                     {
                         //get request LeaveType Name
-                        List<String> strRequestIds = StaticUtil.Split((String)timeAttendant.RequestIds, ',').ToList();
+                        List<String> strRequestIds = StaticUtil.Split(timeAttendant.RequestIds, ',').ToList();
                         List<int> requestIdss = new List<int>();
                         foreach (string ids in strRequestIds)
                         {
