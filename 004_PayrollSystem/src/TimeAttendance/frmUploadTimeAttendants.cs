@@ -768,8 +768,8 @@ namespace Payroll_System.TimeAttendance
                         if (requestIdss.Count > 0)
                         {
                             // Only the first request whose id is listed on the record and whose
-                            // RequestTypeId is 1 is used for the leave name.
-                            var leaveRequest = requests.FirstOrDefault(c => requestIdss.Contains(c.RequestId) && c.RequestTypeId == 1);
+                            // request type is Leave is used for the leave name.
+                            var leaveRequest = requests.FirstOrDefault(c => requestIdss.Contains(c.RequestId) && c.RequestTypeId == (int)RequestTypeEnum.Leave);
                             if (leaveRequest != null)
                             {
                                 var leaveType = leaveTypes.FirstOrDefault(c => c.LeaveTypeId == leaveRequest.LeaveTypeId);
@@ -803,7 +803,7 @@ namespace Payroll_System.TimeAttendance
 
                         if (requestIdss.Count > 0)
                         {
-                            var leaveRequest = requests.FirstOrDefault(c => requestIdss.Contains(c.RequestId) && c.RequestTypeId == 1);
+                            var leaveRequest = requests.FirstOrDefault(c => requestIdss.Contains(c.RequestId) && c.RequestTypeId == (int)RequestTypeEnum.Leave);
                             if (leaveRequest != null)
                             {
                                 var leaveType = leaveTypes.FirstOrDefault(c => c.LeaveTypeId == leaveRequest.LeaveTypeId);
