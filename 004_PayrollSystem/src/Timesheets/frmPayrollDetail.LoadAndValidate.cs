@@ -137,9 +137,9 @@ namespace Payroll_System.Timesheets
                     
                     if (_selectedEmployee != null)
                     {
-                        // The worked-units label reads hours when the rate frequency id is 3 and
-                        // days for any other value.
-                        if (_selectedEmployee.RateFrequencyId == 3)
+                        // The worked-units label reads hours when the rate frequency is Hourly
+                        // and days for any other value.
+                        if (_selectedEmployee.RateFrequencyId == (int)RateFrequencyEnum.Hourly)
                             layoutUnitWorked.Text = Config.IsEnglish ? "Hours Worked" : "ชั่วโมงทำงาน";
                         else
                             layoutUnitWorked.Text = Config.IsEnglish ? "Days Worked" : "วันการทำงาน";

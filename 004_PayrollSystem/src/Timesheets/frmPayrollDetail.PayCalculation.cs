@@ -68,9 +68,9 @@ namespace Payroll_System.Timesheets
             var newAbsentDays = totalDaysWorked + absentDays - newTotalDaysWorked;
 
             txtDaysWorked.EditValue = newTotalDaysWorked;
-            // Absent days and the absence deduction are updated only when RateFrequencyId is 2.
-            // For any other frequency only the worked days change.
-            if (_readonlyTimesheet.EmployeeContract?.RateFrequencyId == 2)
+            // Absent days and the absence deduction are updated only when RateFrequencyId is
+            // Monthly. For any other frequency only the worked days change.
+            if (_readonlyTimesheet.EmployeeContract?.RateFrequencyId == (int)RateFrequencyEnum.Monthly)
             {
                 txtAbsentDays.EditValue = newAbsentDays;
                 // false means AddAbsentDeduction does not call Calculate, because Calculate runs
@@ -293,7 +293,7 @@ namespace Payroll_System.Timesheets
             _readonlyTimesheet.IsEWFEmployerChanged = false;
             _readonlyTimesheet.IsSSFChanged = false;
 
-            if (_readonlyTimesheet.EmployeeContract?.RateFrequencyId == 2)
+            if (_readonlyTimesheet.EmployeeContract?.RateFrequencyId == (int)RateFrequencyEnum.Monthly)
             {
                 // Clearing the flag stops the write to txtAbsentDays from setting off its own
                 // handler and feeding back into this one.
@@ -325,7 +325,7 @@ namespace Payroll_System.Timesheets
             _readonlyTimesheet.IsEWFEmployerChanged = false;
             _readonlyTimesheet.IsSSFChanged = false;
 
-            if (_readonlyTimesheet.EmployeeContract?.RateFrequencyId == 2)
+            if (_readonlyTimesheet.EmployeeContract?.RateFrequencyId == (int)RateFrequencyEnum.Monthly)
             {
                 _isCalculationRequired = false;
                 var absenceDays = txtAbsentDays.EditValue.ToDecimal();

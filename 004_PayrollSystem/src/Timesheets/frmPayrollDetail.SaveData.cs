@@ -120,8 +120,8 @@ namespace Payroll_System.Timesheets
                         // and the rest of the save still proceeds.
                         if (client != null)
                         {
-                            // Reuses a pay run with status 1 that matches the client's company,
-                            // the client, the exact period dates and the timesheet date. A new one
+                            // Reuses a Draft pay run that matches the client's company, the
+                            // client, the exact period dates and the timesheet date. A new one
                             // is created only when none matches.
                             var payroll =
                                 this.DataContext.Payrolls.FirstOrDefault(
@@ -129,7 +129,7 @@ namespace Payroll_System.Timesheets
                                     _.CompanyId == client.CompanyId && _.ClientId == client.ClientId
                                     && _.PeriodFrom == this._dirtyTimesheet.FromDate
                                     && _.PeriodTo == this._dirtyTimesheet.ToDate
-                                    && _.DatePeriod == this._dirtyTimesheet.TimesheetDate && _.Status == 1);
+                                    && _.DatePeriod == this._dirtyTimesheet.TimesheetDate && _.Status == (int)PayrollBlockStatus.Draft);
                             if (payroll == null)
                             {
                                 payroll = new Payroll()
@@ -140,7 +140,7 @@ namespace Payroll_System.Timesheets
                                                   PeriodFrom = this._dirtyTimesheet.FromDate.GetValueOrDefault(),
                                                   PeriodTo = this._dirtyTimesheet.ToDate.GetValueOrDefault(),
                                                   DatePeriod = this._dirtyTimesheet.TimesheetDate,
-                                                  Status = 1
+                                                  Status = (int)PayrollBlockStatus.Draft
                                               };
 
                                 this.DataContext.Payrolls.AddObject(payroll);
@@ -184,12 +184,12 @@ namespace Payroll_System.Timesheets
                     // so the new rows are counted.
                     this.UpdateRemainingDays(this._dirtyTimesheet.EmployeeContractId, this._dirtyTimesheet.TimesheetId, this._leavesReadOnly);
 
-                    // Each timesheet normally counts as one loan instalment. For rate frequency 2
-                    // with a bi-monthly schedule, one month's instalment is spread over two
-                    // timesheets, so each counts as half. For example, a new loan deduction then
-                    // lowers Frequency by 0.5, not by 1.
+                    // Each timesheet normally counts as one loan instalment. For a Monthly rate
+                    // frequency with a bi-monthly schedule, one month's instalment is spread over
+                    // two timesheets, so each counts as half. For example, a new loan deduction
+                    // then lowers Frequency by 0.5, not by 1.
                     var factor = decimal.One;
-                    if (this._readonlyTimesheet.EmployeeContract.RateFrequencyId == 2 && this._readonlyTimesheet.EmployeeContract.PaymentSchedule == "bi-monthly") factor = 0.5M;
+                    if (this._readonlyTimesheet.EmployeeContract.RateFrequencyId == (int)RateFrequencyEnum.Monthly && this._readonlyTimesheet.EmployeeContract.PaymentSchedule == "bi-monthly") factor = 0.5M;
 
                     foreach (var item in this._deductions.Where(item => item.EmployeeContractLoanId.HasValue))
                     {

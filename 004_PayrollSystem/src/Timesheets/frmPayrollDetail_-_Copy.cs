@@ -321,7 +321,7 @@ namespace Payroll_System.Timesheets
                 if (_selectedEmployee != null)
                 {
 
-                    if (_selectedEmployee.RateFrequencyId == 3)
+                    if (_selectedEmployee.RateFrequencyId == (int)RateFrequencyEnum.Hourly)
                         layoutUnitWorked.Text = Config.IsEnglish ? "Hours Worked" : "ชั่วโมงทำงาน";
                     else
                         layoutUnitWorked.Text = Config.IsEnglish ? "Days Worked" : "วันการทำงาน";
@@ -344,7 +344,7 @@ namespace Payroll_System.Timesheets
                     // contract's work days per month. For hourly pay (frequency 3) it is
                     // multiplied by hours per day, for example 22 days × 8 = 176 hours.
                     _actualDaysWorked = StaticUtil.ToDecimal(_selectedEmployee.IsCalendarDays == true ? DateTime.DaysInMonth(DateTime.Now.Year, DateTime.Now.Month) : (decimal?)_selectedEmployee.WorkDaysPerMonth);
-                    if (_selectedEmployee.RateFrequencyId == 3) //hourly
+                    if (_selectedEmployee.RateFrequencyId == (int)RateFrequencyEnum.Hourly)
                         _actualDaysWorked = _actualDaysWorked * _selectedEmployee.WorkHoursPerDay.GetValueOrDefault();
 
                     // The contract pay rate is converted to the base currency by the exchange
@@ -386,7 +386,7 @@ namespace Payroll_System.Timesheets
                         // A bi-monthly employee with frequency 2 whose pay was not prorated gets
                         // half the monthly days and pay, rounded to 2 places. For example, 30 days
                         // and 40,000 become 15 and 20,000.
-                        if (!result && _selectedEmployee.RateFrequencyId == 2 && _selectedEmployee.PaymentSchedule == "bi-monthly")
+                        if (!result && _selectedEmployee.RateFrequencyId == (int)RateFrequencyEnum.Monthly && _selectedEmployee.PaymentSchedule == "bi-monthly")
                         {
                             _actualDaysWorked = StaticUtil.MathRound((_actualDaysWorked / 2), 2);
                             _actuaPayRate = StaticUtil.MathRound((_actuaPayRate / 2), 2);
