@@ -259,9 +259,9 @@ namespace Payroll_System.ManagerRequest
 
                 // After the layout restore, the values kept in _previousFilter are written back,
                 // by column name, into the row at _filterRowIndex.
-                foreach (var _pre in _previousFilter)
+                foreach (var filter in _previousFilter)
                 {
-                    gvRequest.SetRowCellValue(_filterRowIndex, _pre.Key, _pre.Value);
+                    gvRequest.SetRowCellValue(_filterRowIndex, filter.Key, filter.Value);
                 }
 
                 // The flag is cleared only on a successful reload. The catch block leaves it as it
@@ -380,13 +380,13 @@ namespace Payroll_System.ManagerRequest
                 case "APPROVE":
                     // Rows that are already approved are not sent again. Reject, by contrast,
                     // receives approved rows as well.
-                    var _requests = requests.Where(c => c.Status != (int)RequestStatusEnum.Approved).ToList();
-                    if (_requests.Count <= 0)
+                    var unapprovedRequests = requests.Where(c => c.Status != (int)RequestStatusEnum.Approved).ToList();
+                    if (unapprovedRequests.Count <= 0)
                     {
                         ShowInfo("Please select In-Progress record.");
                         return;
                     }
-                    ApproveRequest(_requests);
+                    ApproveRequest(unapprovedRequests);
                     break;
                 case "REJECT":
                     RejectRequest(requests);
@@ -463,7 +463,7 @@ namespace Payroll_System.ManagerRequest
 
                     // Select is lazy, so the copies are built while SerializeObject runs. Each
                     // copy carries status 1 and the reason, while the source rows stay unchanged.
-                    var _requests = requests.Select(c =>
+                    var approvedCopies = requests.Select(c =>
                     {
                         var request = _mapper.Map<RequestDTO>(c);
                         request.Status = (int)RequestStatusEnum.Approved;
@@ -475,7 +475,7 @@ namespace Payroll_System.ManagerRequest
                     // names are what the portal receives.
                     var obj = new
                     {
-                        requests = _requests,
+                        requests = approvedCopies,
                         apiKey = StaticUtil.CurrentUser.UserId,
                         source = key,
                         zoneMinutes = zone.TotalMinutes,

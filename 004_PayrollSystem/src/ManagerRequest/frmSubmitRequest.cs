@@ -34,7 +34,7 @@ namespace Payroll_System.ManagerRequest
         {
             // One full day, used as the threshold: an existing leave whose TotalDays reaches this
             // value takes the whole date, so nothing else can be added to it.
-            int newHoldingConstantRequestNumber = 1;
+            int oneFullDay = 1;
             if (!dxValidationProvider.Validate()) return;
 
             int employeeId = StaticUtil.ToInt(cboEmployee.EditValue);
@@ -125,7 +125,7 @@ namespace Payroll_System.ManagerRequest
                         // Blocks a partial-day leave when the date already holds two or more
                         // active leaves, or one leave that covers a full day or more. Only a
                         // single existing partial-day leave can share the date.
-                        if (sameLeaveRequests.Count > 1 || (sameLeaveRequests.Count == 1 && sameLeaveRequests[0].TotalDays >= newHoldingConstantRequestNumber))
+                        if (sameLeaveRequests.Count > 1 || (sameLeaveRequests.Count == 1 && sameLeaveRequests[0].TotalDays >= oneFullDay))
                         {
                             ShowError("Sorry, Leave Requests already exists on " + fromDate.ToString("dd/MM/yyyy"));
                             return;
@@ -134,7 +134,7 @@ namespace Payroll_System.ManagerRequest
                         // The date holds exactly one existing partial-day leave. The new leave may
                         // share the date only if the combined hours fit within one working day and
                         // the two time ranges do not overlap.
-                        if (sameLeaveRequests.Count == 1 && sameLeaveRequests[0].TotalDays > 0 && sameLeaveRequests[0].TotalDays < newHoldingConstantRequestNumber)
+                        if (sameLeaveRequests.Count == 1 && sameLeaveRequests[0].TotalDays > 0 && sameLeaveRequests[0].TotalDays < oneFullDay)
                         {
                             // Check time again
 
@@ -282,7 +282,7 @@ namespace Payroll_System.ManagerRequest
                         }
                     }
 
-                    if (newRequest.TotalDays == newHoldingConstantRequestNumber && (newRequest.Hours != null && newRequest.Hours > 0)) newRequest.Hours = null;
+                    if (newRequest.TotalDays == oneFullDay && (newRequest.Hours != null && newRequest.Hours > 0)) newRequest.Hours = null;
                     break;
                 case (int)RequestTypeEnum.Reimbursement:
                     int reimbursementTypeId = StaticUtil.ToInt(cboReimbursementType.EditValue);
