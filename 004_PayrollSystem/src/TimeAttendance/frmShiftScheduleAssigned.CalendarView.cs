@@ -35,16 +35,16 @@ namespace Payroll_System.TimeAttendance
             _endScheduler = null;
 
             var shiftScheduleAssignedId = gvEmployees.GetRowCellValue(gvEmployees.FocusedRowHandle, "ShiftScheduleAssignedId").ToInt();
-            var ssa = DataContext.ShiftScheduleAssigneds.FirstOrDefault(@_ => @_.ShiftScheduleAssignedsId == shiftScheduleAssignedId);
+            var shiftScheduleAssigned = DataContext.ShiftScheduleAssigneds.FirstOrDefault(@_ => @_.ShiftScheduleAssignedsId == shiftScheduleAssignedId);
             var apts = new BindingList<CarScheduling>();
-            if (ssa != null)
+            if (shiftScheduleAssigned != null)
             {
-                _startDateOfShift = ssa.ShiftSchedule?.StartDate;
-                var dayOffs = GetAllDayOffsDTO(new List<int> { ssa.EmployeeId.ToInt() });
-                var requests = GetAllRequestsDTO(new List<int> { ssa.EmployeeId.ToInt() });
-                var holidayDetails = DataContext.HolidayDetails.Where(@_ => @_.HolidayId == ssa.ShiftSchedule.HolidayId).ToList();
+                _startDateOfShift = shiftScheduleAssigned.ShiftSchedule?.StartDate;
+                var dayOffs = GetAllDayOffsDTO(new List<int> { shiftScheduleAssigned.EmployeeId.ToInt() });
+                var requests = GetAllRequestsDTO(new List<int> { shiftScheduleAssigned.EmployeeId.ToInt() });
+                var holidayDetails = DataContext.HolidayDetails.Where(@_ => @_.HolidayId == shiftScheduleAssigned.ShiftSchedule.HolidayId).ToList();
                 var count = (endDate - startDate).TotalDays.ToInt();
-                var isSplitShift = ssa.ShiftSchedule.SplitShift ?? false;
+                var isSplitShift = shiftScheduleAssigned.ShiftSchedule.SplitShift ?? false;
 
                 // Outside the All status, the checkbox overrides the stored split flag, so an
                 // unsaved choice shows in the calendar at once.
@@ -69,7 +69,7 @@ namespace Payroll_System.TimeAttendance
                     // it is serialized here.
                     lock (DataContext)
                     {
-                        att = DataContext.TimeAttendants.FirstOrDefault(@_ => @_.IsApproved && @_.DateOfWork == date && @_.EmployeeId == ssa.EmployeeId);
+                        att = DataContext.TimeAttendants.FirstOrDefault(@_ => @_.IsApproved && @_.DateOfWork == date && @_.EmployeeId == shiftScheduleAssigned.EmployeeId);
                     }
                     // Days with an approved attendance record get Approved status. The popup menu
                     // later drops these from the selection, so attended days cannot be edited.
@@ -77,8 +77,8 @@ namespace Payroll_System.TimeAttendance
                     {
                         // A recorded attendance time takes precedence over the planned shift. Only
                         // when it is missing does the schedule supply the time.
-                        var startTime = att.StartShift ?? ObjectHelper.GetStartTime(ssa, date, SplitShift.First);
-                        var endTime = att.EndShift ?? ObjectHelper.GetEndTime(ssa, date, SplitShift.First);
+                        var startTime = att.StartShift ?? ObjectHelper.GetStartTime(shiftScheduleAssigned, date, SplitShift.First);
+                        var endTime = att.EndShift ?? ObjectHelper.GetEndTime(shiftScheduleAssigned, date, SplitShift.First);
                         // Keeps the time of day but moves it onto the loop date, so that .Date
                         // below is always the calendar day being built.
                         startTime = new DateTime(date.Year, date.Month, date.Day, startTime.Hour, startTime.Minute, startTime.Second);
@@ -89,7 +89,7 @@ namespace Payroll_System.TimeAttendance
                         // holiday comes after those. The real shift times live only in
                         // Description. EditShiftScheduleAssign tells the two shifts apart by this
                         // offset.
-                        var ac = new CarScheduling
+                        var firstSplit = new CarScheduling
                         {
                             EventType = (int)eCarEventType.CAR_EVENT,
                             StartTime = startTime.Date,
@@ -105,16 +105,16 @@ namespace Payroll_System.TimeAttendance
                         // this lock.
                         lock (apts)
                         {
-                            apts.Add(ac);
+                            apts.Add(firstSplit);
                         }
 
                         if (isSplitShift)
                         {
-                            var startTime2 = att.StartShift ?? ObjectHelper.GetStartTime(ssa, date, SplitShift.Second);
-                            var endTime2 = att.EndShift ?? ObjectHelper.GetEndTime(ssa, date, SplitShift.Second);
+                            var startTime2 = att.StartShift ?? ObjectHelper.GetStartTime(shiftScheduleAssigned, date, SplitShift.Second);
+                            var endTime2 = att.EndShift ?? ObjectHelper.GetEndTime(shiftScheduleAssigned, date, SplitShift.Second);
                             startTime2 = new DateTime(date.Year, date.Month, date.Day, startTime2.Hour, startTime2.Minute, startTime2.Second);
                             endTime2 = new DateTime(date.Year, date.Month, date.Day, endTime2.Hour, endTime2.Minute, endTime2.Second);
-                            var spt = new CarScheduling
+                            var secondSplit = new CarScheduling
                             {
                                 EventType = (int)eCarEventType.CAR_EVENT,
                                 StartTime = startTime2.Date.AddHours(0.5),
@@ -128,7 +128,7 @@ namespace Payroll_System.TimeAttendance
                             };
                             lock (apts)
                             {
-                                apts.Add(spt);
+                                apts.Add(secondSplit);
                             }
                         }
 
@@ -155,9 +155,9 @@ namespace Payroll_System.TimeAttendance
                     }
                     else
                     {
-                        var startTime = ObjectHelper.GetStartTime(ssa, date, SplitShift.First);
-                        var endTime = ObjectHelper.GetEndTime(ssa, date, SplitShift.First);
-                        var ac = new CarScheduling
+                        var startTime = ObjectHelper.GetStartTime(shiftScheduleAssigned, date, SplitShift.First);
+                        var endTime = ObjectHelper.GetEndTime(shiftScheduleAssigned, date, SplitShift.First);
+                        var firstSplit = new CarScheduling
                         {
                             EventType = (int)eCarEventType.CAR_EVENT,
                             StartTime = startTime.Date,
@@ -171,14 +171,14 @@ namespace Payroll_System.TimeAttendance
                         };
                         lock (apts)
                         {
-                            apts.Add(ac);
+                            apts.Add(firstSplit);
                         }
 
                         if (isSplitShift)
                         {
-                            var startTime2 = ObjectHelper.GetStartTime(ssa, date, SplitShift.Second);
-                            var endTime2 = ObjectHelper.GetEndTime(ssa, date, SplitShift.Second);
-                            var spt = new CarScheduling
+                            var startTime2 = ObjectHelper.GetStartTime(shiftScheduleAssigned, date, SplitShift.Second);
+                            var endTime2 = ObjectHelper.GetEndTime(shiftScheduleAssigned, date, SplitShift.Second);
+                            var secondSplit = new CarScheduling
                             {
                                 EventType = (int)eCarEventType.CAR_EVENT,
                                 StartTime = startTime2.Date.AddHours(0.5),
@@ -192,15 +192,15 @@ namespace Payroll_System.TimeAttendance
                             };
                             lock (apts)
                             {
-                                apts.Add(spt);
+                                apts.Add(secondSplit);
                             }
                         }
 
                         // A weekly day off is found first; a day-off request for the same date
                         // then gets the final say over that result.
-                        var transferredDate = CheckDayOff(ssa, date, dayOffs);
-                        transferredDate = CheckDayOffRequest(requests, ssa.EmployeeId.ToInt(), date, transferredDate);
-                        if (transferredDate)
+                        var isDayOff = CheckDayOff(shiftScheduleAssigned, date, dayOffs);
+                        isDayOff = CheckDayOffRequest(requests, shiftScheduleAssigned.EmployeeId.ToInt(), date, isDayOff);
+                        if (isDayOff)
                         {
                             var holiday = new CarScheduling
                             {
@@ -226,18 +226,18 @@ namespace Payroll_System.TimeAttendance
                         if (isPublicHoliday)
                         {
                             // When holiday ranges overlap, the first match supplies the Reason.
-                            var hd = holidayDetails.First(@_ => (@_.StartDate <= date && @_.EndDate >= date));
+                            var holidayDetail = holidayDetails.First(@_ => (@_.StartDate <= date && @_.EndDate >= date));
                             // Stacks the holiday below any day-off marker. For example, a split
                             // shift with a day off gives 2 + 0.5 = 2.5 hours, after the day off at
                             // 1.5.
-                            double breakTime = transferredDate ? 2 : 1;
-                            if (isSplitShift) breakTime += 0.5;
+                            double holidayOffset = isDayOff ? 2 : 1;
+                            if (isSplitShift) holidayOffset += 0.5;
                             var holiday = new CarScheduling
                             {
                                 EventType = (int)eCarEventType.CAR_EVENT,
-                                StartTime = startTime.Date.AddHours(breakTime),
-                                EndTime = startTime.Date.AddHours(breakTime),
-                                Description = (Config.IsEnglish ? PublicHolidayEnglish : PublicHolidayThai) + (string.IsNullOrEmpty(hd.Reason) ? "" : ": " + hd.Reason.ToString()),
+                                StartTime = startTime.Date.AddHours(holidayOffset),
+                                EndTime = startTime.Date.AddHours(holidayOffset),
+                                Description = (Config.IsEnglish ? PublicHolidayEnglish : PublicHolidayThai) + (string.IsNullOrEmpty(holidayDetail.Reason) ? "" : ": " + holidayDetail.Reason.ToString()),
                                 Label = (int)eCarLabel.LightOrange, 
                                 Location = "",
                                 CarId = 2,
@@ -327,12 +327,12 @@ namespace Payroll_System.TimeAttendance
                 e.Menu.Items.Add(new SchedulerMenuItem(Config.IsEnglish ? "Apply to Other" : "ใช้กับพนักงาน", schedulerCalendar_ApplyToOtherEmployees, Resources.Contact_Edit));
             }
 
-            var svt = new DevExpress.XtraScheduler.SchedulerPopupMenu();
-            svt.Caption = "Switch View To";
-            svt.Items.Add(new SchedulerMenuItem("Month View", schedulerCalendar_SwitchToMonthView, DevExpress.Images.ImageResourceCache.Default.GetImage("images/scheduling/monthview_16x16.png")));
-            svt.Items.Add(new SchedulerMenuItem("Week View", schedulerCalendar_SwitchToWeekView, DevExpress.Images.ImageResourceCache.Default.GetImage("images/scheduling/weekview_16x16.png")));
-            svt.Items.Add(new SchedulerMenuItem("Day View", schedulerCalendar_SwitchToDayView, DevExpress.Images.ImageResourceCache.Default.GetImage("images/scheduling/dayview_16x16.png")));
-            e.Menu.Items.Add(svt);
+            var switchViewMenu = new DevExpress.XtraScheduler.SchedulerPopupMenu();
+            switchViewMenu.Caption = "Switch View To";
+            switchViewMenu.Items.Add(new SchedulerMenuItem("Month View", schedulerCalendar_SwitchToMonthView, DevExpress.Images.ImageResourceCache.Default.GetImage("images/scheduling/monthview_16x16.png")));
+            switchViewMenu.Items.Add(new SchedulerMenuItem("Week View", schedulerCalendar_SwitchToWeekView, DevExpress.Images.ImageResourceCache.Default.GetImage("images/scheduling/weekview_16x16.png")));
+            switchViewMenu.Items.Add(new SchedulerMenuItem("Day View", schedulerCalendar_SwitchToDayView, DevExpress.Images.ImageResourceCache.Default.GetImage("images/scheduling/dayview_16x16.png")));
+            e.Menu.Items.Add(switchViewMenu);
         }
 
         private void schedulerCalendar_SwitchToMonthView(object sender, EventArgs e)
@@ -357,17 +357,17 @@ namespace Payroll_System.TimeAttendance
         }
         public void schedulerCalendar_ApplyToOtherEmployees(object sender, EventArgs e)
         {
-            var ssa = gvEmployees.GetRowCellValue(gvEmployees.FocusedRowHandle, "ShiftScheduleAssignedId").ToInt();
+            var shiftScheduleAssignedId = gvEmployees.GetRowCellValue(gvEmployees.FocusedRowHandle, "ShiftScheduleAssignedId").ToInt();
             var dates = GetSelectedDates();
-            var frm = new frmApplyToOtherEmployees(DataContext, ssa, dates) {  };
+            var frm = new frmApplyToOtherEmployees(DataContext, shiftScheduleAssignedId, dates) {  };
 
             frm.ShowDialog();
         }
 
         private void EditShiftScheduleAssign(List<DateTime> dates)
         {
-            var ssa = gvEmployees.GetRowCellValue(gvEmployees.FocusedRowHandle, "ShiftScheduleAssignedId").ToInt();
-            var frm = new frmEditShiftCalendarView(DataContext, ssa, dates, chkSplitShift.Checked) { };
+            var shiftScheduleAssignedId = gvEmployees.GetRowCellValue(gvEmployees.FocusedRowHandle, "ShiftScheduleAssignedId").ToInt();
+            var frm = new frmEditShiftCalendarView(DataContext, shiftScheduleAssignedId, dates, chkSplitShift.Checked) { };
 
             if (frm.ShowDialog() == DialogResult.OK)
             {
