@@ -26,8 +26,8 @@ namespace Payroll_System.TimeAttendance
 
         private void chkInvalid_EditValueChanged(object sender, EventArgs e)
         {
-            if (_isClick || !_isFormShown) return;
-            _isClick = true;
+            if (_isChangingStatus || !_isFormShown) return;
+            _isChangingStatus = true;
             layoutControlGroupCellSplit1.Enabled = !chkInvalid.Checked;
             if (_isSplitShift) layoutControlGroupCellSplit2.Enabled = !chkInvalid.Checked;
 
@@ -36,7 +36,7 @@ namespace Payroll_System.TimeAttendance
             chkIsHoliday.Checked = false;
             if (chkIsLeave.Enabled && chkInvalid.Checked) chkIsLeave.Checked = false;
 
-            _isClick = false;
+            _isChangingStatus = false;
         }
 
         private void chkLeaveByHour_CheckedChanged(object sender, EventArgs e)

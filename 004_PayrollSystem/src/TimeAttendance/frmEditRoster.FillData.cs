@@ -156,12 +156,12 @@ namespace Payroll_System.TimeAttendance
         }
         private void chkIsAbsent_EditValueChanged(object sender, EventArgs e)
         {
-            // _isClick stops the handlers from re-entering when they change other checkboxes, and
-            // nothing runs while the form is still being filled.
-            if (_isClick || !_isFormShown)
+            // _isChangingStatus stops the handlers from re-entering when they change other
+            // checkboxes, and nothing runs while the form is still being filled.
+            if (_isChangingStatus || !_isFormShown)
                 return;
 
-            _isClick = true;
+            _isChangingStatus = true;
 
             // An absent employee has no shift times to edit, so the split groups are disabled.
             layoutControlGroupCellSplit1.Enabled = !chkIsAbsent.Checked;
@@ -174,15 +174,15 @@ namespace Payroll_System.TimeAttendance
             chkIsHoliday.Checked = false;
             chkIsLeave.Checked = false;
 
-            _isClick = false;
+            _isChangingStatus = false;
         }
 
         private void chkIsDayOff_CheckedChanged(object sender, EventArgs e)
         {
-            if (_isClick || !_isFormShown)
+            if (_isChangingStatus || !_isFormShown)
                 return;
 
-            _isClick = true;
+            _isChangingStatus = true;
 
             // Day off, holiday and leave each exclude absence and invalid, yet may be combined
             // with each other.
@@ -199,7 +199,7 @@ namespace Payroll_System.TimeAttendance
             if (_isSplitShift)
                 layoutControlGroupCellSplit2.Enabled = !chkIsAbsent.Checked;
 
-            _isClick = false;
+            _isChangingStatus = false;
         }
     }
 }

@@ -26,7 +26,7 @@ namespace Payroll_System.TimeAttendance
         private readonly TimeAttendant _timeAttendant;
         private readonly TimeAttendantDTO _oldTimeAttendant;
         private readonly decimal _shiftBreak;
-        private bool _isClick;
+        private bool _isChangingStatus;
         private readonly bool _isNew;
         private readonly ShiftScheduleDTO _shiftSchedule;
         private readonly bool _isSplitShift;
@@ -175,11 +175,11 @@ namespace Payroll_System.TimeAttendance
 
             // Uses the contract with the highest EmployeeContractId for this employee. If the
             // employee has no contract, the default below applies.
-            var workTime = DataContext.EmployeeContracts.Where(_ => _.EmployeeId == timeAttendant.EmployeeId)
+            var latestContract = DataContext.EmployeeContracts.Where(_ => _.EmployeeId == timeAttendant.EmployeeId)
                 .OrderByDescending(_ => _.EmployeeContractId).FirstOrDefault();
 
-            if (workTime != null)
-                _workHoursPerDay = workTime.WorkHoursPerDay ?? 0;
+            if (latestContract != null)
+                _workHoursPerDay = latestContract.WorkHoursPerDay ?? 0;
             // A missing, zero or negative WorkHoursPerDay falls back to 8 hours, so later hour
             // math never divides by or compares against zero.
             if (_workHoursPerDay <= 0) _workHoursPerDay = 8;
