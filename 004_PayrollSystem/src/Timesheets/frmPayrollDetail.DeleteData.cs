@@ -22,11 +22,11 @@ namespace Payroll_System.Timesheets
             // Snapshot the child rows, leave balances, loans and contract before anything is
             // deleted. The audit records and balance restores further down read these lists after
             // the rows are gone.
-            var arrLeafIds = DataContext.Leaves.Where(_ => _.TimesheetId == _dirtyTimesheet.TimesheetId).ToList();
-            var arrReImIds = DataContext.ReImbursements.Where(_ => _.TimesheetId == _dirtyTimesheet.TimesheetId).ToList();
-            var arrOtherDeductionIds = DataContext.OtherDeductions.Where(_ => _.TimesheetId == _dirtyTimesheet.TimesheetId).ToList();
-            var arrDetailIds = DataContext.EmployeeContractLeaveDetails.Where(_ => _.EmployeeContractId == _dirtyTimesheet.EmployeeContractId).ToList();
-            var arrLoanId = DataContext.EmployeeContractLoans.Where(_ => _.EmployeeContractId == _dirtyTimesheet.EmployeeContractId).ToList();
+            var leaves = DataContext.Leaves.Where(_ => _.TimesheetId == _dirtyTimesheet.TimesheetId).ToList();
+            var reimbursements = DataContext.ReImbursements.Where(_ => _.TimesheetId == _dirtyTimesheet.TimesheetId).ToList();
+            var otherDeductions = DataContext.OtherDeductions.Where(_ => _.TimesheetId == _dirtyTimesheet.TimesheetId).ToList();
+            var leaveDetails = DataContext.EmployeeContractLeaveDetails.Where(_ => _.EmployeeContractId == _dirtyTimesheet.EmployeeContractId).ToList();
+            var loans = DataContext.EmployeeContractLoans.Where(_ => _.EmployeeContractId == _dirtyTimesheet.EmployeeContractId).ToList();
             var employeeContract = DataContext.EmployeeContracts.FirstOrDefault(_ => _.EmployeeContractId == _dirtyTimesheet.EmployeeContractId);
 
             var conn = DataContext.Connection;
@@ -119,83 +119,83 @@ namespace Payroll_System.Timesheets
                     // History is written after the deletes, from the snapshot of the timesheet
                     // kept in memory.
                     Audit.AddTimesheetHistoryRecord(DataContext, _dirtyTimesheet, StaticUtil.CurrentUser, ActionEnum.Delete);
-                    foreach (var l in arrLeafIds)
+                    foreach (var leave in leaves)
                     {
-                        Audit.AddLeaveHistoryRecord(DataContext, l, StaticUtil.CurrentUser, ActionEnum.Delete);
+                        Audit.AddLeaveHistoryRecord(DataContext, leave, StaticUtil.CurrentUser, ActionEnum.Delete);
 
                     }
-                    foreach (var l in arrReImIds)
+                    foreach (var reimbursement in reimbursements)
                     {
-                        Audit.AddReimbursementHistoryRecord(DataContext, l, StaticUtil.CurrentUser, ActionEnum.Delete);
+                        Audit.AddReimbursementHistoryRecord(DataContext, reimbursement, StaticUtil.CurrentUser, ActionEnum.Delete);
                     }
-                    foreach (var l in arrOtherDeductionIds)
+                    foreach (var otherDeduction in otherDeductions)
                     {
-                        Audit.AddOtherDeductionHistoryRecord(DataContext, l, StaticUtil.CurrentUser, ActionEnum.Delete);
+                        Audit.AddOtherDeductionHistoryRecord(DataContext, otherDeduction, StaticUtil.CurrentUser, ActionEnum.Delete);
                     }
                     if (!String.IsNullOrEmpty(requestIds))
                     {
-                        var arrRequestIs = StaticUtil.Split(requestIds, ',').Select(StaticUtil.ToInt).ToList();
+                        var parsedRequestIds = StaticUtil.Split(requestIds, ',').Select(StaticUtil.ToInt).ToList();
                         // Only approved leave requests from this timesheet are reconsidered. Those
                         // with an empty Reason are skipped in the loop below.
-                        var listRequestApproved = DataContext.Requests.Where(_ => arrRequestIs.Contains(_.RequestId) && _.RequestTypeId == (int)RequestTypeEnum.Leave).ToList();
+                        var listRequestApproved = DataContext.Requests.Where(_ => parsedRequestIds.Contains(_.RequestId) && _.RequestTypeId == (int)RequestTypeEnum.Leave).ToList();
 
 
                         #region convert Approved request that are only allowed first day off to another day off after deleting timesheet record.
-                        foreach (var l in listRequestApproved)
+                        foreach (var request in listRequestApproved)
                         {
-                            if (String.IsNullOrEmpty(l.Reason)) continue;
+                            if (String.IsNullOrEmpty(request.Reason)) continue;
 
-                            UpdateApproveLeaveRequestOutOfDatePeriodWhenDelete(l, _dirtyTimesheet);
+                            UpdateApproveLeaveRequestOutOfDatePeriodWhenDelete(request, _dirtyTimesheet);
                         }
                         #endregion
 
                         #region minus Employee Hour Work On SwapDayOff                       
                         // Change-shift requests with a swap day off store their days off in Reason
                         // as a comma list of "dd-MM" values.
-                        var listRequest = DataContext.Requests.Where(_ => arrRequestIs.Contains(_.RequestId) && _.RequestTypeId == (int)RequestTypeEnum.ChangeShift && _.SwapDayOff != null);
+                        var listRequest = DataContext.Requests.Where(_ => parsedRequestIds.Contains(_.RequestId) && _.RequestTypeId == (int)RequestTypeEnum.ChangeShift && _.SwapDayOff != null);
 
                         #region update list Employee Hour Work In Timesheet depend on Swap day off and working day            
-                        foreach (var r in listRequest)
+                        foreach (var swapRequest in listRequest)
                         {
                             var listRegDay = new List<string>();
 
                             //Regular Day Off
-                            if (string.IsNullOrEmpty(r.Reason)) r.Reason = "";
-                            var arrDayOff = r.Reason.Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
+                            if (string.IsNullOrEmpty(swapRequest.Reason)) swapRequest.Reason = "";
+                            var arrDayOff = swapRequest.Reason.Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
                             listRegDay.AddRange(arrDayOff);
 
-                            var f = Convert.ToDateTime(r.RegularDayOff);
-                            var dayOfWeek = f.ToString("dd-MM");
+                            var regularDayOff = Convert.ToDateTime(swapRequest.RegularDayOff);
+                            var regularDayOffText = regularDayOff.ToString("dd-MM");
 
-                            var f1 = Convert.ToDateTime(r.SwapDayOff);
+                            var swapDayOff = Convert.ToDateTime(swapRequest.SwapDayOff);
 
-                            var sDay = Convert.ToDateTime(r.SwapDayOff);//convert to datetime to add new day off in timesheet.
-                            var sDayOfWeek = sDay.ToString("dd-MM");
+                            var sDay = Convert.ToDateTime(swapRequest.SwapDayOff);//convert to datetime to add new day off in timesheet.
+                            var swapDayOffText = sDay.ToString("dd-MM");
 
 
                             #region add work day on Timesheet record if Cut day is in the peroid of Timesheet 
                             // A regular day off inside this timesheet's period is taken out of the
                             // list, so that day counts as a work day again.
-                            if (f >= _dirtyTimesheet.FromDate && f <= _dirtyTimesheet.ToDate)
+                            if (regularDayOff >= _dirtyTimesheet.FromDate && regularDayOff <= _dirtyTimesheet.ToDate)
                             {
-                                if (listRegDay.Contains(dayOfWeek)) listRegDay.Remove(dayOfWeek);
+                                if (listRegDay.Contains(regularDayOffText)) listRegDay.Remove(regularDayOffText);
                             }
                             #endregion
                             #region remove day off in Timesheet record if Swap day is in the peroid of Timesheet                                
                             // Likewise, a swap day inside the period is removed from the list.
-                            if (f1 >= _dirtyTimesheet.FromDate && f1 <= _dirtyTimesheet.ToDate)
+                            if (swapDayOff >= _dirtyTimesheet.FromDate && swapDayOff <= _dirtyTimesheet.ToDate)
                             {
-                                if (listRegDay.Contains(sDayOfWeek)) listRegDay.Remove(sDayOfWeek);//remove the swap day off in the last record in timesheet
+                                if (listRegDay.Contains(swapDayOffText)) listRegDay.Remove(swapDayOffText);//remove the swap day off in the last record in timesheet
                             }
                             #endregion
 
                             // If both days are still listed, Reason is reset to exactly those two.
                             // Otherwise the remaining list is written back.
-                            if (listRegDay.Contains(dayOfWeek) && listRegDay.Contains(sDayOfWeek))   // convert two day off if have two swap day off           
+                            if (listRegDay.Contains(regularDayOffText) && listRegDay.Contains(swapDayOffText))   // convert two day off if have two swap day off           
                             {
-                                r.Reason = dayOfWeek + "," + sDayOfWeek;
+                                swapRequest.Reason = regularDayOffText + "," + swapDayOffText;
                             }
-                            else r.Reason = string.Join(",", listRegDay);
+                            else swapRequest.Reason = string.Join(",", listRegDay);
 
                         }
                         #endregion
@@ -206,13 +206,13 @@ namespace Payroll_System.Timesheets
                     }
 
                     #region Delete employee Contract Leave Details Items Of Leave From Current day off records
-                    foreach (var detail in arrDetailIds)
+                    foreach (var detail in leaveDetails)
                     {
                         // Only manually entered leaves give days back to the contract balance. For
                         // example, 3 remaining plus a 2-day leave gives 5.
-                        foreach (var l in arrLeafIds.Where(c => (c.LeaveTypeId == detail.LeaveTypeId) && (c.IsManual == true)))
+                        foreach (var leave in leaves.Where(c => (c.LeaveTypeId == detail.LeaveTypeId) && (c.IsManual == true)))
                         {
-                            detail.RemainingDays = detail.RemainingDays + l.Value;
+                            detail.RemainingDays = detail.RemainingDays + leave.Value;
                             // A leave detail with no allotted value (0 or null) keeps its
                             // remaining days at 0 even after leave is returned.
                             if (detail.Value.GetValueOrDefault() == 0)
@@ -221,7 +221,7 @@ namespace Payroll_System.Timesheets
                             }
                         }
                         #region Add Record Audit for Manual Entry Only
-                        if (arrLeafIds.Any(c => (c.LeaveTypeId == detail.LeaveTypeId) && (c.IsManual == true))) Audit.AddEmployeeContractLeaveDetailHistoryRecord(DataContext, detail, StaticUtil.CurrentUser, ActionEnum.Edit);
+                        if (leaves.Any(c => (c.LeaveTypeId == detail.LeaveTypeId) && (c.IsManual == true))) Audit.AddEmployeeContractLeaveDetailHistoryRecord(DataContext, detail, StaticUtil.CurrentUser, ActionEnum.Edit);
                         #endregion
                     }
                     #endregion
@@ -238,7 +238,7 @@ namespace Payroll_System.Timesheets
 
                     #region minus Each repay 
 
-                    foreach (var otherDeduction in arrOtherDeductionIds)
+                    foreach (var otherDeduction in otherDeductions)
                     {
 
                         if (otherDeduction.EmployeeContractLoanId != null)
@@ -255,7 +255,7 @@ namespace Payroll_System.Timesheets
                                 value = StaticUtil.MathRound(value / _dirtyTimesheet.ExchangeRate.GetValueOrDefault(), 2);
                             }
                             #endregion
-                            var loanItem = arrLoanId.FirstOrDefault(c => c.EmployeeContractLoanId == otherDeduction.EmployeeContractLoanId);
+                            var loanItem = loans.FirstOrDefault(c => c.EmployeeContractLoanId == otherDeduction.EmployeeContractLoanId);
                             // Skip repayments whose loan was not loaded, and loans that still
                             // carry an amount but have a frequency of 0.
                             if (loanItem == null || (loanItem.Amount > 0 && loanItem.Frequency == 0))
@@ -283,7 +283,7 @@ namespace Payroll_System.Timesheets
                     #region check if there is any change on employee master file. auto refresh
                     // A manual leave changed the contract balances, so the employee form is
                     // flagged to reload.
-                    if (arrLeafIds.Count(c => c.IsManual == true) > 0) Config.IsReloadEmployeeForm = true;
+                    if (leaves.Count(c => c.IsManual == true) > 0) Config.IsReloadEmployeeForm = true;
                     #endregion
 
                     // The grid row is removed only after a successful commit, so a failed delete
