@@ -169,8 +169,7 @@ namespace Payroll_System.Timesheets
 
                             var swapDayOff = Convert.ToDateTime(swapRequest.SwapDayOff);
 
-                            var sDay = Convert.ToDateTime(swapRequest.SwapDayOff);//convert to datetime to add new day off in timesheet.
-                            var swapDayOffText = sDay.ToString("dd-MM");
+                            var swapDayOffText = swapDayOff.ToString("dd-MM");
 
 
                             #region add work day on Timesheet record if Cut day is in the peroid of Timesheet 
