@@ -377,18 +377,18 @@ namespace Payroll_System.Timesheets
                                     // swap day. Each one is recorded in Reason as dd-MM only when
                                     // it falls inside this period.
                                     DateTime regularDayOff = Convert.ToDateTime(item.RegularDayOff);
-                                    string d = regularDayOff.ToString("dd-MM");
-                                    DateTime swap = Convert.ToDateTime(item.SwapDayOff);
-                                    string d2 = Convert.ToDateTime(item.SwapDayOff).ToString("dd-MM");
+                                    string regularDayOffText = regularDayOff.ToString("dd-MM");
+                                    DateTime swapDayOff = Convert.ToDateTime(item.SwapDayOff);
+                                    string swapDayOffText = Convert.ToDateTime(item.SwapDayOff).ToString("dd-MM");
                                     if (regularDayOff >= fromDate && regularDayOff <= toDate)
                                     {
-                                        if (!comments.Contains(d))
-                                            comments.Add(d);
+                                        if (!comments.Contains(regularDayOffText))
+                                            comments.Add(regularDayOffText);
                                     }
-                                    if (swap >= fromDate && swap <= toDate)
+                                    if (swapDayOff >= fromDate && swapDayOff <= toDate)
                                     {
-                                        if (!comments.Contains(d2))
-                                            comments.Add(d2);
+                                        if (!comments.Contains(swapDayOffText))
+                                            comments.Add(swapDayOffText);
                                     }
 
                                     // When only one of the two dates falls in this period, the
@@ -397,7 +397,7 @@ namespace Payroll_System.Timesheets
                                     // that contains it. Reason keeps the dates recorded so far.
                                     // For example, a regular day of 30-04 with a swap day of
                                     // 02-05, on a May timesheet, gives Reason "02-05".
-                                    bool allReasonsCombines = comments.Contains(d) && comments.Contains(d2);
+                                    bool allReasonsCombines = comments.Contains(regularDayOffText) && comments.Contains(swapDayOffText);
                                     if (!allReasonsCombines)
                                     {
                                         if (_requestIdsNeedToUpdateToTransfer.Contains(item.RequestId))
@@ -408,7 +408,7 @@ namespace Payroll_System.Timesheets
                                         item.Reason = String.Join(",", comments);
                                     }
                                     else
-                                        item.Reason = d + "," + d2;
+                                        item.Reason = regularDayOffText + "," + swapDayOffText;
                                 }
                                 break;
                         }
