@@ -118,7 +118,7 @@ namespace Payroll_System.ManagerRequest
 
                             // Only the record's own sign-in and sign-out are used as punches, not
                             // raw scanner data.
-                            var dates = new List<DateTime>()
+                            var punches = new List<DateTime>()
                             {
                                 from,
                                 to
@@ -127,13 +127,13 @@ namespace Payroll_System.ManagerRequest
                             var isSkip = true;
                             // This holder only receives output from CalculateTotalWorkHours and is
                             // not read afterwards here.
-                            var timeAttendants = new TimeAttendant
+                            var scratchTimeAttendant = new TimeAttendant
                             {
                                 TimeAttendantDetails = new EntityCollection<TimeAttendantDetail>()
                             };
 
                             var totalWorkHours = CalculateTotalWorkHours(
-                                dates,
+                                punches,
                                 dateOfWork,
                                 timeAttendant.StartShift.GetValueOrDefault(),
                                 timeAttendant.EndShift.GetValueOrDefault(),
@@ -142,7 +142,7 @@ namespace Payroll_System.ManagerRequest
                                 shiftSchedule.SplitShift.GetValueOrDefault(),
                                 timeAttendant.ScheduledHours.GetValueOrDefault(), timeAttendant.ScheduledHoursSplit2.GetValueOrDefault(),
                                 ref isSkip,
-                                ref timeAttendants);
+                                ref scratchTimeAttendant);
 
                             // Under the new scan method, early-arrival hours are pooled with
                             // after-shift hours so they are rated as overtime.
@@ -161,7 +161,7 @@ namespace Payroll_System.ManagerRequest
 
                             // This takes the latest contract by id whether ended or not, unlike
                             // the open contract used for rateFrequencyId.
-                            var employeeContracts = backGrdDb.EmployeeContracts
+                            var latestContract = backGrdDb.EmployeeContracts
                                                     .Where(_ => _.EmployeeId == timeAttendant.EmployeeId)
                                                     .OrderByDescending(_ => _.EmployeeContractId)
                                                     .FirstOrDefault();
@@ -169,14 +169,14 @@ namespace Payroll_System.ManagerRequest
                             var shiftScheduleAssignedDTO = GetShiftScheduleAssignedDTO(timeAttendant.ShiftScheduleAssignedId, backGrdDb);
 
                             // Returning here skips SaveChanges.
-                            if (employeeContracts == null || shiftSchedule == null || shiftScheduleAssignedDTO == null)
+                            if (latestContract == null || shiftSchedule == null || shiftScheduleAssignedDTO == null)
                                 return;
 
                             var isHolidate = CheckIsHolidate(shiftSchedule, dateOfWork, backGrdDb);
 
                             var dayOffs = GetAllDayOffsDTO(new List<int>() { StaticUtil.ToInt(timeAttendant.EmployeeId) }, backGrdDb);
                             var isDayOff = CheckDayOff(shiftScheduleAssignedDTO, dateOfWork, dayOffs);
-                            var overtimeRule = GetOvertimeRule(employeeContracts.EmployeeContractId, shiftSchedule, dateOfWork, null, ref isHolidate, isDayOff);
+                            var overtimeRule = GetOvertimeRule(latestContract.EmployeeContractId, shiftSchedule, dateOfWork, null, ref isHolidate, isDayOff);
                             // An empty or "None" rule falls back to "Ex".
                             if (string.IsNullOrEmpty(overtimeRule) || overtimeRule == "None") overtimeRule = "Ex";
 
