@@ -70,12 +70,12 @@ namespace Payroll_System.Admin
             _message = "";
             if (!string.IsNullOrEmpty(name))
             {
-                var obj = DataContext.CustomFields.FirstOrDefault(_ => _.CustomName == name);
-                var obj2 = (view.GetFocusedRow() as CustomField);
+                var sameName = DataContext.CustomFields.FirstOrDefault(_ => _.CustomName == name);
+                var focused = (view.GetFocusedRow() as CustomField);
                 // The name is checked against every custom field of both types, so employee and
                 // contract names must be unique together. A record keeping its own name passes,
                 // and a row with no focused CustomField is refused.
-                if (obj2 == null || (obj != null && obj.CustomFieldId != obj2.CustomFieldId))
+                if (focused == null || (sameName != null && sameName.CustomFieldId != focused.CustomFieldId))
                 {
                     result = false;
                     _message = name + (Config.IsEnglish ? " already exists" : " มีอยู่แล้ว");

@@ -210,10 +210,10 @@ namespace Payroll_System.Admin
         {
             leaveTypeBindingSource.EndEdit();
             leaveAccrualsbindingSource.EndEdit();
-            var ttt = (ColumnView)gcListItems.FocusedView;
+            var focusedView = (ColumnView)gcListItems.FocusedView;
             // Moving focus to the first row commits any row still being edited in the grid, so
             // Validates sees its values.
-            ttt.MoveBy(-int.MaxValue);
+            focusedView.MoveBy(-int.MaxValue);
             if (!dxValidationProviderCalendar.Validate())
                 return;
             if (!Validates())
@@ -317,14 +317,14 @@ namespace Payroll_System.Admin
 
         private void gvListItems_ShowingEditor(object sender, System.ComponentModel.CancelEventArgs e)
         {
-            var ggg = sender as GridView;
-            if (ggg == null) return;
-            if (ggg.FocusedColumn.FieldName == "ToValue")
+            var view = sender as GridView;
+            if (view == null) return;
+            if (view.FocusedColumn.FieldName == "ToValue")
             {
                 // Only the last row's ToValue (or the new-item row's) may be edited. Each ToValue
                 // is copied into the next row's FromValue when that row is created, so editing an
                 // earlier boundary would break the chain of tiers.
-                if (ggg.RowCount > 1 && ggg.FocusedRowHandle != ggg.RowCount - 1 && ggg.FocusedRowHandle != DevExpress.XtraGrid.GridControl.NewItemRowHandle)
+                if (view.RowCount > 1 && view.FocusedRowHandle != view.RowCount - 1 && view.FocusedRowHandle != DevExpress.XtraGrid.GridControl.NewItemRowHandle)
                     e.Cancel = true;
             }
         }

@@ -592,7 +592,7 @@ namespace Payroll_System.Admin
         // map row header and column header when open file
         private void AutoMapAllColumns(bool isUploadEmp)
         {
-            bool flag = false;
+            bool hasDateField = false;
             foreach(GridColumn col in gvFields.Columns)
             {
                 var fieldName = StaticUtil.ToString(col.FieldName).Trim();
@@ -623,8 +623,8 @@ namespace Payroll_System.Admin
                     gvFields.SetRowCellValue(0, col, field.DatabaseField);
                     SetFormatColumnValue(gvFormat.Columns[col.VisibleIndex], field);
                     // The date format row is shown only if at least one mapped column is a date.
-                    if (!flag && field.DataType == "Date")
-                        flag = true;
+                    if (!hasDateField && field.DataType == "Date")
+                        hasDateField = true;
 
                     // set value for list when auto mapping
                     SetValueForList(col, field);
@@ -638,7 +638,7 @@ namespace Payroll_System.Admin
                 });
             }
             AddListEmployeeIntoLookup();
-            layoutFormat.Visibility = flag ? LayoutVisibility.Always : LayoutVisibility.Never;
+            layoutFormat.Visibility = hasDateField ? LayoutVisibility.Always : LayoutVisibility.Never;
         }
 
         /// <summary>

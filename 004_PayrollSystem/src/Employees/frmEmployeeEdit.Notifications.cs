@@ -413,11 +413,11 @@ namespace Payroll_System.Employees
                     if (deductionTypeId > 0)
                     {
                         var enoughAge = StaticUtil.GetDateEnough65YearsOld(this.BirthDateDateEdit.DateTime);
-                        var sys = System.DateTime.Now.Date;
+                        var today = System.DateTime.Now.Date;
                         // The exemption applies from the day the employee reaches 65, checked
                         // against today's date. It is added only once and removed again if the new
                         // birth date makes the employee younger.
-                        if ((enoughAge <= sys))
+                        if ((enoughAge <= today))
                         {
                             if (existTaxExemption == null && deductionTypeId > 0)
                             {

@@ -226,13 +226,13 @@ namespace Payroll_System.Employees
 			// The contract with no EndDate is taken as the current one. Its unit and position are
 			// kept next to the previous client and company, so later changes can be compared
 			// against what was loaded.
-			var x = Employee.EmployeeContracts.FirstOrDefault(c => !c.EndDate.HasValue);
-			var y = DataContext.Clients.FirstOrDefault(_ => _.ClientId == _previousClientId);
-			_previousCompany = y?.Company?.CompanyId;
-			if (x != null)
+			var currentContract = Employee.EmployeeContracts.FirstOrDefault(c => !c.EndDate.HasValue);
+			var previousClient = DataContext.Clients.FirstOrDefault(_ => _.ClientId == _previousClientId);
+			_previousCompany = previousClient?.Company?.CompanyId;
+			if (currentContract != null)
 			{
-				_previousClientUnitId = x.ClientUnitId;
-				_previousPositionId = x.PositionID;
+				_previousClientUnitId = currentContract.ClientUnitId;
+				_previousPositionId = currentContract.PositionID;
 			}
 
 			// Notifications
