@@ -43,7 +43,7 @@ namespace Payroll_System.Admin
             _employees = DataContext.Employees.Where(_ => _.IsEPortal == true).Select(_ => new HrmsObjectView
             {
                 Id = _.EmployeeId,
-                IsExEmployee = (_.EmployeeTypeID == 3),
+                IsExEmployee = (_.EmployeeTypeID == (int)EmployeeTypeEnum.ExEmployee),
                 ValueString = Config.IsEnglish ? _.FirstName + " " + _.LastName : _.FirstNameThai + " " + _.LastNameThai,
             }).ToList();
             // Id 0 stands for "All employees". It is stored as a null EmployeeId, and

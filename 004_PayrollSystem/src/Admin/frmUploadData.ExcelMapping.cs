@@ -164,7 +164,7 @@ namespace Payroll_System.Admin
             _fieldElnoZoId = ElnoZoSetting.IsUsingElnoZoID ? "EmployeeCode" : "CustomField1";
 
             // Only employees of type 1 or 2 are kept as the applicant list.
-            _listEmployeeApplicant = _allEmployees.Where(c => c.EmployeeTypeID == 1 || c.EmployeeTypeID == 2);
+            _listEmployeeApplicant = _allEmployees.Where(c => c.EmployeeTypeID == (int)EmployeeTypeEnum.Applicant || c.EmployeeTypeID == (int)EmployeeTypeEnum.Employee);
         }
 
         private void GenerateFieldForUpdateEmployee()
@@ -190,7 +190,7 @@ namespace Payroll_System.Admin
             _fieldReportingToEmployeeId = _fields.First(c => c.FieldName == "ReportingToEmployeeId");
             _fieldElnoZoId = ElnoZoSetting.IsUsingElnoZoID ? "EmployeeCode" : "CustomField1";
 
-            _listEmployeeApplicant = _allEmployees.Where(c => c.EmployeeTypeID == 1 || c.EmployeeTypeID == 2);
+            _listEmployeeApplicant = _allEmployees.Where(c => c.EmployeeTypeID == (int)EmployeeTypeEnum.Applicant || c.EmployeeTypeID == (int)EmployeeTypeEnum.Employee);
         }
 
         private void GenerateFieldForYTDDetail()

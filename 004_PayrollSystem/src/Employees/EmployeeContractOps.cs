@@ -371,11 +371,11 @@ namespace Payroll_System.Employees
             // The limit only applies when it is positive and the employee is not of type 2. It
             // counts every stored employee of type 2 through a separate context, so unsaved
             // changes in DataContext are not counted.
-            if (Employee.EmployeeTypeID != 2 && Entities.ElnoZoSetting.MaxEmployee > 0)
+            if (Employee.EmployeeTypeID != (int)EmployeeTypeEnum.Employee && Entities.ElnoZoSetting.MaxEmployee > 0)
             {
                 using (PayrollEntities DataContext = PayrollEntities.CreateEntities())
                 {
-                    var employeeCount = DataContext.Employees.Count(_ => _.EmployeeTypeID == 2);
+                    var employeeCount = DataContext.Employees.Count(_ => _.EmployeeTypeID == (int)EmployeeTypeEnum.Employee);
                     // The limit is reached when the count equals MaxEmployee. With a limit of 50
                     // and 50 counted, nothing more may be added or reopened.
                     if (employeeCount >= Entities.ElnoZoSetting.MaxEmployee)

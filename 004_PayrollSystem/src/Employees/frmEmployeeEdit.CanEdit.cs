@@ -35,7 +35,7 @@ namespace Payroll_System.Employees
    // type ID is not 3 is editable; type 3 only if they are the edited Employee's
    // ReportingToEmployeeId or ReportingToLevel2. Null Employee throws when type is 3
    // (short-circuit).
-   return employee.EmployeeTypeID != 3 || 
+   return employee.EmployeeTypeID != (int)EmployeeTypeEnum.ExEmployee || 
    employee.EmployeeId == Employee.ReportingToEmployeeId || employee.EmployeeId == Employee.ReportingToLevel2;
   }
  }

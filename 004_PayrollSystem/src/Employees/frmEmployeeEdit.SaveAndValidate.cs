@@ -97,12 +97,12 @@ namespace Payroll_System.Employees
                 // rule is repeated in ValidateEmployeeInput and
                 // ClientIdLookUpEdit_EditValueChanged and must stay in step with it.
                 if (Employee.EmployeeContracts.Count <= 0)
-                    Employee.EmployeeTypeID = 1;
+                    Employee.EmployeeTypeID = (int)EmployeeTypeEnum.Applicant;
                 else if (Employee.EmployeeContracts.Any(c => !c.EndDate.HasValue))
-                    Employee.EmployeeTypeID = 2;
+                    Employee.EmployeeTypeID = (int)EmployeeTypeEnum.Employee;
                 else if (Employee.EmployeeContracts.Count > 0)
                 {
-                    Employee.EmployeeTypeID = 3;
+                    Employee.EmployeeTypeID = (int)EmployeeTypeEnum.ExEmployee;
                 }
 
                 Employee.IsEPortal = chkIsEPortal.Checked;
@@ -382,11 +382,11 @@ namespace Payroll_System.Employees
             {
                 var employeeType = 0;
                 if (Employee.EmployeeContracts.Count <= 0)
-                    employeeType = 1;
+                    employeeType = (int)EmployeeTypeEnum.Applicant;
                 else if (Employee.EmployeeContracts.Any(c => !c.EndDate.HasValue))
-                    employeeType = 2;
+                    employeeType = (int)EmployeeTypeEnum.Employee;
                 else if (Employee.EmployeeContracts.Count > 0)
-                    employeeType = 3;
+                    employeeType = (int)EmployeeTypeEnum.ExEmployee;
 
                 var reference = GetEmployeeReferenceId();
                 // The query rejects a duplicate only when this employee has an open contract (type
@@ -394,7 +394,7 @@ namespace Payroll_System.Employees
                 // compares the entity's stored EmployeeReferenceId, not the value returned by
                 // GetEmployeeReferenceId.
                 if (reference != null &&
-                    DataContext.Employees.Any(_ => employeeType == 2 && _.EmployeeReferenceId == Employee.EmployeeReferenceId && _.EmployeeId != Employee.EmployeeId && _.EmployeeTypeID != 3 && _.EmployeeTypeID != 1))
+                    DataContext.Employees.Any(_ => employeeType == (int)EmployeeTypeEnum.Employee && _.EmployeeReferenceId == Employee.EmployeeReferenceId && _.EmployeeId != Employee.EmployeeId && _.EmployeeTypeID != (int)EmployeeTypeEnum.ExEmployee && _.EmployeeTypeID != (int)EmployeeTypeEnum.Applicant))
                 {
                     dxErrorProvider.SetError(txtEmployeeReferenceID, "This Employee Scan ID is being used by another employee.");
                     return false;
@@ -581,13 +581,13 @@ namespace Payroll_System.Employees
             if (!_isFormShown) return;
             int employeeType = 0;
             if (Employee.EmployeeContracts.Count <= 0)
-                employeeType = 1;
+                employeeType = (int)EmployeeTypeEnum.Applicant;
             else if (Employee.EmployeeContracts.Any(c => !c.EndDate.HasValue))
-                employeeType = 2;
+                employeeType = (int)EmployeeTypeEnum.Employee;
             else if (Employee.EmployeeContracts.Count > 0)
-                employeeType = 3;
+                employeeType = (int)EmployeeTypeEnum.ExEmployee;
 
-            if (employeeType == 2)
+            if (employeeType == (int)EmployeeTypeEnum.Employee)
             {
                 var employeeContract = Employee.EmployeeContracts.FirstOrDefault(c => !c.EndDate.HasValue);
                 if (employeeContract != null)

@@ -122,7 +122,7 @@ namespace Payroll_System.Employees
 
 			// Type 3 is left out of the manager pickers, except when it is this employee's current
 			// level 1 or level 2 manager, so an existing assignment still shows a matching row.
-			List<EmployeeDTO> lstEmployeesReportTo = lstEmployeesDTO.Where(employee => employee.EmployeeTypeID != 3 || employee.EmployeeId == Employee.ReportingToEmployeeId || employee.EmployeeId == Employee.ReportingToLevel2).OrderBy(s => s.FullName).ToList();
+			List<EmployeeDTO> lstEmployeesReportTo = lstEmployeesDTO.Where(employee => employee.EmployeeTypeID != (int)EmployeeTypeEnum.ExEmployee || employee.EmployeeId == Employee.ReportingToEmployeeId || employee.EmployeeId == Employee.ReportingToLevel2).OrderBy(s => s.FullName).ToList();
 			List<RequestType> lstRequestType = DataContext.RequestTypes.ToList();
 
 			// Request types for features that are turned off are taken out of the in-memory list
@@ -273,7 +273,7 @@ namespace Payroll_System.Employees
 
 			// Types 1 and 2 lock the last-access date even when the portal is enabled. This runs
 			// after the portal check, so either condition alone disables the field.
-			_isntExEmployee = Employee.EmployeeTypeID == 2 || Employee.EmployeeTypeID == 1;
+			_isntExEmployee = Employee.EmployeeTypeID == (int)EmployeeTypeEnum.Employee || Employee.EmployeeTypeID == (int)EmployeeTypeEnum.Applicant;
 			if (_isntExEmployee)
 			{
 				txtLastAccessDate.Enabled = false;
