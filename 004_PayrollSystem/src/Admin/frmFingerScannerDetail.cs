@@ -146,7 +146,7 @@ namespace Payroll_System.Admin
             {
                 // Type 2 is the scanner read from a SQL Server table. Port and model are cleared
                 // so they are saved empty, and the server/database/table fields become visible.
-                case 2:
+                case (int)FingerScannerTypeEnum.NitGen:
                     layoutIpAddressOrServer.Text = "Server name";
                     txtPort.EditValue = null;
                     cbbModel.EditValue = null;
@@ -203,7 +203,7 @@ namespace Payroll_System.Admin
             // names from being overwritten when FillDataToForm sets the type during Start.
             if (_isShown == true)
             {
-                if (fingerScannerId == 2)
+                if (fingerScannerId == (int)FingerScannerTypeEnum.NitGen)
                 {
                     txtTable.EditValue = "NGAC_AUTHLOG";
                     txtScanIDColumn.EditValue = "UserID";
@@ -256,7 +256,7 @@ namespace Payroll_System.Admin
                 var fingerScannerId = cbbFingerScannerType.EditValue.ToInt();
                 switch (fingerScannerId)
                 {
-                    case 2:
+                    case (int)FingerScannerTypeEnum.NitGen:
                         var server = StaticUtil.ToString(txtIpAddressOrServer.EditValue);
                         var authenticationId = cbbAuthentication.EditValue.ToInt();
                         var login = StaticUtil.ToString(txtLogin.EditValue);
