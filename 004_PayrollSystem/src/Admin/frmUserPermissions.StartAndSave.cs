@@ -208,7 +208,7 @@ namespace Payroll_System.Admin
             // employees are switched on. Types already granted and types the signed-in user is
             // restricted to are removed as well.
             _rateFrequencies = DataContext.RateFrequencies
-                .Where(_ => !paymentTypeIdExists.Contains(_.RateFrequencyId) && !StaticUtil.RestrictionRateFrequencyIds.Contains(_.RateFrequencyId) && (ElnoZoSetting.HourlyRateEmployees || _.RateFrequencyId != 3)).ToList();
+                .Where(_ => !paymentTypeIdExists.Contains(_.RateFrequencyId) && !StaticUtil.RestrictionRateFrequencyIds.Contains(_.RateFrequencyId) && (ElnoZoSetting.HourlyRateEmployees || _.RateFrequencyId != (int)RateFrequencyEnum.Hourly)).ToList();
             paymentTypeBindingSource.DataSource = _rateFrequencies;
             
 

@@ -52,7 +52,7 @@ namespace Payroll_System.Employees
                 {
                     // The spouse choice is preset only when MaritalStateId is 2. The same value
                     // decides whether cbbSpouse is enabled further down.
-                    if (Employee.MaritalStateId == 2) EmployeeContract.Spouse = SpouseEnum.FileTaxSeparately.ToStringValue();
+                    if (Employee.MaritalStateId == (int)MaritalStateEnum.Married) EmployeeContract.Spouse = SpouseEnum.FileTaxSeparately.ToStringValue();
 
                     var defaultDeductionTypes = deductionTypes.Where(@_ => @_.IsDefault == true).ToList();
 
@@ -173,7 +173,7 @@ namespace Payroll_System.Employees
                 SpouseName = Config.IsEnglish ? c.Spouse : c.SpouseThaiText
             }).ToList();
             spouseBindingSource.DataSource = listSpouse;
-            cbbSpouse.Enabled = Employee.MaritalStateId == 2;
+            cbbSpouse.Enabled = Employee.MaritalStateId == (int)MaritalStateEnum.Married;
             // Spouse's parents can be chosen only while the spouse is marked as without income.
             // cbbSpouse_EditValueChanged keeps this in step later.
             cbbSpousesParents.Enabled = StaticUtil.ToString(cbbSpouse.EditValue) == SpouseEnum.WithoutIncome.ToStringValue();

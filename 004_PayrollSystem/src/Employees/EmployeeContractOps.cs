@@ -101,7 +101,7 @@ namespace Payroll_System.Employees
                 TotalTaxPrevious = 0.00M,
                 WorkDaysPerMonth = workDaysPerMonth,
                 WorkHoursPerDay = workHoursPerDay,
-                RateFrequencyId = 2,
+                RateFrequencyId = (int)RateFrequencyEnum.Monthly,
                 CurrencyId = 1,
                 PaymentSchedule = "monthly"
             };

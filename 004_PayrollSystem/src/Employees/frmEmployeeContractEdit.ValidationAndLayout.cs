@@ -537,18 +537,18 @@ namespace Payroll_System.Employees
                 }
                 switch (iRateFreq)
                 {
-                    case 2://monthly
+                    case (int)RateFrequencyEnum.Monthly:
                         // Monthly: salary / work days / hours per day, rounded to 2 places. E.g.
                         // 30000 / 30 / 8 = 125.00. A zero in either divisor throws, and the empty
                         // catch below leaves the previous rate in place.
                         PayRateOvertimePerHrTextEdit.EditValue = StaticUtil.MathRound((basicPay / workDaysPerMonth / workHoursPerDay), 2);
                         break;
-                    case 1://daily
+                    case (int)RateFrequencyEnum.Daily:
                         // Daily: day rate / hours per day, rounded to 2 places. E.g. 1000 / 8 =
                         // 125.00.
                         PayRateOvertimePerHrTextEdit.EditValue = StaticUtil.MathRound((basicPay / workHoursPerDay), 2);
                         break;
-                    case 3://hourly
+                    case (int)RateFrequencyEnum.Hourly:
                         // Hourly: the basic rate is already per hour, so it is copied unchanged.
                         PayRateOvertimePerHrTextEdit.EditValue = basicPay;
                         break;

@@ -275,7 +275,7 @@ namespace Payroll_System.Employees
             endReason.Insert(0, new EmployeeContractEndReason { EmployeeContractEndReasonId = -1, Name = Config.IsEnglish ? "Contract is still active" : "สัญญายังไม่สิ้นสุด" });
             employeeContractEndReasonBindingSource.DataSource = endReason;
             // Rate frequency 3 is hidden unless hourly-rate employees are enabled.
-            rateFrequencyBindingSource.DataSource = DataContext.RateFrequencies.Where(_ => ElnoZoSetting.HourlyRateEmployees || _.RateFrequencyId != 3).OrderBy(r => r.Name);
+            rateFrequencyBindingSource.DataSource = DataContext.RateFrequencies.Where(_ => ElnoZoSetting.HourlyRateEmployees || _.RateFrequencyId != (int)RateFrequencyEnum.Hourly).OrderBy(r => r.Name);
             // Without multi-currency only base currencies are offered.
             currencyBindingSource.DataSource = DataContext.Currencies.Where(_ => ElnoZoSetting.MultiCurrency || _.IsBase == true).OrderBy(r => r.Name);
             clientUnitBindingSource.DataSource = DataContext.ClientUnits.Where(_ => _.ClientId == clientId).OrderBy(r => r.Name);
@@ -389,7 +389,7 @@ namespace Payroll_System.Employees
             // The payment schedule lookup is enabled only for rate frequency 2; a null frequency
             // leaves it disabled. This is set once here, so changing the frequency later in the
             // dialog does not re-enable or disable it.
-            cbbPaymentSchedule.Enabled = EmployeeContract.RateFrequencyId == 2 && EmployeeContract.RateFrequencyId != null;
+            cbbPaymentSchedule.Enabled = EmployeeContract.RateFrequencyId == (int)RateFrequencyEnum.Monthly && EmployeeContract.RateFrequencyId != null;
             CloseWaitForm();
         }
 
