@@ -688,7 +688,7 @@ namespace Payroll_System.Employees
             #endregion
             if (employeeContractDeduction == null)
             {
-                if (dependencyType == 2 || dependencyType == 4) return;
+                if (dependencyType == (int)DependencyTypeEnum.Parents || dependencyType == (int)DependencyTypeEnum.SpousesParents) return;
 
                 var employeeContractDeductionNew = new EmployeeContractDeduction
                 {
@@ -700,8 +700,8 @@ namespace Payroll_System.Employees
 
                 if (isPeople)
                 {
-                    if (dependencyType == 1) employeeContractDeductionNew.NumberOfPeople = cbbChildren.EditValue.ToInt();
-                    if (dependencyType == 5) employeeContractDeductionNew.NumberOfPeople = cbbDisabledIncompetentPerson.EditValue.ToInt();
+                    if (dependencyType == (int)DependencyTypeEnum.Children) employeeContractDeductionNew.NumberOfPeople = cbbChildren.EditValue.ToInt();
+                    if (dependencyType == (int)DependencyTypeEnum.DisabledIncompetentPerson) employeeContractDeductionNew.NumberOfPeople = cbbDisabledIncompetentPerson.EditValue.ToInt();
                 }
 
                 // The caller passes _newId as the id, so it has to move on here even though this
@@ -712,7 +712,7 @@ namespace Payroll_System.Employees
             }
             else
             {
-                if (dependencyType == 3) return;
+                if (dependencyType == (int)DependencyTypeEnum.Spouse) return;
 
                 employeeContractDeduction.EmployeeAmount = amount;
 
@@ -720,10 +720,10 @@ namespace Payroll_System.Employees
                 if (isPeople)
                 {
                     #region สำหรับอัพเดทจำนวนคน
-                    if (dependencyType == 1) employeeContractDeduction.NumberOfPeople = cbbChildren.EditValue.ToInt();
-                    if (dependencyType == 2) employeeContractDeduction.NumberOfPeople = cbbParents.EditValue.ToInt();
-                    if (dependencyType == 4) employeeContractDeduction.NumberOfPeople = cbbSpousesParents.EditValue.ToInt();
-                    if (dependencyType == 5) employeeContractDeduction.NumberOfPeople = cbbDisabledIncompetentPerson.EditValue.ToInt();
+                    if (dependencyType == (int)DependencyTypeEnum.Children) employeeContractDeduction.NumberOfPeople = cbbChildren.EditValue.ToInt();
+                    if (dependencyType == (int)DependencyTypeEnum.Parents) employeeContractDeduction.NumberOfPeople = cbbParents.EditValue.ToInt();
+                    if (dependencyType == (int)DependencyTypeEnum.SpousesParents) employeeContractDeduction.NumberOfPeople = cbbSpousesParents.EditValue.ToInt();
+                    if (dependencyType == (int)DependencyTypeEnum.DisabledIncompetentPerson) employeeContractDeduction.NumberOfPeople = cbbDisabledIncompetentPerson.EditValue.ToInt();
                     #endregion
                 }
                 gcDeductions.RefreshDataSource();
@@ -789,7 +789,7 @@ namespace Payroll_System.Employees
                 if (spousesAllowanceDeductionType != null)
                 {
                     var amount = spousesAllowanceDeductionType.Category.GetDefaultAmount(DataContext, false);
-                    AutoAddUpdateDeductionIntoGrid(spousesAllowanceDeductionType, amount, EmployeeContract.EmployeeContractId, _newId, 3);
+                    AutoAddUpdateDeductionIntoGrid(spousesAllowanceDeductionType, amount, EmployeeContract.EmployeeContractId, _newId, (int)DependencyTypeEnum.Spouse);
                 }
             }
             else
@@ -865,7 +865,7 @@ namespace Payroll_System.Employees
                 case 1:
                     HandleForSectionChildren(numberOfChildren);
                     amountForChildren = TaxDeductionUtil.CalculateAmountForChildren(cbbChildren.EditValue.ToInt(), txtChildBornBefore.EditValue.ToInt(), txtChildBornAfter.EditValue.ToInt());
-                    if (childAllowanceDeductionType != null) AutoAddUpdateDeductionIntoGrid(childAllowanceDeductionType, amountForChildren, EmployeeContract.EmployeeContractId, _newId, 1);
+                    if (childAllowanceDeductionType != null) AutoAddUpdateDeductionIntoGrid(childAllowanceDeductionType, amountForChildren, EmployeeContract.EmployeeContractId, _newId, (int)DependencyTypeEnum.Children);
                     break;
                 case 2:
                 case 3:
@@ -875,7 +875,7 @@ namespace Payroll_System.Employees
                     if (childAllowanceDeductionType != null)
                     {
                         amountForChildren = TaxDeductionUtil.CalculateAmountForChildren(cbbChildren.EditValue.ToInt(), txtChildBornBefore.EditValue.ToInt(), txtChildBornAfter.EditValue.ToInt());
-                        AutoAddUpdateDeductionIntoGrid(childAllowanceDeductionType, amountForChildren, EmployeeContract.EmployeeContractId, _newId, 1);
+                        AutoAddUpdateDeductionIntoGrid(childAllowanceDeductionType, amountForChildren, EmployeeContract.EmployeeContractId, _newId, (int)DependencyTypeEnum.Children);
                     }
                     break;
             }
@@ -942,21 +942,21 @@ namespace Payroll_System.Employees
         private void cbbParents_EditValueChanged(object sender, EventArgs e)
         {
             if (IsViewShown == false) return;
-            UpdateTaxDeductions(StaticUtil.ListParents, cbbParents.EditValue.ToInt(), 2);
+            UpdateTaxDeductions(StaticUtil.ListParents, cbbParents.EditValue.ToInt(), (int)DependencyTypeEnum.Parents);
             ButtonSaveInParent.Properties.Enabled = true;
         }
 
         private void cbbSpousesParents_EditValueChanged(object sender, EventArgs e)
         {
             if (IsViewShown == false) return;
-            UpdateTaxDeductions(StaticUtil.ListSpousesParents, cbbSpousesParents.EditValue.ToInt(), 4);
+            UpdateTaxDeductions(StaticUtil.ListSpousesParents, cbbSpousesParents.EditValue.ToInt(), (int)DependencyTypeEnum.SpousesParents);
             ButtonSaveInParent.Properties.Enabled = true;
         }
 
         private void cbbDisabledIncompetentPerson_EditValueChanged(object sender, EventArgs e)
         {
             if (IsViewShown == false) return;
-            UpdateTaxDeductions(StaticUtil.ListDisabledIncompetentPerson, cbbDisabledIncompetentPerson.EditValue.ToInt(), 5);
+            UpdateTaxDeductions(StaticUtil.ListDisabledIncompetentPerson, cbbDisabledIncompetentPerson.EditValue.ToInt(), (int)DependencyTypeEnum.DisabledIncompetentPerson);
             ButtonSaveInParent.Properties.Enabled = true;
         }
 
