@@ -116,11 +116,11 @@ namespace Payroll_System.Admin
                             UpdateInvalidDataForSupervisor(frm.FixedData, col, field);
                             break;
                         case "EmployeeTypeID":
-                            UpdateInvalidDataForEmployee(frm.FixedData, col, field, 3);
+                            UpdateInvalidDataForEmployee(frm.FixedData, col, field, (int)FieldUpdate.EmployeeType);
                             break;
                         default:
                             if (FieldsToGetAllInvalid().Contains(field.FieldName))
-                                UpdateInvalidDataForEmployee(frm.FixedData, col, field, 1);
+                                UpdateInvalidDataForEmployee(frm.FixedData, col, field, (int)FieldUpdate.ID);
                             else
                                 UpdateInvalidData(frm.FixedData, col, field);
                             break;
@@ -193,9 +193,9 @@ namespace Payroll_System.Admin
             if (entry == null) return;
             var newValue = StaticUtil.ToString(e.Value);
             if (e.Column.VisibleIndex == _columnEmployeeIdIndex)
-                UpdateListAndLookup(entry.StringId, newValue, 1, e.RowHandle);
+                UpdateListAndLookup(entry.StringId, newValue, (int)FieldUpdate.ID, e.RowHandle);
             else if (e.Column.VisibleIndex == _columnBranchIndex)
-                UpdateListAndLookup(entry.ClientName, newValue, 2, e.RowHandle);
+                UpdateListAndLookup(entry.ClientName, newValue, (int)FieldUpdate.ClientName, e.RowHandle);
         }
     }
 }

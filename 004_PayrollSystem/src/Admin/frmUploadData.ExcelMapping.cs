@@ -576,7 +576,7 @@ namespace Payroll_System.Admin
                     {
                         // The ID is taken from column 0, which is also the column forced to string
                         // when the file is read.
-                        GetEmployeeIdAndBranchInFile(gvFields.Columns[0], 1);
+                        GetEmployeeIdAndBranchInFile(gvFields.Columns[0], (int)FieldUpdate.ID);
                         _columnEmployeeIdIndex = 0;
                         AddListEmployeeIntoLookup();
                     }

@@ -285,7 +285,7 @@ namespace Payroll_System.Admin
                     // A corrected client value also updates the per-row branch record and the
                     // supervisor lookups. The trim means the record is found by the trimmed old
                     // value.
-                    if (field.FieldName == "ClientId") UpdateListAndLookup(cellVal.Trim(), item.ValueString, 2, i); 
+                    if (field.FieldName == "ClientId") UpdateListAndLookup(cellVal.Trim(), item.ValueString, (int)FieldUpdate.ClientName, i); 
                 }
             }
             gvUpload.RefreshData();
@@ -453,14 +453,14 @@ namespace Payroll_System.Admin
                         // fieldUpdate 1 records StringId and whether it exists in the stored data,
                         // 2 records ClientName, and 3 records EmployeeType. Each entry keeps its
                         // row index.
-                        if (fieldUpdate == 1) isInDb =_fieldReportingToEmployeeId.Lookups.Any(c => c.StringId == value && c.IsInDB);
-                        if (fieldUpdate == 3) employeeType = DataContext.EmployeeTypes.FirstOrDefault(@_ => @_.EmployeeTypeName == value);
+                        if (fieldUpdate == (int)FieldUpdate.ID) isInDb =_fieldReportingToEmployeeId.Lookups.Any(c => c.StringId == value && c.IsInDB);
+                        if (fieldUpdate == (int)FieldUpdate.EmployeeType) employeeType = DataContext.EmployeeTypes.FirstOrDefault(@_ => @_.EmployeeTypeName == value);
                         _listEmployeeIdAndBranchInFile.Add(new HrmsObjectView
                         {
-                            ClientName = fieldUpdate==2? value:null,
-                            StringId = fieldUpdate == 1 ? value : null,
-                            IsInDB = fieldUpdate == 1 ? isInDb: false,
-                            EmployeeType = fieldUpdate == 3 ? value : null,
+                            ClientName = fieldUpdate==(int)FieldUpdate.ClientName? value:null,
+                            StringId = fieldUpdate == (int)FieldUpdate.ID ? value : null,
+                            IsInDB = fieldUpdate == (int)FieldUpdate.ID ? isInDb: false,
+                            EmployeeType = fieldUpdate == (int)FieldUpdate.EmployeeType ? value : null,
                             Index = i
                         });
                       
@@ -474,14 +474,14 @@ namespace Payroll_System.Admin
                     var value = StaticUtil.ToString(gvUpload.GetRowCellValue(i, col));
                     if (value != null)
                     {
-                        if (fieldUpdate == 1)
+                        if (fieldUpdate == (int)FieldUpdate.ID)
                         {
                             // oldValue is null here, so only list entries whose tracked value is
                             // still null at this row match. In effect this fills in a field that
                             // was not recorded yet.
                             UpdateListAndLookup(null, value, fieldUpdate, i);
                         }
-                        else if (fieldUpdate == 2)
+                        else if (fieldUpdate == (int)FieldUpdate.ClientName)
                         {
                             UpdateListAndLookup(null, value, fieldUpdate, i);
                         }
@@ -500,7 +500,7 @@ namespace Payroll_System.Admin
             // An unchanged value needs no update to the list or the lookups.
             if (newValue != oldValue)
             {
-                if (fieldUpdate == 1)
+                if (fieldUpdate == (int)FieldUpdate.ID)
                 {
                     if (_listEmployeeIdAndBranchInFile != null )
                     {
@@ -547,7 +547,7 @@ namespace Payroll_System.Admin
                     }
                 }
 
-                else if (fieldUpdate == 2)
+                else if (fieldUpdate == (int)FieldUpdate.ClientName)
                 {
                     string employeeid = "";
                     if (_listEmployeeIdAndBranchInFile != null)
@@ -571,7 +571,7 @@ namespace Payroll_System.Admin
                         }
                     }
                 }
-                else if (fieldUpdate == 3)
+                else if (fieldUpdate == (int)FieldUpdate.EmployeeType)
                 {
                     if (_listEmployeeIdAndBranchInFile != null)
                     {

@@ -39,7 +39,7 @@ namespace Payroll_System.Admin
                         switch (f.FieldName)
                         {
                             case "ClientId":
-                                GetEmployeeIdAndBranchInFile(col, 2);
+                                GetEmployeeIdAndBranchInFile(col, (int)FieldUpdate.ClientName);
                                 _columnBranchIndex = col.VisibleIndex;
                                 break;
 
@@ -50,13 +50,13 @@ namespace Payroll_System.Admin
                                 // other is ignored.
                                 if (f.FieldName == _fieldElnoZoId)
                                 {
-                                    GetEmployeeIdAndBranchInFile(col, 1);
+                                    GetEmployeeIdAndBranchInFile(col, (int)FieldUpdate.ID);
                                     _columnEmployeeIdIndex = col.VisibleIndex;
                                 }
                                 break;
 
                             case "EmployeeTypeID":
-                                GetEmployeeIdAndBranchInFile(col, 3);
+                                GetEmployeeIdAndBranchInFile(col, (int)FieldUpdate.EmployeeType);
                                 break;
                         }
                         break;
@@ -65,20 +65,20 @@ namespace Payroll_System.Admin
                         switch (f.FieldName)
                         {
                             case "ClientId":
-                                GetEmployeeIdAndBranchInFile(col, 2);
+                                GetEmployeeIdAndBranchInFile(col, (int)FieldUpdate.ClientName);
                                 _columnBranchIndex = col.VisibleIndex;
                                 break;
 
                             case "ElnoZoID":
                             case "EmployeeID":
-                                GetEmployeeIdAndBranchInFile(col, 1);
+                                GetEmployeeIdAndBranchInFile(col, (int)FieldUpdate.ID);
                                 // For existing employees the id column index is always set to 0,
                                 // not to the column's visible index, unlike the branch column.
                                 _columnEmployeeIdIndex = 0;
                                 break;
 
                             case "EmployeeTypeID":
-                                GetEmployeeIdAndBranchInFile(col, 3);
+                                GetEmployeeIdAndBranchInFile(col, (int)FieldUpdate.EmployeeType);
                                 break;
                         }
                         break;
@@ -192,10 +192,10 @@ namespace Payroll_System.Admin
                     UploadLeaveDetails(uploadName, uploadType);
                     break;
                 case "UPLOADSALARY":
-                    UploadPayDetails(uploadName, uploadType, 1);
+                    UploadPayDetails(uploadName, uploadType, (int)UploadType.UploadSalary);
                     break;
                 case "UPLOADOTHERPAYMENTS":
-                    UploadPayDetails(uploadName, uploadType, 2);
+                    UploadPayDetails(uploadName, uploadType, (int)UploadType.UploadOtherPayments);
                     break;
                 case "EMPLOYEELOCATIONNEW":
                     UploadEmployeeLocation(uploadName, uploadType);
@@ -353,15 +353,15 @@ namespace Payroll_System.Admin
         {
             switch (messageDTO.MessageType)
             {
-                case 2:
+                case (int)MessageType.Error:
                     ShowError(messageDTO.MessageValue);
                     return false;
 
-                case 3:
+                case (int)MessageType.Info:
                     ShowInfo(messageDTO.MessageValue);
                     return true;
 
-                case 4:
+                case (int)MessageType.Cancel:
                     return false;
             }
 
