@@ -77,7 +77,7 @@ namespace Payroll_System.Admin
             {
                 FingerScanner = new FingerScanner
                 {
-                    FingerScannerTypeId = 1,
+                    FingerScannerTypeId = (int)FingerScannerTypeEnum.ZKTeco,
                     IsActive = true,
                 };
             }

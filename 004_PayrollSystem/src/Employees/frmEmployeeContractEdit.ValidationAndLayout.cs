@@ -475,7 +475,7 @@ namespace Payroll_System.Employees
             int? iRateFreq = StaticUtil.ToInt(RateFrequencyIdLookUpEdit.EditValue);
 
             // The payment schedule applies only to rate frequency 2, monthly.
-            cbbPaymentSchedule.Enabled = (iRateFreq == 2);
+            cbbPaymentSchedule.Enabled = (iRateFreq == (int)RateFrequencyEnum.Monthly);
             GenerateOvertimeRate(sender, e);
         }
         private bool GetControlsChangedOTRateVisible(object sender)

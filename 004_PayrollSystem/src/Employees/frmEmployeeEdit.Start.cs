@@ -130,19 +130,19 @@ namespace Payroll_System.Employees
 			// absent.
 			if (!ElnoZoSetting.eLeaveRequests)
             {
-				RequestType rType = lstRequestType.FirstOrDefault(c => c.RequestTypeId == 1);
+				RequestType rType = lstRequestType.FirstOrDefault(c => c.RequestTypeId == (int)RequestTypeEnum.LeaveRequest);
 				if (rType != null)
 					lstRequestType.Remove(rType);
             }
 			if (!ElnoZoSetting.ReimbursementeClaimsRequest)
             {
-				RequestType rType = lstRequestType.FirstOrDefault(c => c.RequestTypeId == 2);
+				RequestType rType = lstRequestType.FirstOrDefault(c => c.RequestTypeId == (int)RequestTypeEnum.ReimbursementRequest);
 				if (rType != null)
 					lstRequestType.Remove(rType);
 			}
 			if (!ElnoZoSetting.OTRequest)
             {
-				RequestType rType = lstRequestType.FirstOrDefault(c => c.RequestTypeId == 3);
+				RequestType rType = lstRequestType.FirstOrDefault(c => c.RequestTypeId == (int)RequestTypeEnum.OvertimeRequest);
 				if (rType != null)
 					lstRequestType.Remove(rType);
 			}
@@ -150,7 +150,7 @@ namespace Payroll_System.Employees
 			// off. If either is on, it stays in the list.
 			if (!ElnoZoSetting.DayOffRequest && !ElnoZoSetting.SwapDayOffWithColleague)
             {
-				RequestType rType = lstRequestType.FirstOrDefault(c => c.RequestTypeId == 4);
+				RequestType rType = lstRequestType.FirstOrDefault(c => c.RequestTypeId == (int)RequestTypeEnum.DayOffRequest);
 				if (rType != null)
 					lstRequestType.Remove(rType);
 			}
