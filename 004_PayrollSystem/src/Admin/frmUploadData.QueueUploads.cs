@@ -680,7 +680,7 @@ namespace Payroll_System.Admin
 
             // Status 2 means the branch or shift prompt was left without a choice, so nothing is
             // loaded.
-            if (options.Status == 2)
+            if (options.Status == BranchShiftStatus.Cancel)
                 return;
             _selectedClientId = options.ClientId;
 
