@@ -299,11 +299,11 @@ namespace Payroll_System.Admin
         {
             // A stored grant to all (null EmployeeId) blocks the same file for every employee. The
             // record's own id is excluded so an edited row does not match itself.
-            var exiteRecord = DataContext.EPortalReportPermissions.FirstOrDefault(_ => _.ReportNames == permission.ReportNames
+            var existingRecord = DataContext.EPortalReportPermissions.FirstOrDefault(_ => _.ReportNames == permission.ReportNames
             && (_.EmployeeId == null || _.EmployeeId == permission.EmployeeId)
             && _.EPortalReportPermissionsId != permission.EPortalReportPermissionsId);
 
-            if (exiteRecord != null)
+            if (existingRecord != null)
             {
                 cbbEmployees.ErrorText = "Value is duplicated";
                 cbbReportMutipleSelect.ErrorText = "Value is duplicated";

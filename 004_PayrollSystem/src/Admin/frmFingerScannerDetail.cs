@@ -266,7 +266,7 @@ namespace Payroll_System.Admin
                         var scanIdCol = StaticUtil.ToString(txtScanIDColumn.EditValue);
                         var dateTimeCol = StaticUtil.ToString(txtDateTimeCol.EditValue);
                         var primaryCol = StaticUtil.ToString(txtPrimaryCol.EditValue);
-                        var detectSyncColCol = StaticUtil.ToString(txtDetectSyncColumn.EditValue);
+                        var detectSyncCol = StaticUtil.ToString(txtDetectSyncColumn.EditValue);
                         var strCon = StaticUtil.GenerateSqlConnectionString(server, authenticationId, login, password,
                          databaseName);
                         using (var con = new SqlConnection(strCon))
@@ -275,7 +275,7 @@ namespace Payroll_System.Admin
                             // This query only proves that the table and all four columns exist. It
                             // fails with a SQL error if any name is wrong, and the rows it returns
                             // are never read.
-                            using (var validateTableConnection = new SqlCommand("SELECT TOP 1 " + QuoteIdentifier(primaryCol) + ", " + QuoteIdentifier(scanIdCol) + ", " + QuoteIdentifier(dateTimeCol) + ", " + QuoteIdentifier(detectSyncColCol) + " FROM " + QuoteIdentifier(table), con))
+                            using (var validateTableConnection = new SqlCommand("SELECT TOP 1 " + QuoteIdentifier(primaryCol) + ", " + QuoteIdentifier(scanIdCol) + ", " + QuoteIdentifier(dateTimeCol) + ", " + QuoteIdentifier(detectSyncCol) + " FROM " + QuoteIdentifier(table), con))
                             {
                                 validateTableConnection.ExecuteReader();
                             }
@@ -312,7 +312,7 @@ namespace Payroll_System.Admin
                             // midnight today. For example, a save made during some day marks all
                             // rows up to 23:59:59.997 of the previous day, and leaves rows from
                             // that day untouched.
-                            using (var validateTableConnection = new SqlCommand(String.Format("UPDATE {0} SET {1} = 1 WHERE {2} < '{3:yyyy-MM-dd} 00:00:00.000'", QuoteIdentifier(table), QuoteIdentifier(detectSyncColCol), QuoteIdentifier(dateTimeCol), DateTime.Now.Date), con))
+                            using (var validateTableConnection = new SqlCommand(String.Format("UPDATE {0} SET {1} = 1 WHERE {2} < '{3:yyyy-MM-dd} 00:00:00.000'", QuoteIdentifier(table), QuoteIdentifier(detectSyncCol), QuoteIdentifier(dateTimeCol), DateTime.Now.Date), con))
                             {
                                 validateTableConnection.ExecuteReader();
                             }

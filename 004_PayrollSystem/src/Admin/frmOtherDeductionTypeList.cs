@@ -245,12 +245,12 @@ namespace Payroll_System.Admin
 
                 // Compares against stored names only, so two new unsaved rows with one name are
                 // not caught here.
-                var task = DataContext.OtherDeductionTypes.FirstOrDefault(_ => _.Name == name);
+                var sameName = DataContext.OtherDeductionTypes.FirstOrDefault(_ => _.Name == name);
 
                 var current = gvOtherDeductionTypeList.GetFocusedRow() as OtherDeductionType;
                 // The same name on the row's own id is allowed, so re-saving an unchanged name
                 // passes; a missing focused row is treated as a clash.
-                if (current == null || task != null && task.OtherDeductionTypeId != current.OtherDeductionTypeId)
+                if (current == null || sameName != null && sameName.OtherDeductionTypeId != current.OtherDeductionTypeId)
                 {
                     valid = false;
                     _message = name + " already exists";

@@ -57,14 +57,14 @@ namespace Payroll_System.Admin
         {
             try
             {
-                var resulf = gvOvertimeRuleDetails.GetFocusedRow() as OvertimeRuleDetail;
+                var focusedDetail = gvOvertimeRuleDetails.GetFocusedRow() as OvertimeRuleDetail;
 
-                if (resulf != null)
+                if (focusedDetail != null)
                     if (ShowQuestion(Config.IsEnglish ? "Are you sure you want to delete this item?" : "คุณแน่ใจว่าต้องการให้ลบรายการนี้ใช่ไหม") == DialogResult.Yes)
                     {
                         // Only removes the row from the collection; nothing here deletes it from
                         // the database.
-                        _overtimeRule.OvertimeRuleDetails.Remove(resulf);
+                        _overtimeRule.OvertimeRuleDetails.Remove(focusedDetail);
                     }
             }
             catch (Exception exc)

@@ -284,16 +284,16 @@ namespace Payroll_System.Admin
                                 // First throws if no currency is marked as base. The exception
                                 // goes to the catch in SaveData, so nothing is saved and the app
                                 // does not restart.
-                                var baseCurrent = db.Currencies.First(_ => _.IsBase == true);
+                                var baseCurrency = db.Currencies.First(_ => _.IsBase == true);
 
                                 // The query uses the base currency id, so every contract ends up
                                 // in the base currency. Contracts with a null CurrencyId do not
                                 // match the != test in SQL and are left alone.
-                                var employeeList = db.EmployeeContracts.Where(_ => _.CurrencyId != baseCurrent.CurrencyId);
+                                var employeeList = db.EmployeeContracts.Where(_ => _.CurrencyId != baseCurrency.CurrencyId);
 
                                 foreach (var ec in employeeList)
                                 {
-                                    ec.CurrencyId = baseCurrent.CurrencyId;
+                                    ec.CurrencyId = baseCurrency.CurrencyId;
                                     Models.Audit.AddEmployeeContractHistoryRecord(db, ec, StaticUtil.CurrentUser, ActionEnum.Edit);
                                 }
                             }

@@ -84,7 +84,7 @@ namespace Payroll_System.Employees
                     {
                         var amount = decimal.Zero;
                         var numberOfPeople = 0;
-                        var isPeple = false;
+                        var isPeople = false;
                         var isEmployeeContractDeduction = false;
                         if (!string.IsNullOrEmpty(item.Category))
                         {
@@ -118,7 +118,7 @@ namespace Payroll_System.Employees
                                 case "health insurance spouse's parents":
                                 case "disabled incompetent person support":
                                     numberOfPeople = 1;
-                                    isPeple = true;
+                                    isPeople = true;
                                     break;
                                 default:
                                     break;
@@ -140,7 +140,7 @@ namespace Payroll_System.Employees
                         if (isEmployeeContractDeduction)
                             employeeContractDeduction.EmployerAmount = item.Category.GetDefaultAmount(DataContext, true);
 
-                        if (isPeple)
+                        if (isPeople)
                             employeeContractDeduction.NumberOfPeople = numberOfPeople;
 
                         EmployeeContract.EmployeeContractDeductions.Add(employeeContractDeduction);
@@ -915,11 +915,11 @@ namespace Payroll_System.Employees
         /// </summary>
         private void UpdateTaxDeductions(List<string> listCategories, int numberOfPeople, int dependencyType)
         {
-            var deductionTypeOldes = DataContext.DeductionTypes.Where(@_ => listCategories.Contains(@_.Category.ToLower())).ToList();
+            var deductionTypesOfCategories = DataContext.DeductionTypes.Where(@_ => listCategories.Contains(@_.Category.ToLower())).ToList();
             switch (numberOfPeople)
             {
                 case 0:
-                    foreach (var oldDeductionType in deductionTypeOldes)
+                    foreach (var oldDeductionType in deductionTypesOfCategories)
                     {
                         AutoRemoveDeduction(oldDeductionType);
                     }
@@ -929,7 +929,7 @@ namespace Payroll_System.Employees
                 case 3:
                 case 4:
                 case 5:
-                    foreach (var oldDeductionType in deductionTypeOldes)
+                    foreach (var oldDeductionType in deductionTypesOfCategories)
                     {
                         var amount = oldDeductionType.Category.GetDefaultAmount(DataContext, false);
                         AutoAddUpdateDeductionIntoGrid(oldDeductionType, amount * numberOfPeople, EmployeeContract.EmployeeContractId, _newId, dependencyType);

@@ -486,9 +486,9 @@ namespace Payroll_System.Employees
                 isChangedControlVisible = chkEdit.Visible;
             else
             {
-                var sedEdit = sender as SpinEdit;
-                if (sedEdit != null)
-                    isChangedControlVisible = sedEdit.Visible;
+                var spinEdit = sender as SpinEdit;
+                if (spinEdit != null)
+                    isChangedControlVisible = spinEdit.Visible;
                 else
                 {
                     var txtEdit = sender as TextEdit;

@@ -120,10 +120,10 @@ namespace Payroll_System.Employees
 
                         if (!string.IsNullOrEmpty(Employee.PhotoBlobId))
                         {
-                            var blockBlog = StaticUtil.EmployeePhotoBlobContainer.GetBlockBlobReference(Employee.PhotoBlobId);
+                            var blockBlob = StaticUtil.EmployeePhotoBlobContainer.GetBlockBlobReference(Employee.PhotoBlobId);
                             // The delete is started but not awaited, so the old blob may still
                             // exist, or the delete may fail unseen, after the save has finished.
-                            blockBlog?.DeleteAsync();
+                            blockBlob?.DeleteAsync();
                         }
 
                         var newImage = StaticUtil.UploadFileToBlob(StaticUtil.EmployeePhotoBlobContainer, newPhoto, randomName, "image/png");
@@ -138,8 +138,8 @@ namespace Payroll_System.Employees
                     // fields are cleared, so removing the picture removes it from storage as well.
                     if (!string.IsNullOrEmpty(Employee.PhotoBlobId))
                     {
-                        var blockBlog = StaticUtil.EmployeePhotoBlobContainer.GetBlockBlobReference(Employee.PhotoBlobId);
-                        blockBlog?.DeleteAsync();
+                        var blockBlob = StaticUtil.EmployeePhotoBlobContainer.GetBlockBlobReference(Employee.PhotoBlobId);
+                        blockBlob?.DeleteAsync();
                     }
 
                     Employee.Photo = null;
@@ -351,25 +351,25 @@ namespace Payroll_System.Employees
             }
 
 
-            var reportingT1 = StaticUtil.ToInt(cboReportingToLevel1.EditValue);
-            var reportingT2 = StaticUtil.ToInt(cboReportingToLevel2.EditValue);
+            var reportingToLevel1 = StaticUtil.ToInt(cboReportingToLevel1.EditValue);
+            var reportingToLevel2 = StaticUtil.ToInt(cboReportingToLevel2.EditValue);
             // Both levels may be 0 (none selected); only a nonzero equal pair counts as a clash.
             // The self-report checks apply only to an employee that already has an id.
-            if (reportingT1 == reportingT2 && reportingT2 > 0)
+            if (reportingToLevel1 == reportingToLevel2 && reportingToLevel2 > 0)
             {
                 cboReportingToLevel2.ErrorText = "The Reporting To (Level 2) cannot be same as Reporting To (Level 1)";
                 res = false;
             }
             else if (Employee.EmployeeId > 0)
             {
-                if (reportingT1 == Employee.EmployeeId)
+                if (reportingToLevel1 == Employee.EmployeeId)
                 {
                     cboReportingToLevel1.ErrorText = "Cannot report to yourself";
                     res = false;
                 }
 
 
-                if (reportingT2 == Employee.EmployeeId)
+                if (reportingToLevel2 == Employee.EmployeeId)
                 {
                     cboReportingToLevel2.ErrorText = "Cannot report to yourself";
                     res = false;
