@@ -31,10 +31,7 @@ namespace Payroll_System.Employees
   /// </summary>
   private bool CanEdit(EmployeeDTO employee)
   {
-   // The magic 3 is not explained in code; avoid saying it's manager. Can say: any employee whose
-   // type ID is not 3 is editable; type 3 only if they are the edited Employee's
-   // ReportingToEmployeeId or ReportingToLevel2. Null Employee throws when type is 3
-   // (short-circuit).
+   // A null Employee throws only for an ex-employee; the first test short-circuits the rest.
    return employee.EmployeeTypeID != (int)EmployeeTypeEnum.ExEmployee || 
    employee.EmployeeId == Employee.ReportingToEmployeeId || employee.EmployeeId == Employee.ReportingToLevel2;
   }
