@@ -19,7 +19,7 @@ namespace Payroll_System.Models
         public bool CalculateDetail()
         {
             var defaultExchangeRate = 1;
-            var ssfIfOverTheMaxDefaultRate = 100;
+            var percentDivisor = 100;
             // Clear runs before any field is read, so nothing from an earlier run is reused.
             Clear();
 
@@ -63,11 +63,11 @@ namespace Payroll_System.Models
             //--------------------------------Normal Irregular Salary---------------------------
 
             var salaryMonth = (PayRateOnshore ?? 0);
-            var isTwiceMonth = EmployeeContract.RateFrequencyId == 2;
+            var isMonthlyRate = EmployeeContract.RateFrequencyId == 2;
 
             var totalWorkingDays = DaysWorked ?? 0;
             var numberPaidSalaryDay = 0;
-            if (isTwiceMonth)
+            if (isMonthlyRate)
             {
                 totalWorkingDays += AbsentDays ?? 0;
                 // For this rate frequency PayRateOnshore becomes a daily rate over worked plus
@@ -86,7 +86,7 @@ namespace Payroll_System.Models
             // Bi-monthly first half with no salary paid yet in the period. The second half is
             // expected at half the contract rate, plus half the SSF reimbursement, converted by
             // the exchange rate. Later steps use this to project SSF.
-            if (!futureSalary.IsNewJoinerOrResigned && isTwiceMonth && EmployeeContract.PaymentSchedule == "bi-monthly" && numberPaidSalaryDay < 1)
+            if (!futureSalary.IsNewJoinerOrResigned && isMonthlyRate && EmployeeContract.PaymentSchedule == "bi-monthly" && numberPaidSalaryDay < 1)
             {
                 paidSalary = (((PayRateOnshoreFromContract ?? 0) / 2) * exchangeRate).MathRound(2);
                 totalReimbursementPaidAmount = ((TotalSsfReimbursementAmountFromContract / 2) * exchangeRate).MathRound(2);
@@ -118,7 +118,7 @@ namespace Payroll_System.Models
 
             // Pay for days-off work is taken out of SSF income only for the non-daily frequency.
             // The setting below can keep it in.
-            var amountOffDayWork = isTwiceMonth ? 0 : (Math.Round((decimal) (DaysOffWorked ?? 0) * salaryMonth, 2));
+            var amountOffDayWork = isMonthlyRate ? 0 : (Math.Round((decimal) (DaysOffWorked ?? 0) * salaryMonth, 2));
 
             //-------------------------------------------
             var notTaxableEarningSsf = Salary + (SSFIncomeReimbursement ?? 0) - (SSFIncomeOtherDeduction ?? 0);
@@ -133,10 +133,10 @@ namespace Payroll_System.Models
             var tempSsfDecimal = GetSSFIncomeInCurrentMonth(); // Normal SSF Paid Income
             var ssfIncomeThisMonth = tempSsfDecimal + (SSFIncome ?? 0);
 
-            var nOt = CountTimesheetHasSSFIncome();
-            var isHas = nOt > 0;
+            var ssfIncomeTimesheetCount = CountTimesheetHasSSFIncome();
+            var hasEarlierSsfIncome = ssfIncomeTimesheetCount > 0;
 
-            if (isHas)
+            if (hasEarlierSsfIncome)
             {
                 ssfIncomeThisMonth = GetSSFIncomeInCurrentMonth() + (SSFIncome ?? 0);
             }
@@ -166,7 +166,7 @@ namespace Payroll_System.Models
 
                 // Ceiling instead of normal rounding when another timesheet in the month already
                 // has SSF income, so the rounded-off fraction goes to the later part.
-                SSF = (SSFPercent ?? 0) == 0 ? 0 : (!isHas ? SSF.ToDecimal().MathRound(0) : Math.Ceiling(SSF ?? 0));
+                SSF = (SSFPercent ?? 0) == 0 ? 0 : (!hasEarlierSsfIncome ? SSF.ToDecimal().MathRound(0) : Math.Ceiling(SSF ?? 0));
 
                 var isOverTheMax = false;
                 if (paidSsfInCurrentMonth <= 0 && SSF < 0)
@@ -177,15 +177,15 @@ namespace Payroll_System.Models
                 {
                     var maximumSsfEmployee = ElnoZoSetting.MaxSsfEmployee;
                     // When an earlier timesheet exists, the cap becomes the capped SSF on the
-                    // whole month's income. Because the check below passes whenever isHas is true,
+                    // whole month's income. Because the check below passes whenever hasEarlierSsfIncome is true,
                     // SSF is then always that month total minus what was already paid. Example:
                     // month total 750, paid 400, so this timesheet gets 350.
-                    if (isHas) maximumSsfEmployee = tempSsfEmployee;
+                    if (hasEarlierSsfIncome) maximumSsfEmployee = tempSsfEmployee;
 
                     var tempSsf = maximumSsfEmployee - paidSsfInCurrentMonth;
                     // Without an earlier timesheet, SSF is only cut down when it would push the
                     // month past the maximum.
-                    if (SSF > tempSsf || isHas)
+                    if (SSF > tempSsf || hasEarlierSsfIncome)
                     {
                         isOverTheMax = true;
                         SSF = tempSsf;
@@ -270,7 +270,7 @@ namespace Payroll_System.Models
 
                 SSFEmployer = (_employerSsfPercent == 0
                     ? 0
-                    : !isHas
+                    : !hasEarlierSsfIncome
                         ? SSFEmployer.ToDecimal().MathRound(0)
                         : Math.Ceiling(SSFEmployer ?? 0));
 
@@ -282,10 +282,10 @@ namespace Payroll_System.Models
                 else
                 {
                     var maximumSsfEmployer = ElnoZoSetting.MaxSsfEmployer;
-                    if (isHas) maximumSsfEmployer = tempSsfEmployer;
+                    if (hasEarlierSsfIncome) maximumSsfEmployer = tempSsfEmployer;
 
                     var tempSsf = maximumSsfEmployer - paidSsfEmployer;
-                    if (SSFEmployer > tempSsf || isHas)
+                    if (SSFEmployer > tempSsf || hasEarlierSsfIncome)
                     {
                         isOverTheMax = true;
                         SSFEmployer = tempSsf;
@@ -344,18 +344,18 @@ namespace Payroll_System.Models
             employeeAmountAssumingSsfAnnual = employeeAmountAssumingSsfAnnual + FutureSSFIncomeReimbursement;
             employeeAmountAssumingSsfAnnual = employeeAmountAssumingSsfAnnual - TotalPreviousSSFIncomeOtherDeduction;
             AnnualSSFIncome = employeeAmountAssumingSsfAnnual - (SSFIncomeOtherDeduction ?? 0);
-            decimal futureSSfTemp = 0;
-            decimal futureSSfTemp1 = 0;
+            decimal secondHalfSsfIncome = 0;
+            decimal secondHalfSsf = 0;
             // Projects the second-half SSF from that expected payment. It is capped so this
             // timesheet's SSF plus the projection stays within one month's maximum.
-            if (SSF < ElnoZoSetting.MaxSsfEmployee && isTwiceMonth && EmployeeContract.PaymentSchedule == "bi-monthly")
+            if (SSF < ElnoZoSetting.MaxSsfEmployee && isMonthlyRate && EmployeeContract.PaymentSchedule == "bi-monthly")
             {
-                futureSSfTemp = paidSalary + totalReimbursementPaidAmount;
-                futureSSfTemp1 = ((futureSSfTemp) / 100) * (SSFPercent ?? 0);
-                futureSSfTemp1 = futureSSfTemp1.MathRound(0);
-                if (futureSSfTemp1 + SSF > ElnoZoSetting.MaxSsfEmployee)
+                secondHalfSsfIncome = paidSalary + totalReimbursementPaidAmount;
+                secondHalfSsf = ((secondHalfSsfIncome) / 100) * (SSFPercent ?? 0);
+                secondHalfSsf = secondHalfSsf.MathRound(0);
+                if (secondHalfSsf + SSF > ElnoZoSetting.MaxSsfEmployee)
                 {
-                    futureSSfTemp1 = ElnoZoSetting.MaxSsfEmployee - (SSF ?? 0);
+                    secondHalfSsf = ElnoZoSetting.MaxSsfEmployee - (SSF ?? 0);
                 }
             }
 
@@ -365,8 +365,8 @@ namespace Payroll_System.Models
             // clamped to 0..MaxSsfEmployee.
             if (SSFPercent > 0 && WorkingMonth > 1)
             {
-                var isHasSSFFuture = (FutureSalary ?? 0) - paidSalary;
-                var tempSalary = isHasSSFFuture / (WorkingMonth.Value - 1) + (TotalSsfReimbursementAmountFromContract * exchangeRate - totalReimbursementPaidAmount);
+                var remainingFutureSalary = (FutureSalary ?? 0) - paidSalary;
+                var tempSalary = remainingFutureSalary / (WorkingMonth.Value - 1) + (TotalSsfReimbursementAmountFromContract * exchangeRate - totalReimbursementPaidAmount);
                 ssfFuture = ((tempSalary * (SSFPercent ?? 0)) / 100).MathRound(0);
                 if (ssfFuture > ElnoZoSetting.MaxSsfEmployee) ssfFuture = ElnoZoSetting.MaxSsfEmployee;
                 if (ssfFuture < 0) ssfFuture = 0;
@@ -381,7 +381,7 @@ namespace Payroll_System.Models
             // Annual SSF is the sum of earlier paid months, this month's earlier timesheets, this
             // timesheet, the current-month projection, the bi-monthly second half and the future
             // months.
-            AnnualSSF = GetPaidSSF() + paidSsfInCurrentMonth + (SSF ?? 0) + futureSalary.CurrentMonthSsf + futureSSfTemp1 + annualFutureSsf;
+            AnnualSSF = GetPaidSSF() + paidSsfInCurrentMonth + (SSF ?? 0) + futureSalary.CurrentMonthSsf + secondHalfSsf + annualFutureSsf;
 
             if (this.TimesheetThailand != null)
             {
@@ -397,22 +397,22 @@ namespace Payroll_System.Models
 
             PVFIncome = Salary + (PVFIncomeReimbursement ?? 0) - (PVFIncomeOtherDeduction ?? 0);
 
-            var ePVFIncme = (PVFIncome ?? 0);
+            var pvfIncomeThisMonth = (PVFIncome ?? 0);
 
-            var nOTt = CountTimesheetHasPVFIncome();
+            var pvfIncomeTimesheetCount = CountTimesheetHasPVFIncome();
             // Earlier PVF income in the month is combined only for bi-monthly contracts.
-            var isH = (this.EmployeeContract.PaymentSchedule == "bi-monthly") && nOTt > 0;
+            var combinesMonthPvfIncome = (this.EmployeeContract.PaymentSchedule == "bi-monthly") && pvfIncomeTimesheetCount > 0;
 
-            if (isH)
+            if (combinesMonthPvfIncome)
             {
-                ePVFIncme = GetPVFIncomeInCurrentMonth() + (PVFIncome ?? 0);
+                pvfIncomeThisMonth = GetPVFIncomeInCurrentMonth() + (PVFIncome ?? 0);
             }
 
             // Provident fund is computed only when null, so a preset value is kept. It is never
             // stored negative.
             if (PVF == null)
             {
-                var tempEmployeePvf = (ePVFIncme * (PVFPercent ?? 0) / 100).ToDecimal().MathRound(2);
+                var tempEmployeePvf = (pvfIncomeThisMonth * (PVFPercent ?? 0) / 100).ToDecimal().MathRound(2);
                 PVF = ((PVFIncome ?? 0) * (PVFPercent ?? 0) / 100).ToDecimal().MathRound(2);
 
                 if (IsRoundOffProvidentFund)
@@ -423,13 +423,13 @@ namespace Payroll_System.Models
 
                 // Limits this timesheet's PVF so the month total stays at the PVF on combined
                 // income. Example: month PVF 900, paid 500, so at most 400.
-                if (isH)
+                if (combinesMonthPvfIncome)
                 {
                     var paidPvfInCurrentMonth = GetPaidPvfInCurrentMonth();
-                    var xxx = tempEmployeePvf;
-                    var yyy = (xxx - paidPvfInCurrentMonth);
-                    if (PVF > yyy)
-                        PVF = yyy;
+                    var monthPvf = tempEmployeePvf;
+                    var remainingPvf = (monthPvf - paidPvfInCurrentMonth);
+                    if (PVF > remainingPvf)
+                        PVF = remainingPvf;
                 }
 
                 if (PVF < 0) PVF = 0;
@@ -440,7 +440,7 @@ namespace Payroll_System.Models
             // and the result is never stored negative.
             if (EmployerPVF == null)
             {
-                var tempEmployerPvf = (ePVFIncme * (PVFPercent ?? 0) / 100).ToDecimal().MathRound(2);
+                var tempEmployerPvf = (pvfIncomeThisMonth * (PVFPercent ?? 0) / 100).ToDecimal().MathRound(2);
                 EmployerPVF = ((PVFIncome ?? 0) / 100 * _employerPvfPercent).ToDecimal().MathRound(2);
 
                 if (IsRoundOffProvidentFund)
@@ -449,21 +449,21 @@ namespace Payroll_System.Models
                     tempEmployerPvf = tempEmployerPvf.MathRound(0);
                 }
 
-                if (isH)
+                if (combinesMonthPvfIncome)
                 {
                     var paidPvfEmployerInCurrentMonth = GetPaidPvfEmployerInCurrentMonth();
-                    var xxx = tempEmployerPvf;
-                    var yyy = (xxx - paidPvfEmployerInCurrentMonth);
-                    if (EmployerPVF > yyy)
-                        EmployerPVF = yyy;
+                    var monthEmployerPvf = tempEmployerPvf;
+                    var remainingEmployerPvf = (monthEmployerPvf - paidPvfEmployerInCurrentMonth);
+                    if (EmployerPVF > remainingEmployerPvf)
+                        EmployerPVF = remainingEmployerPvf;
                 }
 
                 if (EmployerPVF < 0) EmployerPVF = 0;
             }
 
-            // ssfIfOverTheMaxDefaultRate is 100 and serves as the percent divisor. This projects
+            // percentDivisor is 100. This projects
             // PVF on future PVF income.
-            var employerPvfTemp = FuturePVFIncome / ssfIfOverTheMaxDefaultRate * (PVFPercent ?? 0);
+            var employerPvfTemp = FuturePVFIncome / percentDivisor * (PVFPercent ?? 0);
             var employerPvfTempRounded = employerPvfTemp.ToDecimal().MathRound(2);
 
             AnnualPVF = GetPaidPVF() + PVF + employerPvfTempRounded;
@@ -622,7 +622,7 @@ namespace Payroll_System.Models
             // In a bi-monthly first half the recurring monthly instalment is halved, and the
             // non-recurring part stays whole. Example: Tax 1300 with recurring 1000 becomes 300 +
             // 500 = 800.
-            if (!futureSalary.IsNewJoinerOrResigned && isTwiceMonth && EmployeeContract.PaymentSchedule == "bi-monthly" && (numberPaidSalaryDay < 1 && !isTaxMethod2WithSpecialIncome))
+            if (!futureSalary.IsNewJoinerOrResigned && isMonthlyRate && EmployeeContract.PaymentSchedule == "bi-monthly" && (numberPaidSalaryDay < 1 && !isTaxMethod2WithSpecialIncome))
             {
                 var temp = (Tax ?? 0) - (TaxWithoutNonRecurring ?? 0);
 
@@ -691,23 +691,23 @@ namespace Payroll_System.Models
 
                     if (ElnoZoSetting.TaxMethod == StringEnum.ToStringValue(AppSettingMethod.Method2))
                     {
-                        decimal xx9;
-                        var taxAmount11 = xx9 = 0;
+                        decimal remainingRecurringTaxOnTax;
+                        var taxAmount11 = remainingRecurringTaxOnTax = 0;
                         decimal taxAmount22 = 0;
 
                         if (_isFixedTaxRate)
                         {
                             // The rate is a percent, so this is divided by 100 through
-                            // ssfIfOverTheMaxDefaultRate.
-                            var investigareTaxableAmount = ((AnnualTaxableAmount ?? 0) - totalNonRecurringEarnings + TotalPaymentsCoverNonRecurring) * _fixedTaxRate;
-                            taxAmount11 = (investigareTaxableAmount / ssfIfOverTheMaxDefaultRate).ToDecimal().MathRound(2);
+                            // percentDivisor.
+                            var taxableAmountWithNonRecurringCover = ((AnnualTaxableAmount ?? 0) - totalNonRecurringEarnings + TotalPaymentsCoverNonRecurring) * _fixedTaxRate;
+                            taxAmount11 = (taxableAmountWithNonRecurringCover / percentDivisor).ToDecimal().MathRound(2);
                             taxOnTaxAmount1 =
                                 (((AnnualTaxableWithoutNonRecurringAmount ?? 0) * _fixedTaxRate) / 100).ToDecimal().MathRound(2);
                         }
                         else
                         {
-                            var investigareTaxableAmount = (AnnualTaxableAmount ?? 0) - totalNonRecurringEarnings + (TotalPaymentsCoverNonRecurring ?? 0);
-                            taxAmount11 = CalculateAnnualTax(investigareTaxableAmount).MathRound(2);
+                            var taxableAmountWithNonRecurringCover = (AnnualTaxableAmount ?? 0) - totalNonRecurringEarnings + (TotalPaymentsCoverNonRecurring ?? 0);
+                            taxAmount11 = CalculateAnnualTax(taxableAmountWithNonRecurringCover).MathRound(2);
                             taxOnTaxAmount1 = CalculateAnnualTax(AnnualTaxableWithoutNonRecurringAmount.ToDecimal()).MathRound(2);
                         }
 
@@ -732,13 +732,13 @@ namespace Payroll_System.Models
                             TaxOnTaxNonRecurring = 0;
                         }
 
-                        xx9 = GetTaxAmountCoverWithoutNonRecurring(true) - GetPaidTaxOnTax() + GetPaidTaxOnTaxNonRecurring();
-                        if (xx9 < 0) xx9 = 0;
+                        remainingRecurringTaxOnTax = GetTaxAmountCoverWithoutNonRecurring(true) - GetPaidTaxOnTax() + GetPaidTaxOnTaxNonRecurring();
+                        if (remainingRecurringTaxOnTax < 0) remainingRecurringTaxOnTax = 0;
 
                         // The recurring cover is spread over the months and the non-recurring
                         // share is added whole.
                         TaxOnTax = (WorkingMonth != 0)
-                            ? ((xx9 / WorkingMonth ?? 0).ToDecimal().MathRound(2) + TaxOnTaxNonRecurring) - GetPaidTaxOnTaxInCurrentMonth()
+                            ? ((remainingRecurringTaxOnTax / WorkingMonth ?? 0).ToDecimal().MathRound(2) + TaxOnTaxNonRecurring) - GetPaidTaxOnTaxInCurrentMonth()
                             : 0;
                     }
                 }

@@ -266,14 +266,14 @@ namespace Payroll_System.Models {
             // adds 100, since 1000 taxed at 10% is 100 again. A percentage of 1 would divide by
             // zero.
             decimal originalPercentage = GetPercentageByAmount(taxableIncome);
-            decimal tempPaySalary;
-            decimal tempPaySalaryCover;
-            tempPaySalary = tax * originalPercentage / (1 - originalPercentage);
-            tempPaySalaryCover = taxCover * originalPercentage / (1 - originalPercentage);
+            decimal grossUp;
+            decimal grossUpCover;
+            grossUp = tax * originalPercentage / (1 - originalPercentage);
+            grossUpCover = taxCover * originalPercentage / (1 - originalPercentage);
 
             // Net gross-up excludes the covered portion both from the base tax and from its
             // gross-up.
-            tax = StaticUtil.MathRound(tax - taxCover + (tempPaySalary - tempPaySalaryCover), 2);
+            tax = StaticUtil.MathRound(tax - taxCover + (grossUp - grossUpCover), 2);
 
             decimal p1 = originalPercentage;
 
@@ -380,11 +380,11 @@ namespace Payroll_System.Models {
                     // The divisor is the days of the month being summed, or the contract's working
                     // days per month. A zero or null WorkDaysPerMonth without calendar days makes
                     // this divide by zero.
-                    decimal divisior = (EmployeeContract.IsCalendarDays ?? false) ?
+                    decimal divisor = (EmployeeContract.IsCalendarDays ?? false) ?
                             DateTime.DaysInMonth(oldYear, oldMonth) :
                             EmployeeContract.WorkDaysPerMonth ?? 0;
 
-                    rate = rate / divisior;
+                    rate = rate / divisor;
                 }
 
                 paySalary = paySalary + rate;
@@ -557,7 +557,7 @@ namespace Payroll_System.Models {
 
                         decimal taxableReimbursement = 0;
                         decimal coverTaxableReimbursement = 0;
-                        decimal taxReimbursementCover = 0;
+                        decimal ssfReimbursement = 0;
                         decimal pvfReimbursement = 0;
                         decimal fixedLoan = 0;
 
@@ -573,7 +573,7 @@ namespace Payroll_System.Models {
                             }
 
                             if (ecr.IsSSFIncome ?? false) {
-                                taxReimbursementCover += exchangedAmount;
+                                ssfReimbursement += exchangedAmount;
                             }
 
                             if (ecr.IsPVF ?? false) {
@@ -629,7 +629,7 @@ namespace Payroll_System.Models {
 
                             result.FutureTaxableReimbursement += StaticUtil.MathRound((taxableReimbursement / workingDays) * workingDaysValue, 2);
                             result.FuturePaymentsCover += StaticUtil.MathRound((coverTaxableReimbursement / workingDays) * workingDaysValue, 2);
-                            result.FutureSsfIncomeReimbursement += StaticUtil.MathRound((taxReimbursementCover / workingDays) * workingDaysValue, 2);
+                            result.FutureSsfIncomeReimbursement += StaticUtil.MathRound((ssfReimbursement / workingDays) * workingDaysValue, 2);
                             result.FuturePvfIncomeReimbursement += StaticUtil.MathRound((pvfReimbursement / workingDays) * workingDaysValue, 2);
 
                             result.FutureFixedLoanAmount += StaticUtil.MathRound((fixedLoan / workingDays) * workingDaysValue, 2);

@@ -15,8 +15,8 @@ namespace Payroll_System.Models
         public decimal GetTotalDeduction(decimal annualSalary
                 , TaxType type = TaxType.Normal)
         {
-            int tstiebreak = 10;
-            int tsmax = 100;
+            int donationLimitPercent = 10;
+            int percentBase = 100;
             ContractDeductionDTO donateEducationDeduction = null;
             ContractDeductionDTO donateCharityDeduction = null;
             // Deductions in these categories are left out of the query, so they never reach the
@@ -66,12 +66,12 @@ namespace Payroll_System.Models
                             {
                                 // In the run without non-recurring items, the severance taxable
                                 // amount is left out of the base.
-                                decimal seceAmt = this.SeverancePayTaxableAmount ?? 0;
-                                if (type == TaxType.WithoutNonRecurring) seceAmt = 0;
+                                decimal severanceTaxableAmount = this.SeverancePayTaxableAmount ?? 0;
+                                if (type == TaxType.WithoutNonRecurring) severanceTaxableAmount = 0;
                                 // The personal expense allowance is half of salary plus severance,
                                 // capped at the entered amount. For example, 300,000 of salary
                                 // with 0 severance and an entry of 100,000 gives 100,000.
-                                decimal personalExpense = StaticUtil.MathRound((annualSalary + seceAmt) * (0.5m), 2);
+                                decimal personalExpense = StaticUtil.MathRound((annualSalary + severanceTaxableAmount) * (0.5m), 2);
                                 if (personalExpense > amount)
                                     personalExpense = amount;
 
@@ -437,10 +437,10 @@ namespace Payroll_System.Models
                 // other.
                 if (type == TaxType.WithoutNonRecurring)
                     deBase = deBase - (TotalPaymentsNonRecurring ?? 0) - (TotalOTEarned ?? 0);
-                // The base is scaled by tstiebreak/tsmax, i.e. 10/100. For example, a base of
+                // The base is scaled by donationLimitPercent/percentBase, i.e. 10/100. For example, a base of
                 // 600,000 gives 60,000 before rounding. A negative base gives a negative amount,
                 // and nothing below clamps it at zero.
-                deBase = (((deBase * tstiebreak) / tsmax));
+                deBase = (((deBase * donationLimitPercent) / percentBase));
                 decimal deAmt = StaticUtil.MathRound(StaticUtil.ToDecimal(deBase), 2);
                 // The education allowance may reach twice the entered amount. An entry of 20,000
                 // caps it at 40,000, so with a 60,000 base the result is 40,000.
@@ -467,7 +467,7 @@ namespace Payroll_System.Models
                     - (TotalTaxOnTaxAmount ?? 0) - TotalTotalPaidTaxOnTax;
                 if (type == TaxType.WithoutNonRecurring)
                     dcBase = dcBase - (TotalPaymentsNonRecurring ?? 0) - (TotalOTEarned ?? 0);
-                dcBase = (((dcBase * tstiebreak) / tsmax));
+                dcBase = (((dcBase * donationLimitPercent) / percentBase));
                 decimal dcAmt = StaticUtil.MathRound(StaticUtil.ToDecimal(dcBase), 2);
                 decimal sameDcAmt = dcAmt;
                 // The charity allowance is capped at the entered amount itself, with no doubling.
