@@ -85,12 +85,12 @@ namespace Payroll_System.Reports
             // no ValueWithoutNonRecurring, so that column is left at the DTO default.
             if (_selectedTimesheet.SeverancePayAmount.GetValueOrDefault() > 0)
             {
-                var lst = new TaxCalculationReportDTO
+                var severancePay = new TaxCalculationReportDTO
                 {
                     Item = Config.IsEnglish ? "    Severance Pay" : "    เงืนชดเชยกรณีเลิกจ้าง",
                     Value = _selectedTimesheet.SeverancePayAmount.GetValueOrDefault().ToString("N2"),
                 };
-                taxCalculationReportDTO = lst;
+                taxCalculationReportDTO = severancePay;
                 _taxCalculationReports.Add(taxCalculationReportDTO);
             }
 
@@ -101,7 +101,7 @@ namespace Payroll_System.Reports
             // amount are zero.
             if (taxOnTax != decimal.Zero || taxCover != decimal.Zero)
             {
-                decimal taxTotal = 0, taxTotalWithout = 0, sgf=0;
+                decimal taxTotal = 0, taxTotalWithout = 0, companyPaidSsf=0;
                 // CompanyCoversTax wins over payment cover. The cover amounts are used only when
                 // the company does not cover tax but there are cover payments, recurring or not.
                 if (_selectedTimesheet.CompanyCoversTax.GetValueOrDefault())
@@ -121,54 +121,54 @@ namespace Payroll_System.Reports
                 // row prints.
                 if (_selectedTimesheet.CompanyCoversSSF.GetValueOrDefault())
                 {
-                    sgf = _selectedTimesheet.AnnualSSF.GetValueOrDefault();
-                    taxTotal = taxOnTax - sgf;
+                    companyPaidSsf = _selectedTimesheet.AnnualSSF.GetValueOrDefault();
+                    taxTotal = taxOnTax - companyPaidSsf;
                     // A zero "without non-recurring" total stays zero instead of going negative by
                     // the SSF amount.
-                    taxTotalWithout = taxTotalWithout == decimal.Zero ? decimal.Zero : taxTotalWithout - sgf;
+                    taxTotalWithout = taxTotalWithout == decimal.Zero ? decimal.Zero : taxTotalWithout - companyPaidSsf;
                 }
 
                 // The tax-on-tax row is added only when the total is non-zero.
                 if (taxTotal != decimal.Zero)
                 {
-                    var tgov = new TaxCalculationReportDTO
+                    var taxOnTaxRow = new TaxCalculationReportDTO
                     {
                         Item = "    Tax On Tax",
                         Value = taxTotal.ToString("N2"),
                         ValueWithoutNonRecurring = taxTotalWithout.ToString("N2"),
                     };
-                    _taxCalculationReports.Add(tgov);
+                    _taxCalculationReports.Add(taxOnTaxRow);
                 }
 
-                if (sgf != decimal.Zero)
+                if (companyPaidSsf != decimal.Zero)
                 {
-                    var tesgf = new TaxCalculationReportDTO
+                    var ssfBenefitRow = new TaxCalculationReportDTO
                     {
                         Item = "    Other Benefit - Social Security",
-                        Value = sgf.ToString("N2"),
-                        ValueWithoutNonRecurring = sgf.ToString("N2"),
+                        Value = companyPaidSsf.ToString("N2"),
+                        ValueWithoutNonRecurring = companyPaidSsf.ToString("N2"),
                     };
-                    _taxCalculationReports.Add(tesgf);
+                    _taxCalculationReports.Add(ssfBenefitRow);
                 }
             }
 
-            var taxNstdf = new TaxCalculationReportDTO
+            var previousCompanyIncome = new TaxCalculationReportDTO
             {
                 Item = Config.IsEnglish ? "    Income From Previous Company" : "    รายได้จากบริษัทก่อนหน้า",
                 Value = _selectedTimesheet.TotalPreviousIncome.GetValueOrDefault().ToString("N2"),
                 ValueWithoutNonRecurring = _selectedTimesheet.TotalPreviousIncome.GetValueOrDefault().ToString("N2"),
             };
-            _taxCalculationReports.Add(taxNstdf);
+            _taxCalculationReports.Add(previousCompanyIncome);
 
             // Sums the taxable other deductions stored for this timesheet. Sum over an empty set
             // gives null here, and GetValueOrDefault turns that into 0.
-            var loan_veh = DataContext.OtherDeductions.Where(_ => _.TimesheetId == _selectedTimesheet.TimesheetId && _.IsTaxable == true).Sum(_ => _.Amount).GetValueOrDefault();
+            var taxableOtherDeductions = DataContext.OtherDeductions.Where(_ => _.TimesheetId == _selectedTimesheet.TimesheetId && _.IsTaxable == true).Sum(_ => _.Amount).GetValueOrDefault();
 
             // For contracts with RateFrequencyId 2 that are paid "bi-monthly", the taxable loan
             // that is not yet recorded is added as well.
             if (_selectedTimesheet.EmployeeContract.RateFrequencyId == 2 && _selectedTimesheet.EmployeeContract.PaymentSchedule == "bi-monthly")
             {
-                loan_veh += _selectedTimesheet.GetMissingTaxableLoan();
+                taxableOtherDeductions += _selectedTimesheet.GetMissingTaxableLoan();
             }
 
             // Shown in parentheses because it is subtracted from income. It combines the previous
@@ -177,8 +177,8 @@ namespace Payroll_System.Reports
             var deduc = new TaxCalculationReportDTO
             {
                 Item = Config.IsEnglish ? "    Other Deductions" : "    เงินหักอื่นๆ",
-                Value = "(" + (_selectedTimesheet.TotalPreviousTaxableDeduction + loan_veh + _selectedTimesheet.AnnualFixedLoanAmount.GetValueOrDefault() - _selectedTimesheet.FixedLoanAmount.GetValueOrDefault()).ToString("N2") + ")",
-                ValueWithoutNonRecurring = "(" + (_selectedTimesheet.TotalPreviousTaxableDeduction + loan_veh + _selectedTimesheet.AnnualFixedLoanAmount.GetValueOrDefault() - _selectedTimesheet.FixedLoanAmount.GetValueOrDefault()).ToString("N2") + ")",
+                Value = "(" + (_selectedTimesheet.TotalPreviousTaxableDeduction + taxableOtherDeductions + _selectedTimesheet.AnnualFixedLoanAmount.GetValueOrDefault() - _selectedTimesheet.FixedLoanAmount.GetValueOrDefault()).ToString("N2") + ")",
+                ValueWithoutNonRecurring = "(" + (_selectedTimesheet.TotalPreviousTaxableDeduction + taxableOtherDeductions + _selectedTimesheet.AnnualFixedLoanAmount.GetValueOrDefault() - _selectedTimesheet.FixedLoanAmount.GetValueOrDefault()).ToString("N2") + ")",
             };
             taxCalculationReportDTO = deduc;
             _taxCalculationReports.Add(taxCalculationReportDTO);
@@ -220,8 +220,8 @@ namespace Payroll_System.Reports
             };
             _taxCalculationReports.Add(ssf);
 
-            EmployeeContractDeduction de = null;
-            EmployeeContractDeduction dfc = null;
+            EmployeeContractDeduction educationDonation = null;
+            EmployeeContractDeduction charityDonation = null;
             // Adds one row for each contract deduction other than the provident fund and social
             // security types. Which amount is used depends on the deduction category, matched
             // after trimming and lowercasing.
@@ -326,10 +326,10 @@ namespace Payroll_System.Reports
                         // Donations are held back and added after all other deductions. If several
                         // contract deductions share a category, only the last one's name is used.
                         case "donations to education":
-                            de = deductType;
+                            educationDonation = deductType;
                             break;
                         case "donations to charity":
-                            dfc = deductType;
+                            charityDonation = deductType;
                             break;
                         case "annuity life insurance":
                             var alif = new TaxCalculationReportDTO
@@ -403,27 +403,27 @@ namespace Payroll_System.Reports
 
             // The donation rows come last because they show DEAmount and DCAmount taken from the
             // timesheet rather than the contract amount.
-            if (de != null)
+            if (educationDonation != null)
             {
-                var lifeTax = new TaxCalculationReportDTO
+                var educationDonationRow = new TaxCalculationReportDTO
                 {
-                    Item = "    " + de.DeductionType.Name,
+                    Item = "    " + educationDonation.DeductionType.Name,
                     Value = _selectedTimesheet.DEAmount.GetValueOrDefault().ToString("N2"),
                     ValueWithoutNonRecurring = _selectedTimesheet.DEWithoutNonRecurringAmount.GetValueOrDefault().ToString("N2"),
                 };
-                taxCalculationReportDTO = lifeTax;
+                taxCalculationReportDTO = educationDonationRow;
                 _taxCalculationReports.Add(taxCalculationReportDTO);
             }
 
-            if (dfc != null)
+            if (charityDonation != null)
             {
-                var lifeTax = new TaxCalculationReportDTO
+                var charityDonationRow = new TaxCalculationReportDTO
                 {
-                    Item = "    " + dfc.DeductionType.Name,
+                    Item = "    " + charityDonation.DeductionType.Name,
                     Value = _selectedTimesheet.DCAmount.GetValueOrDefault().ToString("N2"),
                     ValueWithoutNonRecurring = _selectedTimesheet.DCWithoutNonRecurringAmount.GetValueOrDefault().ToString("N2"),
                 };
-                taxCalculationReportDTO = lifeTax;
+                taxCalculationReportDTO = charityDonationRow;
                 _taxCalculationReports.Add(taxCalculationReportDTO);
             }
 
@@ -431,12 +431,12 @@ namespace Payroll_System.Reports
             // income row it has no second-column value.
             if (_selectedTimesheet.SeverancePayNontaxableAmount > decimal.Zero)
             {
-                var f = new TaxCalculationReportDTO
+                var severanceExemption = new TaxCalculationReportDTO
                 {
                     Item = Config.IsEnglish ? "    Tax Exemption for Severance" : "    เงินได้ที่ได้รับยกเว้นสำหรับเงินได้ครั้งเดียวเพราะเหตุออกจากงาน",
                     Value = _selectedTimesheet.SeverancePayNontaxableAmount.ToString("N2"),
                 };
-                taxCalculationReportDTO = f;
+                taxCalculationReportDTO = severanceExemption;
                 _taxCalculationReports.Add(taxCalculationReportDTO);
             }
 

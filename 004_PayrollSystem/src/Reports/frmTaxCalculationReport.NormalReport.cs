@@ -94,14 +94,14 @@ namespace Payroll_System.Reports
             header = otherDeduction;
             _taxCalculationReports.Add(header);
             _taxCalculationReports.Add(new TaxCalculationReportDTO());
-            var netIncomeResult = new TaxCalculationReportDTO { Item = Config.IsEnglish ? "    Total Assessable Income" : "    รวมเงินได้พึงประเมิน", Value = _selectedTimesheet.TotalAnnualIncome.ToString("N2") };
-            _taxCalculationReports.Add(netIncomeResult);
+            var totalAssessableIncome = new TaxCalculationReportDTO { Item = Config.IsEnglish ? "    Total Assessable Income" : "    รวมเงินได้พึงประเมิน", Value = _selectedTimesheet.TotalAnnualIncome.ToString("N2") };
+            _taxCalculationReports.Add(totalAssessableIncome);
             _taxCalculationReports.Add(new TaxCalculationReportDTO());
 
             header = new TaxCalculationReportDTO { Id = 1, Item = (Config.IsEnglish ? "ANNUAL DEDUCTIONS" : "การหักเงินรายปี") };
             _taxCalculationReports.Add(header);
-            var personalIncomeTax = new TaxCalculationReportDTO { Item = "    กองทุนสำรองเลี้ยงชีพ/Provident Fund", Value = (_selectedTimesheet.AnnualPVF ?? 0).ToString("N2") };
-            _taxCalculationReports.Add(personalIncomeTax);
+            var providentFund = new TaxCalculationReportDTO { Item = "    กองทุนสำรองเลี้ยงชีพ/Provident Fund", Value = (_selectedTimesheet.AnnualPVF ?? 0).ToString("N2") };
+            _taxCalculationReports.Add(providentFund);
             var otherDeductionResult = new TaxCalculationReportDTO { Item = "    ลดหย่อนกองทุนประกันสังคม/Social Security", Value = (_selectedTimesheet.AnnualSSF ?? 0).ToString("N2") };
             _taxCalculationReports.Add(otherDeductionResult);
             // Other Deductions
@@ -207,8 +207,8 @@ namespace Payroll_System.Reports
                 _taxCalculationReports.Add(header);
             }
             _taxCalculationReports.Add(new TaxCalculationReportDTO());
-            var totalPersonalIncomeTax = new TaxCalculationReportDTO { Item = (Config.IsEnglish ? "    Total Annual Deductions" : "    รวมเงินหักรายปี"), Value = (_selectedTimesheet.AnnualDeduction ?? 0).ToString("N2") };
-            _taxCalculationReports.Add(totalPersonalIncomeTax);
+            var totalAnnualDeductions = new TaxCalculationReportDTO { Item = (Config.IsEnglish ? "    Total Annual Deductions" : "    รวมเงินหักรายปี"), Value = (_selectedTimesheet.AnnualDeduction ?? 0).ToString("N2") };
+            _taxCalculationReports.Add(totalAnnualDeductions);
             _taxCalculationReports.Add(new TaxCalculationReportDTO());
 
             header = new TaxCalculationReportDTO { Id = 1, Item = (Config.IsEnglish ? "TAX" : "การคำนวณภาษี") };
