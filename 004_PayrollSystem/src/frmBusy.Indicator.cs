@@ -168,9 +168,9 @@ namespace Payroll_System {
                 // Code page 874 is the Windows Thai code page used for "TIS620"; any other
                 // non-null encodingType writes ASCII, which turns non-ASCII characters into '?'. A
                 // null encodingType goes through File.CreateText, which writes UTF-8.
-                var text = encodingType == "TIS620" ? Encoding.GetEncoding(874) : Encoding.ASCII;
-                using (var tw = encodingType != null ? new StreamWriter(new FileStream(fileName, FileMode.OpenOrCreate), text) : File.CreateText(fileName)) {
-                    foreach (var s in contents) tw.WriteLine(s);
+                var encoding = encodingType == "TIS620" ? Encoding.GetEncoding(874) : Encoding.ASCII;
+                using (var writer = encodingType != null ? new StreamWriter(new FileStream(fileName, FileMode.OpenOrCreate), encoding) : File.CreateText(fileName)) {
+                    foreach (var s in contents) writer.WriteLine(s);
                 }
             }
         }
@@ -189,20 +189,20 @@ namespace Payroll_System {
         }
         public string CreateFullTextFirstUTF8(string text, int numOfCharacter, bool appendBlankCharacter = true) {
             if (text == null) text = "";
-            var kf = new StringInfo(text);
+            var textElements = new StringInfo(text);
            
             // Width is counted in text elements, so a Thai base letter with its combining vowel or
             // tone mark counts as one position, unlike CreateFullTextFirst which counts UTF-16
             // chars.
-            if (kf.LengthInTextElements <= numOfCharacter) {
+            if (textElements.LengthInTextElements <= numOfCharacter) {
                 if (appendBlankCharacter)
-                    while (kf.LengthInTextElements < numOfCharacter) {
+                    while (textElements.LengthInTextElements < numOfCharacter) {
                         text = text + " ";
                         // StringInfo does not track later changes to text, so it is rebuilt after
                         // each appended space to keep the loop condition current.
-                        kf = new StringInfo(text);
+                        textElements = new StringInfo(text);
                     }
-            } else text = kf.SubstringByTextElements(0, numOfCharacter);
+            } else text = textElements.SubstringByTextElements(0, numOfCharacter);
             return text;
         }
         public string CreateFullTextFirstAndConvertToUtf8(string text, int numOfCharacter, bool appendBlankCharacter = true) {

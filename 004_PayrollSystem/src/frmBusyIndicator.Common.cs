@@ -16,12 +16,12 @@ namespace Payroll_System
     {
         protected void UploadOtherPaymentsAndDeductions2(string uploadName, string queueAction)
         {
-            List<string> showAllEmployee = new List<string>()
+            List<string> uploadNamesWithEmployeeCode = new List<string>()
             {
                 "UPLOADEMPLOYEE",
                 "SHIFTSCHEDULES"
             };
-            List<string> showShiftType = new List<string>()
+            List<string> uploadNamesWithShiftType = new List<string>()
             {
                 "SHIFTSCHEDULEEMPLOYEES",
                 "SHIFTSCHEDULES"
@@ -31,8 +31,8 @@ namespace Payroll_System
 
             // The client question is skipped for employee and schedule uploads. The shift-type
             // question is asked only for shift uploads. Cancel stops the whole upload.
-            var isShowAskCustomField1 = StaticUtil.AllowDuplicateCustomField1 && !showAllEmployee.Contains(uploadName);
-            var isShowAskSplitShift = StaticUtil.ShowSplitShift && showShiftType.Contains(uploadName);
+            var isShowAskCustomField1 = StaticUtil.AllowDuplicateCustomField1 && !uploadNamesWithEmployeeCode.Contains(uploadName);
+            var isShowAskSplitShift = StaticUtil.ShowSplitShift && uploadNamesWithShiftType.Contains(uploadName);
             if (isShowAskCustomField1 || isShowAskSplitShift)
             {
                 using (var askBeforeUpload = new frmAskBeforeUpload(isShowAskCustomField1, isShowAskSplitShift))
@@ -365,9 +365,9 @@ namespace Payroll_System
 
             if (dayOff != null)
             {
-                var isWeekOne = StaticUtil.GetWeekNumberOfMonth(Convert.ToDateTime(date), shiftScheduleAssigned.StartDate);
+                var weekNumber = StaticUtil.GetWeekNumberOfMonth(Convert.ToDateTime(date), shiftScheduleAssigned.StartDate);
 
-                switch (isWeekOne)
+                switch (weekNumber)
                 {
                     case 1:
                         dayOffName = dayOff.DayOffs;
@@ -420,9 +420,9 @@ namespace Payroll_System
 
             if (dayOff != null && shiftScheduleAssigned.ShiftSchedule != null)
             {
-                var isWeekOne = StaticUtil.GetWeekNumberOfMonth(Convert.ToDateTime(date), shiftScheduleAssigned.ShiftSchedule.StartDate);
+                var weekNumber = StaticUtil.GetWeekNumberOfMonth(Convert.ToDateTime(date), shiftScheduleAssigned.ShiftSchedule.StartDate);
 
-                switch (isWeekOne)
+                switch (weekNumber)
                 {
                     case 1:
                         dayOffName = dayOff.DayOffs;
@@ -464,7 +464,7 @@ namespace Payroll_System
         /// </summary>
         public bool CheckDayOffRequest(IEnumerable<RequestDTO> requests, int employeeId, DateTime date, bool isDayOff)
         {
-            var request = requests.Where(c => (c.EmployeeIdRequester == employeeId || c.EmployeeIdSwap == employeeId)
+            var requestsOnDate = requests.Where(c => (c.EmployeeIdRequester == employeeId || c.EmployeeIdSwap == employeeId)
                                               && (c.IsTransferredToPayroll == false || c.IsTransferredToPayroll == null)
                                               && c.Status == 1
                                               && (
@@ -477,10 +477,10 @@ namespace Payroll_System
             {
                 // A scheduled day off is cancelled when the employee swapped that date away: the
                 // requester's regular day, or the partner's swap day.
-                var isAvail = request.FirstOrDefault(c => c.RequestTypeId == (int)StaticUtil.RequestType.DayOff
+                var swapRequest = requestsOnDate.FirstOrDefault(c => c.RequestTypeId == (int)StaticUtil.RequestType.DayOff
                                                           && ((c.EmployeeIdRequester == employeeId && c.RegularDayOff == date.Date)
                                                               || (c.EmployeeIdSwap == employeeId && c.SwapDayOff == date.Date)));
-                if (isAvail != null)
+                if (swapRequest != null)
                 {
                     isDayOff = false;
                 }
@@ -489,10 +489,10 @@ namespace Payroll_System
             {
                 // A working day becomes a day off when it is the requester's swap day. It also
                 // becomes one when it is the regular day off for either party.
-                var isAvail = request.FirstOrDefault(c => c.RequestTypeId == (int)StaticUtil.RequestType.DayOff
+                var swapRequest = requestsOnDate.FirstOrDefault(c => c.RequestTypeId == (int)StaticUtil.RequestType.DayOff
                                                           && ((c.EmployeeIdRequester == employeeId && c.SwapDayOff == date.Date)
                                                               || (c.EmployeeIdSwap == employeeId || c.EmployeeIdRequester == employeeId) && c.RegularDayOff == date.Date));
-                if (isAvail != null)
+                if (swapRequest != null)
                 {
                     isDayOff = true;
                 }

@@ -500,11 +500,11 @@ namespace Payroll_System
                 idText = "Custom Field 1 - Text";
                 // Matches on the employee custom field whose Name is the default text. The first
                 // such row wins.
-                CustomField __CustomField = DataContext.CustomFields.FirstOrDefault(_ => _.CustomFieldType == "Employee" && _.Name == idText);
+                CustomField customField = DataContext.CustomFields.FirstOrDefault(_ => _.CustomFieldType == "Employee" && _.Name == idText);
                 // A null or empty CustomName keeps the default text, so the label is never blank.
-                if  (__CustomField != null && !string.IsNullOrEmpty(__CustomField.CustomName))
+                if  (customField != null && !string.IsNullOrEmpty(customField.CustomName))
                 {
-                    idText = __CustomField.CustomName;
+                    idText = customField.CustomName;
                 }
             }
 

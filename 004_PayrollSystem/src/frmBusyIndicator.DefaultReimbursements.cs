@@ -213,8 +213,8 @@ namespace Payroll_System
                 if (employeeContractReimbursementsPrevios.Count > 0)
                 {
                     var reimbursementTypeIdInCurContr = employeeContractReimbursements.Select(c => c.ReimbursementTypeId).ToList();
-                    var reimbursementsInPreviosOnlyHasInCurr = employeeContractReimbursementsPrevios.Where(c => !reimbursementTypeIdInCurContr.Contains(c.ReimbursementTypeId)).ToList();
-                    foreach (var item in reimbursementsInPreviosOnlyHasInCurr)
+                    var reimbursementsOnlyInPrevious = employeeContractReimbursementsPrevios.Where(c => !reimbursementTypeIdInCurContr.Contains(c.ReimbursementTypeId)).ToList();
+                    foreach (var item in reimbursementsOnlyInPrevious)
                     {
                         var reimbursementType = reimbursementTypes.FirstOrDefault(c => c.ReimbursementTypeId == item.ReimbursementTypeId);
                         if (reimbursementType != null)

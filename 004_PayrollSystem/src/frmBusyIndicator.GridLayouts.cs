@@ -507,10 +507,10 @@ namespace Payroll_System
         /// </summary>
         protected void SaveLayoutToXmlFile(GridView gv, string fileName)
         {
-            var myDocumentsPath = Path.Combine(GetDataPath(), fileName);
+            var layoutPath = Path.Combine(GetDataPath(), fileName);
             try
             {
-                gv.SaveLayoutToXml(myDocumentsPath);
+                gv.SaveLayoutToXml(layoutPath);
             }
             catch (Exception ex)
             {
@@ -520,10 +520,10 @@ namespace Payroll_System
 
         protected void SaveLayoutToXmlFile(DataLayoutControl layout, string fileName)
         {
-            var myDocumentsPath = Path.Combine(GetDataPath(), fileName);
+            var layoutPath = Path.Combine(GetDataPath(), fileName);
             try
             {
-                layout.SaveLayoutToXml(myDocumentsPath);
+                layout.SaveLayoutToXml(layoutPath);
             }
             catch (Exception ex)
             {
@@ -533,10 +533,10 @@ namespace Payroll_System
 
         protected void SaveLayoutToXmlFile(LayoutControl layout, string fileName)
         {
-            var myDocumentsPath = Path.Combine(GetDataPath(), fileName);
+            var layoutPath = Path.Combine(GetDataPath(), fileName);
             try
             {
-                layout.SaveLayoutToXml(myDocumentsPath);
+                layout.SaveLayoutToXml(layoutPath);
             }
             catch (Exception ex)
             {
@@ -550,8 +550,8 @@ namespace Payroll_System
         /// </summary>
         protected void RestoreDefaultLayoutFromXmlFile(DataLayoutControl layout, string fileName)
         {
-            var myDocumentsPath = Application.StartupPath + @"\Layouts";
-            var layoutPath = Path.Combine(myDocumentsPath, fileName);
+            var layoutFolder = Application.StartupPath + @"\Layouts";
+            var layoutPath = Path.Combine(layoutFolder, fileName);
             try
             {
                 if (File.Exists(layoutPath))
@@ -567,8 +567,8 @@ namespace Payroll_System
 
         protected void RestoreDefaultLayoutFromXmlFile(LayoutControl layout, string fileName)
         {
-            var myDocumentsPath = Application.StartupPath + @"\Layouts";
-            var layoutPath = Path.Combine(myDocumentsPath, fileName);
+            var layoutFolder = Application.StartupPath + @"\Layouts";
+            var layoutPath = Path.Combine(layoutFolder, fileName);
             try
             {
                 if (File.Exists(layoutPath))
@@ -588,8 +588,8 @@ namespace Payroll_System
         /// </summary>
         protected void RestoreLayoutFromXmlFile(GridView gv, string fileName, string fileDefault, bool isDefault)
         {
-            var myDocumentsPath = isDefault ? (Application.StartupPath + @"\Layouts") : GetDataPath();
-            var layoutPath = Path.Combine(myDocumentsPath, fileName);
+            var layoutFolder = isDefault ? (Application.StartupPath + @"\Layouts") : GetDataPath();
+            var layoutPath = Path.Combine(layoutFolder, fileName);
             try
             {
                 if (File.Exists(layoutPath))
@@ -604,8 +604,8 @@ namespace Payroll_System
 
                 else
                 {
-                    myDocumentsPath = Application.StartupPath + @"\Layouts";
-                    layoutPath = Path.Combine(myDocumentsPath, fileDefault);
+                    layoutFolder = Application.StartupPath + @"\Layouts";
+                    layoutPath = Path.Combine(layoutFolder, fileDefault);
                     if (File.Exists(layoutPath))
                     {
                         gv.RestoreLayoutFromXml(layoutPath);
@@ -627,8 +627,8 @@ namespace Payroll_System
         /// </summary>
         protected void DeleteCustomizeLayout(string fileName)
         {
-            var myDocumentsPath = GetDataPath();
-            var layoutPath = Path.Combine(myDocumentsPath, fileName);
+            var layoutFolder = GetDataPath();
+            var layoutPath = Path.Combine(layoutFolder, fileName);
             try
             {
                 if (File.Exists(layoutPath))
@@ -645,8 +645,8 @@ namespace Payroll_System
 
         protected void RestoreLayoutFromXmlFile(DataLayoutControl layout, string fileName)
         {
-            var myDocumentsPath = GetDataPath();
-            var layoutPath = Path.Combine(myDocumentsPath, fileName);
+            var layoutFolder = GetDataPath();
+            var layoutPath = Path.Combine(layoutFolder, fileName);
             try
             {
                 if (File.Exists(layoutPath))
@@ -665,15 +665,15 @@ namespace Payroll_System
         /// </summary>
         protected string GetCustomLayoutPath(string fileName)
         {
-            var myDocumentsPath = GetDataPath();
-            var layoutPath = Path.Combine(myDocumentsPath, fileName);
+            var layoutFolder = GetDataPath();
+            var layoutPath = Path.Combine(layoutFolder, fileName);
             return layoutPath;
         }
 
         protected void RestoreLayoutFromXmlFile(LayoutControl layout, string fileName)
         {
-            var myDocumentsPath = GetDataPath();
-            var layoutPath = Path.Combine(myDocumentsPath, fileName);
+            var layoutFolder = GetDataPath();
+            var layoutPath = Path.Combine(layoutFolder, fileName);
             try
             {
                 if (File.Exists(layoutPath))
@@ -693,13 +693,13 @@ namespace Payroll_System
         /// </summary>
         public string GetDataPath()
         {
-            var myDocumentsPath = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData);
-            myDocumentsPath = Path.Combine(myDocumentsPath, "ElnoZo");
-            if (!Directory.Exists(myDocumentsPath))
+            var dataPath = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData);
+            dataPath = Path.Combine(dataPath, "ElnoZo");
+            if (!Directory.Exists(dataPath))
             {
-                Directory.CreateDirectory(myDocumentsPath);
+                Directory.CreateDirectory(dataPath);
             }
-            return myDocumentsPath;
+            return dataPath;
         }
 
         /// <summary>

@@ -248,38 +248,38 @@ namespace Payroll_System
         /// Returns a clean list of timestamps with alternating sign in and sign out
         /// It Also returns a time attendant dto object for displaying it in the grid
         /// </summary>
-        public static TimeAttendantClean GenerateTimeAttendantDetails(IReadOnlyList<DateTime> tds)
+        public static TimeAttendantClean GenerateTimeAttendantDetails(IReadOnlyList<DateTime> timeStamps)
         {
             // Clean stamps have their seconds dropped. A stamp is kept only if it is more than one
             // minute after the previous raw punch, whether or not that punch was kept. For
             // example, 08:00:10, 08:00:50 and 08:01:30 become 08:00, 08:00 and 08:01; the gaps are
             // 0 and 1 minute, so only 08:00 is kept. A later punch must be over one full minute
             // after the last one to be kept.
-            var tads = new TimeAttendantClean
+            var cleanTimeAttendant = new TimeAttendantClean
             {
                 TimeAttendantDetails = new List<TimeAttendantDetail>(),
                 CleanTimeStamps = new List<DateTime>()
             };
             DateTime? lastValueWithNoSeconds = null;
-            foreach (var punch in tds)
+            foreach (var punch in timeStamps)
             {
                 var value = new DateTime(punch.Year, punch.Month, punch.Day, punch.Hour, punch.Minute, 00);
                 // Comparing against the last raw value means a run of punches less than a minute
                 // apart collapses into its first stamp.
                 if (!lastValueWithNoSeconds.HasValue || (value - Convert.ToDateTime(lastValueWithNoSeconds)).TotalMinutes > 1)
                 {
-                    tads.CleanTimeStamps.Add(value);
+                    cleanTimeAttendant.CleanTimeStamps.Add(value);
                     //In out status is alternating
-                    var tad = new TimeAttendantDetail
+                    var detail = new TimeAttendantDetail
                     {
                         TimeInformation = value,
-                        Detail = tads.CleanTimeStamps.Count % 2 == 1 ? "Sign In" : "Sign Out"
+                        Detail = cleanTimeAttendant.CleanTimeStamps.Count % 2 == 1 ? "Sign In" : "Sign Out"
                     };
-                    tads.TimeAttendantDetails.Add(tad);
+                    cleanTimeAttendant.TimeAttendantDetails.Add(detail);
                 }
                 lastValueWithNoSeconds = value;
             }
-            return tads;
+            return cleanTimeAttendant;
         }
 
         public static WorkingHourCalculation CalculateWorkHours(TimeAttendantClean cleanTa, DateTime date, DateTime startTimeSplit1, DateTime endTimeDefaultSplit1, decimal workHoursDefault, DateTime startShiftBreak, DateTime endShiftBreak)

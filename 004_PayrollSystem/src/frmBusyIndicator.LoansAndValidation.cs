@@ -56,7 +56,7 @@ namespace Payroll_System
 
 
             //Loan Payment 
-            int  paySchedule = db.Timesheets
+            int  salariedTimesheetCount = db.Timesheets
                       .Count(_ => _.EmployeeContractId == employeeContractId
                        && _.TimesheetDate >= startMonth
                        && _.TimesheetDate <= endMonth

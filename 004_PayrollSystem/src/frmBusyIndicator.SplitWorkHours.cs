@@ -294,11 +294,11 @@ namespace Payroll_System
                         // counts once.
                         if (isValid && timeAttendant.IsAbsent)
                         {
-                            bool isAbsenbt = timeAttendant.IsAbsent;
+                            bool wasAbsent = timeAttendant.IsAbsent;
 
                             timeAttendant.IsAbsent = true;
                                 text = "AB";
-                                if (!isAbsenbt && timeAttendant.IsAbsent) totalAB += 1;
+                                if (!wasAbsent && timeAttendant.IsAbsent) totalAB += 1;
                             
                         }
                     }

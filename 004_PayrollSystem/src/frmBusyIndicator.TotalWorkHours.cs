@@ -347,42 +347,42 @@ namespace Payroll_System
 
                     if (shiftSchedule != null && shiftSchedule.IsActive.GetValueOrDefault())
                     {
-                        var week = string.Empty;
+                        var weekDayOffs = string.Empty;
 
                         // The week number picks which DayOffs field applies. Any value outside 1
                         // to 6 leaves the list empty, so no day-off override happens.
-                        int wc = StaticUtil.GetWeekNumberOfMonth(date, shiftSchedule.StartDate);
+                        int weekNumber = StaticUtil.GetWeekNumberOfMonth(date, shiftSchedule.StartDate);
 
                         if (shiftScheduleAssigned.DayOff != null)
                         {
-                            switch (wc)
+                            switch (weekNumber)
                             {
                                 case 1:
-                                    week = shiftScheduleAssigned.DayOff.DayOffs;
+                                    weekDayOffs = shiftScheduleAssigned.DayOff.DayOffs;
                                     break;
                                 case 2:
-                                    week = shiftScheduleAssigned.DayOff.DayOffsWeek2;
+                                    weekDayOffs = shiftScheduleAssigned.DayOff.DayOffsWeek2;
                                     break;
                                 case 3:
-                                    week = shiftScheduleAssigned.DayOff.DayOffsWeek3;
+                                    weekDayOffs = shiftScheduleAssigned.DayOff.DayOffsWeek3;
                                     break;
                                 case 4:
-                                    week = shiftScheduleAssigned.DayOff.DayOffsWeek4;
+                                    weekDayOffs = shiftScheduleAssigned.DayOff.DayOffsWeek4;
                                     break;
                                 case 5:
-                                    week = shiftScheduleAssigned.DayOff.DayOffsWeek5;
+                                    weekDayOffs = shiftScheduleAssigned.DayOff.DayOffsWeek5;
                                     break;
                                 case 6:
-                                    week = shiftScheduleAssigned.DayOff.DayOffsWeek6;
+                                    weekDayOffs = shiftScheduleAssigned.DayOff.DayOffsWeek6;
                                     break;
                             }
                         }
 
-                        var uDate = date.DayOfWeek;
+                        var dayOfWeek = date.DayOfWeek;
 
                         // Day-off lists may hold the English or the Thai day name, so both are
                         // looked up and either match counts.
-                        var sDate = DayOfWeekThai[DayOfWeekEnglish.IndexOf(uDate.ToString())];
+                        var thaiDayName = DayOfWeekThai[DayOfWeekEnglish.IndexOf(dayOfWeek.ToString())];
 
                         // Property names use 1 for Monday through 7 for Sunday, because DayOfWeek
                         // puts Sunday at 0. Week 1 uses the plain names; later weeks add the
@@ -390,27 +390,27 @@ namespace Payroll_System
                         var startDateValue =
                             Convert.ToDateTime(
                                 shiftScheduleAssigned.GetType()
-                                    .GetProperty("Date" + (uDate == DayOfWeek.Sunday ? 7 : (int)uDate) + "Start")
+                                    .GetProperty("Date" + (dayOfWeek == DayOfWeek.Sunday ? 7 : (int)dayOfWeek) + "Start")
                                     .GetValue(shiftScheduleAssigned));
                         var endDateValue =
                             Convert.ToDateTime(
                                 shiftScheduleAssigned.GetType()
-                                    .GetProperty("Date" + (uDate == DayOfWeek.Sunday ? 7 : (int)uDate) + "End")
+                                    .GetProperty("Date" + (dayOfWeek == DayOfWeek.Sunday ? 7 : (int)dayOfWeek) + "End")
                                     .GetValue(shiftScheduleAssigned));
 
-                        if (wc != 1)
+                        if (weekNumber != 1)
                         {
                             startDateValue =
                                 Convert.ToDateTime(
                                     shiftScheduleAssigned.GetType()
                                         .GetProperty(
-                                            "Date" + (uDate == DayOfWeek.Sunday ? 7 : (int)uDate) + "StartWeek" + wc)
+                                            "Date" + (dayOfWeek == DayOfWeek.Sunday ? 7 : (int)dayOfWeek) + "StartWeek" + weekNumber)
                                         .GetValue(shiftScheduleAssigned));
                             endDateValue =
                                 Convert.ToDateTime(
                                     shiftScheduleAssigned.GetType()
                                         .GetProperty(
-                                            "Date" + (uDate == DayOfWeek.Sunday ? 7 : (int)uDate) + "EndWeek" + wc)
+                                            "Date" + (dayOfWeek == DayOfWeek.Sunday ? 7 : (int)dayOfWeek) + "EndWeek" + weekNumber)
                                         .GetValue(shiftScheduleAssigned));
                         }
 
@@ -418,7 +418,7 @@ namespace Payroll_System
                             isAnotherDayWork = true;
 
                         // A listed day off overrides a positive schedule span.
-                        if (!string.IsNullOrEmpty(week) && (week.Contains(uDate.ToString()) || week.Contains(sDate)))
+                        if (!string.IsNullOrEmpty(weekDayOffs) && (weekDayOffs.Contains(dayOfWeek.ToString()) || weekDayOffs.Contains(thaiDayName)))
                             isAnotherDayWork = false;
                     }
                 }

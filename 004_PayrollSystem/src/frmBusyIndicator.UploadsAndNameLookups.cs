@@ -21,9 +21,9 @@ namespace Payroll_System
             if(!string.IsNullOrEmpty(name))
                 name = name.Trim();
             var countryId =
-                 (from add in DataContext.Countries
-                  where add.Name == name
-                  select add.CountryId).FirstOrDefault();
+                 (from country in DataContext.Countries
+                  where country.Name == name
+                  select country.CountryId).FirstOrDefault();
             // FirstOrDefault yields 0 when no row matches, so 0 is mapped to null. This relies on
             // 0 never being a real key.
             return countryId == 0 ? null : new Nullable<int>(countryId);
@@ -48,9 +48,9 @@ namespace Payroll_System
             if(! string.IsNullOrEmpty(accountType))
                 accountType = accountType.Trim();
             var accountTypeID =
-                 (from bankDetail in DataContext.BankAccountTypes
-                  where bankDetail.Name == accountType
-                  select bankDetail.BankAccountTypeId).FirstOrDefault();
+                 (from bankAccountType in DataContext.BankAccountTypes
+                  where bankAccountType.Name == accountType
+                  select bankAccountType.BankAccountTypeId).FirstOrDefault();
             // 0 means no account type with that name was found.
             return accountTypeID == 0 ? null : new Nullable<int>(accountTypeID);
         }
@@ -66,7 +66,7 @@ namespace Payroll_System
         /// <returns></returns>
         protected EmployeeContractDeduction CreateNewEmployeeContractDeduction(Employee employee, int deductionTypeId, decimal employeeAmount, bool isPercent, decimal? employerAmount = null)
         {
-            EmployeeContractDeduction employeededuction = new EmployeeContractDeduction()
+            EmployeeContractDeduction deduction = new EmployeeContractDeduction()
             {
                 EmployeeContractId = employee.EmployeeContractId,
                 DeductionTypeId = deductionTypeId,
@@ -75,7 +75,7 @@ namespace Payroll_System
                 IsPercent = isPercent
             };
 
-            return employeededuction;
+            return deduction;
         }
 
 
@@ -258,7 +258,7 @@ namespace Payroll_System
                 //declare variables here so we dont create and delete over and over
                 string strPositionDesc, strReportingToPosition, strReportingToPositionComp;
                 Position existingPosition;
-                Company pos_company;
+                Company companyOfPosition;
                 // Reading stops at the first row whose name cell is empty. Row 1 is the header.
                 // Columns are: name, description, company, reporting position, reporting company.
                 while(worksheet != null && worksheet.Cells[row, 1].Value != null)
@@ -308,9 +308,9 @@ namespace Payroll_System
                         }
 
                         // The company must already exist. Positions never create companies.
-                        pos_company = DataContext.Companies.FirstOrDefault(_ => _.CompanyName.Trim().ToLower() == positionCompany.ToLower());
+                        companyOfPosition = DataContext.Companies.FirstOrDefault(_ => _.CompanyName.Trim().ToLower() == positionCompany.ToLower());
                         // Check if the company exist 
-                        if(pos_company == null)
+                        if(companyOfPosition == null)
                         {
                             ShowError("Sorry, Company of Position " + positionName + " does not exist");
                             DataContext = PayrollEntities.CreateEntities();
@@ -321,7 +321,7 @@ namespace Payroll_System
                         {
                             PositionName = positionName,
                             CompanyName = positionCompany,
-                            CompanyId = pos_company.CompanyId,
+                            CompanyId = companyOfPosition.CompanyId,
                             PositionDescription = strPositionDesc,
                             ReportingToPosition = strReportingToPosition,
                             ReportingToPositionCompany = strReportingToPositionComp

@@ -127,26 +127,26 @@ namespace Payroll_System
 
         protected virtual System.Collections.Generic.IList<ContractType> GetContractTypes()
         {
-            var world = from contractType in DataContext.ContractTypes
+            var contractTypes = from contractType in DataContext.ContractTypes
                         select contractType;
 
-            return world.ToList();
+            return contractTypes.ToList();
         }
 
         protected virtual Company GetCompanyById(int id)
         {
-            var world = from comp in DataContext.Companies
+            var companies = from comp in DataContext.Companies
                         where comp.CompanyId == id
                         select comp;
 
-            return world.FirstOrDefault();
+            return companies.FirstOrDefault();
         }
 
         protected virtual BankDetail GetBankDetailById(int id)
         {
-            var bank = from bankDeta in DataContext.BankDetails
-                       where bankDeta.BankDetailId == id
-                       select bankDeta;
+            var bank = from bankDetail in DataContext.BankDetails
+                       where bankDetail.BankDetailId == id
+                       select bankDetail;
 
             return bank.FirstOrDefault();
         }
