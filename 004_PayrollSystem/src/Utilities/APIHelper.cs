@@ -189,18 +189,18 @@ namespace Payroll_System.Utilities
                 uri = new Uri(string.Format("{0}?access_token={1}", uri, AuthHelper.ACCESS_TOKEN));
 
             var httpClient = new HttpClient();
-            var RequestHelper = new HttpRequestMessage(method, uri);
+            var requestMessage = new HttpRequestMessage(method, uri);
 
-            RequestHelper.Headers.Add("user-agent", "firebase-net/0.2");
+            requestMessage.Headers.Add("user-agent", "firebase-net/0.2");
 
             if (json != null)
             {
-                RequestHelper.Content = new StringContent(json, Encoding.UTF8, "application/json");
+                requestMessage.Content = new StringContent(json, Encoding.UTF8, "application/json");
             }
 
             // The task is returned unawaited, so the caller must await it and check the status
             // itself. Non-success codes are not turned into exceptions here.
-            var ret = httpClient.SendAsync(RequestHelper);
+            var ret = httpClient.SendAsync(requestMessage);
             return ret;
         }
     }

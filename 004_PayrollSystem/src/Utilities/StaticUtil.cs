@@ -332,17 +332,17 @@ namespace Payroll_System.Utilities
         /// </summary>
         public static T GetItem<T>(DataRow dataRow)
         {
-            Type temp = typeof(T);
+            Type itemType = typeof(T);
             T obj = Activator.CreateInstance<T>();
 
             foreach (DataColumn column in dataRow.Table.Columns)
             {
                 string columnName = column.ColumnName;
-                foreach (PropertyInfo pro in temp.GetProperties().Where(pro => pro.Name == columnName && dataRow[columnName] != DBNull.Value))
+                foreach (PropertyInfo property in itemType.GetProperties().Where(property => property.Name == columnName && dataRow[columnName] != DBNull.Value))
                 {
-                    var type = Nullable.GetUnderlyingType(pro.PropertyType) ?? pro.PropertyType;
+                    var type = Nullable.GetUnderlyingType(property.PropertyType) ?? property.PropertyType;
                     var value = dataRow[columnName];
-                    pro.SetValue(obj, type.IsInstanceOfType(value) ? value : Convert.ChangeType(value, type, CultureInfo.InvariantCulture), null);
+                    property.SetValue(obj, type.IsInstanceOfType(value) ? value : Convert.ChangeType(value, type, CultureInfo.InvariantCulture), null);
                 }
             }
             return obj;

@@ -188,13 +188,13 @@ namespace Payroll_System.Utilities
 
                 // ValidateMissingField marks some fields as required on the shared fields list.
                 // Once any row is type 2 or 3, later rows are also checked against those fields.
-                ClassicMessageDTO clasify = ValidateMissingField(employee, fields, usedFields);
-                if (clasify.MessageType == 2)
+                ClassicMessageDTO validationMessage = ValidateMissingField(employee, fields, usedFields);
+                if (validationMessage.MessageType == 2)
                 {
                     classicMessageDTO = new ClassicMessageDTO
                     {
                         MessageType = 2,
-                        MessageValue = clasify.MessageValue
+                        MessageValue = validationMessage.MessageValue
                     };
                     state.Stop();
                 }
@@ -229,13 +229,13 @@ namespace Payroll_System.Utilities
                     // added.
                     lock (employees)
                     {
-                        clasify = ValidateData(employeesDb, clientsDb, currenciesDb, employees, employee, employeeContract, listEmpInFile, fEmployeeId, 3);
-                        if (clasify.MessageType == 2)
+                        validationMessage = ValidateData(employeesDb, clientsDb, currenciesDb, employees, employee, employeeContract, listEmpInFile, fEmployeeId, 3);
+                        if (validationMessage.MessageType == 2)
                         {
                             classicMessageDTO = new ClassicMessageDTO
                             {
                                 MessageType = 2,
-                                MessageValue = clasify.MessageValue
+                                MessageValue = validationMessage.MessageValue
                             };
                             state.Stop();
                             return;
@@ -329,13 +329,13 @@ namespace Payroll_System.Utilities
                 string id = StaticUtil.ToString(row[field.ColumnIndex]);
                 Employee empInDB = DataContextHelper.GetEmployeeInDb(employeesDb, isDuplicateCustomerId, employeeContractsDb, fieldToGetEmp, id, clientId);
 
-                ClassicMessageDTO clasify = ValidateEmployee(clientsDb, empInDB, id, clientId, fieldToGetEmp, data.Rows.IndexOf(row));
-                if (clasify.MessageType == 2)
+                ClassicMessageDTO validationMessage = ValidateEmployee(clientsDb, empInDB, id, clientId, fieldToGetEmp, data.Rows.IndexOf(row));
+                if (validationMessage.MessageType == 2)
                 {
                     classicMessageDTO = new ClassicMessageDTO
                     {
                         MessageType = 2,
-                        MessageValue = clasify.MessageValue
+                        MessageValue = validationMessage.MessageValue
                     };
                     state.Stop();
                     return;
@@ -381,12 +381,12 @@ namespace Payroll_System.Utilities
                     decimal? ewfEmployeePercent = null;
                     decimal? ewfEmployerPercent = null;
 
-                    foreach (ElnoZoField bfield in usedFields)
+                    foreach (ElnoZoField usedField in usedFields)
                     {
                         object value = null;
                         try
                         {
-                            value = bfield.GetValue(StaticUtil.ToString(row[bfield.ColumnIndex]));
+                            value = usedField.GetValue(StaticUtil.ToString(row[usedField.ColumnIndex]));
                         }
                         catch { value = null; }
 
@@ -394,30 +394,30 @@ namespace Payroll_System.Utilities
                         // property unset and do not write an empty value.
                         if (value == null) continue;
 
-                        switch (bfield.GroupName)
+                        switch (usedField.GroupName)
                         {
                             case "Employee":
-                                if (bfield.FieldName == "ReportingToEmployeeId")
+                                if (usedField.FieldName == "ReportingToEmployeeId")
                                 {
-                                    employee.ReportingToLevel1Code = StaticUtil.ToString(row[bfield.ColumnIndex]);
+                                    employee.ReportingToLevel1Code = StaticUtil.ToString(row[usedField.ColumnIndex]);
                                     var emp = DataContextHelper.GetEmployee(employeesDb, employeeContractsDb, employee.ReportingToLevel1Code, clientId, ElnoZoSetting.DuplicateCustomerIDBetweenBranches, ElnoZoSetting.IsUsingElnoZoID);
                                     if (emp == null)
                                     {
-                                        DataContextHelper.SetValueByProperty(employee, bfield.FieldName, 0);
+                                        DataContextHelper.SetValueByProperty(employee, usedField.FieldName, 0);
                                         break;
                                     }
                                 }
 
-                                DataContextHelper.SetValueByProperty(employee, bfield.FieldName, value);
+                                DataContextHelper.SetValueByProperty(employee, usedField.FieldName, value);
                                 break;
                             case "Address":
-                                DataContextHelper.SetValueByProperty(employee.Address, bfield.FieldName, value);
+                                DataContextHelper.SetValueByProperty(employee.Address, usedField.FieldName, value);
                                 break;
                             case "Bank":
-                                DataContextHelper.SetValueByProperty(employee.BankDetail, bfield.FieldName, value);
+                                DataContextHelper.SetValueByProperty(employee.BankDetail, usedField.FieldName, value);
                                 break;
                             case "Contract":
-                                switch (bfield.FieldName)
+                                switch (usedField.FieldName)
                                 {
                                     case "SSFPercent":
                                         ssfPercent = StaticUtil.ToDecimal(value);
@@ -456,7 +456,7 @@ namespace Payroll_System.Utilities
 
                                         break;
                                     default:
-                                        DataContextHelper.SetValueByProperty(contract, bfield.FieldName, value);
+                                        DataContextHelper.SetValueByProperty(contract, usedField.FieldName, value);
                                         break;
                                 }
                                 break;
@@ -501,13 +501,13 @@ namespace Payroll_System.Utilities
                     }
                     lock (employees)
                     {
-                        clasify = ValidateData(employeesDb, clientsDb, currenciesDb, employees, employee, contract, listEmpInFile, fEmployeeId, 4);
-                        if (clasify.MessageType == 2)
+                        validationMessage = ValidateData(employeesDb, clientsDb, currenciesDb, employees, employee, contract, listEmpInFile, fEmployeeId, 4);
+                        if (validationMessage.MessageType == 2)
                         {
                             classicMessageDTO = new ClassicMessageDTO
                             {
                                 MessageType = 2,
-                                MessageValue = clasify.MessageValue
+                                MessageValue = validationMessage.MessageValue
                             };
                             state.Stop();
                             return;
@@ -689,14 +689,14 @@ namespace Payroll_System.Utilities
                             }
                             break;
                         case "Reimbursement Types":
-                            var rfield = reimbursementTypesDb.FirstOrDefault(c => c.ReimbursementTypeId == field.Key);
+                            var matchedReimbursementType = reimbursementTypesDb.FirstOrDefault(c => c.ReimbursementTypeId == field.Key);
                             // A reimbursement type mapped by two columns would make Add throw on
                             // the duplicate key.
-                            if (rfield != null) reimbursementTypes.Add(rfield, StaticUtil.ToDecimal(row[field.ColumnIndex]));
+                            if (matchedReimbursementType != null) reimbursementTypes.Add(matchedReimbursementType, StaticUtil.ToDecimal(row[field.ColumnIndex]));
                             break;
                         case "OtherDeduction Types":
-                            var ofield = otherDeductionTypesDb.FirstOrDefault(c => c.OtherDeductionTypeId == field.Key);
-                            if (ofield != null) otherDeductionTypes.Add(ofield, StaticUtil.ToDecimal(row[field.ColumnIndex]));
+                            var matchedOtherDeductionType = otherDeductionTypesDb.FirstOrDefault(c => c.OtherDeductionTypeId == field.Key);
+                            if (matchedOtherDeductionType != null) otherDeductionTypes.Add(matchedOtherDeductionType, StaticUtil.ToDecimal(row[field.ColumnIndex]));
                             break;
                         default:
                             break;
@@ -705,15 +705,15 @@ namespace Payroll_System.Utilities
 
                 Employee employeeInDb = DataContextHelper.GetEmployeeInDb(employeesDb, isDuplicateCustomerId, employeeContractsDb, fieldToGetEmp, id, clientId);
 
-                ClassicMessageDTO clasify = ValidateEmployee(clientsDb, employeeInDb, id, clientId, fieldToGetEmp, data.Rows.IndexOf(row));
-                if (clasify.MessageType == 2)
+                ClassicMessageDTO validationMessage = ValidateEmployee(clientsDb, employeeInDb, id, clientId, fieldToGetEmp, data.Rows.IndexOf(row));
+                if (validationMessage.MessageType == 2)
                 {
                     // Only the first error is kept, so the message shown belongs to the earliest
                     // row that failed.
                     if (classicMessageDTO == null) classicMessageDTO = new ClassicMessageDTO
                     {
                         MessageType = 2,
-                        MessageValue = clasify.MessageValue
+                        MessageValue = validationMessage.MessageValue
                     };
                     state.Stop();
                     return;
@@ -747,10 +747,10 @@ namespace Payroll_System.Utilities
                     if (amount != 0)
                     {
                         var cReimbursementType = reimbursementType.Key;
-                        ReImbursement rbs = newTimesheet.Reimbursements.FirstOrDefault(c => c.ReimbursementTypeId == cReimbursementType.ReimbursementTypeId);
-                        if (rbs != null)
+                        ReImbursement existingReimbursement = newTimesheet.Reimbursements.FirstOrDefault(c => c.ReimbursementTypeId == cReimbursementType.ReimbursementTypeId);
+                        if (existingReimbursement != null)
                         {
-                            rbs.ReImbAmount += amount;
+                            existingReimbursement.ReImbAmount += amount;
                         }
                         else
                         {
@@ -766,7 +766,7 @@ namespace Payroll_System.Utilities
                             // happens only when the company covers tax or social security.
                             if ((ElnoZoSetting.CompanyCoversTax || ElnoZoSetting.CompanyCoversSocialSecurity) && reimbursementTypeTaxOnTax != null && reimbursementTypeTaxOnTax.ReimbursementTypeId == cReimbursementType.ReimbursementTypeId)
                             {
-                                ReImbursement ryr = new ReImbursement
+                                ReImbursement taxOnTaxReimbursement = new ReImbursement
                                 {
                                     ReImbAmount = amount,
                                     ReImbReason = reimbursementTypeTaxOnTax.Name,
@@ -777,7 +777,7 @@ namespace Payroll_System.Utilities
                                     ReimbursementTypeId = reimbursementTypeTaxOnTax.ReimbursementTypeId,
                                     IsTaxOnTax = true
                                 };
-                                newTimesheet.Reimbursements.Add(ryr);
+                                newTimesheet.Reimbursements.Add(taxOnTaxReimbursement);
                             }
                             else
                             {
@@ -825,10 +825,10 @@ namespace Payroll_System.Utilities
                     if (amount != 0)
                     {
                         var cOtherDeduction = otherDeductionType.Key;
-                        OtherDeduction ods = newTimesheet.OtherDeductions.FirstOrDefault(c => c.OtherDeductionTypeId == cOtherDeduction.OtherDeductionTypeId);
-                        if (ods != null)
+                        OtherDeduction existingDeduction = newTimesheet.OtherDeductions.FirstOrDefault(c => c.OtherDeductionTypeId == cOtherDeduction.OtherDeductionTypeId);
+                        if (existingDeduction != null)
                         {
-                            ods.Amount += amount;
+                            existingDeduction.Amount += amount;
                         }
                         else
                         {
@@ -1027,17 +1027,17 @@ namespace Payroll_System.Utilities
                 // These totals are rebuilt from the timesheet rather than taken from the file. The
                 // file's TotalEarnings, TotalDeductions and NetIncome must agree with them, or the
                 // row is rejected.
-                decimal? totalEarning2 = newTimesheet.Salary + newTimesheet.TotalOTEarned + newTimesheet.TotalTaxableReImbursements + newTimesheet.TotalNonTaxableReImbursements + newTimesheet.SeverancePayTaxableAmount.GetValueOrDefault();
-                decimal? totalDeduction2 = newTimesheet.PVF + newTimesheet.SSF + newTimesheet.Tax + newTimesheet.TotalOtherDeductions;
+                decimal? computedTotalEarning = newTimesheet.Salary + newTimesheet.TotalOTEarned + newTimesheet.TotalTaxableReImbursements + newTimesheet.TotalNonTaxableReImbursements + newTimesheet.SeverancePayTaxableAmount.GetValueOrDefault();
+                decimal? computedTotalDeduction = newTimesheet.PVF + newTimesheet.SSF + newTimesheet.Tax + newTimesheet.TotalOtherDeductions;
                 
                 // The EWF employee amount is part of total deductions only when a
                 // TimesheetThailand record exists.
-                if (newTimesheet.TimesheetThailand != null) totalDeduction2 += newTimesheet.TimesheetThailand.EWFEmployee.GetValueOrDefault();
+                if (newTimesheet.TimesheetThailand != null) computedTotalDeduction += newTimesheet.TimesheetThailand.EWFEmployee.GetValueOrDefault();
 
                 // The three checks run in order: earnings first, then deductions, then net income.
                 // Only the first mismatch is reported for a row. Both sides are rounded to 2
                 // places before comparing, so 1000.004 in the file matches a computed 1000.00.
-                if (StaticUtil.MathRound(totalEarning2.GetValueOrDefault(), 2) != StaticUtil.MathRound(totalEarning, 2))
+                if (StaticUtil.MathRound(computedTotalEarning.GetValueOrDefault(), 2) != StaticUtil.MathRound(totalEarning, 2))
                 {
                     if (classicMessageDTO == null) classicMessageDTO = new ClassicMessageDTO()
                     {
@@ -1046,7 +1046,7 @@ namespace Payroll_System.Utilities
                     };
                     state.Stop();
                 }
-                else if (StaticUtil.MathRound(totalDeduction2.GetValueOrDefault(), 2) != StaticUtil.MathRound(totalDeduction, 2))
+                else if (StaticUtil.MathRound(computedTotalDeduction.GetValueOrDefault(), 2) != StaticUtil.MathRound(totalDeduction, 2))
                 {
                     if (classicMessageDTO == null) classicMessageDTO = new ClassicMessageDTO()
                     {
@@ -1055,7 +1055,7 @@ namespace Payroll_System.Utilities
                     };
                     state.Stop();
                 }
-                else if (StaticUtil.MathRound(netIncome, 2) != StaticUtil.MathRound(totalEarning2.GetValueOrDefault() - totalDeduction2.GetValueOrDefault(), 2))
+                else if (StaticUtil.MathRound(netIncome, 2) != StaticUtil.MathRound(computedTotalEarning.GetValueOrDefault() - computedTotalDeduction.GetValueOrDefault(), 2))
                 {
                     if (classicMessageDTO == null) classicMessageDTO = new ClassicMessageDTO()
                     {
@@ -1196,13 +1196,13 @@ namespace Payroll_System.Utilities
                     }
 
                     Employee employee = DataContextHelper.GetEmployeeInDb(employeesDb, isDuplicateCustomerId, employeeContractsDb, fieldToGetEmp, id, clientId);
-                    ClassicMessageDTO clasify = ValidateEmployee(clientsDb, employee, id, clientId, fieldToGetEmp, data.Rows.IndexOf(row));
-                    if (clasify.MessageType == 2)
+                    ClassicMessageDTO validationMessage = ValidateEmployee(clientsDb, employee, id, clientId, fieldToGetEmp, data.Rows.IndexOf(row));
+                    if (validationMessage.MessageType == 2)
                     {
                         classicMessageDTO = new ClassicMessageDTO
                         {
                             MessageType = 2,
-                            MessageValue = clasify.MessageValue
+                            MessageValue = validationMessage.MessageValue
                         };
                         state.Stop();
                         return;
@@ -1213,27 +1213,27 @@ namespace Payroll_System.Utilities
                     // highest contract id) exists.
                     if (existContract == null || employee.EmployeeTypeID != 2)
                     {
-                        ClassicMessageDTO ts = new ClassicMessageDTO();
-                        ts.MessageType = 2;
-                        ts.MessageValue = "Sorry, " + GetFieldIdName(fieldToGetEmp) + " " + id + " Does not Have Active Contract";
-                        classicMessageDTO = ts;
+                        ClassicMessageDTO errorMessage = new ClassicMessageDTO();
+                        errorMessage.MessageType = 2;
+                        errorMessage.MessageValue = "Sorry, " + GetFieldIdName(fieldToGetEmp) + " " + id + " Does not Have Active Contract";
+                        classicMessageDTO = errorMessage;
                         state.Stop();
                         return;
                     }
 
                     LeaveType leaveType = leaveTypesDb.FirstOrDefault(c => c.Name.ToLower() == leaveName.ToLower());
                     decimal workHoursPerday = existContract.WorkHoursPerDay.GetValueOrDefault();
-                    clasify = ValidateHours(employee, leaveType, workHoursPerday,
+                    validationMessage = ValidateHours(employee, leaveType, workHoursPerday,
                         StaticUtil.ToInt(TotalLeaveAllowanceDays), StaticUtil.ToInt(TotalLeaveBalanceDays), StaticUtil.ToInt(CarryForwardDays),
                         StaticUtil.ToDecimal(TotalLeaveAllowanceHours), StaticUtil.ToDecimal(TotalLeaveBalanceHours), StaticUtil.ToDecimal(CarryForwardHours),
                         leaveName, id, fieldToGetEmp);
 
-                    if (clasify.MessageType == 2)
+                    if (validationMessage.MessageType == 2)
                     {
                         classicMessageDTO = new ClassicMessageDTO
                         {
                             MessageType = 2,
-                            MessageValue = clasify.MessageValue
+                            MessageValue = validationMessage.MessageValue
                         };
                         state.Stop();
                         return;
@@ -1256,10 +1256,10 @@ namespace Payroll_System.Utilities
                     // balance is checked against allowance only when both pairs were supplied.
                     if (TotalLeaveAllowance < TotalLeaveBalance)
                     {
-                        ClassicMessageDTO ts = new ClassicMessageDTO();
-                        ts.MessageType = 2;
-                        ts.MessageValue = "Sorry, " + leaveName + " Balance cannot be greater than Allowance for " + GetFieldIdName(fieldToGetEmp) + " " + id;
-                        classicMessageDTO = ts;
+                        ClassicMessageDTO errorMessage = new ClassicMessageDTO();
+                        errorMessage.MessageType = 2;
+                        errorMessage.MessageValue = "Sorry, " + leaveName + " Balance cannot be greater than Allowance for " + GetFieldIdName(fieldToGetEmp) + " " + id;
+                        classicMessageDTO = errorMessage;
                         state.Stop();
                         return;
                     }
@@ -1452,16 +1452,16 @@ namespace Payroll_System.Utilities
                             }
                             break;
                         case "Reimbursement Types":
-                            var rfield = reimbursementTypesDb.FirstOrDefault(c => c.ReimbursementTypeId == field.Key);
-                            if (rfield != null) reimbursementTypes.Add(rfield, StaticUtil.MathRound(StaticUtil.ToDecimal(value), 2));
+                            var matchedReimbursementType = reimbursementTypesDb.FirstOrDefault(c => c.ReimbursementTypeId == field.Key);
+                            if (matchedReimbursementType != null) reimbursementTypes.Add(matchedReimbursementType, StaticUtil.MathRound(StaticUtil.ToDecimal(value), 2));
                             break;
                         case "OtherDeduction Types":
-                            var ofield = otherDeductionTypesDb.FirstOrDefault(c => c.OtherDeductionTypeId == field.Key);
-                            if (ofield != null) otherDeductionTypes.Add(ofield, StaticUtil.MathRound(StaticUtil.ToDecimal(value), 2));
+                            var matchedOtherDeductionType = otherDeductionTypesDb.FirstOrDefault(c => c.OtherDeductionTypeId == field.Key);
+                            if (matchedOtherDeductionType != null) otherDeductionTypes.Add(matchedOtherDeductionType, StaticUtil.MathRound(StaticUtil.ToDecimal(value), 2));
                             break;
                         case "Leave Types":
-                            var lfield = leaveTypesDb.FirstOrDefault(c => c.LeaveTypeId == field.Key);
-                            if (lfield != null) leaveTypes.Add(lfield, StaticUtil.MathRound(StaticUtil.ToDecimal(value), 2));
+                            var matchedLeaveType = leaveTypesDb.FirstOrDefault(c => c.LeaveTypeId == field.Key);
+                            if (matchedLeaveType != null) leaveTypes.Add(matchedLeaveType, StaticUtil.MathRound(StaticUtil.ToDecimal(value), 2));
                             break;
                         default:
                             break;
@@ -1470,13 +1470,13 @@ namespace Payroll_System.Utilities
 
 
                 employeeInDb = DataContextHelper.GetEmployeeInDb(employeesDb, isDuplicateCustomerId, employeeContractsDb, fieldToGetEmp, id, clientId);
-                ClassicMessageDTO clasify = ValidateEmployee(clientsDb, employeeInDb, id, clientId, fieldToGetEmp, data.Rows.IndexOf(row));
-                if (clasify.MessageType == 2)
+                ClassicMessageDTO validationMessage = ValidateEmployee(clientsDb, employeeInDb, id, clientId, fieldToGetEmp, data.Rows.IndexOf(row));
+                if (validationMessage.MessageType == 2)
                 {
                     classicMessageDTO = new ClassicMessageDTO
                     {
                         MessageType = 2,
-                        MessageValue = clasify.MessageValue
+                        MessageValue = validationMessage.MessageValue
                     };
                     state.Stop();
                     return;
@@ -1565,10 +1565,10 @@ namespace Payroll_System.Utilities
                         if (amount != 0)
                         {
                             var cReimbursementType = reimbursementType.Key;
-                            ReImbursementDTO rbs = timesheet.ReimbursementDTO.FirstOrDefault(c => c.ReimbursementTypeId == cReimbursementType.ReimbursementTypeId);
-                            if (rbs != null)
+                            ReImbursementDTO existingReimbursement = timesheet.ReimbursementDTO.FirstOrDefault(c => c.ReimbursementTypeId == cReimbursementType.ReimbursementTypeId);
+                            if (existingReimbursement != null)
                             {
-                                rbs.ReImbAmount += amount;
+                                existingReimbursement.ReImbAmount += amount;
                             }
                             else
                             {
@@ -1588,10 +1588,10 @@ namespace Payroll_System.Utilities
                         if (amount != 0)
                         {
                             var cOtherDeductionType = otherDeductionType.Key;
-                            OtherDeductionDTO ods = timesheet.OtherDeductionDTO.FirstOrDefault(c => c.OtherDeductionTypeId == cOtherDeductionType.OtherDeductionTypeId);
-                            if (ods != null)
+                            OtherDeductionDTO existingDeduction = timesheet.OtherDeductionDTO.FirstOrDefault(c => c.OtherDeductionTypeId == cOtherDeductionType.OtherDeductionTypeId);
+                            if (existingDeduction != null)
                             {
-                                ods.Amount += amount;
+                                existingDeduction.Amount += amount;
                             }
                             else
                             {
@@ -1611,10 +1611,10 @@ namespace Payroll_System.Utilities
                         if (value != 0)
                         {
                             var cLeaveType = leaveType.Key;
-                            var ls = timesheet.Leaves.FirstOrDefault(c => c.LeaveTypeId == cLeaveType.LeaveTypeId);
-                            if (ls != null)
+                            var existingLeave = timesheet.Leaves.FirstOrDefault(c => c.LeaveTypeId == cLeaveType.LeaveTypeId);
+                            if (existingLeave != null)
                             {
-                                ls.Value += value;
+                                existingLeave.Value += value;
                             }
                             else
                             {
@@ -1680,7 +1680,7 @@ namespace Payroll_System.Utilities
                 string locationName = string.Empty;
                 string latitude = string.Empty, longitude = string.Empty;
                 string plusCode = string.Empty;
-                string valiDistance = string.Empty;
+                string distanceText = string.Empty;
 
                 int fieldToGetEmp = 0;
                 foreach (ElnoZoField field in usedFields)
@@ -1709,19 +1709,19 @@ namespace Payroll_System.Utilities
                             plusCode = StaticUtil.ToString(value);
                             break;
                         case "Radius":
-                            valiDistance = StaticUtil.ToString(value);
+                            distanceText = StaticUtil.ToString(value);
                             break;
                     }
                 }
 
                 Employee employee = DataContextHelper.GetEmployeeInDb(employeesDb, isDuplicateCustomerId, employeeContractsDb, fieldToGetEmp, id, clientId);
-                ClassicMessageDTO clasify = ValidateEmployee(clientsDb, employee, id, clientId, fieldToGetEmp, data.Rows.IndexOf(row));
-                if (clasify.MessageType == 2)
+                ClassicMessageDTO validationMessage = ValidateEmployee(clientsDb, employee, id, clientId, fieldToGetEmp, data.Rows.IndexOf(row));
+                if (validationMessage.MessageType == 2)
                 {
                     classicMessageDTO = new ClassicMessageDTO
                     {
                         MessageType = 2,
-                        MessageValue = clasify.MessageValue
+                        MessageValue = validationMessage.MessageValue
                     };
                     state.Stop();
                     return;
@@ -1730,16 +1730,16 @@ namespace Payroll_System.Utilities
                 EmployeeContract existContract = employeeContractsDb.Where(c => c.EmployeeId == employee.EmployeeId).OrderByDescending(c => c.EmployeeContractId).FirstOrDefault();
                 if (existContract == null || employee.EmployeeTypeID != 2)
                 {
-                    ClassicMessageDTO ts = new ClassicMessageDTO();
-                    ts.MessageType = 2;
-                    ts.MessageValue = "Sorry,\u00A0" + GetFieldIdName(fieldToGetEmp) + " " + id + " Does not Have Active Contract";
-                    classicMessageDTO = ts;
+                    ClassicMessageDTO errorMessage = new ClassicMessageDTO();
+                    errorMessage.MessageType = 2;
+                    errorMessage.MessageValue = "Sorry,\u00A0" + GetFieldIdName(fieldToGetEmp) + " " + id + " Does not Have Active Contract";
+                    classicMessageDTO = errorMessage;
                     state.Stop();
                     return;
                 }
 
-                double errorMargin = StaticUtil.ToDouble(valiDistance);
-                if (string.IsNullOrEmpty(valiDistance)) errorMargin = 25;
+                double errorMargin = StaticUtil.ToDouble(distanceText);
+                if (string.IsNullOrEmpty(distanceText)) errorMargin = 25;
                 // A Plus Code is looked up only when latitude or longitude is missing. Given
                 // coordinates always take precedence, and the first result of the lookup is used.
                 if ((string.IsNullOrEmpty(latitude) || string.IsNullOrEmpty(longitude)))
@@ -1754,10 +1754,10 @@ namespace Payroll_System.Utilities
                         }
                         else
                         {
-                            ClassicMessageDTO ts = new ClassicMessageDTO();
-                            ts.MessageType = 2;
-                            ts.MessageValue = "Sorry, " + GetFieldIdName(fieldToGetEmp) + " " + id + " Does not Have valid Plus Code";
-                            classicMessageDTO = ts;
+                            ClassicMessageDTO errorMessage = new ClassicMessageDTO();
+                            errorMessage.MessageType = 2;
+                            errorMessage.MessageValue = "Sorry, " + GetFieldIdName(fieldToGetEmp) + " " + id + " Does not Have valid Plus Code";
+                            classicMessageDTO = errorMessage;
                             state.Stop();
                             return;
                         }
@@ -1766,10 +1766,10 @@ namespace Payroll_System.Utilities
 
                 if (string.IsNullOrEmpty(latitude) || string.IsNullOrEmpty(longitude))
                 {
-                    ClassicMessageDTO ts = new ClassicMessageDTO();
-                    ts.MessageType = 2;
-                    ts.MessageValue = "Sorry, " + GetFieldIdName(fieldToGetEmp) + " " + id + " Does not Have Coordinate or Plus Code";
-                    classicMessageDTO = ts;
+                    ClassicMessageDTO errorMessage = new ClassicMessageDTO();
+                    errorMessage.MessageType = 2;
+                    errorMessage.MessageValue = "Sorry, " + GetFieldIdName(fieldToGetEmp) + " " + id + " Does not Have Coordinate or Plus Code";
+                    classicMessageDTO = errorMessage;
                     state.Stop();
                     return;
                 }
@@ -1777,13 +1777,13 @@ namespace Payroll_System.Utilities
                 // Location names are compared, ignoring case and surrounding spaces on the stored
                 // side, only against the locations already on the contract. Two rows with the same
                 // name in one file are both accepted.
-                EmployeeContractLocation ecl = existContract.EmployeeContractLocations.FirstOrDefault(c => c.LocationStr.Trim().ToLower() == locationName.ToLower());
-                if (ecl != null)
+                EmployeeContractLocation existingLocation = existContract.EmployeeContractLocations.FirstOrDefault(c => c.LocationStr.Trim().ToLower() == locationName.ToLower());
+                if (existingLocation != null)
                 {
-                    ClassicMessageDTO ts = new ClassicMessageDTO();
-                    ts.MessageType = 2;
-                    ts.MessageValue = "Sorry, Location: " + locationName + " is duplicated for " + GetFieldIdName(fieldToGetEmp) + " " + id;
-                    classicMessageDTO = ts;
+                    ClassicMessageDTO errorMessage = new ClassicMessageDTO();
+                    errorMessage.MessageType = 2;
+                    errorMessage.MessageValue = "Sorry, Location: " + locationName + " is duplicated for " + GetFieldIdName(fieldToGetEmp) + " " + id;
+                    classicMessageDTO = errorMessage;
                     state.Stop();
                     return;
                 }
@@ -1887,9 +1887,9 @@ namespace Payroll_System.Utilities
                 // the maximum. The check is skipped when the maximum is 0.
                 if (ElnoZoSetting.MaxEmployee > 0 && employee.EmployeeTypeID == 2)
                 {
-                    var cemp = employeesDb.Count(c => c.EmployeeTypeID == 2);
+                    var employeesInDbCount = employeesDb.Count(c => c.EmployeeTypeID == 2);
                     var empInFile = employees.Count(c => c.EmployeeTypeID == 2);
-                    if (cemp + empInFile >= ElnoZoSetting.MaxEmployee)
+                    if (employeesInDbCount + empInFile >= ElnoZoSetting.MaxEmployee)
                     {
                         return new ClassicMessageDTO
                         {
@@ -2038,12 +2038,12 @@ namespace Payroll_System.Utilities
                 if (existEmp != null)
                 {
                     Client client = clientsDb.FirstOrDefault(c => c.ClientId == employee.ClientId);
-                    string brachName = string.Empty;
-                    if (client != null) brachName = client.ClientName;
+                    string branchName = string.Empty;
+                    if (client != null) branchName = client.ClientName;
                     return new ClassicMessageDTO
                     {
                         MessageType = 2,
-                        MessageValue = "Sorry, Employee " + employee.FirstName + " " + employee.LastName + " and Employee " + existEmp.FirstName + " " + existEmp.LastName + " in System have the same Custom Field 1" + (ElnoZoSetting.DuplicateCustomerIDBetweenBranches ? " in Branch " + brachName : string.Empty)
+                        MessageValue = "Sorry, Employee " + employee.FirstName + " " + employee.LastName + " and Employee " + existEmp.FirstName + " " + existEmp.LastName + " in System have the same Custom Field 1" + (ElnoZoSetting.DuplicateCustomerIDBetweenBranches ? " in Branch " + branchName : string.Empty)
                     };
                 }
 
@@ -2054,12 +2054,12 @@ namespace Payroll_System.Utilities
                 if (existEmp != null)
                 {
                     Client client = clientsDb.FirstOrDefault(c => c.ClientId == employee.ClientId);
-                    string brachName = string.Empty;
-                    if (client != null) brachName = client.ClientName;
+                    string branchName = string.Empty;
+                    if (client != null) branchName = client.ClientName;
                     return new ClassicMessageDTO
                     {
                         MessageType = 2,
-                        MessageValue = "Sorry, Employee " + employee.FirstName + " " + employee.LastName + " and Employee " + existEmp.FirstName + " " + existEmp.LastName + " in Upload file have the same Custom Field 1" + (ElnoZoSetting.DuplicateCustomerIDBetweenBranches ? " in Branch " + brachName : string.Empty)
+                        MessageValue = "Sorry, Employee " + employee.FirstName + " " + employee.LastName + " and Employee " + existEmp.FirstName + " " + existEmp.LastName + " in Upload file have the same Custom Field 1" + (ElnoZoSetting.DuplicateCustomerIDBetweenBranches ? " in Branch " + branchName : string.Empty)
                     };
                 }
             }
@@ -2229,8 +2229,8 @@ namespace Payroll_System.Utilities
                         // gives 10 / 12 * 5 = 4.1667. Doubling gives 8.33, the ceiling is 9, and
                         // halving gives 4.5 days. A gap of 0 or of 12 or more months keeps the
                         // full allowance.
-                        var defaultStart00 = ((decimal)allowance / 12) * diffmonth;
-                        allowance = (decimal)Math.Ceiling(defaultStart00 * 2) / (decimal)2;
+                        var proratedAllowance = ((decimal)allowance / 12) * diffmonth;
+                        allowance = (decimal)Math.Ceiling(proratedAllowance * 2) / (decimal)2;
                     }
                 }
 
@@ -2323,9 +2323,9 @@ namespace Payroll_System.Utilities
             {
                 // The age exemption is added when the employee turns 65 today or earlier,
                 // according to StaticUtil's date for that birthday.
-                var over64 = StaticUtil.GetDateEnough65YearsOld(birthDate.GetValueOrDefault());
+                var dateEnough65YearsOld = StaticUtil.GetDateEnough65YearsOld(birthDate.GetValueOrDefault());
                 var currentDate = DateTime.Now.Date;
-                if (over64 <= currentDate)
+                if (dateEnough65YearsOld <= currentDate)
                 {
                     if (taxExempt65YearsOldId > 0)
                     {
@@ -2432,18 +2432,18 @@ namespace Payroll_System.Utilities
 
             if (employee == null)
             {
-                string brachName = string.Empty;
+                string branchName = string.Empty;
                 // The branch name is added to the not-found message only when the same customer id
                 // may exist in several branches.
                 if (ElnoZoSetting.DuplicateCustomerIDBetweenBranches)
                 {
                     Client client = clientsDb.FirstOrDefault(c => c.ClientId == clientId);
-                    if (client != null) brachName = client.ClientName;
+                    if (client != null) branchName = client.ClientName;
                 }
                 return new ClassicMessageDTO
                 {
                     MessageType = 2,
-                    MessageValue = "Employee " + id + " is not found" + (ElnoZoSetting.DuplicateCustomerIDBetweenBranches ? " in Branch " + brachName : string.Empty)
+                    MessageValue = "Employee " + id + " is not found" + (ElnoZoSetting.DuplicateCustomerIDBetweenBranches ? " in Branch " + branchName : string.Empty)
                 };
             }
 
