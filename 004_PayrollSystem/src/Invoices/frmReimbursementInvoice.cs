@@ -349,14 +349,14 @@ namespace Payroll_System.Invoices
                                                 DataContext.ReImbursements.FirstOrDefault(@_ => @_.ReimbursementTypeId == reimbursementType.ReimbursementTypeId);
                                             if (reimbursement != null)
                                             {
-                                                var ifrmb = new InvoiceDetailReimbursement
+                                                var detailReimbursement = new InvoiceDetailReimbursement
                                                 {
                                                     InvoiceDetailId = invoiceLine.InvoiceDetailId,
                                                     ReimbursementTypeId = reimbursementType.ReimbursementTypeId,
                                                     ReimbursementName = reimbursementName,
                                                     Amount = StaticUtil.ToDecimal(gvInvoiceDetail.GetRowCellValue(i, column))
                                                 };
-                                                invoiceLine.InvoiceDetailReimbursements.Add(ifrmb);
+                                                invoiceLine.InvoiceDetailReimbursements.Add(detailReimbursement);
 
 
                                             }

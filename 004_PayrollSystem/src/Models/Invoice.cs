@@ -177,20 +177,20 @@ namespace Payroll_System.Models
             var invoiceDetailsList = InvoiceDetails.Where(c => c.IsChecked && c.PurchaseOrderId == purchaseOrderId).ToList();
             foreach (var item in invoiceDetailsList)
             {
-                var i = item.Clone();
+                var detailCopy = item.Clone();
                 // ToList takes a snapshot first. Adding the child to the clone's collection can
                 // remove it from the source item's collection, and that would otherwise change the
                 // sequence during enumeration.
                 foreach (var t in item.InvoiceDetailPerdiems.ToList())
                 {
-                    i.InvoiceDetailPerdiems.Add(t);
+                    detailCopy.InvoiceDetailPerdiems.Add(t);
                 }
                 foreach (var t in item.InvoiceDetailReimbursements.ToList())
                 {
-                    i.InvoiceDetailReimbursements.Add(t);
+                    detailCopy.InvoiceDetailReimbursements.Add(t);
                 }
 
-                result.InvoiceDetails.Add(i);
+                result.InvoiceDetails.Add(detailCopy);
             }
             // Markup is not passed, so when purchaseOrderId is null the new invoice gets a markup
             // of 0. When it is not null, the purchase order's terms apply.
