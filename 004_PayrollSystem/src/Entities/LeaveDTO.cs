@@ -12,8 +12,7 @@ namespace Payroll_System.Entities
         {
             // MemberwiseClone is shallow, so reference-type fields are shared between the original
             // and the copy.
-            object item = this.MemberwiseClone();
-            return (LeaveDTO)item;
+            return (LeaveDTO)this.MemberwiseClone();
         }
         /// <summary>
         /// Copies only LeaveTypeId, Value and Status, and leaves every other field on target as it

@@ -28,8 +28,7 @@ namespace Payroll_System.Models
             // read and write the relationships of the original. The copy is not a separate tracked
             // entity, and attaching it to a context alongside the original will clash on the same
             // key.
-            object obj = this.MemberwiseClone();
-            return (Client)obj;
+            return (Client)this.MemberwiseClone();
         }
         /// <summary>
         /// Factory that sets only the key, since ClientId is the only non-nullable property. Every

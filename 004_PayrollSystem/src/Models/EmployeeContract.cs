@@ -200,8 +200,7 @@ namespace Payroll_System.Models
         /// </summary>
         public EmployeeContract Clone()
         {
-            var clone = MemberwiseClone();
-            return (EmployeeContract)clone;
+            return (EmployeeContract)MemberwiseClone();
         }
 
         /// <summary>

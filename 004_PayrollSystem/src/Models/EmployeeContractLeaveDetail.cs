@@ -29,8 +29,7 @@ namespace Payroll_System.Models
         /// </summary>
         public EmployeeContractLeaveDetail Clone()
         {
-            var clone = this.MemberwiseClone();
-            return (EmployeeContractLeaveDetail)clone;
+            return (EmployeeContractLeaveDetail)this.MemberwiseClone();
         }
 
         /// <summary>

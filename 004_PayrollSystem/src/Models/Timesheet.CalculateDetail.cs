@@ -426,8 +426,7 @@ namespace Payroll_System.Models
                 if (combinesMonthPvfIncome)
                 {
                     var paidPvfInCurrentMonth = GetPaidPvfInCurrentMonth();
-                    var monthPvf = tempEmployeePvf;
-                    var remainingPvf = (monthPvf - paidPvfInCurrentMonth);
+                    var remainingPvf = (tempEmployeePvf - paidPvfInCurrentMonth);
                     if (PVF > remainingPvf)
                         PVF = remainingPvf;
                 }
@@ -452,8 +451,7 @@ namespace Payroll_System.Models
                 if (combinesMonthPvfIncome)
                 {
                     var paidPvfEmployerInCurrentMonth = GetPaidPvfEmployerInCurrentMonth();
-                    var monthEmployerPvf = tempEmployerPvf;
-                    var remainingEmployerPvf = (monthEmployerPvf - paidPvfEmployerInCurrentMonth);
+                    var remainingEmployerPvf = (tempEmployerPvf - paidPvfEmployerInCurrentMonth);
                     if (EmployerPVF > remainingEmployerPvf)
                         EmployerPVF = remainingEmployerPvf;
                 }

@@ -238,8 +238,7 @@ namespace Payroll_System.Models {
         /// one is seen through the other.
         /// </summary>
         public Timesheet Clone() {
-            object clonedTimesheet = MemberwiseClone();
-            return (Timesheet)clonedTimesheet;
+            return (Timesheet)MemberwiseClone();
         }
 
         /// <summary>
