@@ -181,7 +181,7 @@ namespace Payroll_System
                         // per pay run.
                         if (rateFrequencyId == (int)RateFrequencyEnum.Monthly && paymentSchedule == "bi-monthly")
                         {
-                            reimbAmount = (reimbAmount / (decimal)2).MathRound(2);
+                            reimbAmount = (reimbAmount / 2).MathRound(2);
                         }
                     }
 

@@ -628,7 +628,7 @@ namespace Payroll_System.Invoices
             _invoice.CreditDays = (int)txtCreditDays.Value;
             // Example: invoice date 15/01 with 30 credit days gives a due date of 14/02. A missing
             // date or credit-day value falls back to the default.
-            _invoice.DueDate = _invoice.InvoiceDate.GetValueOrDefault().AddDays((double)_invoice.CreditDays.GetValueOrDefault());
+            _invoice.DueDate = _invoice.InvoiceDate.GetValueOrDefault().AddDays(_invoice.CreditDays.GetValueOrDefault());
 
 
         }

@@ -121,7 +121,7 @@ namespace Payroll_System.Models
 
                 // Carried-in total for the 5% band: (300,000 - 150,000) x 5% = 7,500. Each higher
                 // band starts from the full tax of all bands below it.
-                annualTax = (decimal)7500;
+                annualTax = 7500;
                 annualTax += value / 100 * 10;
 
                 if (isNormal == true)

@@ -118,7 +118,7 @@ namespace Payroll_System.Models
 
             // Pay for days-off work is taken out of SSF income only for the non-daily frequency.
             // The setting below can keep it in.
-            var amountOffDayWork = isMonthlyRate ? 0 : (Math.Round((decimal) (DaysOffWorked ?? 0) * salaryMonth, 2));
+            var amountOffDayWork = isMonthlyRate ? 0 : (Math.Round((DaysOffWorked ?? 0) * salaryMonth, 2));
 
             //-------------------------------------------
             var notTaxableEarningSsf = Salary + (SSFIncomeReimbursement ?? 0) - (SSFIncomeOtherDeduction ?? 0);

@@ -2229,8 +2229,8 @@ namespace Payroll_System.Utilities
                         // gives 10 / 12 * 5 = 4.1667. Doubling gives 8.33, the ceiling is 9, and
                         // halving gives 4.5 days. A gap of 0 or of 12 or more months keeps the
                         // full allowance.
-                        var proratedAllowance = ((decimal)allowance / 12) * diffmonth;
-                        allowance = (decimal)Math.Ceiling(proratedAllowance * 2) / (decimal)2;
+                        var proratedAllowance = (allowance / 12) * diffmonth;
+                        allowance = Math.Ceiling(proratedAllowance * 2) / 2;
                     }
                 }
 
@@ -2254,7 +2254,7 @@ namespace Payroll_System.Utilities
             // These are the fixed amounts given to every new contract for personal allowance,
             // personal expenses and the 65-year exemption, when the matching deduction type
             // exists.
-            int PersonalAllowanceDeduction = (int)60000, PersonalExpensesDeduction = (int)100000, Taxexcempt65YearsOld = (int)190000;
+            int PersonalAllowanceDeduction = 60000, PersonalExpensesDeduction = 100000, Taxexcempt65YearsOld = 190000;
 
             // SSF always gets a deduction row and falls back to the stored default percentages.
             // PVF and EWF get a row only when the file gives at least one of their two
