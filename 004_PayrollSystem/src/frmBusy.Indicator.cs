@@ -270,7 +270,7 @@ namespace Payroll_System {
             // Only approved (Status 1), untransferred leave is returned that crosses a period
             // boundary: it starts inside and ends after, starts before and ends inside, or covers
             // the whole period. Leave lying wholly inside the period is deliberately not matched.
-            return db.Requests.Where(_ => _.EmployeeIdRequester == employeeId && _.Status == 1 && (_.IsTransferredToPayroll == null || _.IsTransferredToPayroll == false) && _.RequestTypeId == (int)RequestTypeEnum.Leave && (
+            return db.Requests.Where(_ => _.EmployeeIdRequester == employeeId && _.Status == (int)RequestStatusEnum.Approved && (_.IsTransferredToPayroll == null || _.IsTransferredToPayroll == false) && _.RequestTypeId == (int)RequestTypeEnum.Leave && (
                 (_.FromDate >= fromDate && _.FromDate <= toDate && _.ToDate > toDate) ||
                 (_.FromDate < fromDate && _.ToDate >= fromDate && _.ToDate <= toDate) ||
                 (_.FromDate < fromDate && _.ToDate > toDate)

@@ -27,7 +27,7 @@ namespace Payroll_System
                 "SHIFTSCHEDULES"
             };
             int selectedClientId = 0;
-            int selectedShiftType = 1;
+            int selectedShiftType = (int)ShiftType.ShiftSchedule;
 
             // The client question is skipped for employee and schedule uploads. The shift-type
             // question is asked only for shift uploads. Cancel stops the whole upload.
@@ -466,7 +466,7 @@ namespace Payroll_System
         {
             var requestsOnDate = requests.Where(c => (c.EmployeeIdRequester == employeeId || c.EmployeeIdSwap == employeeId)
                                               && (c.IsTransferredToPayroll == false || c.IsTransferredToPayroll == null)
-                                              && c.Status == 1
+                                              && c.Status == (int)RequestStatusEnum.Approved
                                               && (
                                                   (c.FromDate <= date && c.ToDate >= date)
                                                   || c.OrderDate == date

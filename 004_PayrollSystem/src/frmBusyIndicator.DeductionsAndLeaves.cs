@@ -272,7 +272,7 @@ namespace Payroll_System
             var requests = db.Requests.Where(
                 c =>
                     (c.EmployeeIdRequester == employeeId || c.EmployeeIdSwap == employeeId) &&
-                    c.Status == 1 &&
+                    c.Status == (int)RequestStatusEnum.Approved &&
                     ((c.FromDate >= fromDate && c.FromDate <= toDate && c.ToDate >= fromDate && c.ToDate <= toDate) ||
                      c.OrderDate <= toDate || c.RegularDayOff <= toDate || c.SwapDayOff <= toDate) &&
                     (c.IsTransferredToPayroll == null || c.IsTransferredToPayroll == false ||

@@ -79,7 +79,7 @@ namespace Payroll_System
             if (isDayOff)
             {
                 //If there is a weekend, check swap day off
-                var dayOff = requestsApply.FirstOrDefault(c => c.RequestTypeId == 4 && ((c.EmployeeIdRequester == employeeId && c.RegularDayOff == date.Date) ||
+                var dayOff = requestsApply.FirstOrDefault(c => c.RequestTypeId == (int)RequestTypeEnum.DayOff && ((c.EmployeeIdRequester == employeeId && c.RegularDayOff == date.Date) ||
                                                                                         (c.EmployeeIdSwap == employeeId && c.SwapDayOff == date.Date)));
 
                 if (dayOff != null)
@@ -97,7 +97,7 @@ namespace Payroll_System
                 // On a scheduled work day, a matching request turns the date into a day off. The
                 // requester matches on either date, while the partner matches only on
                 // RegularDayOff.
-                var dayOff = requestsApply.FirstOrDefault(c => c.RequestTypeId == 4 && ((c.EmployeeIdRequester == employeeId && c.SwapDayOff == date.Date) ||
+                var dayOff = requestsApply.FirstOrDefault(c => c.RequestTypeId == (int)RequestTypeEnum.DayOff && ((c.EmployeeIdRequester == employeeId && c.SwapDayOff == date.Date) ||
                                                                                         ((c.EmployeeIdSwap == employeeId || c.EmployeeIdRequester == employeeId) && c.RegularDayOff == date.Date)));
 
                 if (dayOff != null)

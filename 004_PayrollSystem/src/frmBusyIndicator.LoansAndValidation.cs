@@ -74,7 +74,7 @@ namespace Payroll_System
                                 StaticUtil.MathRound(((loan.Amount / loan.Frequency)).ToDecimal(), 2); 
                 // With rate frequency 2 and a bi-monthly schedule the payment is halved per run,
                 // e.g. 1000 over 4 instalments gives 250.00, then 125.00.
-                if(rateFrequencyId == 2 && paymentSchedule == "bi-monthly" )
+                if(rateFrequencyId == (int)RateFrequencyEnum.Monthly && paymentSchedule == "bi-monthly" )
                 {
                     // Rounding is applied again after halving, so an odd cent is lost on each
                     // half, e.g. 100.01 becomes 50.01 twice, not 50.005.

@@ -40,7 +40,7 @@ namespace Payroll_System
             // month holds at least two timesheets with Salary above zero; with fewer, an empty
             // list is returned so every type is treated as not yet taken. The schedule string must
             // match exactly, including case.
-            if (rateFrequencyId == 2 && paymentSchedule == "bi-monthly")
+            if (rateFrequencyId == (int)Utilities.RateFrequencyEnum.Monthly && paymentSchedule == "bi-monthly")
             {
                 var hasTwiceAMonth = db.Timesheets.Count(_ =>
                                          _.EmployeeContractId == employeeContractId &&
@@ -79,7 +79,7 @@ namespace Payroll_System
                 .Select(s => s.OtherDeductionTypeId)
                 .Distinct().ToList();
 
-            if (rateFrequencyId == 2 && paymentSchedule == "bi-monthly")
+            if (rateFrequencyId == (int)Utilities.RateFrequencyEnum.Monthly && paymentSchedule == "bi-monthly")
             {
                 var hasTwiceAMonth = db.Timesheets.Count(_ =>
                                          _.EmployeeContractId == employeeContractId &&

@@ -1235,7 +1235,7 @@ namespace Payroll_System.Entities
         private static List<HrmsObjectView> GetAllPaymentFrequencies(PayrollEntities db)
         {
             // Frequency id 3 is offered only when the HourlyRateEmployees setting is on.
-            var result = db.RateFrequencies.Where(_ => ElnoZoSetting.HourlyRateEmployees || (!ElnoZoSetting.HourlyRateEmployees && _.RateFrequencyId != 3)).Select(_ => new HrmsObjectView { Id = _.RateFrequencyId, StringId = _.Name }).ToList();
+            var result = db.RateFrequencies.Where(_ => ElnoZoSetting.HourlyRateEmployees || (!ElnoZoSetting.HourlyRateEmployees && _.RateFrequencyId != (int)RateFrequencyEnum.Hourly)).Select(_ => new HrmsObjectView { Id = _.RateFrequencyId, StringId = _.Name }).ToList();
             result.ForEach(c => c.StringId = StaticUtil.ToString(c.StringId).Trim());
             return result;
         }

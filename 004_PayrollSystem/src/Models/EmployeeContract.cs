@@ -297,7 +297,7 @@ namespace Payroll_System.Models
                 // while a null schedule with RateFrequencyId 1 copies as null. Any non-null source
                 // schedule, including an empty string, is copied unchanged. The source contract
                 // itself is never modified.
-                target.PaymentSchedule = PaymentSchedule == null && RateFrequencyId == 2
+                target.PaymentSchedule = PaymentSchedule == null && RateFrequencyId == (int)RateFrequencyEnum.Monthly
                     ? "monthly"
                     : PaymentSchedule;
                 target.Children = Children;

@@ -74,7 +74,7 @@ namespace Payroll_System.Models
         public decimal GetMissingTaxableLoan()
         {
             var missingTaxableLoanAmount = default(decimal);
-            if (EmployeeContract.RateFrequencyId == 2 && EmployeeContract.PaymentSchedule == "bi-monthly")
+            if (EmployeeContract.RateFrequencyId == (int)Utilities.RateFrequencyEnum.Monthly && EmployeeContract.PaymentSchedule == "bi-monthly")
             {
                 var countTimesheetHasSalary = CountTimesheetHasSalary();
 

@@ -63,7 +63,7 @@ namespace Payroll_System.Models
             //--------------------------------Normal Irregular Salary---------------------------
 
             var salaryMonth = (PayRateOnshore ?? 0);
-            var isMonthlyRate = EmployeeContract.RateFrequencyId == 2;
+            var isMonthlyRate = EmployeeContract.RateFrequencyId == (int)RateFrequencyEnum.Monthly;
 
             var totalWorkingDays = DaysWorked ?? 0;
             var numberPaidSalaryDay = 0;
@@ -227,7 +227,7 @@ namespace Payroll_System.Models
                         // the monthly maximum. The non-recurring part (SSF minus
                         // tempSsfEmployeeLess) stays on top. Example: max 750, half 375, SSF 600,
                         // less 500 gives 600 - 500 + 375 = 475.
-                        if ((EmployeeContract.RateFrequencyId == 2 && EmployeeContract.PaymentSchedule == "bi-monthly") && SSF > ElnoZoSetting.MaxSsfEmployee / 2)
+                        if ((EmployeeContract.RateFrequencyId == (int)RateFrequencyEnum.Monthly && EmployeeContract.PaymentSchedule == "bi-monthly") && SSF > ElnoZoSetting.MaxSsfEmployee / 2)
                         {
                             if (tempSsfEmployeeLess != SSF)
                             {
@@ -317,7 +317,7 @@ namespace Payroll_System.Models
                     {
                         // Same half-maximum limit for a bi-monthly first half as the employee
                         // side. Example: max 750, SSFEmployer 600, less 500 gives 475.
-                        if ((EmployeeContract.RateFrequencyId == 2 && EmployeeContract.PaymentSchedule == "bi-monthly") && SSFEmployer > ElnoZoSetting.MaxSsfEmployer / 2)
+                        if ((EmployeeContract.RateFrequencyId == (int)RateFrequencyEnum.Monthly && EmployeeContract.PaymentSchedule == "bi-monthly") && SSFEmployer > ElnoZoSetting.MaxSsfEmployer / 2)
                         {
                             if (tempSsfEmployerLess != SSFEmployer)
                             {

@@ -343,7 +343,7 @@ namespace Payroll_System.Models {
                 // Frequency 2 has a monthly rate spread over days; the monthly amount is then
                 // capped at, or raised to, the full rate.
                 bool isCalculatingNumberOfDaysWorked =
-                    EmployeeContract.RateFrequencyId == 2;
+                    EmployeeContract.RateFrequencyId == (int)RateFrequencyEnum.Monthly;
 
                 decimal rateFrequencyOnshore = (EmployeeContract.PayRateOnshore ?? 0) * (ExchangeRate ?? 0);
 
@@ -372,7 +372,7 @@ namespace Payroll_System.Models {
                 decimal rate = rateFrequencyOnshore;
 
                 // Frequency 3 is hourly, so the daily rate is the hourly rate times hours per day.
-                if (EmployeeContract.RateFrequencyId == 3)
+                if (EmployeeContract.RateFrequencyId == (int)RateFrequencyEnum.Hourly)
                     rate = rateFrequencyOnshore * (EmployeeContract.WorkHoursPerDay ?? 0);
 
                 if (isCalculatingNumberOfDaysWorked) {
@@ -492,7 +492,7 @@ namespace Payroll_System.Models {
             // For a bi-monthly, frequency-2 contract outside a joining or leaving month, half a
             // month is still to be paid when exactly one of the two halves has been paid.
             if (!result.IsNewJoinerOrResigned && ((Salary > 0 && timesheetHasSalaryCount < 1) || (Salary == 0 && timesheetHasSalaryCount == 1)) &&
-                currentContract.RateFrequencyId == 2 && EmployeeContract.PaymentSchedule == "bi-monthly") {
+                currentContract.RateFrequencyId == (int)RateFrequencyEnum.Monthly && EmployeeContract.PaymentSchedule == "bi-monthly") {
                 result.FutureSalary += StaticUtil.MathRound((PayRateOnshoreFromContract.GetValueOrDefault() / 2) * contractExRate, 2);
 
                 result.FutureTaxableReimbursement += StaticUtil.MathRound((TotalTaxableReimbursementAmountFromContract / 2) * contractExRate, 2);
@@ -592,8 +592,8 @@ namespace Payroll_System.Models {
                         // Frequency 1 is daily and 3 hourly; both are turned into a monthly amount
                         // here. Other frequencies are treated as monthly already.
                         switch (ec.RateFrequencyId) {
-                            case 1: salary = salary * workingDays; break;
-                            case 3: salary = salary * (workingDays * (ec.WorkHoursPerDay ?? 0)); break;
+                            case (int)RateFrequencyEnum.Daily: salary = salary * workingDays; break;
+                            case (int)RateFrequencyEnum.Hourly: salary = salary * (workingDays * (ec.WorkHoursPerDay ?? 0)); break;
                         }
 
                         decimal workingDaysValue = workingDays;

@@ -131,7 +131,7 @@ namespace Payroll_System.Models
                 // start.
                 FirstContractStartDate = previousEmployeeContracts[previousEmployeeContracts.Count - 1].StartDate;
                 // A RateFrequencyId of 3 means hourly units; every other value counts in days.
-                UnitType = EmployeeContract.RateFrequencyId == 3 ? "Hours" : "Days";
+                UnitType = EmployeeContract.RateFrequencyId == (int)RateFrequencyEnum.Hourly ? "Hours" : "Days";
             }
             // The company is reached through the employee's own client, not through this
             // timesheet's ClientId, so the two can differ.

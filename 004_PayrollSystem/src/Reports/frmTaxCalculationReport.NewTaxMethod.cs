@@ -166,7 +166,7 @@ namespace Payroll_System.Reports
 
             // For contracts with RateFrequencyId 2 that are paid "bi-monthly", the taxable loan
             // that is not yet recorded is added as well.
-            if (_selectedTimesheet.EmployeeContract.RateFrequencyId == 2 && _selectedTimesheet.EmployeeContract.PaymentSchedule == "bi-monthly")
+            if (_selectedTimesheet.EmployeeContract.RateFrequencyId == (int)RateFrequencyEnum.Monthly && _selectedTimesheet.EmployeeContract.PaymentSchedule == "bi-monthly")
             {
                 taxableOtherDeductions += _selectedTimesheet.GetMissingTaxableLoan();
             }

@@ -81,7 +81,7 @@ namespace Payroll_System.Reports
             // Only a contract with RateFrequencyId 2 and a "bi-monthly" schedule adds the taxable
             // loan amount from GetMissingTaxableLoan; the schedule text must match exactly,
             // including case.
-            if (_selectedTimesheet.EmployeeContract.RateFrequencyId == 2 &&
+            if (_selectedTimesheet.EmployeeContract.RateFrequencyId == (int)RateFrequencyEnum.Monthly &&
                 _selectedTimesheet.EmployeeContract.PaymentSchedule == "bi-monthly")
             {
                 otherDeductions += _selectedTimesheet.GetMissingTaxableLoan();

@@ -2098,7 +2098,7 @@ namespace Payroll_System.Utilities
             // currency other than the base currency.
             if (employee.EmployeeTypeID != 1)
             {
-                if (empContract.RateFrequencyId == 3 && !ElnoZoSetting.HourlyRateEmployees)
+                if (empContract.RateFrequencyId == (int)RateFrequencyEnum.Hourly && !ElnoZoSetting.HourlyRateEmployees)
                 {
                     return new ClassicMessageDTO
                     {
@@ -2148,7 +2148,7 @@ namespace Payroll_System.Utilities
             // month and 8 hours per day.
             int numberOfWorkDaysPerMonth = 30, numberOfWorkHoursPerDay = 8;//default
 
-            if (contract.RateFrequencyId == null) contract.RateFrequencyId = 2;
+            if (contract.RateFrequencyId == null) contract.RateFrequencyId = (int)RateFrequencyEnum.Monthly;
             if (contract.CurrencyId == null) contract.CurrencyId = baseCurrency;
             if (contract.PayRateOnshore == null) contract.PayRateOnshore = 0;
             if (contract.ContractTypeId == null) contract.ContractTypeId = 1;
@@ -2189,7 +2189,7 @@ namespace Payroll_System.Utilities
             // contracts default to "monthly" when the schedule is blank.
             if (contract.PaymentSchedule == "Monthly") contract.PaymentSchedule = "monthly";
             if (contract.PaymentSchedule == "Bi Monthly") contract.PaymentSchedule = "bi-monthly";
-            if (string.IsNullOrEmpty(contract.PaymentSchedule) && contract.RateFrequencyId == 2) contract.PaymentSchedule = "monthly";
+            if (string.IsNullOrEmpty(contract.PaymentSchedule) && contract.RateFrequencyId == (int)RateFrequencyEnum.Monthly) contract.PaymentSchedule = "monthly";
 
             AddDefaultLeaves(contract, defaultLeaves);
 
@@ -2521,7 +2521,7 @@ namespace Payroll_System.Utilities
             if (txtBlob != null)
             {
                 int selectedClientId = 0;
-                int selectedShiftType = 1;
+                int selectedShiftType = (int)ShiftType.ShiftSchedule;
 
                 string txtUrl = txtBlob.Uri.ToString();
                 int queueMessageId = 0;
@@ -2535,7 +2535,7 @@ namespace Payroll_System.Utilities
                         UserId = StaticUtil.CurrentUser.UserId,
                         QueueAction = queueAction,
                         QueueDate = StaticUtil.GetInternetTime(),
-                        QueueStatus = 0,
+                        QueueStatus = (int)StaticUtil.QueueMessageStatus.Processing,
                         FileBlobId = txtUrl
                     };
                     db.QueueMessages.AddObject(messageQueue);
