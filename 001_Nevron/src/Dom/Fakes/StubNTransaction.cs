@@ -4,9 +4,9 @@ namespace Nevron.Dom.Fakes
     using Microsoft.QualityTools.Testing.Fakes.Stubs;
     using Nevron;
     using Nevron.Dom;
-    using System;
-    using System.Diagnostics;
-    using System.Windows.Forms;
+    using global::System;
+    using global::System.Diagnostics;
+    using global::System.Windows.Forms;
     
     
     /// <summary>
