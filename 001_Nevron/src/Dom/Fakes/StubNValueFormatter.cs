@@ -1,7 +1,7 @@
 namespace Nevron.Dom.Fakes
 {
-    using System;
-    using System.Diagnostics;
+    using global::System;
+    using global::System.Diagnostics;
     using Microsoft.QualityTools.Testing.Fakes;
     using Microsoft.QualityTools.Testing.Fakes.Stubs;
     
