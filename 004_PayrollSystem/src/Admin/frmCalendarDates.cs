@@ -177,7 +177,14 @@ namespace Payroll_System.Admin
                 {
                     // Deleting a detail commits straight away, independent of Save, so Close does
                     // not undo it. A detail added in this session is deleted from the context too,
-                    // though it was never stored.
+                    // though it was never stored; one the context does not track is only taken
+                    // out of the list.
+                    System.Data.Entity.Core.Objects.ObjectStateEntry stateEntry;
+                    if (!DataContext.ObjectStateManager.TryGetObjectStateEntry(holidayDetail, out stateEntry))
+                    {
+                        holidayDetailsbindingSource.Remove(holidayDetail);
+                        return;
+                    }
                     DataContext.HolidayDetails.DeleteObject(holidayDetail);
                     DataContext.SaveChanges();
                 }
@@ -224,7 +231,17 @@ namespace Payroll_System.Admin
             }
 
 
-            DataContext.SaveChanges();
+            try
+            {
+                DataContext.SaveChanges();
+            }
+            catch (Exception ex)
+            {
+                CloseWaitForm();
+                Cursor.Current = Cursors.Default;
+                ShowError(ex.Message);
+                return;
+            }
             CloseWaitForm();
             Cursor.Current = Cursors.Default;
             DialogResult = DialogResult.OK;
