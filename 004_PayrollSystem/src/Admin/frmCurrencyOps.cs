@@ -49,10 +49,11 @@ namespace Payroll_System.Admin
                 {
                     case "SAVE":
                         {
+                            _message = "";
                             ClearFocus(gridViewCurrencies);
                             ClearFocus(gridViewExchangeRates);
 
-                            // _message is written only by gridViewCurrencies_ValidateRow, so this
+                            // _message is cleared above and set only by gridViewCurrencies_ValidateRow, so this
                             // check must follow the two ClearFocus calls; an empty value lets
                             // SaveData run.
                             if (!string.IsNullOrEmpty(_message))
