@@ -43,13 +43,17 @@ namespace Payroll_System.Admin
                 Close();
                 break;
                 case "SAVE":
-                // _message is read only after both grids give up focus, so it holds the result of
-                // the last ValidateRow run.
+                // _message is cleared first and read after each grid gives up focus, so an error
+                // from either grid's ValidateRow run on this save is kept.
+                _message = "";
                 ClearFocus(gvEmployeeCustomField);
+                var message = _message;
                 ClearFocus(gvContractCustomField);
-                if (!string.IsNullOrEmpty(_message))
+                if (string.IsNullOrEmpty(message))
+                    message = _message;
+                if (!string.IsNullOrEmpty(message))
                 {
-                    ShowError(_message);
+                    ShowError(message);
                     return;
                 }
                 SaveData();
