@@ -195,25 +195,27 @@ namespace Payroll_System.Admin
                 ftpRequest.Method = WebRequestMethods.Ftp.ListDirectoryDetails;
                 ftpRequest.Credentials = new NetworkCredential("<ftp-user>", "<ftp-password>");
 
-                FtpWebResponse response = (FtpWebResponse)ftpRequest.GetResponse();
-                Stream responseStream = response.GetResponseStream();
-                var reader = new StreamReader(responseStream);
-                // Strips the date, time and size columns from a Windows-style listing line,
-                // leaving only the file name.
-                var filter = new Regex(@"\d{2}-\d{2}-\d{2}\s+\d{2}:\d{2}\w{2}\s+\d+\s");
-                List<HrmsObjectView> viewList = new List<HrmsObjectView>();
-                while (!reader.EndOfStream)
+                using (FtpWebResponse response = (FtpWebResponse)ftpRequest.GetResponse())
+                using (Stream responseStream = response.GetResponseStream())
+                using (var reader = new StreamReader(responseStream))
                 {
-                    var line = reader.ReadLine();
-                    var filteredLine = filter.Replace(line, "");
-                    // The extension check ignores case, so "A.REPX" is listed under Reports.
-                    if (!string.IsNullOrEmpty(filteredLine) && filteredLine.ToLower().EndsWith(extension))
-                        viewList.Add(new HrmsObjectView { StringId = filteredLine });
+                    // Strips the date, time and size columns from a Windows-style listing line,
+                    // leaving only the file name.
+                    var filter = new Regex(@"\d{2}-\d{2}-\d{2}\s+\d{2}:\d{2}\w{2}\s+\d+\s");
+                    List<HrmsObjectView> viewList = new List<HrmsObjectView>();
+                    while (!reader.EndOfStream)
+                    {
+                        var line = reader.ReadLine();
+                        var filteredLine = filter.Replace(line, "");
+                        // The extension check ignores case, so "A.REPX" is listed under Reports.
+                        if (!string.IsNullOrEmpty(filteredLine) && filteredLine.ToLower().EndsWith(extension))
+                            viewList.Add(new HrmsObjectView { StringId = filteredLine });
+                    }
+                    // Clearing the source first forces the lookups to rebind even if the list is
+                    // equal.
+                    filesBindingSource.DataSource = null;
+                    filesBindingSource.DataSource = viewList;
                 }
-                // Clearing the source first forces the lookups to rebind even if the list is
-                // equal.
-                filesBindingSource.DataSource = null;
-                filesBindingSource.DataSource = viewList;
             }
             catch (Exception)
             {
@@ -277,12 +279,19 @@ namespace Payroll_System.Admin
                     var permission = DataContext.EPortalReportPermissions.FirstOrDefault(_ => _.EPortalReportPermissionsId == _selecctedPermission.EPortalReportPermissionsId);
                     if (permission != null)
                     {
+                        var oldReportNames = permission.ReportNames;
+                        var oldEmployeeId = permission.EmployeeId;
                         permission.ReportNames = reportNames;
                         // 0 means all employees and is stored as null, matching the Add branch,
                         // which leaves EmployeeId unset.
                         permission.EmployeeId = (employeeId == 0) ? (int?)null : employeeId;
 
-                        if (!ValidateRecord(permission)) return;
+                        if (!ValidateRecord(permission))
+                        {
+                            permission.ReportNames = oldReportNames;
+                            permission.EmployeeId = oldEmployeeId;
+                            return;
+                        }
                     }
                     
                     break;
