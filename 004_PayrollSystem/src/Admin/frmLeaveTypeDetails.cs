@@ -194,10 +194,19 @@ namespace Payroll_System.Admin
                     ShowQuestion(Config.IsEnglish ? "Are you sure you want to delete this item?" : "คุณแน่ใจว่าต้องการให้ลบรายการนี้ใช่ไหม") ==
                     System.Windows.Forms.DialogResult.Yes)
                 {
-                    // The deletion is saved to the database at once. Pressing Close afterwards
-                    // does not bring the tier back.
-                    DataContext.LeaveAccruals.DeleteObject(selection);
-                    DataContext.SaveChanges();
+                    // For a saved leave type the deletion is saved to the database at once.
+                    // Pressing Close afterwards does not bring the tier back. A tier the context
+                    // does not track (one of a new leave type) is only taken out of the list.
+                    System.Data.Entity.Core.Objects.ObjectStateEntry stateEntry;
+                    if (!DataContext.ObjectStateManager.TryGetObjectStateEntry(selection, out stateEntry))
+                    {
+                        leaveAccrualsbindingSource.Remove(selection);
+                    }
+                    else
+                    {
+                        DataContext.LeaveAccruals.DeleteObject(selection);
+                        DataContext.SaveChanges();
+                    }
                 }
             }
             catch (Exception ex)
@@ -220,14 +229,24 @@ namespace Payroll_System.Admin
                 return;
 
             ShowWaitForm();
-            if (DataFormMode == DataFormMode.Add)
+            try
             {
-                System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
-                // Only a new LeaveType needs AddObject. An edited one is already tracked and is
-                // persisted by SaveChanges.
-                DataContext.LeaveTypes.AddObject(LeaveType);
+                if (DataFormMode == DataFormMode.Add)
+                {
+                    System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
+                    // Only a new LeaveType needs AddObject. An edited one is already tracked and is
+                    // persisted by SaveChanges.
+                    DataContext.LeaveTypes.AddObject(LeaveType);
+                }
+                DataContext.SaveChanges();
             }
-            DataContext.SaveChanges();
+            catch (Exception ex)
+            {
+                CloseWaitForm();
+                System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.Default;
+                ShowError(ex.Message);
+                return;
+            }
             CloseWaitForm();
             System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.Default;
             DialogResult = System.Windows.Forms.DialogResult.OK;
