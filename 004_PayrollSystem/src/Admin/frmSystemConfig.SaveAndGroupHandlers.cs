@@ -482,9 +482,8 @@ namespace Payroll_System.Admin
         }
 
         /// <summary>
-        /// Only adds a rule when min &gt; max right now. A rule set on an earlier save is never
-        /// removed, so after the values are corrected it is the rule's own &lt;= check that lets
-        /// validation pass.
+        /// Only adds a rule when min &gt; max right now. A rule set on an earlier save is removed
+        /// once min &lt;= max.
         /// </summary>
         private void CheckValidate()
         {
@@ -498,6 +497,10 @@ namespace Payroll_System.Admin
                 condRule.ErrorText = "The field must <= Max SSF Employee";
                 dxValidationProvider1.SetValidationRule(txtMinSsfEmployee, condRule);
             }
+            else
+            {
+                dxValidationProvider1.SetValidationRule(txtMinSsfEmployee, null);
+            }
 
 
 
@@ -508,6 +511,10 @@ namespace Payroll_System.Admin
                 condRule.Value1 = txtMaxSsfEmployer.EditValue;
                 condRule.ErrorText = "The field must <= Max SSF Employer";
                 dxValidationProvider1.SetValidationRule(txtMinSsfEmployer, condRule);
+            }
+            else
+            {
+                dxValidationProvider1.SetValidationRule(txtMinSsfEmployer, null);
             }
         }
 
