@@ -245,15 +245,15 @@ namespace Payroll_System.Employees
         public DevExpress.XtraEditors.ButtonPanel.IBaseButton ButtonSaveInParent { get; set; }
 
         /// <summary>
-        /// The row under the mouse is preferred. When focus changed by keyboard or in code, the
-        /// focused row is used instead.
+        /// The row under the mouse is used only when it is the focused row. When focus changed by
+        /// keyboard or in code, the focused row is used instead.
         /// </summary>
         void gvDeductions_FocusedRowChanged(object sender, FocusedRowChangedEventArgs e)
         {
             var view = (DevExpress.XtraGrid.Views.Grid.GridView)sender;
             var pt = view.GridControl.PointToClient(System.Windows.Forms.Control.MousePosition);
             GridHitInfo info = view.CalcHitInfo(pt);
-            if ((info.InRow || info.InRowCell) && info.RowHandle >= 0)
+            if ((info.InRow || info.InRowCell) && info.RowHandle >= 0 && info.RowHandle == e.FocusedRowHandle)
             {
                 LoadDataToForm(info.RowHandle);
             }
@@ -279,7 +279,7 @@ namespace Payroll_System.Employees
                 if (_selectedDeduction != null)
                 {
                     var deductionType = DataContext.DeductionTypes.FirstOrDefault(@_ => @_.DeductionTypeId == _selectedDeduction.DeductionTypeId);
-                    if (StaticUtil.CategoriesForFixedAmount.Contains(deductionType.Category.ToLower()) == false)
+                    if (deductionType == null || deductionType.Category == null || StaticUtil.CategoriesForFixedAmount.Contains(deductionType.Category.ToLower()) == false)
                         FormStatus = FormStatus.Edit;
                 }
             }
