@@ -272,7 +272,7 @@ namespace Payroll_System.Employees
             // 
             resources.ApplyResources(this.layoutControlItem23, "layoutControlItem23");
             this.layoutControlItem23.Control = this.txtCustomField26;
-            this.layoutControlItem23.Location = new System.Drawing.Point(0, 435);
+            this.layoutControlItem23.Location = new System.Drawing.Point(0, 411);
             this.layoutControlItem23.Name = "layoutControlItem23";
             this.layoutControlItem23.Size = new System.Drawing.Size(710, 24);
             this.layoutControlItem23.TextSize = new System.Drawing.Size(123, 13);
