@@ -275,8 +275,8 @@ namespace Payroll_System.Employees
         /// <summary>
         /// Runs on every close. If the user agrees to save but validation fails, the close is
         /// cancelled so the input stays on screen. If the user declines, the changes are dropped
-        /// and the form closes. Any exception is logged and swallowed, so a failure here never
-        /// blocks closing.
+        /// and the form closes. A failed save cancels the close too. Any exception is logged and
+        /// swallowed, so no other failure here blocks closing.
         /// </summary>
         private void frmEmployeeEdit_FormClosing(object sender, FormClosingEventArgs e)
         {
@@ -312,6 +312,13 @@ namespace Payroll_System.Employees
                     else
                     {
                         SaveData();
+                        // SaveData shows its own error and leaves the save button enabled when
+                        // the save fails; the form then stays open with the user's edits.
+                        if (_btnSave.Properties.Enabled)
+                        {
+                            e.Cancel = true;
+                            return;
+                        }
                     }
                 }
 
