@@ -423,6 +423,8 @@ namespace Payroll_System.Invoices
                 }
                 catch (Exception e)
                 {
+                    DataContext.Dispose();
+                    DataContext = PayrollEntities.CreateEntities();
                     ShowError(e);
                 }
             }
