@@ -313,6 +313,10 @@ namespace Payroll_System.ManagerRequest
             {
                 ShowError(ex, true);
             }
+            finally
+            {
+                btnTransferRequests.Enabled = StaticUtil.ToInt(cboRequestType.EditValue) == (int)RequestTypeEnum.Leave;
+            }
         }
 
         private string GenerateRequestToFile(List<RequestDTO> requests)
