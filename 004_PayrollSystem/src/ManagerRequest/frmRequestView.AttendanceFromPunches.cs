@@ -90,10 +90,21 @@ namespace Payroll_System.ManagerRequest
 
                     // The information below only update information if employee dont have any information time.
                     // The reason: fist thumpprint the day was IN. We dont need next signed from machine.
-                    timeAttendant.SignInTime = timeAttendantItem.SignInTime;
-                    timeAttendant.SignOutTime = timeAttendantItem.SignOutTime;
-                    timeAttendant.SignInTimeSplit2 = timeAttendantItem.SignInTimeSplit2;
-                    timeAttendant.SignOutTimeSplit2 = timeAttendantItem.SignOutTimeSplit2;
+                    if (timeAttendantItem.SignInTime != null || timeAttendantItem.SignOutTime != null
+                        || timeAttendantItem.SignInTimeSplit2 != null || timeAttendantItem.SignOutTimeSplit2 != null)
+                    {
+                        timeAttendant.SignInTime = timeAttendantItem.SignInTime;
+                        timeAttendant.SignOutTime = timeAttendantItem.SignOutTime;
+                        timeAttendant.SignInTimeSplit2 = timeAttendantItem.SignInTimeSplit2;
+                        timeAttendant.SignOutTimeSplit2 = timeAttendantItem.SignOutTimeSplit2;
+                    }
+                    else
+                    {
+                        timeAttendantItem.SignInTime = timeAttendant.SignInTime;
+                        timeAttendantItem.SignOutTime = timeAttendant.SignOutTime;
+                        timeAttendantItem.SignInTimeSplit2 = timeAttendant.SignInTimeSplit2;
+                        timeAttendantItem.SignOutTimeSplit2 = timeAttendant.SignOutTimeSplit2;
+                    }
 
                     //// Begin update timeAttendant
                     var shiftSchedule = db.ShiftSchedules.FirstOrDefault(_ => _.ShiftScheduleId == timeAttendantItem.ShiftScheduleId);
