@@ -793,7 +793,9 @@ namespace Payroll_System.ManagerRequest
                     txtHours.EditValue = StaticUtil.MathRound(StaticUtil.ToDecimal(hours.TotalHours), 2);
                     // Days are hours divided by work hours per day, rounded to 2 places and capped
                     // at 1. For example, 4 of 8 hours gives 0.5, while 10 of 8 hours gives 1.
-                    decimal total = StaticUtil.MathRound(StaticUtil.ToDecimal(hours.TotalHours) / StaticUtil.ToDecimal(txtWorkHoursPerDay.EditValue), 2);
+                    decimal workHours = StaticUtil.ToDecimal(txtWorkHoursPerDay.EditValue);
+                    if (workHours <= 0) workHours = 8;
+                    decimal total = StaticUtil.MathRound(StaticUtil.ToDecimal(hours.TotalHours) / workHours, 2);
 
                     if (total > 1)
                         total = 1;
@@ -1033,6 +1035,7 @@ namespace Payroll_System.ManagerRequest
 
             decimal totalDays = StaticUtil.ToDecimal(txtTotalDays.EditValue);
             decimal workerHoursPerDay = StaticUtil.ToDecimal(txtWorkHoursPerDay.EditValue);
+            if (workerHoursPerDay <= 0) workerHoursPerDay = 8;
 
             _isCalculating = true;
             // Hours are days times work hours per day. For example, 0.5 × 8 gives 4.00.
