@@ -218,8 +218,7 @@ namespace Payroll_System.Models
         /// setters, so each assignment is change-tracked on the target. EmployeeContractId, RowNo,
         /// PositionName, ClientUnitName and the navigation properties are not copied, so the target
         /// keeps its own key and relationships. IsEnableWeekend, WeekendFrom, WeekendTo and
-        /// IsHolidayPay are also not among the copied values, so the target keeps whatever it held
-        /// for them.
+        /// IsHolidayPay are copied as well.
         /// </summary>
         public void CopyTo(EmployeeContract target)
         {
@@ -314,6 +313,10 @@ namespace Payroll_System.Models
                 target.SocialInsuranceId = SocialInsuranceId;
                 target.HealthInsuranceId = HealthInsuranceId;
                 target.Is418 = Is418;
+                target.IsEnableWeekend = IsEnableWeekend;
+                target.WeekendFrom = WeekendFrom;
+                target.WeekendTo = WeekendTo;
+                target.IsHolidayPay = IsHolidayPay;
             }
             catch(Exception ex)
             {
