@@ -85,7 +85,7 @@ namespace Payroll_System.Models {
                 new HrmsObjectView { Id = 2, ValueString = isEnglish ? "Total Earnings" : "รวมรายได้ที่ได้รับ" },
                 new HrmsObjectView { Id = 3, ValueString = isEnglish ? "Provident Fund" : "กองทุนสำรองเลี้ยงชีพ" },
                 new HrmsObjectView { Id = 4, ValueString = isEnglish ? "Tax" : "ภาษี" },
-                new HrmsObjectView { Id = 5, ValueString = isEnglish ? "Total Deduction" : "รายได้สุทธิ" }
+                new HrmsObjectView { Id = 5, ValueString = isEnglish ? "Total Deduction" : "เงินหักสุทธิ" }
             };
             return list;
         }
