@@ -43,6 +43,10 @@ namespace Payroll_System.Models
             inv.ChargeRateOT30 = this.ChargeRateOT30;
             inv.ChargeRateOffshore = this.ChargeRateOffshore;
             inv.ChargeRateOnshore = this.ChargeRateOnshore;
+            inv.BaseChargeRate = this.BaseChargeRate;
+            inv.WorkOnDayOffRate = this.WorkOnDayOffRate;
+            inv.StandByOrTrainingOnStartUpRate = this.StandByOrTrainingOnStartUpRate;
+            inv.StandByOrTrainingOnDayOffRate = this.StandByOrTrainingOnDayOffRate;
             inv.ClientId = this.ClientId;
             inv.ClientName = this.ClientName;
             inv.EmployeeCode = this.EmployeeCode;
