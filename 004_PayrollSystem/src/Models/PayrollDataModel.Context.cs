@@ -394,7 +394,7 @@ namespace Payroll_System.Models
             // whether earlier or later.
             var result =
                 _dataContext.Timesheets.Where(
-                    _ => _.EmployeeId == EmployeeId && _.Year == Year && _.TimesheetId != TimesheetId && _ContractTypeId == this.EmployeeContract.EmployeeContractId)
+                    _ => _.EmployeeId == EmployeeId && _.Year == Year && _.TimesheetId != TimesheetId && _.EmployeeContractId == EmployeeContractId)
                     .Sum(_ => _.UnpaidLeaveAmount)
                     .GetValueOrDefault();
             return result;
@@ -406,7 +406,7 @@ namespace Payroll_System.Models
                 return 0;
             var result =
                 _dataContext.Timesheets.Where(
-                    _ => _.EmployeeId == EmployeeId && _.Year == Year && _.TimesheetId != TimesheetId && _ContractTypeId == this.EmployeeContract.EmployeeContractId)
+                    _ => _.EmployeeId == EmployeeId && _.Year == Year && _.TimesheetId != TimesheetId && _.EmployeeContractId == EmployeeContractId)
                     .Sum(_ => _.ExpatUnpaidLeaveAmount)
                     .GetValueOrDefault();
             return result;
