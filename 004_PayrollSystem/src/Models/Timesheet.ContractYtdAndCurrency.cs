@@ -115,16 +115,17 @@ namespace Payroll_System.Models
                 }
 
                 ContractStartDate = EmployeeContract.StartDate;
-                // Sorted by id descending, so index 0 is treated as the newest contract and index
-                // 1 as the one before it, on the assumption that ids grow with time.
+                // Sorted by id descending, so the first contract with a lower id than the current
+                // one is treated as the one before it, on the assumption that ids grow with time.
                 var previousEmployeeContracts = employeeContracts.Where(c => c.EmployeeId == EmployeeContract.EmployeeId).OrderByDescending(s => s.EmployeeContractId).ToList();
-                if (previousEmployeeContracts.Count > 1)
+                var previousContract = previousEmployeeContracts.FirstOrDefault(c => c.EmployeeContractId < EmployeeContract.EmployeeContractId);
+                if (previousContract != null)
                 {
-                    // Runs only when the employee has two or more contracts; otherwise the
+                    // Runs only when the employee has an older contract; otherwise the
                     // previous-contract fields keep whatever values they already held.
-                    PreviousContractId = previousEmployeeContracts[1].EmployeeContractId;
-                    PreviousContractEndDate = previousEmployeeContracts[1].EndDate;
-                    PayRateOnshoreFromPreviousContract = previousEmployeeContracts[1].PayRateOnshore;
+                    PreviousContractId = previousContract.EmployeeContractId;
+                    PreviousContractEndDate = previousContract.EndDate;
+                    PayRateOnshoreFromPreviousContract = previousContract.PayRateOnshore;
                 }
                 // The list always holds at least the current contract, so the last entry after the
                 // descending sort is the one with the lowest id, taken as the first contract's
