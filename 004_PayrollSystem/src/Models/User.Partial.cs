@@ -14,7 +14,7 @@ namespace Payroll_System.Models
         /// <returns>true if the username and password exist in database</returns>
         public static bool Login(PayrollEntities db, string username, string password)
         {
-            StaticUtil.CurrentUser = (from _ in db.Users where _.UserName.Equals(username, StringComparison.CurrentCultureIgnoreCase) select _).FirstOrDefault();
+            StaticUtil.CurrentUser = (from _ in db.Users where _.UserName.ToLower() == username.ToLower() select _).FirstOrDefault();
 
             if (StaticUtil.CurrentUser != null)
             {
