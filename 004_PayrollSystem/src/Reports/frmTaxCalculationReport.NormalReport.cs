@@ -117,8 +117,8 @@ namespace Payroll_System.Reports
                     var category = StaticUtil.ToString(dr.DeductionType.Category).Trim().ToLower();
                     switch (category)
                     {
-                        // This case adds no new row value, so otherDeductionResult still holds the
-                        // previous row and line 162 adds that row again.
+                        // Welfare fund deductions produce no row, as they are no annual deduction.
+                        // They are also excluded from the Add call at the end of the loop.
                         case "employee welfare fund":
                             break;
                         case "retirement mutual fund":
@@ -183,9 +183,9 @@ namespace Payroll_System.Reports
                             break;
                     }
                     // Donations are held back so they can be listed after all other deductions,
-                    // because their amounts are taken from the timesheet totals. The check uses
-                    // the raw category without Trim, while the switch above trims it.
-                    if (dr.DeductionType.Category == null || (dr.DeductionType.Category.ToLower() != "donations to education" && dr.DeductionType.Category.ToLower() != "donations to charity"))
+                    // because their amounts are taken from the timesheet totals. The donation
+                    // check uses the raw category without Trim, while the switch above trims it.
+                    if (category != "employee welfare fund" && (dr.DeductionType.Category == null || (dr.DeductionType.Category.ToLower() != "donations to education" && dr.DeductionType.Category.ToLower() != "donations to charity")))
                         _taxCalculationReports.Add(otherDeductionResult);
                 }
             }
