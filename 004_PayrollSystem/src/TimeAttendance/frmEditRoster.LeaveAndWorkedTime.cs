@@ -347,6 +347,7 @@ namespace Payroll_System.TimeAttendance
                 TimeAttendant TimeAttendant = new TimeAttendant()
                 {
                     TimeAttendantDetails = new EntityCollection<Payroll_System.Models.TimeAttendantDetail>(),
+                    EmployeeId = _timeAttendant.EmployeeId,
                     SignInTime = _timeAttendant.SignInTime,
                     SignOutTime = _timeAttendant.SignOutTime,
                     ScheduledHours = _timeAttendant.ScheduledHours,
