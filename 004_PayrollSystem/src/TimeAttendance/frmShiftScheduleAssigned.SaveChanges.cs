@@ -399,9 +399,9 @@ namespace Payroll_System.TimeAttendance
                             // rather than cleared.
                             if (_shiftSchedule.SplitShift.GetValueOrDefault())
                             {
-                                // Split times are copied week by week exactly as they stand on the
-                                // item. Unlike the regular times above, weeks 2–6 here never fall
-                                // back to the week 1 values.
+                                // Split times use the same week 1 fallback as the regular times
+                                // above. With EnableWeeklyShift off, weeks 2–6 get the week 1
+                                // split values.
                                 dbschedAssigned.MonWeek1StartSplit2 = item.MonWeek1StartSplit2;
                                 dbschedAssigned.MonWeek1EndSplit2 = item.MonWeek1EndSplit2;
                                 dbschedAssigned.TueWeek1StartSplit2 = item.TueWeek1StartSplit2;
@@ -416,76 +416,76 @@ namespace Payroll_System.TimeAttendance
                                 dbschedAssigned.SatWeek1EndSplit2 = item.SatWeek1EndSplit2;
                                 dbschedAssigned.SunWeek1StartSplit2 = item.SunWeek1StartSplit2;
                                 dbschedAssigned.SunWeek1EndSplit2 = item.SunWeek1EndSplit2;
-                                dbschedAssigned.MonWeek2StartSplit2 = item.MonWeek2StartSplit2;
-                                dbschedAssigned.MonWeek2EndSplit2 = item.MonWeek2EndSplit2;
-                                dbschedAssigned.TueWeek2StartSplit2 = item.TueWeek2StartSplit2;
-                                dbschedAssigned.TueWeek2EndSplit2 = item.TueWeek2EndSplit2;
-                                dbschedAssigned.WedWeek2StartSplit2 = item.WedWeek2StartSplit2;
-                                dbschedAssigned.WedWeek2EndSplit2 = item.WedWeek2EndSplit2;
-                                dbschedAssigned.ThuWeek2StartSplit2 = item.ThuWeek2StartSplit2;
-                                dbschedAssigned.ThuWeek2EndSplit2 = item.ThuWeek2EndSplit2;
-                                dbschedAssigned.FriWeek2StartSplit2 = item.FriWeek2StartSplit2;
-                                dbschedAssigned.FriWeek2EndSplit2 = item.FriWeek2EndSplit2;
-                                dbschedAssigned.SatWeek2StartSplit2 = item.SatWeek2StartSplit2;
-                                dbschedAssigned.SatWeek2EndSplit2 = item.SatWeek2EndSplit2;
-                                dbschedAssigned.SunWeek2StartSplit2 = item.SunWeek2StartSplit2;
-                                dbschedAssigned.SunWeek2EndSplit2 = item.SunWeek2EndSplit2;
-                                dbschedAssigned.MonWeek3StartSplit2 = item.MonWeek3StartSplit2;
-                                dbschedAssigned.MonWeek3EndSplit2 = item.MonWeek3EndSplit2;
-                                dbschedAssigned.TueWeek3StartSplit2 = item.TueWeek3StartSplit2;
-                                dbschedAssigned.TueWeek3EndSplit2 = item.TueWeek3EndSplit2;
-                                dbschedAssigned.WedWeek3StartSplit2 = item.WedWeek3StartSplit2;
-                                dbschedAssigned.WedWeek3EndSplit2 = item.WedWeek3EndSplit2;
-                                dbschedAssigned.ThuWeek3StartSplit2 = item.ThuWeek3StartSplit2;
-                                dbschedAssigned.ThuWeek3EndSplit2 = item.ThuWeek3EndSplit2;
-                                dbschedAssigned.FriWeek3StartSplit2 = item.FriWeek3StartSplit2;
-                                dbschedAssigned.FriWeek3EndSplit2 = item.FriWeek3EndSplit2;
-                                dbschedAssigned.SatWeek3StartSplit2 = item.SatWeek3StartSplit2;
-                                dbschedAssigned.SatWeek3EndSplit2 = item.SatWeek3EndSplit2;
-                                dbschedAssigned.SunWeek3StartSplit2 = item.SunWeek3StartSplit2;
-                                dbschedAssigned.SunWeek3EndSplit2 = item.SunWeek3EndSplit2;
-                                dbschedAssigned.MonWeek4StartSplit2 = item.MonWeek4StartSplit2;
-                                dbschedAssigned.MonWeek4EndSplit2 = item.MonWeek4EndSplit2;
-                                dbschedAssigned.TueWeek4StartSplit2 = item.TueWeek4StartSplit2;
-                                dbschedAssigned.TueWeek4EndSplit2 = item.TueWeek4EndSplit2;
-                                dbschedAssigned.WedWeek4StartSplit2 = item.WedWeek4StartSplit2;
-                                dbschedAssigned.WedWeek4EndSplit2 = item.WedWeek4EndSplit2;
-                                dbschedAssigned.ThuWeek4StartSplit2 = item.ThuWeek4StartSplit2;
-                                dbschedAssigned.ThuWeek4EndSplit2 = item.ThuWeek4EndSplit2;
-                                dbschedAssigned.FriWeek4StartSplit2 = item.FriWeek4StartSplit2;
-                                dbschedAssigned.FriWeek4EndSplit2 = item.FriWeek4EndSplit2;
-                                dbschedAssigned.SatWeek4StartSplit2 = item.SatWeek4StartSplit2;
-                                dbschedAssigned.SatWeek4EndSplit2 = item.SatWeek4EndSplit2;
-                                dbschedAssigned.SunWeek4StartSplit2 = item.SunWeek4StartSplit2;
-                                dbschedAssigned.SunWeek4EndSplit2 = item.SunWeek4EndSplit2;
-                                dbschedAssigned.MonWeek5StartSplit2 = item.MonWeek5StartSplit2;
-                                dbschedAssigned.MonWeek5EndSplit2 = item.MonWeek5EndSplit2;
-                                dbschedAssigned.TueWeek5StartSplit2 = item.TueWeek5StartSplit2;
-                                dbschedAssigned.TueWeek5EndSplit2 = item.TueWeek5EndSplit2;
-                                dbschedAssigned.WedWeek5StartSplit2 = item.WedWeek5StartSplit2;
-                                dbschedAssigned.WedWeek5EndSplit2 = item.WedWeek5EndSplit2;
-                                dbschedAssigned.ThuWeek5StartSplit2 = item.ThuWeek5StartSplit2;
-                                dbschedAssigned.ThuWeek5EndSplit2 = item.ThuWeek5EndSplit2;
-                                dbschedAssigned.FriWeek5StartSplit2 = item.FriWeek5StartSplit2;
-                                dbschedAssigned.FriWeek5EndSplit2 = item.FriWeek5EndSplit2;
-                                dbschedAssigned.SatWeek5StartSplit2 = item.SatWeek5StartSplit2;
-                                dbschedAssigned.SatWeek5EndSplit2 = item.SatWeek5EndSplit2;
-                                dbschedAssigned.SunWeek5StartSplit2 = item.SunWeek5StartSplit2;
-                                dbschedAssigned.SunWeek5EndSplit2 = item.SunWeek5EndSplit2;
-                                dbschedAssigned.MonWeek6StartSplit2 = item.MonWeek6StartSplit2;
-                                dbschedAssigned.MonWeek6EndSplit2 = item.MonWeek6EndSplit2;
-                                dbschedAssigned.TueWeek6StartSplit2 = item.TueWeek6StartSplit2;
-                                dbschedAssigned.TueWeek6EndSplit2 = item.TueWeek6EndSplit2;
-                                dbschedAssigned.WedWeek6StartSplit2 = item.WedWeek6StartSplit2;
-                                dbschedAssigned.WedWeek6EndSplit2 = item.WedWeek6EndSplit2;
-                                dbschedAssigned.ThuWeek6StartSplit2 = item.ThuWeek6StartSplit2;
-                                dbschedAssigned.ThuWeek6EndSplit2 = item.ThuWeek6EndSplit2;
-                                dbschedAssigned.FriWeek6StartSplit2 = item.FriWeek6StartSplit2;
-                                dbschedAssigned.FriWeek6EndSplit2 = item.FriWeek6EndSplit2;
-                                dbschedAssigned.SatWeek6StartSplit2 = item.SatWeek6StartSplit2;
-                                dbschedAssigned.SatWeek6EndSplit2 = item.SatWeek6EndSplit2;
-                                dbschedAssigned.SunWeek6StartSplit2 = item.SunWeek6StartSplit2;
-                                dbschedAssigned.SunWeek6EndSplit2 = item.SunWeek6EndSplit2;
+                                dbschedAssigned.MonWeek2StartSplit2 = !ElnoZoSetting.EnableWeeklyShift ? item.MonWeek1StartSplit2 : item.MonWeek2StartSplit2;
+                                dbschedAssigned.MonWeek2EndSplit2 = !ElnoZoSetting.EnableWeeklyShift ? item.MonWeek1EndSplit2 : item.MonWeek2EndSplit2;
+                                dbschedAssigned.TueWeek2StartSplit2 = !ElnoZoSetting.EnableWeeklyShift ? item.TueWeek1StartSplit2 : item.TueWeek2StartSplit2;
+                                dbschedAssigned.TueWeek2EndSplit2 = !ElnoZoSetting.EnableWeeklyShift ? item.TueWeek1EndSplit2 : item.TueWeek2EndSplit2;
+                                dbschedAssigned.WedWeek2StartSplit2 = !ElnoZoSetting.EnableWeeklyShift ? item.WedWeek1StartSplit2 : item.WedWeek2StartSplit2;
+                                dbschedAssigned.WedWeek2EndSplit2 = !ElnoZoSetting.EnableWeeklyShift ? item.WedWeek1EndSplit2 : item.WedWeek2EndSplit2;
+                                dbschedAssigned.ThuWeek2StartSplit2 = !ElnoZoSetting.EnableWeeklyShift ? item.ThuWeek1StartSplit2 : item.ThuWeek2StartSplit2;
+                                dbschedAssigned.ThuWeek2EndSplit2 = !ElnoZoSetting.EnableWeeklyShift ? item.ThuWeek1EndSplit2 : item.ThuWeek2EndSplit2;
+                                dbschedAssigned.FriWeek2StartSplit2 = !ElnoZoSetting.EnableWeeklyShift ? item.FriWeek1StartSplit2 : item.FriWeek2StartSplit2;
+                                dbschedAssigned.FriWeek2EndSplit2 = !ElnoZoSetting.EnableWeeklyShift ? item.FriWeek1EndSplit2 : item.FriWeek2EndSplit2;
+                                dbschedAssigned.SatWeek2StartSplit2 = !ElnoZoSetting.EnableWeeklyShift ? item.SatWeek1StartSplit2 : item.SatWeek2StartSplit2;
+                                dbschedAssigned.SatWeek2EndSplit2 = !ElnoZoSetting.EnableWeeklyShift ? item.SatWeek1EndSplit2 : item.SatWeek2EndSplit2;
+                                dbschedAssigned.SunWeek2StartSplit2 = !ElnoZoSetting.EnableWeeklyShift ? item.SunWeek1StartSplit2 : item.SunWeek2StartSplit2;
+                                dbschedAssigned.SunWeek2EndSplit2 = !ElnoZoSetting.EnableWeeklyShift ? item.SunWeek1EndSplit2 : item.SunWeek2EndSplit2;
+                                dbschedAssigned.MonWeek3StartSplit2 = !ElnoZoSetting.EnableWeeklyShift ? item.MonWeek1StartSplit2 : item.MonWeek3StartSplit2;
+                                dbschedAssigned.MonWeek3EndSplit2 = !ElnoZoSetting.EnableWeeklyShift ? item.MonWeek1EndSplit2 : item.MonWeek3EndSplit2;
+                                dbschedAssigned.TueWeek3StartSplit2 = !ElnoZoSetting.EnableWeeklyShift ? item.TueWeek1StartSplit2 : item.TueWeek3StartSplit2;
+                                dbschedAssigned.TueWeek3EndSplit2 = !ElnoZoSetting.EnableWeeklyShift ? item.TueWeek1EndSplit2 : item.TueWeek3EndSplit2;
+                                dbschedAssigned.WedWeek3StartSplit2 = !ElnoZoSetting.EnableWeeklyShift ? item.WedWeek1StartSplit2 : item.WedWeek3StartSplit2;
+                                dbschedAssigned.WedWeek3EndSplit2 = !ElnoZoSetting.EnableWeeklyShift ? item.WedWeek1EndSplit2 : item.WedWeek3EndSplit2;
+                                dbschedAssigned.ThuWeek3StartSplit2 = !ElnoZoSetting.EnableWeeklyShift ? item.ThuWeek1StartSplit2 : item.ThuWeek3StartSplit2;
+                                dbschedAssigned.ThuWeek3EndSplit2 = !ElnoZoSetting.EnableWeeklyShift ? item.ThuWeek1EndSplit2 : item.ThuWeek3EndSplit2;
+                                dbschedAssigned.FriWeek3StartSplit2 = !ElnoZoSetting.EnableWeeklyShift ? item.FriWeek1StartSplit2 : item.FriWeek3StartSplit2;
+                                dbschedAssigned.FriWeek3EndSplit2 = !ElnoZoSetting.EnableWeeklyShift ? item.FriWeek1EndSplit2 : item.FriWeek3EndSplit2;
+                                dbschedAssigned.SatWeek3StartSplit2 = !ElnoZoSetting.EnableWeeklyShift ? item.SatWeek1StartSplit2 : item.SatWeek3StartSplit2;
+                                dbschedAssigned.SatWeek3EndSplit2 = !ElnoZoSetting.EnableWeeklyShift ? item.SatWeek1EndSplit2 : item.SatWeek3EndSplit2;
+                                dbschedAssigned.SunWeek3StartSplit2 = !ElnoZoSetting.EnableWeeklyShift ? item.SunWeek1StartSplit2 : item.SunWeek3StartSplit2;
+                                dbschedAssigned.SunWeek3EndSplit2 = !ElnoZoSetting.EnableWeeklyShift ? item.SunWeek1EndSplit2 : item.SunWeek3EndSplit2;
+                                dbschedAssigned.MonWeek4StartSplit2 = !ElnoZoSetting.EnableWeeklyShift ? item.MonWeek1StartSplit2 : item.MonWeek4StartSplit2;
+                                dbschedAssigned.MonWeek4EndSplit2 = !ElnoZoSetting.EnableWeeklyShift ? item.MonWeek1EndSplit2 : item.MonWeek4EndSplit2;
+                                dbschedAssigned.TueWeek4StartSplit2 = !ElnoZoSetting.EnableWeeklyShift ? item.TueWeek1StartSplit2 : item.TueWeek4StartSplit2;
+                                dbschedAssigned.TueWeek4EndSplit2 = !ElnoZoSetting.EnableWeeklyShift ? item.TueWeek1EndSplit2 : item.TueWeek4EndSplit2;
+                                dbschedAssigned.WedWeek4StartSplit2 = !ElnoZoSetting.EnableWeeklyShift ? item.WedWeek1StartSplit2 : item.WedWeek4StartSplit2;
+                                dbschedAssigned.WedWeek4EndSplit2 = !ElnoZoSetting.EnableWeeklyShift ? item.WedWeek1EndSplit2 : item.WedWeek4EndSplit2;
+                                dbschedAssigned.ThuWeek4StartSplit2 = !ElnoZoSetting.EnableWeeklyShift ? item.ThuWeek1StartSplit2 : item.ThuWeek4StartSplit2;
+                                dbschedAssigned.ThuWeek4EndSplit2 = !ElnoZoSetting.EnableWeeklyShift ? item.ThuWeek1EndSplit2 : item.ThuWeek4EndSplit2;
+                                dbschedAssigned.FriWeek4StartSplit2 = !ElnoZoSetting.EnableWeeklyShift ? item.FriWeek1StartSplit2 : item.FriWeek4StartSplit2;
+                                dbschedAssigned.FriWeek4EndSplit2 = !ElnoZoSetting.EnableWeeklyShift ? item.FriWeek1EndSplit2 : item.FriWeek4EndSplit2;
+                                dbschedAssigned.SatWeek4StartSplit2 = !ElnoZoSetting.EnableWeeklyShift ? item.SatWeek1StartSplit2 : item.SatWeek4StartSplit2;
+                                dbschedAssigned.SatWeek4EndSplit2 = !ElnoZoSetting.EnableWeeklyShift ? item.SatWeek1EndSplit2 : item.SatWeek4EndSplit2;
+                                dbschedAssigned.SunWeek4StartSplit2 = !ElnoZoSetting.EnableWeeklyShift ? item.SunWeek1StartSplit2 : item.SunWeek4StartSplit2;
+                                dbschedAssigned.SunWeek4EndSplit2 = !ElnoZoSetting.EnableWeeklyShift ? item.SunWeek1EndSplit2 : item.SunWeek4EndSplit2;
+                                dbschedAssigned.MonWeek5StartSplit2 = !ElnoZoSetting.EnableWeeklyShift ? item.MonWeek1StartSplit2 : item.MonWeek5StartSplit2;
+                                dbschedAssigned.MonWeek5EndSplit2 = !ElnoZoSetting.EnableWeeklyShift ? item.MonWeek1EndSplit2 : item.MonWeek5EndSplit2;
+                                dbschedAssigned.TueWeek5StartSplit2 = !ElnoZoSetting.EnableWeeklyShift ? item.TueWeek1StartSplit2 : item.TueWeek5StartSplit2;
+                                dbschedAssigned.TueWeek5EndSplit2 = !ElnoZoSetting.EnableWeeklyShift ? item.TueWeek1EndSplit2 : item.TueWeek5EndSplit2;
+                                dbschedAssigned.WedWeek5StartSplit2 = !ElnoZoSetting.EnableWeeklyShift ? item.WedWeek1StartSplit2 : item.WedWeek5StartSplit2;
+                                dbschedAssigned.WedWeek5EndSplit2 = !ElnoZoSetting.EnableWeeklyShift ? item.WedWeek1EndSplit2 : item.WedWeek5EndSplit2;
+                                dbschedAssigned.ThuWeek5StartSplit2 = !ElnoZoSetting.EnableWeeklyShift ? item.ThuWeek1StartSplit2 : item.ThuWeek5StartSplit2;
+                                dbschedAssigned.ThuWeek5EndSplit2 = !ElnoZoSetting.EnableWeeklyShift ? item.ThuWeek1EndSplit2 : item.ThuWeek5EndSplit2;
+                                dbschedAssigned.FriWeek5StartSplit2 = !ElnoZoSetting.EnableWeeklyShift ? item.FriWeek1StartSplit2 : item.FriWeek5StartSplit2;
+                                dbschedAssigned.FriWeek5EndSplit2 = !ElnoZoSetting.EnableWeeklyShift ? item.FriWeek1EndSplit2 : item.FriWeek5EndSplit2;
+                                dbschedAssigned.SatWeek5StartSplit2 = !ElnoZoSetting.EnableWeeklyShift ? item.SatWeek1StartSplit2 : item.SatWeek5StartSplit2;
+                                dbschedAssigned.SatWeek5EndSplit2 = !ElnoZoSetting.EnableWeeklyShift ? item.SatWeek1EndSplit2 : item.SatWeek5EndSplit2;
+                                dbschedAssigned.SunWeek5StartSplit2 = !ElnoZoSetting.EnableWeeklyShift ? item.SunWeek1StartSplit2 : item.SunWeek5StartSplit2;
+                                dbschedAssigned.SunWeek5EndSplit2 = !ElnoZoSetting.EnableWeeklyShift ? item.SunWeek1EndSplit2 : item.SunWeek5EndSplit2;
+                                dbschedAssigned.MonWeek6StartSplit2 = !ElnoZoSetting.EnableWeeklyShift ? item.MonWeek1StartSplit2 : item.MonWeek6StartSplit2;
+                                dbschedAssigned.MonWeek6EndSplit2 = !ElnoZoSetting.EnableWeeklyShift ? item.MonWeek1EndSplit2 : item.MonWeek6EndSplit2;
+                                dbschedAssigned.TueWeek6StartSplit2 = !ElnoZoSetting.EnableWeeklyShift ? item.TueWeek1StartSplit2 : item.TueWeek6StartSplit2;
+                                dbschedAssigned.TueWeek6EndSplit2 = !ElnoZoSetting.EnableWeeklyShift ? item.TueWeek1EndSplit2 : item.TueWeek6EndSplit2;
+                                dbschedAssigned.WedWeek6StartSplit2 = !ElnoZoSetting.EnableWeeklyShift ? item.WedWeek1StartSplit2 : item.WedWeek6StartSplit2;
+                                dbschedAssigned.WedWeek6EndSplit2 = !ElnoZoSetting.EnableWeeklyShift ? item.WedWeek1EndSplit2 : item.WedWeek6EndSplit2;
+                                dbschedAssigned.ThuWeek6StartSplit2 = !ElnoZoSetting.EnableWeeklyShift ? item.ThuWeek1StartSplit2 : item.ThuWeek6StartSplit2;
+                                dbschedAssigned.ThuWeek6EndSplit2 = !ElnoZoSetting.EnableWeeklyShift ? item.ThuWeek1EndSplit2 : item.ThuWeek6EndSplit2;
+                                dbschedAssigned.FriWeek6StartSplit2 = !ElnoZoSetting.EnableWeeklyShift ? item.FriWeek1StartSplit2 : item.FriWeek6StartSplit2;
+                                dbschedAssigned.FriWeek6EndSplit2 = !ElnoZoSetting.EnableWeeklyShift ? item.FriWeek1EndSplit2 : item.FriWeek6EndSplit2;
+                                dbschedAssigned.SatWeek6StartSplit2 = !ElnoZoSetting.EnableWeeklyShift ? item.SatWeek1StartSplit2 : item.SatWeek6StartSplit2;
+                                dbschedAssigned.SatWeek6EndSplit2 = !ElnoZoSetting.EnableWeeklyShift ? item.SatWeek1EndSplit2 : item.SatWeek6EndSplit2;
+                                dbschedAssigned.SunWeek6StartSplit2 = !ElnoZoSetting.EnableWeeklyShift ? item.SunWeek1StartSplit2 : item.SunWeek6StartSplit2;
+                                dbschedAssigned.SunWeek6EndSplit2 = !ElnoZoSetting.EnableWeeklyShift ? item.SunWeek1EndSplit2 : item.SunWeek6EndSplit2;
                             }
                             // The history record is added after the new values are set, so it
                             // captures the edited times. It is added before this employee's times
@@ -598,8 +598,8 @@ namespace Payroll_System.TimeAttendance
                         if (_shiftSchedule.SplitShift.GetValueOrDefault())
                         {
                             // With EnableWeeklyShift off, the split times checked for weeks 2–6
-                            // are the week 1 split times. These can differ from the split values
-                            // written to the employee's row above.
+                            // are the week 1 split times, the same split values written to the
+                            // employee's row above.
                             daysList.Add(new DaysOfPeriod
                             {
                                 Date1 = item.MonWeek1StartSplit2,
