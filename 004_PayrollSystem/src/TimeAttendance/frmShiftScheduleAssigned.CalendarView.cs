@@ -59,10 +59,16 @@ namespace Payroll_System.TimeAttendance
                 {
                     var date = startDate.AddDays(index);
                     TimeAttendant att;
-                    if (ElnoZoSetting.EnableWeeklyShift && date.GetWeekNumberOfMonth(_startDateOfShift) == 1 && !_startScheduler.HasValue)
+                    if (ElnoZoSetting.EnableWeeklyShift && date.GetWeekNumberOfMonth(_startDateOfShift) == 1)
                     {
-                        _startScheduler = date;
-                        _endScheduler = _startScheduler.GetValueOrDefault().AddMonths(1).AddDays(-1);
+                        lock (apts)
+                        {
+                            if (!_startScheduler.HasValue || date < _startScheduler.Value)
+                            {
+                                _startScheduler = date;
+                                _endScheduler = _startScheduler.GetValueOrDefault().AddMonths(1).AddDays(-1);
+                            }
+                        }
                     }
 
                     // The shared context is used from several pool threads, so every query through
