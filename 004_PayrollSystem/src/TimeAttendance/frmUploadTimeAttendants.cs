@@ -1321,9 +1321,8 @@ namespace Payroll_System.TimeAttendance
                                         var dt = new DateTime(year, month, day, hour, minute, second);
                                         // Device records are kept from one day before the start to
                                         // one day after the end. For example, for 1-31 March that
-                                        // is 28/29 Feb 00:00 to 1 April at the same time of day as
-                                        // the end date.
-                                        if (dt >= fromDate.AddDays(-1) && dt <= toDate.AddDays(1))
+                                        // is 28/29 Feb 00:00 to the end of 1 April.
+                                        if (dt >= fromDate.AddDays(-1) && dt < toDate.Date.AddDays(2))
                                         {
                                             // This builds the same "id yyyy-MM-dd HH:mm:ss ..."
                                             // line the ZKTECO file parser reads, so device data
@@ -1350,7 +1349,7 @@ namespace Payroll_System.TimeAttendance
                                     try
                                     {
                                         var dt = new DateTime(year, month, day, hour, minute, second);
-                                        if (dt >= fromDate.AddDays(-1) && dt <= toDate.AddDays(1))
+                                        if (dt >= fromDate.AddDays(-1) && dt < toDate.Date.AddDays(2))
                                         {
                                             var data = dwEnrollNumber + " " + year.ToString("0000") + "-" + month.ToString("00") + "-" + day.ToString("00") + " " + hour.ToString("00") + ":" + minute.ToString("00") + ":" + second.ToString("00") + " " + inOutMode + " " + verifyMode;
                                             if (!fileData.Contains(data)) fileData.Add(data);
