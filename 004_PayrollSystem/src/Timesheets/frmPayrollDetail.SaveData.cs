@@ -230,7 +230,7 @@ namespace Payroll_System.Timesheets
                                 // instalment count stays the same. For example, going from 100 to
                                 // 150 gives a diff of 50, which lowers the balance by 50. Going
                                 // from 150 to 100 raises it by 50.
-                                var diff = amount - item.AmountBeforeEditing.GetValueOrDefault();
+                                var diff = amount - (this._dirtyTimesheet.ExchangeRate > 0 ? StaticUtil.MathRound(item.AmountBeforeEditing.GetValueOrDefault() / this._dirtyTimesheet.ExchangeRate.GetValueOrDefault(), 2) : item.AmountBeforeEditing.GetValueOrDefault());
                                 if (diff != 0.0M)
                                 {
                                     contractLoan.Amount = contractLoan.Amount.GetValueOrDefault() - diff;
