@@ -135,9 +135,9 @@ namespace Payroll_System.Timesheets
                 if (reimbursement.IsPVF.GetValueOrDefault())
                     _readonlyTimesheet.PVFIncomeReimbursement = _readonlyTimesheet.PVFIncomeReimbursement + reimbursement.ReImbAmount.GetValueOrDefault();
 
-                // Non-taxable and tax-on-tax items stop here, after the SSF, EWF and PVF sums.
+                // Non-taxable, tax-on-tax and severance items stop here, after the SSF, EWF and PVF sums.
                 // They are left out of the recurring, non-recurring and company-covered totals.
-                if (!reimbursement.IsTaxable.GetValueOrDefault() || reimbursement.IsTaxOnTax.GetValueOrDefault())
+                if (!reimbursement.IsTaxable.GetValueOrDefault() || reimbursement.IsTaxOnTax.GetValueOrDefault() || reimbursement.IsSeverancePay.GetValueOrDefault())
                     continue;
 
                 if (!recurringReimbursementTypeIds.Contains(reimbursement.ReimbursementTypeId.ToInt()))
@@ -358,9 +358,9 @@ namespace Payroll_System.Timesheets
                 if (existingAbsentOtherDeduction != null)
                 {
                     existingAbsentOtherDeduction.Amount = absentAmount;
-                    // Rows with a positive id are already stored and are marked Edit. New rows use
-                    // a tick-count id and keep Status None here.
-                    existingAbsentOtherDeduction.Status = existingAbsentOtherDeduction.OtherDeductionId > 0 ? RecordStatus.Edit : RecordStatus.None;
+                    // Rows not yet saved keep Status Add. Other rows with a positive id are already
+                    // stored and are marked Edit; the rest keep Status None here.
+                    existingAbsentOtherDeduction.Status = existingAbsentOtherDeduction.Status == RecordStatus.Add ? RecordStatus.Add : (existingAbsentOtherDeduction.OtherDeductionId > 0 ? RecordStatus.Edit : RecordStatus.None);
                     if (absentAmount == 0)
                         existingAbsentOtherDeduction.Status = RecordStatus.Delete;
                 }
