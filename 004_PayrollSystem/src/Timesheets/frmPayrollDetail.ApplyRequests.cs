@@ -208,7 +208,7 @@ namespace Payroll_System.Timesheets
                         // together with its ", " separator if it has one. Any line left blank is
                         // then dropped. For a request type not handled above, comment is empty and
                         // Contains("") is true.
-                        var commentText = txtComments.EditValue.ToString();
+                        var commentText = StaticUtil.ToString(txtComments.EditValue);
                         if (commentText.Contains(comment))
                         {
                             if (commentText.Contains(comment + ", "))
@@ -259,12 +259,12 @@ namespace Payroll_System.Timesheets
                                         RequestId = item.RequestId
                                     };
 
-                                    // Every leave of this type is cleared before the new one is
-                                    // added, so the existing lookup below only finds an entry when
-                                    // two requests of the same type arrive in the same run. In
-                                    // that case their Values are summed. For example, 2 + 1.5
-                                    // gives 3.5.
-                                    var leavesToDelete = _leaves.Where(_ => _.LeaveTypeId == leave.LeaveTypeId).ToList();
+                                    // Every leave of this type not applied earlier in this run is
+                                    // cleared before the new one is added, so the existing lookup
+                                    // below only finds an entry when two requests of the same type
+                                    // arrive in the same run. In that case their Values are summed.
+                                    // For example, 2 + 1.5 gives 3.5.
+                                    var leavesToDelete = _leaves.Where(_ => _.LeaveTypeId == leave.LeaveTypeId && !approvedRequests.Any(r => r.RequestId == _.RequestId)).ToList();
                                     foreach (var c in leavesToDelete)
                                     {
                                         if (c.LeaveId < 0)
@@ -306,19 +306,19 @@ namespace Payroll_System.Timesheets
                                     };
                                     // The employee's contract setting takes precedence. When the
                                     // contract does not cover tax, the reimbursement type's flag
-                                    // decides. This branch reads EmployeeContract and type without
-                                    // a null check.
+                                    // decides. A missing contract or type counts as not covering
+                                    // tax.
                                     if (ElnoZoSetting.CompanyCoversTax)
                                     {
-                                        if (_readonlyTimesheet.EmployeeContract.CompanyCoversTax == true)
+                                        if (_readonlyTimesheet.EmployeeContract != null && _readonlyTimesheet.EmployeeContract.CompanyCoversTax == true)
                                             reimbursement.CompanyCoversTax = true;
                                         else
-                                            reimbursement.CompanyCoversTax = type.CompanyCoversTax == true;
+                                            reimbursement.CompanyCoversTax = type != null && type.CompanyCoversTax == true;
                                     }
 
-                                    // Reimbursements of the same type are merged into one row by
-                                    // adding their amounts.
-                                    var existing = _reimbursements.FirstOrDefault(c => c.ReimbursementTypeId == reimbursement.ReimbursementTypeId && c.Status != RecordStatus.Delete);
+                                    // Reimbursements of the same type applied in this run are
+                                    // merged into one row by adding their amounts.
+                                    var existing = _reimbursements.FirstOrDefault(c => c.ReimbursementTypeId == reimbursement.ReimbursementTypeId && c.Status != RecordStatus.Delete && approvedRequests.Any(r => r.RequestId == c.RequestId));
                                     if (existing != null)
                                     {
                                         existing.ReImbAmount = existing.ReImbAmount + reimbursement.ReImbAmount;
