@@ -134,20 +134,46 @@ namespace Payroll_System.Timesheets
                 db.SaveChanges();
                 queueMessageId = messageQueue.QueueMessageId;
             }
-            DeletedTimesheet deleteInfo = new DeletedTimesheet
+            try
             {
-                TimesheetIds = timesheetIds,
-                QueueMessageId = queueMessageId
-            };
-            // Dates are written without time-zone conversion.
-            string jsonString = JsonConvert.SerializeObject(deleteInfo, new JsonSerializerSettings { DateTimeZoneHandling = DateTimeZoneHandling.Unspecified });
-            CloudQueueMessage queueMessage = new CloudQueueMessage(jsonString);
-            // async void, so an exception from AddMessageAsync is not caught by the click handler.
-            await StaticUtil.DeleteRequestQueue.AddMessageAsync(queueMessage);
-            ShowInfo("Successfully submitted. Please check process queue. " + Environment.NewLine + "ส่งเรียบร้อยแล้ว. กรุณาตรวจสอบลำดับการทำงาน");
-            // Set only after the message is queued. A failure before this leaves the flag
-            // unchanged.
-            Config.IsClearGeneratedRecords = true;
+                DeletedTimesheet deleteInfo = new DeletedTimesheet
+                {
+                    TimesheetIds = timesheetIds,
+                    QueueMessageId = queueMessageId
+                };
+                // Dates are written without time-zone conversion.
+                string jsonString = JsonConvert.SerializeObject(deleteInfo, new JsonSerializerSettings { DateTimeZoneHandling = DateTimeZoneHandling.Unspecified });
+                CloudQueueMessage queueMessage = new CloudQueueMessage(jsonString);
+                // async void, so an exception from AddMessageAsync is handled here rather than by the click handler.
+                await StaticUtil.DeleteRequestQueue.AddMessageAsync(queueMessage);
+                ShowInfo("Successfully submitted. Please check process queue. " + Environment.NewLine + "ส่งเรียบร้อยแล้ว. กรุณาตรวจสอบลำดับการทำงาน");
+                // Set only after the message is queued. A failure before this leaves the flag
+                // unchanged.
+                Config.IsClearGeneratedRecords = true;
+            }
+            catch (Exception ex)
+            {
+                // The saved row is marked failed, as the background job marks a delete it could
+                // not do, so the process queue does not show it waiting forever.
+                try
+                {
+                    using (PayrollEntities db = PayrollEntities.CreateEntities())
+                    {
+                        QueueMessage savedQueue = db.QueueMessages.FirstOrDefault(q => q.QueueMessageId == queueMessageId);
+                        if (savedQueue != null)
+                        {
+                            savedQueue.QueueStatus = (int)QueueStatus.Fail;
+                            savedQueue.ErrorMessage = ex.Message;
+                            db.SaveChanges();
+                        }
+                    }
+                }
+                catch (Exception cleanupEx)
+                {
+                    Log.LogException(cleanupEx);
+                }
+                ShowError(ex, true);
+            }
 
 
         }
