@@ -231,7 +231,7 @@ namespace Payroll_System.Timesheets
             // is in.
             if (btnAdd.Text == "Add")
             {
-                if (_selectedPerdiem != null) _selectedPerdiem.PerdiemId = 0;
+                _selectedPerdiem = null;
                 ClearData();
                 FormStatus = FormStatus.Add;
             }
