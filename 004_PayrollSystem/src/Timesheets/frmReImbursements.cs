@@ -315,6 +315,11 @@ namespace Payroll_System.Timesheets
                 // stays in add or edit mode.
                 if (!dxValidationProvider1.Validate())
                     return;
+                if (cboReImbursements.EditValue.ToInt() <= 0)
+                {
+                    cboReImbursements.ErrorText = "This value is invalid";
+                    return;
+                }
                 reImbersermentBindingSource.EndEdit();
 
                 ReImbursementDTO recentlyAdd = null;
@@ -507,7 +512,9 @@ namespace Payroll_System.Timesheets
             {
                 // When severance pay is unchecked, Taxable is unlocked unless company-covers-tax
                 // is checked, in which case it stays forced on.
-                chkIsTaxable.Enabled = !chkCompanyCoversTax.Checked;
+                if (chkCompanyCoversTax.Checked)
+                    chkIsTaxable.Checked = true;
+                chkIsTaxable.Enabled = !(chkCompanyCoversTax.Checked && !_companyCoversTax);
                 chkIsSSFIncome.Enabled = true;
                 chkIsPVF.Enabled = true;
                 chkIsEWF.Enabled = true;
