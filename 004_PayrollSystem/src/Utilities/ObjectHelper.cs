@@ -140,7 +140,7 @@ namespace Payroll_System.Utilities
             {
                 int dayInWeek = (int)date.DayOfWeek; if (dayInWeek == 0) dayInWeek = 7;
                 DateTime start = Convert.ToDateTime(ss.GetType().GetProperty("Date" + dayInWeek + "Start").GetValue(ss));
-                if (weekNumber != 1)
+                if (weekNumber != 1 && ElnoZoSetting.EnableWeeklyShift)
                     start = Convert.ToDateTime(ss.GetType().GetProperty("Date" + dayInWeek + "StartWeek" + weekNumber).GetValue(ss));
                 return new DateTime(date.Year, date.Month, date.Day, start.Hour, start.Minute, 0);
             }
