@@ -249,10 +249,9 @@ namespace Payroll_System {
             var text = inputString;
             var colStr = new List<string>();
             for (var i = 0; i < numberPart; i++) {
-                // The previous part is removed with Replace, which removes every occurrence of
-                // that substring, not just the leading one; repeated text elsewhere in the input
-                // also disappears.
-                if (i > 0 && !string.IsNullOrEmpty(text)) text = text.Replace(colStr[i - 1], "");
+                // The previous part is removed from the start of text only; repeated text
+                // elsewhere in the input is kept.
+                if (i > 0 && !string.IsNullOrEmpty(text)) text = text.Substring(colStr[i - 1].Length);
 
                 // Parts are not padded, so the last part may be shorter than lengthOfPart or empty
                 // once the input runs out.
