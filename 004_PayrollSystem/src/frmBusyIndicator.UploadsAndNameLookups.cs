@@ -351,7 +351,7 @@ namespace Payroll_System
                             Position reportToPosition = DataContext.Positions.FirstOrDefault(_ => _.PositionName.Trim().ToLower() == item.ReportingToPosition.Trim().ToLower() && _.CompanyId == reportingPositionCompany.CompanyId);
                             if(reportToPosition != null)
                             {
-                                updatedPosition.CompanyId = reportingPositionCompany.CompanyId;
+                                updatedPosition.CompanyId = item.CompanyId;
                                 updatedPosition.ReportingToPositionID = reportToPosition.PositionID;
                                 // Marks positions whose reporting line is already set, so the
                                 // second pass skips them.
@@ -384,7 +384,12 @@ namespace Payroll_System
                         Position reportToPosition = DataContext.Positions.FirstOrDefault(_ => _.PositionName.Trim().ToLower() == item.ReportingToPosition.Trim().ToLower() && _.CompanyId == reportingPositionCompany.CompanyId);
                         if(reportToPosition != null)
                         {
-                            item.ReportingToPositionID = reportToPosition.PositionID;
+                            Position trackedPosition = (from position in DataContext.Positions
+                                                        join company in DataContext.Companies on position.CompanyId equals company.CompanyId
+                                                        where position.PositionName.Trim().ToLower() == item.PositionName.ToLower() &&
+                                                             company.CompanyName.Trim().ToLower() == item.CompanyName.ToLower()
+                                                        select position).FirstOrDefault() ?? item;
+                            trackedPosition.ReportingToPositionID = reportToPosition.PositionID;
                             item.IsUpdated = true;
                         }
                     }
