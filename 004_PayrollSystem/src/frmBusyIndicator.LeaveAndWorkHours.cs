@@ -74,8 +74,8 @@ namespace Payroll_System
             comment = string.Join(Environment.NewLine, comments);
 
             // On a scheduled day off, a matching swap makes this a work day. The shift and
-            // overtime rule are then taken from the requester's regular day off or the partner's
-            // swap day.
+            // overtime rule are then taken from the requester's swap day or the partner's
+            // regular day off.
             if (isDayOff)
             {
                 //If there is a weekend, check swap day off
@@ -84,9 +84,9 @@ namespace Payroll_System
 
                 if (dayOff != null)
                 {
-                    // The requester takes their RegularDayOff and the swap partner takes
-                    // SwapDayOff. This is the same date that matched the filter above.
-                    dayToGetOvertimeRule = Convert.ToDateTime(dayOff.EmployeeIdRequester == employeeId ? dayOff.RegularDayOff : dayOff.SwapDayOff);
+                    // The requester takes their SwapDayOff and the swap partner takes
+                    // RegularDayOff. This is the swapped work day, not the date that matched above.
+                    dayToGetOvertimeRule = Convert.ToDateTime(dayOff.EmployeeIdRequester == employeeId ? dayOff.SwapDayOff : dayOff.RegularDayOff);
                     shiftScheduleAssigned = GetShiftScheduleAssignedByEmployeeIdAndDateWork(employeeId, dayToGetOvertimeRule, shiftSchedules, shiftScheduleAssigneds);
                     isDayOff = false;
                     isWeeklyDayOff = false;
