@@ -38,8 +38,10 @@ namespace Payroll_System
 
             if (employeeContract != null)
             {
+                var queryFromDate = fromDate ?? new DateTime(timesheetDate.GetValueOrDefault().Year, timesheetDate.GetValueOrDefault().Month, 1);
+                var queryToDate = toDate ?? new DateTime(timesheetDate.GetValueOrDefault().Year, timesheetDate.GetValueOrDefault().Month, DateTime.DaysInMonth(timesheetDate.GetValueOrDefault().Year, timesheetDate.GetValueOrDefault().Month));
                 var employeeContracts = db.EmployeeContracts.Where(_ => _.EmployeeId == employeeContract.EmployeeId
-                && (_.StartDate <= fromDate || _.StartDate <= toDate) && (_.EndDate == null || _.EndDate >= fromDate)).OrderByDescending(_ => _.EmployeeContractId).ToList();
+                && (_.StartDate <= queryFromDate || _.StartDate <= queryToDate) && (_.EndDate == null || _.EndDate >= queryFromDate)).OrderByDescending(_ => _.EmployeeContractId).ToList();
                 if (!employeeContracts.Any())
                 {
                     return new List<ReImbursementDTO>();
