@@ -63,9 +63,8 @@ namespace Payroll_System
             // shiftBreakLate is in hours. The sign-out window opens this many hours before the
             // break start. Example: a 12:00 break with 0.5 gives 11:30.
             DateTime breakOutTime = dtStartBreak.AddHours((shiftBreakLate * -1).ToDouble());
-            // The sign-in window closes shiftBreakLate hours after the break start, not after the
-            // break end.
-            DateTime breakInTime = dtStartBreak.AddHours(shiftBreakLate.ToDouble());
+            // The sign-in window closes shiftBreakLate hours after the break end.
+            DateTime breakInTime = dtEndBreak.AddHours(shiftBreakLate.ToDouble());
 
             // Takes the latest stamp inside [breakOutTime, dtStartBreak), which is the one closest
             // to the break.
