@@ -86,8 +86,9 @@ namespace DraviLix
                     this.Clearvalues();
                 
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
+                    Interaction.MsgBox("Template could not be saved: " + ex.Message);
 
                 }
                 finally
