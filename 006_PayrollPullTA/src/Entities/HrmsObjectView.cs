@@ -118,7 +118,7 @@ namespace Payroll_Pull_TA.Entities
                 },
                 new HrmsObjectView                    {
                     Id = 5,
-                    ValueString = isEnglish ? "Total Deduction" : "รายได้สุทธิ"
+                    ValueString = isEnglish ? "Total Deduction" : "เงินหักสุทธิ"
                 }
             };
 
