@@ -62,6 +62,25 @@ namespace Payroll.Tests.Admin
         }
 
         [Fact]
+        public void A_holiday_row_deleted_before_a_new_calendar_is_saved_is_not_saved()
+        {
+            var name = Unique("Calendar");
+            Run(() => new frmCalendarDates { FormTitle = "New Calendar" }, dialog =>
+            {
+                Set(dialog, "DataFormMode", Payroll_System.DataFormMode.Add);
+                dialog.Start();
+                Enter(Get<TextEdit>(dialog, "txtCalendarName"), name);
+                var details = Get<GridView>(dialog, "gvHolidayDetails");
+                AddRow(dialog, "UIButtonPanel", details, "StartDate", new DateTime(2033, 1, 2), "EndDate", new DateTime(2033, 1, 2), "Reason", "Mistake");
+                Press(dialog, "UIButtonPanel", "DELETE");
+                AddRow(dialog, "UIButtonPanel", details, "StartDate", new DateTime(2033, 5, 1), "EndDate", new DateTime(2033, 5, 1), "Reason", "Labour Day");
+                Press(dialog, "UIButtonPanel", "SAVE");
+            });
+            using (var db = PayrollEntities.CreateEntities())
+                Assert.Equal("Labour Day", db.Holidays.Single(_ => _.HolidayName == name).HolidayDetails.Single().Reason);
+        }
+
+        [Fact]
         public void A_holiday_without_dates_or_a_calendar_name_in_use_is_refused()
         {
             var name = Unique("Calendar");
