@@ -178,6 +178,36 @@ namespace Payroll.Tests.Admin
         }
 
         [Fact]
+        public void An_employee_caption_in_use_is_refused_when_a_contract_caption_is_renamed_too()
+        {
+            var first = Unique("Shoe size");
+            var second = Unique("Blood type");
+            var contract = Unique("Project code");
+            using (var db = PayrollEntities.CreateEntities())
+            {
+                db.CustomFields.AddObject(new CustomField { Name = "CustomField2", CustomName = first, CustomFieldType = "Employee" });
+                db.CustomFields.AddObject(new CustomField { Name = "CustomField3", CustomName = second, CustomFieldType = "Employee" });
+                db.SaveChanges();
+            }
+            Run(() => new frmCustomFields(), form =>
+            {
+                var employee = Get<GridView>(form, "gvEmployeeCustomField");
+                FocusRow(employee, "CustomName", second);
+                employee.SetRowCellValue(employee.FocusedRowHandle, "CustomName", first);
+                var contracts = Get<GridView>(form, "gvContractCustomField");
+                FocusRow(contracts, "Name", "Custom Field 6 - Text");
+                contracts.SetRowCellValue(contracts.FocusedRowHandle, "CustomName", contract);
+                Press(form, "buttonPanel", "SAVE");
+                Assert.Contains(Boxes, _ => _.Contains("already exists"));
+            });
+            using (var db = PayrollEntities.CreateEntities())
+            {
+                Assert.Equal(1, db.CustomFields.Count(_ => _.CustomName == first));
+                Assert.True(db.CustomFields.Any(_ => _.CustomName == second));
+            }
+        }
+
+        [Fact]
         public void A_leave_type_is_saved_with_its_years_of_service_table_ending_in_and_above()
         {
             var name = Unique("Annual leave");
