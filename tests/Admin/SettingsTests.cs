@@ -244,6 +244,36 @@ namespace Payroll.Tests.Admin
         }
 
         [Fact]
+        public void A_tier_deleted_before_a_new_leave_type_is_saved_is_not_saved()
+        {
+            var name = Unique("Sick leave");
+            var byService = ElnoZoSetting.LeaveAllowanceBasedOnYearsOfService;
+            ElnoZoSetting.LeaveAllowanceBasedOnYearsOfService = true;
+            try
+            {
+                Run(() => new frmLeaveTypeDetails { FormTitle = "New Leave Type" }, dialog =>
+                {
+                    Set(dialog, "DataFormMode", Payroll_System.DataFormMode.Add);
+                    dialog.Start();
+                    Enter(Get<TextEdit>(dialog, "txtLeaveName"), name);
+                    Enter(Get<BaseEdit>(dialog, "txtLeaveAllowance"), 6m);
+                    var accruals = Get<GridView>(dialog, "gvListItems");
+                    AddRow(dialog, "buttonsPanel", accruals, "FromValue", 0, "ToValue", 3, "Allowance", 6m);
+                    AddRow(dialog, "buttonsPanel", accruals, "FromValue", 3, "ToValue", 5, "Allowance", 7m);
+                    Press(dialog, "buttonsPanel", "DELETE");
+                    AddRow(dialog, "buttonsPanel", accruals, "FromValue", 3, "ToValue", -1, "Allowance", 8m);
+                    Press(dialog, "buttonsPanel", "SAVE");
+                });
+            }
+            finally
+            {
+                ElnoZoSetting.LeaveAllowanceBasedOnYearsOfService = byService;
+            }
+            using (var db = PayrollEntities.CreateEntities())
+                Assert.Equal(new[] { 6m, 8m }, db.LeaveTypes.Single(_ => _.Name == name).LeaveAccruals.OrderBy(_ => _.FromValue).Select(_ => _.Allowance.GetValueOrDefault()));
+        }
+
+        [Fact]
         public void Overtime_rates_per_pay_frequency_are_kept_on_the_rule_and_a_frequency_twice_is_refused()
         {
             int daily, monthly;
