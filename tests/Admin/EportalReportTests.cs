@@ -62,5 +62,43 @@ namespace Payroll.Tests.Admin
             using (var db = PayrollEntities.CreateEntities())
                 Assert.True(db.EPortalReportPermissions.Any(_ => _.ReportNames == report && _.EmployeeId == employeeId));
         }
+
+        [Fact]
+        public void A_change_refused_as_a_duplicate_and_cancelled_is_not_saved_with_the_next_grant()
+        {
+            var kept = Unique("Payslip").Replace(" ", "_") + ".repx";
+            var other = Unique("Tax").Replace(" ", "_") + ".repx";
+            var added = Unique("Leave").Replace(" ", "_") + ".repx";
+            int employeeId;
+            using (var db = PayrollEntities.CreateEntities())
+            {
+                var employee = new Employee { FirstName = "Ploy", LastName = Unique("Srisuk"), IsEPortal = true, EmployeeTypeID = 2 };
+                db.Employees.AddObject(employee);
+                db.SaveChanges();
+                employeeId = employee.EmployeeId;
+                db.EPortalReportPermissions.AddObject(new EPortalReportPermission { ReportNames = kept, EmployeeId = employeeId });
+                db.EPortalReportPermissions.AddObject(new EPortalReportPermission { ReportNames = other, EmployeeId = employeeId });
+                db.SaveChanges();
+            }
+            Run(() => new frmEportalReport(), form =>
+            {
+                var add = Get<SimpleButton>(form, "btnAdd");
+                FocusRow(Get<global::DevExpress.XtraGrid.Views.Grid.GridView>(form, "gvEmployeePermissionReports"), "ReportNames", other);
+                Set(form, "FormStatus", FormStatus.Edit);
+                Get<SearchLookUpEdit>(form, "cbbReportSingleSelect").EditValue = kept;
+                add.PerformClick();
+                Get<SimpleButton>(form, "btnDelete").PerformClick();
+
+                add.PerformClick();
+                Get<SearchLookUpEdit>(form, "cbbEmployees").EditValue = employeeId;
+                Get<CheckedComboBoxEdit>(form, "cbbReportMutipleSelect").SetEditValue(added);
+                add.PerformClick();
+            });
+            using (var db = PayrollEntities.CreateEntities())
+            {
+                Assert.True(db.EPortalReportPermissions.Any(_ => _.ReportNames == added && _.EmployeeId == employeeId));
+                Assert.True(db.EPortalReportPermissions.Any(_ => _.ReportNames == other && _.EmployeeId == employeeId));
+            }
+        }
     }
 }
