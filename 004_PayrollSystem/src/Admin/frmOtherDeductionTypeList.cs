@@ -110,12 +110,13 @@ namespace Payroll_System.Admin
 
                     case "SAVE":
                         // Moving focus off the row first makes the grid validate any pending edit,
-                        // so _message reflects it before the check below.
+                        // so _message, cleared first, reflects it before the check below.
+                        _message = "";
                         ClearFocus(gvOtherDeductionTypeList);
                         var currentView = (ColumnView)gcOtherDeductionTypeList.FocusedView;
                         int focusedRowHandle = gvOtherDeductionTypeList.FocusedRowHandle;
-                        // _message holds the last ValidateRow error; a non-empty value blocks the
-                        // save.
+                        // _message holds the ValidateRow error of this save; a non-empty value
+                        // blocks the save.
                         if (!string.IsNullOrEmpty(_message))
                         {
                             ShowError(_message);
