@@ -123,14 +123,15 @@ namespace Payroll_System.Admin
                     case "SAVE":
                         // Commits any pending cell edit first, so that validation and the
                         // tax-on-tax count see the value just typed.
+                        _message = "";
                         ClearFocus(gvReimbursementTypes);
                         ColumnView cv = (ColumnView)gcReimbursementTypes.FocusedView;
                         // The focused handle is read before SaveData so that focus can be moved
                         // back near the same position afterwards.
                         int row = gvReimbursementTypes.FocusedRowHandle;
-                        // ValidateRow leaves its last message here, so Save is refused while the
-                        // most recently validated row has a duplicate or empty name.
-                        // DeleteSelection clears it after removing a row.
+                        // _message is cleared above and ValidateRow leaves its message here, so
+                        // Save is refused while the row validated on this save has a duplicate or
+                        // empty name. DeleteSelection clears it after removing a row.
                         if (!string.IsNullOrEmpty(_message))
                         {
                             ShowError(_message);
