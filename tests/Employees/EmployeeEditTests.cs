@@ -180,6 +180,29 @@ namespace Payroll.Tests.Employees
         }
 
         [Fact]
+        public void Closing_with_a_save_that_fails_keeps_the_form_open()
+        {
+            var (employeeId, _) = SeedContract(Seed());
+            Run(() => OpenForEdit(employeeId), form =>
+            {
+                Enter(Get<TextEdit>(form, "LastNameTextEdit"), Unique("Renamed"));
+                // Meanwhile another user removes the employee, so the save fails.
+                using (var db = PayrollEntities.CreateEntities())
+                {
+                    var employee = db.Employees.Single(_ => _.EmployeeId == employeeId);
+                    db.EmployeeContracts.DeleteObject(employee.EmployeeContracts.First());
+                    db.Employees.DeleteObject(employee);
+                    db.SaveChanges();
+                }
+                // The user closes the screen and answers Yes to saving the changes.
+                form.Close();
+                Application.DoEvents();
+                Assert.False(form.IsDisposed);
+                Assert.True(form.Visible, string.Join(" | ", Boxes));
+            });
+        }
+
+        [Fact]
         public void An_employee_without_a_first_name_is_not_saved()
         {
             var lookups = Seed();
