@@ -180,9 +180,9 @@ namespace DraviLix
                     this.cmd.ExecuteNonQuery();
                     Interaction.MsgBox("Template Saved!");
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
-
+                    Interaction.MsgBox("Template could not be saved: " + ex.Message);
                 }
                 finally
                 {
@@ -215,9 +215,9 @@ namespace DraviLix
                     saved = true;
                     Interaction.MsgBox("Template Saved!");
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
-
+                    Interaction.MsgBox("Template could not be saved: " + ex.Message);
                 }
                 finally
                 {
