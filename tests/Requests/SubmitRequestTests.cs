@@ -148,6 +148,20 @@ namespace Payroll.Tests.Requests
         }
 
         [Fact]
+        public void Leave_times_typed_with_the_work_hours_emptied_count_an_eight_hour_day()
+        {
+            Run(() => new frmSubmitRequest(1), form =>
+            {
+                Get<TextEdit>(form, "txtWorkHoursPerDay").EditValue = null;
+                Get<CheckEdit>(form, "chkLessThanDay").Checked = true;
+                Get<TimeSpanEdit>(form, "txtFromTime").EditValue = TimeSpan.FromHours(9);
+                Get<TimeSpanEdit>(form, "txtToTime").EditValue = TimeSpan.FromHours(13);
+                Assert.Equal(4m, StaticUtil.ToDecimal(Get<TextEdit>(form, "txtHours").EditValue));
+                Assert.Equal(0.5m, StaticUtil.ToDecimal(Get<TextEdit>(form, "txtTotalDays").EditValue));
+            });
+        }
+
+        [Fact]
         public void A_leave_over_the_balance_or_during_probation_is_refused()
         {
             var monday = NextMonday();
