@@ -130,6 +130,36 @@ namespace Payroll.Tests.Requests
         }
 
         [Fact]
+        public void Punches_read_again_fill_a_stored_day_without_sign_times()
+        {
+            var referenceId = Payroll.Tests.Timesheets.UploadTimeAttendantsTests.AddEmployeeOnShift();
+            var monday = new DateTime(2030, 3, 4);
+            int employeeId;
+            using (var db = PayrollEntities.CreateEntities())
+            {
+                employeeId = db.Employees.Single(_ => _.EmployeeReferenceId == referenceId).EmployeeId;
+                // The day is stored before any punch came in.
+                db.TimeAttendants.AddObject(new TimeAttendant { EmployeeId = employeeId, DateOfWork = monday, Year = 2030, Month = 3, Day = 4, IsAbsent = true });
+                db.SaveChanges();
+            }
+            Run(() => new frmRequestView(), form =>
+            {
+                using (var db = PayrollEntities.CreateEntities())
+                {
+                    var employee = db.Employees.Single(_ => _.EmployeeId == employeeId);
+                    var punches = new[] { referenceId + " 2030-03-04 07:55:00", referenceId + " 2030-03-04 17:05:00" };
+                    form.GenerateAndSaveData(punches, new List<DateTime> { monday }, employee, employee.EmployeeContracts.Single(), db);
+                }
+            });
+            using (var db = PayrollEntities.CreateEntities())
+            {
+                var stored = db.TimeAttendants.Single(_ => _.EmployeeId == employeeId && _.Day == 4);
+                Assert.Equal(new DateTime(2030, 3, 4, 7, 55, 0), stored.SignInTime);
+                Assert.Equal(new DateTime(2030, 3, 4, 17, 5, 0), stored.SignOutTime);
+            }
+        }
+
+        [Fact]
         public void A_rejected_request_cannot_be_approved_or_rejected_again()
         {
             var requestId = SeedLeaveRequest();
