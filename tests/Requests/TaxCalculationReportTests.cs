@@ -63,5 +63,46 @@ namespace Payroll.Tests.Requests
             Assert.Equal(400000m, Value(rows, "Net Assessable Income"));
             Assert.Equal(17500m, Value(rows, "Personal Income Tax"));
         }
+
+        [Fact]
+        public void A_welfare_fund_deduction_after_another_deduction_adds_no_row_to_the_worksheet()
+        {
+            int employeeId, timesheetId;
+            string child = Unique("Child"), welfareFund = Unique("EWF");
+            using (var db = PayrollEntities.CreateEntities())
+            {
+                var employee = new Employee { FirstName = "Malee", LastName = Unique("Tax") };
+                var contract = new EmployeeContract { StartDate = new DateTime(2032, 1, 1), PayRateOnshore = 400000m, RateFrequencyId = 2, ContractTypeId = 1 };
+                contract.EmployeeContractDeductions.Add(new EmployeeContractDeduction { DeductionType = new DeductionType { Name = child, Category = "Child Allowance" }, EmployeeAmount = 30000m });
+                contract.EmployeeContractDeductions.Add(new EmployeeContractDeduction { DeductionType = new DeductionType { Name = welfareFund, Category = "Employee Welfare Fund" }, EmployeeAmount = 100m });
+                employee.EmployeeContracts.Add(contract);
+                db.Employees.AddObject(employee);
+                db.SaveChanges();
+                var timesheet = new Timesheet
+                {
+                    EmployeeId = employee.EmployeeId, EmployeeContractId = contract.EmployeeContractId, ContractTypeId = 1,
+                    TimesheetDate = new DateTime(2033, 12, 31), PayRateOnshore = 400000m, DaysWorked = 31, AbsentDays = 0
+                };
+                db.Timesheets.AddObject(timesheet);
+                db.SaveChanges();
+                employeeId = employee.EmployeeId;
+                timesheetId = timesheet.TimesheetId;
+            }
+
+            IList<TaxCalculationReportDTO> rows = null;
+            var boxes = Run(() => new frmTaxCalculationReport(), form =>
+            {
+                Get<SearchLookUpEdit>(form, "cboEmployees").EditValue = employeeId;
+                var timesheets = Get<BindingSource>(form, "timesheetInfoBindingSource").List.Cast<TimesheetDTO>();
+                Get<LookUpEdit>(form, "cboTimesheets").EditValue = timesheets.Single(_ => _.TimesheetId == timesheetId);
+                rows = Get<GridControl>(form, "gcTaxCalculationResult").DataSource as IList<TaxCalculationReportDTO>;
+            });
+
+            Assert.Empty(boxes.Where(_ => _.StartsWith("Error")));
+            var items = rows.Select(_ => (_.Item ?? "").Trim()).ToList();
+            // The child allowance is listed once; the welfare fund, no annual deduction, not at all.
+            Assert.Single(items, child);
+            Assert.DoesNotContain(welfareFund, items);
+        }
     }
 }
