@@ -215,5 +215,31 @@ namespace Payroll.Tests.Data
                 Assert.Equal(4m, row.RemainingDays);
             }
         }
+
+        [Fact]
+        public void LoginFindsTheUserWhateverTheCaseOfTheTypedName()
+        {
+            var userName = Unique("clerk").Replace(' ', '.');
+            using (var db = PayrollEntities.CreateEntities())
+            {
+                db.Users.AddObject(new User { UserName = userName, Password = "hash", IsActive = true });
+                db.SaveChanges();
+            }
+            var user = StaticUtil.CurrentUser;
+            var restrictions = new[] { StaticUtil.RestrictionClientIds, StaticUtil.RestrictionClientUnitIds, StaticUtil.RestrictionRateFrequencyIds };
+            try
+            {
+                using (var db = PayrollEntities.CreateEntities())
+                    Assert.True(User.Login(db, userName.ToUpper(), "hash"));
+                Assert.Equal(userName, StaticUtil.CurrentUser.UserName);
+            }
+            finally
+            {
+                StaticUtil.CurrentUser = user;
+                StaticUtil.RestrictionClientIds = restrictions[0];
+                StaticUtil.RestrictionClientUnitIds = restrictions[1];
+                StaticUtil.RestrictionRateFrequencyIds = restrictions[2];
+            }
+        }
     }
 }
