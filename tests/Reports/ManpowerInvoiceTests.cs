@@ -110,5 +110,14 @@ namespace Payroll.Tests.Reports
                 Assert.Contains("Invoice " + invoiceNumber + " total " + 22042m.ToString("N2"), text);
             }
         }
+
+        [Fact]
+        public void A_generated_invoice_keeps_the_base_charge_rate_of_its_line()
+        {
+            var invoice = new Invoice { InvoiceType = "Manpower" };
+            invoice.InvoiceDetails.Add(new InvoiceDetail { InvoiceDetailId = Guid.NewGuid().ToString(), IsChecked = true, ChargeRateOnshore = 1000m, BaseChargeRate = 800m });
+            using (var db = PayrollEntities.CreateEntities())
+                Assert.Equal(800m, invoice.GenerateInvoice(db, 1, null, 0, 30).InvoiceDetails.Single().BaseChargeRate);
+        }
     }
 }
