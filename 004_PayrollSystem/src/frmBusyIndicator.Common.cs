@@ -97,8 +97,9 @@ namespace Payroll_System
         }
 
         /// <summary>
-        /// This is async void, so exceptions from the blob upload, database or queue are not seen
-        /// by the caller. The upload runs after the sheet has been released by the using block.
+        /// This is async void, so exceptions from the blob upload or database are not seen by the
+        /// caller; a failed queue send is shown here. The upload runs after the sheet has been
+        /// released by the using block.
         /// </summary>
         private async void UploadAndSaveData(string uploadName, string queueAction, System.IO.FileInfo existingFile, int selectedClientId, int selectedShiftType)
         {
@@ -135,7 +136,27 @@ namespace Payroll_System
                 string jsonString = Newtonsoft.Json.JsonConvert.SerializeObject(uploadInfo, new Newtonsoft.Json.JsonSerializerSettings() { DateTimeZoneHandling = Newtonsoft.Json.DateTimeZoneHandling.Unspecified });
 
                 var queueMessage = new Microsoft.WindowsAzure.Storage.Queue.CloudQueueMessage(jsonString);
-                await StaticUtil.UploadRequestQueue.AddMessageAsync(queueMessage);
+                try
+                {
+                    await StaticUtil.UploadRequestQueue.AddMessageAsync(queueMessage);
+                }
+                catch (Exception ex)
+                {
+                    // The saved row is marked failed, as the background job marks an upload it
+                    // could not do, and the error is shown instead of escaping this async void.
+                    using (var db = PayrollEntities.CreateEntities())
+                    {
+                        var savedQueue = db.QueueMessages.FirstOrDefault(_ => _.QueueMessageId == queueMessageId);
+                        if (savedQueue != null)
+                        {
+                            savedQueue.QueueStatus = (int)StaticUtil.QueueMessageStatus.Fail;
+                            savedQueue.ErrorMessage = ex.Message;
+                            db.SaveChanges();
+                        }
+                    }
+                    ShowError(ex, true);
+                    return;
+                }
 
                 ShowInfo("Successfully submitted. Please check process queue. " + Environment.NewLine + "ส่งเรียบร้อยแล้ว. กรุณาตรวจสอบลำดับการทำงาน");
             }
