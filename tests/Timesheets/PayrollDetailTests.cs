@@ -209,6 +209,44 @@ namespace Payroll.Tests.Timesheets
         }
 
         [Fact]
+        public void A_taxable_severance_payment_counts_once_in_the_non_recurring_payments()
+        {
+            Ui.LogIn();
+            var (employeeId, contractId) = AddEmployee();
+            var timesheetId = AddPayRecord(employeeId, contractId);
+            using (var db = PayrollEntities.CreateEntities())
+            {
+                // Severance of 50,000, not for termination, so all of it is taxable.
+                var type = new ReimbursementType { Name = "Severance " + Guid.NewGuid().ToString("N").Substring(0, 6), IsTaxable = true };
+                db.ReimbursementTypes.AddObject(type);
+                db.SaveChanges();
+                db.ReImbursements.AddObject(new ReImbursement { TimesheetId = timesheetId, EmployeeId = employeeId, ReimbursementTypeId = type.ReimbursementTypeId, ReImbAmount = 50000m, IsSeverancePay = true, IsTaxable = true });
+                db.SaveChanges();
+            }
+
+            using (var form = new frmPayrollDetail())
+            {
+                Assert.Empty(Ui.Run(() => { form.Show(); Application.DoEvents(); }));
+                var grid = Field<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gvTimesheet");
+                var row = Enumerable.Range(0, grid.RowCount).Single(h => Convert.ToInt32(grid.GetRowCellValue(h, "TimesheetId")) == timesheetId);
+                // Open the record for editing, open and close Other Payments, then save.
+                var messages = Ui.Run(() =>
+                {
+                    grid.FocusedRowHandle = row;
+                    Ui.Invoke(form, "LoadDataToForm", row);
+                    Ui.SetProperty(form, "FormStatus", FormStatus.Edit);
+                    Ui.Invoke(form, "btnAddReimbersment_Click");
+                }, dialog: dialog => dialog.Close());
+                Assert.Empty(messages);
+                messages = Ui.Run(() => Ui.Invoke(form, "btnAdd_Click"));
+                Assert.Equal(new[] { "Information: Record saved successfully" }, messages);
+            }
+
+            using (var db = PayrollEntities.CreateEntities())
+                Assert.Equal(50000m, db.Timesheets.Single(_ => _.TimesheetId == timesheetId).TotalPaymentsNonRecurring);
+        }
+
+        [Fact]
         public void Delete_all_queues_the_listed_pay_records_for_the_background_job()
         {
             Ui.LogIn();
