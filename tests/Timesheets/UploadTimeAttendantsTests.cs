@@ -263,5 +263,34 @@ namespace Payroll.Tests.Timesheets
                 }
             }
         }
+
+        [Fact]
+        public void A_return_from_break_after_the_break_end_counts_as_late_minutes()
+        {
+            Ui.LogIn();
+            ElnoZoSetting.SignInEarly = 1;
+            // Back from the 12:00-13:00 break up to half an hour late counts as late.
+            var oldLate = ElnoZoSetting.ShiftBreakLate;
+            ElnoZoSetting.ShiftBreakLate = 0.5m;
+            var referenceId = AddEmployeeOnShift();
+            var lines = new[]
+            {
+                referenceId + " 2030-03-04 07:55:00",
+                referenceId + " 2030-03-04 12:00:00",
+                referenceId + " 2030-03-04 13:20:00",
+                referenceId + " 2030-03-04 17:05:00",
+            };
+
+            try
+            {
+                using (var form = OpenForm())
+                {
+                    Assert.Empty(Ui.Run(() => Ui.Invoke(form, "UploadData", (object)lines)));
+                    var monday = Ui.Field<System.Collections.Generic.IList<TimeAttendant>>(form, "_timeAttendants").Single(_ => _.DateOfWork == From);
+                    Assert.Equal(20m, monday.SignInLateBreakSplit1);
+                }
+            }
+            finally { ElnoZoSetting.ShiftBreakLate = oldLate; }
+        }
     }
 }
