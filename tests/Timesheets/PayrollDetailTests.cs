@@ -280,5 +280,29 @@ namespace Payroll.Tests.Timesheets
                 Assert.True(db.QueueMessages.Any(_ => _.QueueAction == "Delete 1 pay detail(s)"));
             }
         }
+
+        [Fact]
+        public void A_new_pay_record_gets_the_contract_s_other_payments_by_default()
+        {
+            Ui.LogIn();
+            var (employeeId, contractId) = AddEmployee();
+            using (var db = PayrollEntities.CreateEntities())
+            {
+                var type = new ReimbursementType { Name = "Housing " + Guid.NewGuid().ToString("N").Substring(0, 6) };
+                db.ReimbursementTypes.AddObject(type);
+                db.SaveChanges();
+                db.EmployeeContractReimbursements.AddObject(new EmployeeContractReimbursement { EmployeeContractId = contractId, ReimbursementTypeId = type.ReimbursementTypeId, Amount = 1500m });
+                db.SaveChanges();
+            }
+
+            using (var form = new frmPayrollDetail())
+            {
+                Assert.Empty(Ui.Run(() => { form.Show(); Application.DoEvents(); }));
+                // The screen asks for a new record's defaults without a period: the timesheet month is used.
+                var defaults = (System.Collections.Generic.IList<ReImbursementDTO>)Ui.Invoke(form, "GetDefaultReimbursements",
+                    contractId, (int?)2, "monthly", (DateTime?)new DateTime(Year, Month, 31), null, null, null, (decimal?)1m);
+                Assert.Equal(1500m, defaults.Single().ReImbAmount);
+            }
+        }
     }
 }
