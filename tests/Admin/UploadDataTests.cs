@@ -85,5 +85,54 @@ namespace Payroll.Tests.Admin
             Assert.Contains(employeeId.ToString(), text);
             // The background job (stubs/WebJobs) works the message off: tests/WebJobs follows it to the database.
         }
+
+        [Fact]
+        public void A_positions_sheet_sets_the_reporting_line_of_an_existing_position_and_keeps_its_company()
+        {
+            string home = Unique("Home Co"), other = Unique("Other Co"), clerk = Unique("Clerk"), manager = Unique("Manager");
+            int homeId, clerkId, managerId;
+            using (var db = PayrollEntities.CreateEntities())
+            {
+                var homeCompany = new Company { CompanyName = home };
+                var otherCompany = new Company { CompanyName = other };
+                db.Companies.AddObject(homeCompany);
+                db.Companies.AddObject(otherCompany);
+                db.SaveChanges();
+                var clerkPosition = new Position { PositionName = clerk, CompanyId = homeCompany.CompanyId };
+                var managerPosition = new Position { PositionName = manager, CompanyId = otherCompany.CompanyId };
+                db.Positions.AddObject(clerkPosition);
+                db.Positions.AddObject(managerPosition);
+                db.SaveChanges();
+                homeId = homeCompany.CompanyId;
+                clerkId = clerkPosition.PositionID;
+                managerId = managerPosition.PositionID;
+            }
+            // The existing clerk reports to a manager of another company.
+            var path = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".xlsx");
+            using (var package = new ExcelPackage(new FileInfo(path)))
+            {
+                var sheet = package.Workbook.Worksheets.Add("Positions");
+                var cells = new[] { new[] { "Position", "Description", "Company", "Reporting To Position", "Reporting To Company" },
+                                    new[] { clerk, "Front desk", home, manager, other } };
+                for (var r = 0; r < 2; r++)
+                    for (var c = 0; c < cells[r].Length; c++) sheet.Cells[r + 1, c + 1].Value = cells[r][c];
+                package.Save();
+            }
+
+            Run(() => new frmUploadData(null), form =>
+            {
+                Get<ImageComboBoxEdit>(form, "cboUploadType").EditValue = "NCPOSITIONDETAILS";
+                ChooseFile(path);
+                Get<SimpleButton>(form, "btnOpenFile").PerformClick();
+                Assert.Contains("Information: Data Uploaded Successfully!", Boxes);
+            });
+
+            using (var db = PayrollEntities.CreateEntities())
+            {
+                var saved = db.Positions.Single(_ => _.PositionID == clerkId);
+                Assert.Equal(managerId, saved.ReportingToPositionID);
+                Assert.Equal(homeId, saved.CompanyId);
+            }
+        }
     }
 }
