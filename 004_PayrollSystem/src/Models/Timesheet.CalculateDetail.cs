@@ -71,8 +71,9 @@ namespace Payroll_System.Models
             {
                 totalWorkingDays += AbsentDays ?? 0;
                 // For this rate frequency PayRateOnshore becomes a daily rate over worked plus
-                // absent days. The total is then multiplied back, so Salary pays only the worked
-                // days. Zero days gives a zero rate instead of a division error.
+                // absent days. The total is then multiplied back over the same days, so Salary is
+                // the whole PayRateOnshore: absent days were taken off before, in the rate or by
+                // an absence deduction. Zero days gives a zero rate instead of a division error.
                 salaryMonth = totalWorkingDays != 0 ? salaryMonth / totalWorkingDays : 0;
                 numberPaidSalaryDay = CountTimesheetHasSalary();
             }

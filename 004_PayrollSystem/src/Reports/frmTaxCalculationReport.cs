@@ -143,9 +143,9 @@ namespace Payroll_System.Reports
                     // just replaced.
                     this._selectedTimesheet.EmployeeContract = null;
 					this._selectedTimesheet.LoadEmployeeContract(this.DataContext);
-                    // Sum runs on the database side over the rows for this timesheet; with no
-                    // matching rows the sum over a non-nullable Amount throws an exception, which
-                    // the catch block below reports.
+                    // Sum runs on the database side over the rows for this timesheet; Amount is
+                    // nullable, so with no matching rows the sum is null, which the readers take
+                    // as zero.
                     this._selectedTimesheet.TotalOtherDeductions = this.DataContext.OtherDeductions.Where(@_ => @_.TimesheetId == this._selectedTimesheet.TimesheetId).Sum(s => s.Amount);
                     // The report is rebuilt only when CalculateDetail returns true; otherwise the
                     // grid keeps showing the rows from the previous calculation.
