@@ -142,23 +142,39 @@ namespace Payroll_System
                 }
                 catch (Exception ex)
                 {
-                    // The saved row is marked failed, as the background job marks an upload it
-                    // could not do, and the error is shown instead of escaping this async void.
-                    using (var db = PayrollEntities.CreateEntities())
-                    {
-                        var savedQueue = db.QueueMessages.FirstOrDefault(_ => _.QueueMessageId == queueMessageId);
-                        if (savedQueue != null)
-                        {
-                            savedQueue.QueueStatus = (int)StaticUtil.QueueMessageStatus.Fail;
-                            savedQueue.ErrorMessage = ex.Message;
-                            db.SaveChanges();
-                        }
-                    }
+                    // The error is shown instead of escaping this async void.
+                    MarkQueueMessageFailed(queueMessageId, ex);
                     ShowError(ex, true);
                     return;
                 }
 
                 ShowInfo("Successfully submitted. Please check process queue. " + Environment.NewLine + "ส่งเรียบร้อยแล้ว. กรุณาตรวจสอบลำดับการทำงาน");
+            }
+        }
+
+        /// <summary>
+        /// Marks a saved QueueMessages row failed with the error of its send, as the background
+        /// job marks a job it could not do, so the process queue does not show it waiting
+        /// forever. A failure here is only logged.
+        /// </summary>
+        protected void MarkQueueMessageFailed(int queueMessageId, Exception exception)
+        {
+            try
+            {
+                using (var db = PayrollEntities.CreateEntities())
+                {
+                    var savedQueue = db.QueueMessages.FirstOrDefault(_ => _.QueueMessageId == queueMessageId);
+                    if (savedQueue != null)
+                    {
+                        savedQueue.QueueStatus = (int)StaticUtil.QueueMessageStatus.Fail;
+                        savedQueue.ErrorMessage = exception.Message;
+                        db.SaveChanges();
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+                Log.LogException(ex);
             }
         }
 

@@ -153,25 +153,7 @@ namespace Payroll_System.Timesheets
             }
             catch (Exception ex)
             {
-                // The saved row is marked failed, as the background job marks a delete it could
-                // not do, so the process queue does not show it waiting forever.
-                try
-                {
-                    using (PayrollEntities db = PayrollEntities.CreateEntities())
-                    {
-                        QueueMessage savedQueue = db.QueueMessages.FirstOrDefault(q => q.QueueMessageId == queueMessageId);
-                        if (savedQueue != null)
-                        {
-                            savedQueue.QueueStatus = (int)QueueStatus.Fail;
-                            savedQueue.ErrorMessage = ex.Message;
-                            db.SaveChanges();
-                        }
-                    }
-                }
-                catch (Exception cleanupEx)
-                {
-                    Log.LogException(cleanupEx);
-                }
+                MarkQueueMessageFailed(queueMessageId, ex);
                 ShowError(ex, true);
             }
 
