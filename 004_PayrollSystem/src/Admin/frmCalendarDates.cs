@@ -179,8 +179,7 @@ namespace Payroll_System.Admin
                     // not undo it. A detail added in this session is deleted from the context too,
                     // though it was never stored; one the context does not track is only taken
                     // out of the list.
-                    System.Data.Entity.Core.Objects.ObjectStateEntry stateEntry;
-                    if (!DataContext.ObjectStateManager.TryGetObjectStateEntry(holidayDetail, out stateEntry))
+                    if (!IsEntityAdded(holidayDetail))
                     {
                         holidayDetailsbindingSource.Remove(holidayDetail);
                         return;

@@ -197,8 +197,7 @@ namespace Payroll_System.Admin
                     // For a saved leave type the deletion is saved to the database at once.
                     // Pressing Close afterwards does not bring the tier back. A tier the context
                     // does not track (one of a new leave type) is only taken out of the list.
-                    System.Data.Entity.Core.Objects.ObjectStateEntry stateEntry;
-                    if (!DataContext.ObjectStateManager.TryGetObjectStateEntry(selection, out stateEntry))
+                    if (!IsEntityAdded(selection))
                     {
                         leaveAccrualsbindingSource.Remove(selection);
                     }
