@@ -38,10 +38,16 @@ namespace Payroll_System
 
             if (employeeContract != null)
             {
-                var queryFromDate = fromDate ?? new DateTime(timesheetDate.GetValueOrDefault().Year, timesheetDate.GetValueOrDefault().Month, 1);
-                var queryToDate = toDate ?? new DateTime(timesheetDate.GetValueOrDefault().Year, timesheetDate.GetValueOrDefault().Month, DateTime.DaysInMonth(timesheetDate.GetValueOrDefault().Year, timesheetDate.GetValueOrDefault().Month));
+                // Without explicit dates, the period is the whole calendar month of timesheetDate.
+                var finalFromDate = new DateTime(timesheetDate.GetValueOrDefault().Year, timesheetDate.GetValueOrDefault().Month, 1);
+                if (fromDate.HasValue)
+                    finalFromDate = fromDate.GetValueOrDefault();
+
+                var finalToDate = new DateTime(timesheetDate.GetValueOrDefault().Year, timesheetDate.GetValueOrDefault().Month, DateTime.DaysInMonth(timesheetDate.GetValueOrDefault().Year, timesheetDate.GetValueOrDefault().Month));
+                if (toDate.HasValue)
+                    finalToDate = toDate.GetValueOrDefault();
                 var employeeContracts = db.EmployeeContracts.Where(_ => _.EmployeeId == employeeContract.EmployeeId
-                && (_.StartDate <= queryFromDate || _.StartDate <= queryToDate) && (_.EndDate == null || _.EndDate >= queryFromDate)).OrderByDescending(_ => _.EmployeeContractId).ToList();
+                && (_.StartDate <= finalFromDate || _.StartDate <= finalToDate) && (_.EndDate == null || _.EndDate >= finalFromDate)).OrderByDescending(_ => _.EmployeeContractId).ToList();
                 if (!employeeContracts.Any())
                 {
                     return new List<ReImbursementDTO>();
@@ -53,14 +59,6 @@ namespace Payroll_System
                 var defaultDaysInMonth = employeeContract.IsCalendarDays.GetValueOrDefault() == false ? employeeContract.WorkDaysPerMonth ?? 0 : DateTime.DaysInMonth(timesheetDate.GetValueOrDefault().Year, timesheetDate.GetValueOrDefault().Month);
                 workDays = defaultDaysInMonth;
 
-                // Without explicit dates, the period is the whole calendar month of timesheetDate.
-                var finalFromDate = new DateTime(timesheetDate.GetValueOrDefault().Year, timesheetDate.GetValueOrDefault().Month, 1);
-                if (fromDate.HasValue)
-                    finalFromDate = fromDate.GetValueOrDefault();
-
-                var finalToDate = new DateTime(timesheetDate.GetValueOrDefault().Year, timesheetDate.GetValueOrDefault().Month, DateTime.DaysInMonth(timesheetDate.GetValueOrDefault().Year, timesheetDate.GetValueOrDefault().Month));
-                if (toDate.HasValue)
-                    finalToDate = toDate.GetValueOrDefault();
                 // The list is ordered by descending id, so the last entry is taken as the
                 // earliest-started contract and the first as the latest.
                 var currentStartDate = employeeContracts[employeeContracts.Count - 1].StartDate.GetValueOrDefault();
