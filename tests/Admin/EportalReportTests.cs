@@ -23,20 +23,24 @@ namespace Payroll.Tests.Admin
             return Path.Combine(dir.FullName, ".run", "ftp", "site", "wwwroot", "RepxFiles", "payroll");
         }
 
+        private static int AddPortalEmployee()
+        {
+            using (var db = PayrollEntities.CreateEntities())
+            {
+                var employee = new Employee { FirstName = "Ploy", LastName = Unique("Srisuk"), IsEPortal = true, EmployeeTypeID = 2 };
+                db.Employees.AddObject(employee);
+                db.SaveChanges();
+                return employee.EmployeeId;
+            }
+        }
+
         [Fact]
         public void A_report_listed_on_the_portal_is_granted_to_an_employee()
         {
             var report = Unique("Payslip").Replace(" ", "_") + ".repx";
             Directory.CreateDirectory(ReportFolder());
             File.WriteAllText(Path.Combine(ReportFolder(), report), "<XtraReportsLayoutSerializer />");
-            int employeeId;
-            using (var db = PayrollEntities.CreateEntities())
-            {
-                var employee = new Employee { FirstName = "Ploy", LastName = Unique("Srisuk"), IsEPortal = true, EmployeeTypeID = 2 };
-                db.Employees.AddObject(employee);
-                db.SaveChanges();
-                employeeId = employee.EmployeeId;
-            }
+            var employeeId = AddPortalEmployee();
             var databaseName = StaticUtil.DatabaseName;
             StaticUtil.DatabaseName = "payroll";
             try
@@ -69,13 +73,9 @@ namespace Payroll.Tests.Admin
             var kept = Unique("Payslip").Replace(" ", "_") + ".repx";
             var other = Unique("Tax").Replace(" ", "_") + ".repx";
             var added = Unique("Leave").Replace(" ", "_") + ".repx";
-            int employeeId;
+            var employeeId = AddPortalEmployee();
             using (var db = PayrollEntities.CreateEntities())
             {
-                var employee = new Employee { FirstName = "Ploy", LastName = Unique("Srisuk"), IsEPortal = true, EmployeeTypeID = 2 };
-                db.Employees.AddObject(employee);
-                db.SaveChanges();
-                employeeId = employee.EmployeeId;
                 db.EPortalReportPermissions.AddObject(new EPortalReportPermission { ReportNames = kept, EmployeeId = employeeId });
                 db.EPortalReportPermissions.AddObject(new EPortalReportPermission { ReportNames = other, EmployeeId = employeeId });
                 db.SaveChanges();

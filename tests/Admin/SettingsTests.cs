@@ -44,19 +44,25 @@ namespace Payroll.Tests.Admin
             }
         }
 
-        [Fact]
-        public void The_only_holiday_row_still_being_added_is_saved_with_the_calendar()
+        /// <summary>Opens New Calendar, names it, runs the steps on its holiday grid, then saves.</summary>
+        private static void SaveNewCalendar(string name, Action<frmCalendarDates, GridView> steps)
         {
-            var name = Unique("Calendar");
             Run(() => new frmCalendarDates { FormTitle = "New Calendar" }, dialog =>
             {
                 Set(dialog, "DataFormMode", Payroll_System.DataFormMode.Add);
                 dialog.Start();
                 Enter(Get<TextEdit>(dialog, "txtCalendarName"), name);
-                AddRow(dialog, "UIButtonPanel", Get<GridView>(dialog, "gvHolidayDetails"),
-                    "StartDate", new DateTime(2032, 5, 1), "EndDate", new DateTime(2032, 5, 1), "Reason", "Labour Day");
+                steps(dialog, Get<GridView>(dialog, "gvHolidayDetails"));
                 Press(dialog, "UIButtonPanel", "SAVE");
             });
+        }
+
+        [Fact]
+        public void The_only_holiday_row_still_being_added_is_saved_with_the_calendar()
+        {
+            var name = Unique("Calendar");
+            SaveNewCalendar(name, (dialog, details) =>
+                AddRow(dialog, "UIButtonPanel", details, "StartDate", new DateTime(2032, 5, 1), "EndDate", new DateTime(2032, 5, 1), "Reason", "Labour Day"));
             using (var db = PayrollEntities.CreateEntities())
                 Assert.Equal("Labour Day", db.Holidays.Single(_ => _.HolidayName == name).HolidayDetails.Single().Reason);
         }
@@ -65,16 +71,11 @@ namespace Payroll.Tests.Admin
         public void A_holiday_row_deleted_before_a_new_calendar_is_saved_is_not_saved()
         {
             var name = Unique("Calendar");
-            Run(() => new frmCalendarDates { FormTitle = "New Calendar" }, dialog =>
+            SaveNewCalendar(name, (dialog, details) =>
             {
-                Set(dialog, "DataFormMode", Payroll_System.DataFormMode.Add);
-                dialog.Start();
-                Enter(Get<TextEdit>(dialog, "txtCalendarName"), name);
-                var details = Get<GridView>(dialog, "gvHolidayDetails");
                 AddRow(dialog, "UIButtonPanel", details, "StartDate", new DateTime(2033, 1, 2), "EndDate", new DateTime(2033, 1, 2), "Reason", "Mistake");
                 Press(dialog, "UIButtonPanel", "DELETE");
                 AddRow(dialog, "UIButtonPanel", details, "StartDate", new DateTime(2033, 5, 1), "EndDate", new DateTime(2033, 5, 1), "Reason", "Labour Day");
-                Press(dialog, "UIButtonPanel", "SAVE");
             });
             using (var db = PayrollEntities.CreateEntities())
                 Assert.Equal("Labour Day", db.Holidays.Single(_ => _.HolidayName == name).HolidayDetails.Single().Reason);
@@ -207,10 +208,12 @@ namespace Payroll.Tests.Admin
             }
         }
 
-        [Fact]
-        public void A_leave_type_is_saved_with_its_years_of_service_table_ending_in_and_above()
+        /// <summary>
+        /// Opens New Leave Type with allowances by years of service, names it with an allowance of
+        /// 6, then runs the steps on its years-of-service grid.
+        /// </summary>
+        private static void EditNewLeaveType(string name, Action<frmLeaveTypeDetails, GridView> steps)
         {
-            var name = Unique("Annual leave");
             var byService = ElnoZoSetting.LeaveAllowanceBasedOnYearsOfService;
             ElnoZoSetting.LeaveAllowanceBasedOnYearsOfService = true;
             try
@@ -221,20 +224,29 @@ namespace Payroll.Tests.Admin
                     dialog.Start();
                     Enter(Get<TextEdit>(dialog, "txtLeaveName"), name);
                     Enter(Get<BaseEdit>(dialog, "txtLeaveAllowance"), 6m);
-                    var accruals = Get<GridView>(dialog, "gvListItems");
-                    AddRow(dialog, "buttonsPanel", accruals, "FromValue", 0, "ToValue", 3, "Allowance", 6m);
-                    AddRow(dialog, "buttonsPanel", accruals, "FromValue", 3, "ToValue", 5, "Allowance", 8m);
-                    Press(dialog, "buttonsPanel", "SAVE");
-                    Assert.Contains(Boxes, _ => _.Contains("end of list values should be"));
-
-                    AddRow(dialog, "buttonsPanel", accruals, "FromValue", 5, "ToValue", -1, "Allowance", 10m);
-                    Press(dialog, "buttonsPanel", "SAVE");
+                    steps(dialog, Get<GridView>(dialog, "gvListItems"));
                 });
             }
             finally
             {
                 ElnoZoSetting.LeaveAllowanceBasedOnYearsOfService = byService;
             }
+        }
+
+        [Fact]
+        public void A_leave_type_is_saved_with_its_years_of_service_table_ending_in_and_above()
+        {
+            var name = Unique("Annual leave");
+            EditNewLeaveType(name, (dialog, accruals) =>
+            {
+                AddRow(dialog, "buttonsPanel", accruals, "FromValue", 0, "ToValue", 3, "Allowance", 6m);
+                AddRow(dialog, "buttonsPanel", accruals, "FromValue", 3, "ToValue", 5, "Allowance", 8m);
+                Press(dialog, "buttonsPanel", "SAVE");
+                Assert.Contains(Boxes, _ => _.Contains("end of list values should be"));
+
+                AddRow(dialog, "buttonsPanel", accruals, "FromValue", 5, "ToValue", -1, "Allowance", 10m);
+                Press(dialog, "buttonsPanel", "SAVE");
+            });
             using (var db = PayrollEntities.CreateEntities())
             {
                 var leaveType = db.LeaveTypes.Single(_ => _.Name == name);
@@ -247,28 +259,14 @@ namespace Payroll.Tests.Admin
         public void A_tier_deleted_before_a_new_leave_type_is_saved_is_not_saved()
         {
             var name = Unique("Sick leave");
-            var byService = ElnoZoSetting.LeaveAllowanceBasedOnYearsOfService;
-            ElnoZoSetting.LeaveAllowanceBasedOnYearsOfService = true;
-            try
+            EditNewLeaveType(name, (dialog, accruals) =>
             {
-                Run(() => new frmLeaveTypeDetails { FormTitle = "New Leave Type" }, dialog =>
-                {
-                    Set(dialog, "DataFormMode", Payroll_System.DataFormMode.Add);
-                    dialog.Start();
-                    Enter(Get<TextEdit>(dialog, "txtLeaveName"), name);
-                    Enter(Get<BaseEdit>(dialog, "txtLeaveAllowance"), 6m);
-                    var accruals = Get<GridView>(dialog, "gvListItems");
-                    AddRow(dialog, "buttonsPanel", accruals, "FromValue", 0, "ToValue", 3, "Allowance", 6m);
-                    AddRow(dialog, "buttonsPanel", accruals, "FromValue", 3, "ToValue", 5, "Allowance", 7m);
-                    Press(dialog, "buttonsPanel", "DELETE");
-                    AddRow(dialog, "buttonsPanel", accruals, "FromValue", 3, "ToValue", -1, "Allowance", 8m);
-                    Press(dialog, "buttonsPanel", "SAVE");
-                });
-            }
-            finally
-            {
-                ElnoZoSetting.LeaveAllowanceBasedOnYearsOfService = byService;
-            }
+                AddRow(dialog, "buttonsPanel", accruals, "FromValue", 0, "ToValue", 3, "Allowance", 6m);
+                AddRow(dialog, "buttonsPanel", accruals, "FromValue", 3, "ToValue", 5, "Allowance", 7m);
+                Press(dialog, "buttonsPanel", "DELETE");
+                AddRow(dialog, "buttonsPanel", accruals, "FromValue", 3, "ToValue", -1, "Allowance", 8m);
+                Press(dialog, "buttonsPanel", "SAVE");
+            });
             using (var db = PayrollEntities.CreateEntities())
                 Assert.Equal(new[] { 6m, 8m }, db.LeaveTypes.Single(_ => _.Name == name).LeaveAccruals.OrderBy(_ => _.FromValue).Select(_ => _.Allowance.GetValueOrDefault()));
         }

@@ -23,14 +23,19 @@ namespace Payroll.Tests.Requests
             return decimal.Parse(row.Value, NumberStyles.Any, CultureInfo.CurrentCulture);
         }
 
-        [Fact]
-        public void The_worksheet_of_a_timesheet_with_a_known_salary_shows_the_tax_the_brackets_give()
+        /// <summary>
+        /// Stores an employee with a contract of 400,000 (given what <paramref name="fill"/> adds to it) and a
+        /// December 2033 timesheet (given what <paramref name="fillTimesheet"/> stores with it), then opens that
+        /// timesheet's worksheet. Returns its rows; <paramref name="boxes"/> are the messages shown.
+        /// </summary>
+        private static IList<TaxCalculationReportDTO> Worksheet(Action<EmployeeContract> fill, Action<PayrollEntities, Timesheet> fillTimesheet, out List<string> boxes)
         {
             int employeeId, timesheetId;
             using (var db = PayrollEntities.CreateEntities())
             {
                 var employee = new Employee { FirstName = "Narong", LastName = Unique("Sombat") };
                 var contract = new EmployeeContract { StartDate = new DateTime(2032, 1, 1), PayRateOnshore = 400000m, RateFrequencyId = 2, ContractTypeId = 1 };
+                fill(contract);
                 employee.EmployeeContracts.Add(contract);
                 db.Employees.AddObject(employee);
                 db.SaveChanges();
@@ -41,20 +46,30 @@ namespace Payroll.Tests.Requests
                 };
                 db.Timesheets.AddObject(timesheet);
                 db.SaveChanges();
-                db.OtherDeductions.AddObject(new OtherDeduction { TimesheetId = timesheet.TimesheetId, Amount = 0m });
-                db.SaveChanges();
+                fillTimesheet(db, timesheet);
                 employeeId = employee.EmployeeId;
                 timesheetId = timesheet.TimesheetId;
             }
 
             IList<TaxCalculationReportDTO> rows = null;
-            var boxes = Run(() => new frmTaxCalculationReport(), form =>
+            boxes = Run(() => new frmTaxCalculationReport(), form =>
             {
                 Get<SearchLookUpEdit>(form, "cboEmployees").EditValue = employeeId;
                 var timesheets = Get<BindingSource>(form, "timesheetInfoBindingSource").List.Cast<TimesheetDTO>();
                 Get<LookUpEdit>(form, "cboTimesheets").EditValue = timesheets.Single(_ => _.TimesheetId == timesheetId);
                 rows = Get<GridControl>(form, "gcTaxCalculationResult").DataSource as IList<TaxCalculationReportDTO>;
             });
+            return rows;
+        }
+
+        [Fact]
+        public void The_worksheet_of_a_timesheet_with_a_known_salary_shows_the_tax_the_brackets_give()
+        {
+            var rows = Worksheet(contract => { }, (db, timesheet) =>
+            {
+                db.OtherDeductions.AddObject(new OtherDeduction { TimesheetId = timesheet.TimesheetId, Amount = 0m });
+                db.SaveChanges();
+            }, out var boxes);
 
             Assert.Empty(boxes.Where(_ => _.StartsWith("Error")));
             Assert.NotNull(rows);
@@ -67,36 +82,12 @@ namespace Payroll.Tests.Requests
         [Fact]
         public void A_welfare_fund_deduction_after_another_deduction_adds_no_row_to_the_worksheet()
         {
-            int employeeId, timesheetId;
             string child = Unique("Child"), welfareFund = Unique("EWF");
-            using (var db = PayrollEntities.CreateEntities())
+            var rows = Worksheet(contract =>
             {
-                var employee = new Employee { FirstName = "Malee", LastName = Unique("Tax") };
-                var contract = new EmployeeContract { StartDate = new DateTime(2032, 1, 1), PayRateOnshore = 400000m, RateFrequencyId = 2, ContractTypeId = 1 };
                 contract.EmployeeContractDeductions.Add(new EmployeeContractDeduction { DeductionType = new DeductionType { Name = child, Category = "Child Allowance" }, EmployeeAmount = 30000m });
                 contract.EmployeeContractDeductions.Add(new EmployeeContractDeduction { DeductionType = new DeductionType { Name = welfareFund, Category = "Employee Welfare Fund" }, EmployeeAmount = 100m });
-                employee.EmployeeContracts.Add(contract);
-                db.Employees.AddObject(employee);
-                db.SaveChanges();
-                var timesheet = new Timesheet
-                {
-                    EmployeeId = employee.EmployeeId, EmployeeContractId = contract.EmployeeContractId, ContractTypeId = 1,
-                    TimesheetDate = new DateTime(2033, 12, 31), PayRateOnshore = 400000m, DaysWorked = 31, AbsentDays = 0
-                };
-                db.Timesheets.AddObject(timesheet);
-                db.SaveChanges();
-                employeeId = employee.EmployeeId;
-                timesheetId = timesheet.TimesheetId;
-            }
-
-            IList<TaxCalculationReportDTO> rows = null;
-            var boxes = Run(() => new frmTaxCalculationReport(), form =>
-            {
-                Get<SearchLookUpEdit>(form, "cboEmployees").EditValue = employeeId;
-                var timesheets = Get<BindingSource>(form, "timesheetInfoBindingSource").List.Cast<TimesheetDTO>();
-                Get<LookUpEdit>(form, "cboTimesheets").EditValue = timesheets.Single(_ => _.TimesheetId == timesheetId);
-                rows = Get<GridControl>(form, "gcTaxCalculationResult").DataSource as IList<TaxCalculationReportDTO>;
-            });
+            }, (db, timesheet) => { }, out var boxes);
 
             Assert.Empty(boxes.Where(_ => _.StartsWith("Error")));
             var items = rows.Select(_ => (_.Item ?? "").Trim()).ToList();

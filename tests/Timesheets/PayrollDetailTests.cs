@@ -53,6 +53,24 @@ namespace Payroll.Tests.Timesheets
 
         private static T Field<T>(object form, string name) => Ui.Field<T>(form, name);
 
+        /// <summary>
+        /// Shows Payroll Details, opens the pay record for editing as a double-click on its row
+        /// does, then runs the steps; returns the messages after the form is shown.
+        /// </summary>
+        private static System.Collections.Generic.List<string> OpenForEdit(frmPayrollDetail form, int timesheetId, Action steps, Action<Form> dialog)
+        {
+            Assert.Empty(Ui.Run(() => { form.Show(); Application.DoEvents(); }));
+            var grid = Field<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gvTimesheet");
+            var row = Enumerable.Range(0, grid.RowCount).Single(h => Convert.ToInt32(grid.GetRowCellValue(h, "TimesheetId")) == timesheetId);
+            return Ui.Run(() =>
+            {
+                grid.FocusedRowHandle = row;
+                Ui.Invoke(form, "LoadDataToForm", row);
+                Ui.SetProperty(form, "FormStatus", FormStatus.Edit);
+                steps();
+            }, dialog: dialog);
+        }
+
         /// <summary>A month's pay record as Generate Details / the salary upload leaves it.</summary>
         private static int AddPayRecord(int employeeId, int contractId)
         {
@@ -170,16 +188,7 @@ namespace Payroll.Tests.Timesheets
 
             using (var form = new frmPayrollDetail())
             {
-                Assert.Empty(Ui.Run(() => { form.Show(); Application.DoEvents(); }));
-                var grid = Field<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gvTimesheet");
-                var row = Enumerable.Range(0, grid.RowCount).Single(h => Convert.ToInt32(grid.GetRowCellValue(h, "TimesheetId")) == timesheetId);
-                var messages = Ui.Run(() =>
-                {
-                    grid.FocusedRowHandle = row;
-                    Ui.Invoke(form, "LoadDataToForm", row);
-                    Ui.SetProperty(form, "FormStatus", FormStatus.Edit);
-                    Ui.Invoke(form, "btnAddLeave_Click");
-                }, dialog: dialog =>
+                var messages = OpenForEdit(form, timesheetId, () => Ui.Invoke(form, "btnAddLeave_Click"), dialog =>
                 {
                     var add = Field<DevExpress.XtraEditors.SimpleButton>(dialog, "btnAdd");
                     add.PerformClick();
@@ -226,17 +235,8 @@ namespace Payroll.Tests.Timesheets
 
             using (var form = new frmPayrollDetail())
             {
-                Assert.Empty(Ui.Run(() => { form.Show(); Application.DoEvents(); }));
-                var grid = Field<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gvTimesheet");
-                var row = Enumerable.Range(0, grid.RowCount).Single(h => Convert.ToInt32(grid.GetRowCellValue(h, "TimesheetId")) == timesheetId);
                 // Open the record for editing, open and close Other Payments, then save.
-                var messages = Ui.Run(() =>
-                {
-                    grid.FocusedRowHandle = row;
-                    Ui.Invoke(form, "LoadDataToForm", row);
-                    Ui.SetProperty(form, "FormStatus", FormStatus.Edit);
-                    Ui.Invoke(form, "btnAddReimbersment_Click");
-                }, dialog: dialog => dialog.Close());
+                var messages = OpenForEdit(form, timesheetId, () => Ui.Invoke(form, "btnAddReimbersment_Click"), dialog => dialog.Close());
                 Assert.Empty(messages);
                 messages = Ui.Run(() => Ui.Invoke(form, "btnAdd_Click"));
                 Assert.Equal(new[] { "Information: Record saved successfully" }, messages);
