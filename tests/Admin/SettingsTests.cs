@@ -272,6 +272,42 @@ namespace Payroll.Tests.Admin
         }
 
         [Fact]
+        public void A_saved_leave_type_closed_after_a_tier_is_deleted_keeps_its_other_edits_unsaved()
+        {
+            var name = Unique("Home leave");
+            EditNewLeaveType(name, (dialog, accruals) =>
+            {
+                AddRow(dialog, "buttonsPanel", accruals, "FromValue", 0, "ToValue", 3, "Allowance", 6m);
+                AddRow(dialog, "buttonsPanel", accruals, "FromValue", 3, "ToValue", -1, "Allowance", 8m);
+                Press(dialog, "buttonsPanel", "SAVE");
+            });
+            var byService = ElnoZoSetting.LeaveAllowanceBasedOnYearsOfService;
+            ElnoZoSetting.LeaveAllowanceBasedOnYearsOfService = true;
+            try
+            {
+                Run(() => new frmLeaveTypeList(), form =>
+                {
+                    FocusRow(Get<GridView>(form, "gvList"), "Name", name);
+                    OnDialog<frmLeaveTypeDetails>(dialog =>
+                    {
+                        Enter(Get<TextEdit>(dialog, "txtLeaveName"), name + " renamed");
+                        var accruals = Get<GridView>(dialog, "gvListItems");
+                        accruals.FocusedRowHandle = accruals.DataRowCount - 1;
+                        Press(dialog, "buttonsPanel", "DELETE");
+                        Press(dialog, "buttonsPanel", "CLOSE");
+                    });
+                    Press(form, "buttonsPanel", "EDIT");
+                });
+            }
+            finally
+            {
+                ElnoZoSetting.LeaveAllowanceBasedOnYearsOfService = byService;
+            }
+            using (var db = PayrollEntities.CreateEntities())
+                Assert.Equal(new[] { 6m }, db.LeaveTypes.Single(_ => _.Name == name).LeaveAccruals.Select(_ => _.Allowance.GetValueOrDefault()));
+        }
+
+        [Fact]
         public void Overtime_rates_per_pay_frequency_are_kept_on_the_rule_and_a_frequency_twice_is_refused()
         {
             int daily, monthly;

@@ -194,17 +194,19 @@ namespace Payroll_System.Admin
                     ShowQuestion(Config.IsEnglish ? "Are you sure you want to delete this item?" : "คุณแน่ใจว่าต้องการให้ลบรายการนี้ใช่ไหม") ==
                     System.Windows.Forms.DialogResult.Yes)
                 {
-                    // For a saved leave type the deletion is saved to the database at once.
-                    // Pressing Close afterwards does not bring the tier back. A tier the context
-                    // does not track (one of a new leave type) is only taken out of the list.
+                    // For a saved leave type the deletion is saved to the database at once, on
+                    // its own: the tier's row is deleted and the tier detached, so the other edits
+                    // stay pending until Save. Pressing Close afterwards does not bring the tier
+                    // back. A tier the context does not track (one of a new leave type) is only
+                    // taken out of the list.
                     if (!IsEntityAdded(selection))
                     {
                         leaveAccrualsbindingSource.Remove(selection);
                     }
                     else
                     {
-                        DataContext.LeaveAccruals.DeleteObject(selection);
-                        DataContext.SaveChanges();
+                        DataContext.ExecuteStoreCommand("DELETE FROM dbo.LeaveAccruals WHERE LeaveDetailId = {0}", selection.LeaveDetailId);
+                        DataContext.Detach(selection);
                     }
                 }
             }
