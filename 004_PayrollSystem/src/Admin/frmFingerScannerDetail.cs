@@ -311,9 +311,11 @@ namespace Payroll_System.Admin
                             // into the sync-detect column for every row whose date-time is before
                             // midnight today. For example, a save made during some day marks all
                             // rows up to 23:59:59.997 of the previous day, and leaves rows from
-                            // that day untouched.
-                            using (var validateTableConnection = new SqlCommand(String.Format("UPDATE {0} SET {1} = 1 WHERE {2} < '{3:yyyy-MM-dd} 00:00:00.000'", QuoteIdentifier(table), QuoteIdentifier(detectSyncCol), QuoteIdentifier(dateTimeCol), DateTime.Now.Date), con))
+                            // that day untouched. Midnight is bound as a datetime parameter, so the
+                            // login's date format does not change which day it is.
+                            using (var validateTableConnection = new SqlCommand(String.Format("UPDATE {0} SET {1} = 1 WHERE {2} < @date", QuoteIdentifier(table), QuoteIdentifier(detectSyncCol), QuoteIdentifier(dateTimeCol)), con))
                             {
+                                validateTableConnection.Parameters.AddWithValue("@date", DateTime.Now.Date);
                                 validateTableConnection.ExecuteReader();
                             }
                             con.Close();

@@ -1413,11 +1413,12 @@ namespace Payroll_System.TimeAttendance
 
                     var myConn = new SqlConnection(strConnection);
                     // The column and table names come from the scanner's configuration. The dates
-                    // are bound as parameters, as en-US formatted strings.
+                    // are bound as datetime parameters, so the login's date format cannot misread
+                    // them.
                     var q = "SELECT " + fingerScanner.ScanIDColumn + " AS UserID, " + fingerScanner.DateTimeColumn + " AS TransactionTime FROM " + fingerScanner.TableName + " WHERE ISNULL(" + fingerScanner.ScanIDColumn + ", '') <> '' AND " + fingerScanner.DateTimeColumn + " >= @fromDate AND " + fingerScanner.DateTimeColumn + " <= @toDate";
                     var myCommand = new SqlCommand(q, myConn);
-                    myCommand.Parameters.AddWithValue("@fromDate", oldFromDate.ToString("yyyy-MM-dd HH:mm:ss", new System.Globalization.CultureInfo("en-US")));
-                    myCommand.Parameters.AddWithValue("@toDate", oldToDate.ToString("yyyy-MM-dd HH:mm:ss", new System.Globalization.CultureInfo("en-US")));
+                    myCommand.Parameters.AddWithValue("@fromDate", oldFromDate);
+                    myCommand.Parameters.AddWithValue("@toDate", oldToDate);
                     dt = new DataTable();
 
                     myConn.Open();
