@@ -419,11 +419,15 @@ namespace Payroll_System.Admin
 
             //Create Assembly
             con.Open();
-            // CREATE ASSEMBLY with PERMISSION_SET = UNSAFE is refused while 'clr strict security'
-            // is on for an unsigned assembly. The DLL is loaded from the process's current
-            // directory as the SQL Server sees that path.
-            var createTriggerCommand = new SqlCommand("EXEC sp_configure 'clr strict security', 0; RECONFIGURE;" + Environment.NewLine +
+            // CREATE ASSEMBLY with PERMISSION_SET = UNSAFE is refused under 'clr strict security'
+            // for an unsigned assembly that the server does not trust, so the SHA2_512 hash of the
+            // DLL is first added to the server's trusted assemblies unless it is there already.
+            // 'clr strict security' stays on for every other assembly. The DLL is loaded from the
+            // process's current directory as the SQL Server sees that path, and hashed from that
+            // directory here.
+            var createTriggerCommand = new SqlCommand("IF NOT EXISTS (SELECT 1 FROM sys.trusted_assemblies WHERE hash = @hash) EXEC sys.sp_add_trusted_assembly @hash, N'NitGenTrigger';" + Environment.NewLine +
                 "CREATE ASSEMBLY NitGenTriggers from '" + Environment.CurrentDirectory.Replace("'", "''") + "\\NitGenTrigger.dll' WITH PERMISSION_SET = UNSAFE", con);
+            createTriggerCommand.Parameters.AddWithValue("@hash", System.Security.Cryptography.SHA512.Create().ComputeHash(System.IO.File.ReadAllBytes(System.IO.Path.Combine(Environment.CurrentDirectory, "NitGenTrigger.dll"))));
             createTriggerCommand.ExecuteNonQuery();
             con.Close();
 
