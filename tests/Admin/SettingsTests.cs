@@ -82,6 +82,30 @@ namespace Payroll.Tests.Admin
         }
 
         [Fact]
+        public void A_saved_calendar_closed_after_a_holiday_is_deleted_keeps_its_other_edits_unsaved()
+        {
+            var name = Unique("Calendar");
+            SaveNewCalendar(name, (dialog, details) =>
+            {
+                AddRow(dialog, "UIButtonPanel", details, "StartDate", new DateTime(2034, 1, 1), "EndDate", new DateTime(2034, 1, 1), "Reason", "New Year");
+                AddRow(dialog, "UIButtonPanel", details, "StartDate", new DateTime(2034, 5, 1), "EndDate", new DateTime(2034, 5, 1), "Reason", "Labour Day");
+            });
+            Run(() => new frmCalendars(), form =>
+            {
+                FocusRow(Get<GridView>(form, "gvHolidays"), "HolidayName", name);
+                OnDialog<frmCalendarDates>(dialog =>
+                {
+                    Enter(Get<TextEdit>(dialog, "txtCalendarName"), name + " renamed");
+                    Press(dialog, "UIButtonPanel", "DELETE");
+                    Press(dialog, "UIButtonPanel", "CLOSE");
+                });
+                Press(form, "buttonsPanel", "EDIT");
+            });
+            using (var db = PayrollEntities.CreateEntities())
+                Assert.Single(db.Holidays.Single(_ => _.HolidayName == name).HolidayDetails);
+        }
+
+        [Fact]
         public void A_holiday_without_dates_or_a_calendar_name_in_use_is_refused()
         {
             var name = Unique("Calendar");

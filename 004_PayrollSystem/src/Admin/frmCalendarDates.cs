@@ -175,17 +175,18 @@ namespace Payroll_System.Admin
                 if (holidayDetail != null &&
                 ShowQuestion(Config.IsEnglish ? "Are you sure you want to delete this item?" : "คุณแน่ใจว่าต้องการให้ลบรายการนี้ใช่ไหม") == DialogResult.Yes)
                 {
-                    // Deleting a detail commits straight away, independent of Save, so Close does
-                    // not undo it. A detail added in this session is deleted from the context too,
-                    // though it was never stored; one the context does not track is only taken
-                    // out of the list.
+                    // Deleting a detail commits straight away, on its own: its row is deleted and
+                    // the detail detached, so the calendar's other edits stay pending until Save
+                    // and Close does not undo the deletion. A detail added in this session is
+                    // detached too, though it was never stored; one the context does not track is
+                    // only taken out of the list.
                     if (!IsEntityAdded(holidayDetail))
                     {
                         holidayDetailsbindingSource.Remove(holidayDetail);
                         return;
                     }
-                    DataContext.HolidayDetails.DeleteObject(holidayDetail);
-                    DataContext.SaveChanges();
+                    DataContext.ExecuteStoreCommand("DELETE FROM dbo.HolidayDetails WHERE HolidayDetailId = {0}", holidayDetail.HolidayDetailId);
+                    DataContext.Detach(holidayDetail);
                 }
             }
             catch (Exception ex)
