@@ -208,6 +208,29 @@ namespace Payroll.Tests.Requests
         }
 
         [Fact]
+        public void Leave_requests_of_several_employees_are_each_checked_against_their_own_balance()
+        {
+            var requests = new List<RequestDTO>();
+            using (var db = PayrollEntities.CreateEntities())
+            {
+                var leaveType = new LeaveType { Name = Unique("Vacation"), IsRequestLeaveOverBalance = false };
+                db.LeaveTypes.AddObject(leaveType);
+                // Two employees with 5 days left each, asking for 3 days each.
+                foreach (var name in new[] { "Somchai", "Malee" })
+                {
+                    var employee = new Employee { FirstName = name, LastName = Unique("Jaidee") };
+                    var contract = new EmployeeContract { StartDate = DateTime.Today.AddYears(-1) };
+                    contract.EmployeeContractLeaveDetails.Add(new EmployeeContractLeaveDetail { LeaveType = leaveType, Value = 10m, RemainingDays = 5m });
+                    employee.EmployeeContracts.Add(contract);
+                    db.Employees.AddObject(employee);
+                    db.SaveChanges();
+                    requests.Add(new RequestDTO { RequestTypeId = 1, EmployeeIdRequester = employee.EmployeeId, LeaveTypeId = leaveType.LeaveTypeId, TotalDays = 3m });
+                }
+            }
+            Run(() => new frmRequestView(), form => Call(form, "ValidateLeaveBalance", requests));
+        }
+
+        [Fact]
         public void A_saved_grid_layout_comes_back_with_its_request_type_until_it_is_reset()
         {
             var custom = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "ElnoZo", "CustomManageRequest-Leave.xml");

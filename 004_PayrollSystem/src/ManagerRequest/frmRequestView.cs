@@ -406,7 +406,9 @@ namespace Payroll_System.ManagerRequest
                 var employeeContract = DataContext.EmployeeContracts.Where(_ => _.EmployeeId == id).OrderByDescending(_ => _.EmployeeContractId).FirstOrDefault();
                 if (employeeContract == null) continue;
 
-                var leaveTypeIds = requests.Select(c => c.LeaveTypeId).ToList();
+                // Only this employee's requests count against this employee's balances.
+                var employeeRequests = requests.Where(c => c.EmployeeIdRequester == id).ToList();
+                var leaveTypeIds = employeeRequests.Select(c => c.LeaveTypeId).ToList();
                 var leaveDetails = DataContext.EmployeeContractLeaveDetails
                     .Where(_ => _.EmployeeContractId == employeeContract.EmployeeContractId && leaveTypeIds.Contains(_.LeaveTypeId))
                     .Select(_ => new EmployeeContractLeaveDetailDTO
@@ -418,7 +420,7 @@ namespace Payroll_System.ManagerRequest
                         RemainingDays = _.RemainingDays,
                     }).ToList();
 
-                foreach (var request in requests)
+                foreach (var request in employeeRequests)
                 {
                     var leaveDetail = leaveDetails.FirstOrDefault(c => c.LeaveTypeId == request.LeaveTypeId);
                     var leaveType = DataContext.LeaveTypes.FirstOrDefault(_ => _.LeaveTypeId == request.LeaveTypeId);
