@@ -1,6 +1,9 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
+using DevExpress.XtraGrid.Views.BandedGrid;
 using Payroll_System.Entities;
 using Payroll_System.Models;
 using Payroll_System.TimeAttendance;
@@ -106,6 +109,61 @@ namespace Payroll.Tests.Timesheets
                     Assert.Equal(new TimeSpan(8, 0, 0), schedule.Date3Start.Value.TimeOfDay);
                     Assert.Equal(new TimeSpan(17, 0, 0), schedule.Date3End.Value.TimeOfDay);
                 }
+            }
+        }
+
+        /// <summary>08:00 to 17:00 on every day of the six weeks (each DateN Start/End property, WeekM ones too).</summary>
+        private static void NineToFive(object row)
+        {
+            foreach (var p in row.GetType().GetProperties().Where(_ => Regex.IsMatch(_.Name, @"^Date\d(Start|End)(Week\d)?$")))
+                p.SetValue(row, new DateTime(2030, 1, 1, p.Name.Contains("Start") ? 8 : 17, 0, 0));
+        }
+
+        [Fact]
+        public void A_save_refused_for_an_employees_times_leaves_nothing_for_the_next_save()
+        {
+            Ui.LogIn();
+            var tag = Guid.NewGuid().ToString("N").Substring(0, 8);
+            int scheduleId;
+            using (var db = PayrollEntities.CreateEntities())
+            {
+                var employee = new Employee { FirstName = "Kanya", LastName = "Shift " + tag, Client = new Client { ClientName = "Branch " + tag } };
+                employee.EmployeeContracts.Add(new EmployeeContract { StartDate = new DateTime(2030, 1, 1), ContractTypeId = 1, RateFrequencyId = 2 });
+                var schedule = new ShiftSchedule { Name = "Morning " + tag, StartDate = new DateTime(2030, 1, 1), PeriodType = "Weekly" };
+                var assigned = new ShiftScheduleAssigned { Employee = employee, ShiftSchedule = schedule };
+                NineToFive(schedule);
+                NineToFive(assigned);
+                db.ShiftScheduleAssigneds.AddObject(assigned);
+                db.SaveChanges();
+                scheduleId = schedule.ShiftScheduleId;
+            }
+
+            using (var form = new frmShiftScheduleAssigned())
+            {
+                Assert.Empty(Ui.Run(() =>
+                {
+                    form.Show();
+                    Ui.Field<DevExpress.XtraEditors.BaseEdit>(form, "cboShiftSchedules").EditValue = scheduleId;
+                    Application.DoEvents();
+                }));
+                var grid = Ui.Field<BandedGridView>(form, "bandedGridViewShiftScheduleAssigned");
+                // The user renames the schedule, sets the employee's Monday end and saves.
+                List<string> Save(string name, int mondayEndHour) => Ui.Run(() =>
+                {
+                    Ui.Field<DevExpress.XtraEditors.BaseEdit>(form, "txtShiftScheduleName").EditValue = name;
+                    grid.FocusedRowHandle = 0;
+                    grid.SetRowCellValue(0, "Date1End", new DateTime(2030, 1, 1, mondayEndHour, 0, 0));
+                    grid.UpdateCurrentRow();
+                    Ui.Invoke(form, "btnSaveChanges_Click");
+                });
+                // Monday 08:00 to 08:00 is refused; then the user corrects it and saves again.
+                Assert.Contains("Cannot be the Same", Assert.Single(Save("Refused " + tag, 8)));
+                Assert.Equal(new[] { "Information: Save successful." }, Save("Final " + tag, 17));
+            }
+            using (var db = PayrollEntities.CreateEntities())
+            {
+                Assert.Equal("Final " + tag, db.ShiftSchedules.Single(_ => _.ShiftScheduleId == scheduleId).Name);
+                Assert.DoesNotContain("Refused " + tag, db.History_ShiftSchedules.Where(_ => _.ShiftScheduleId == scheduleId).Select(_ => _.Name).ToList());
             }
         }
     }

@@ -705,9 +705,14 @@ namespace Payroll_System.TimeAttendance
                                 ? "First and Second Split Shifts of " + item.EmployeeCode + " is overlapped."
                                 : "Start and End Time of " + item.EmployeeCode + " Cannot be the Same on Work Days.");
                             // Returning here stops the whole click before SaveChanges further
-                            // down, so nothing from this click reaches the database, and employees
-                            // after this one are not checked. The finally block still closes the
-                            // wait form and resets the cursor.
+                            // down, and employees after this one are not checked. A fresh context
+                            // drops the header, assignment and history changes applied above, so
+                            // no later save commits them; the schedule list and the schedule are
+                            // read again from it for the next save. The finally block still
+                            // closes the wait form and resets the cursor.
+                            DataContext = PayrollEntities.CreateEntities();
+                            LoadShiftSchedules();
+                            _shiftSchedule = DataContext.ShiftSchedules.FirstOrDefault(_ => _.ShiftScheduleId == _shiftScheduleId);
                             return;
                         }
                     }
