@@ -213,5 +213,24 @@ namespace Payroll.Tests.Admin
                 Assert.Equal(new[] { 0.25m, 0.24m }, currency.ExchangeRates.OrderBy(_ => _.RateDate).Select(_ => _.Rate.GetValueOrDefault()));
             }
         }
+
+        [Fact]
+        public void A_currency_whose_code_is_in_use_under_another_name_is_refused()
+        {
+            var code = Unique("MYR");
+            using (var db = PayrollEntities.CreateEntities())
+            {
+                db.Currencies.AddObject(new Currency { Code = code, Name = "Ringgit", IsBase = false });
+                db.SaveChanges();
+            }
+            Run(() => new frmCurrencyOps(), form =>
+            {
+                AddRow(form, "buttonsPanel", Get<GridView>(form, "gridViewCurrencies"), "Code", code, "Name", Unique("Malaysian ringgit"));
+                Press(form, "buttonsPanel", "SAVE");
+                Assert.Contains(Boxes, _ => _.Contains("The value is duplicate"));
+            });
+            using (var db = PayrollEntities.CreateEntities())
+                Assert.Equal(1, db.Currencies.Count(_ => _.Code == code));
+        }
     }
 }

@@ -135,9 +135,9 @@ namespace Payroll_System.Admin
             _message = "";
             if (!(string.IsNullOrEmpty(name) || string.IsNullOrEmpty(code)))
             {
-                // A row counts as a duplicate only when one stored currency matches both Name and
-                // Code, so ("Euro", "EUR") against a stored ("Euro", "EUX") passes.
-                var dupRow = DataContext.Currencies.FirstOrDefault(_ => _.Name == name && _.Code == code);
+                // A row counts as a duplicate when a stored currency matches its Name or its Code,
+                // so ("Euro", "EUR") against a stored ("Euro", "EUX") is refused.
+                var dupRow = DataContext.Currencies.FirstOrDefault(_ => _.Name == name || _.Code == code);
                 var row = gridViewCurrencies.GetFocusedRow() as Currency;
 
                 // Valid when nothing stored matches or the match is this same currency (equal
