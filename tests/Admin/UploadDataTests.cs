@@ -87,6 +87,45 @@ namespace Payroll.Tests.Admin
         }
 
         [Fact]
+        public void A_contract_trainings_sheet_saves_the_trainings_with_their_history()
+        {
+            var code = EmployeeCode("T");
+            var training = Unique("Fire drill");
+            int contractId;
+            using (var db = PayrollEntities.CreateEntities())
+            {
+                db.Trainings.AddObject(new Training { Name = training });
+                var employee = new Employee { EmployeeCode = code, CustomField1 = code, FirstName = "Anong", LastName = "Training", EmployeeTypeID = 2 };
+                var contract = new EmployeeContract { StartDate = new DateTime(2026, 1, 1) };
+                employee.EmployeeContracts.Add(contract);
+                db.Employees.AddObject(employee);
+                db.SaveChanges();
+                contractId = contract.EmployeeContractId;
+            }
+            var path = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".xlsx");
+            using (var package = new ExcelPackage(new FileInfo(path)))
+            {
+                var sheet = package.Workbook.Worksheets.Add("Trainings");
+                sheet.Cells["A1:D2"].Value = new object[,] { { "Employee ID", "Training", "Date", "Hours" }, { code, training, "05-03-2026", 3 } };
+                package.Save();
+            }
+
+            Run(() => new frmUploadData(null), form =>
+            {
+                Get<ImageComboBoxEdit>(form, "cboUploadType").EditValue = "UPLOADEMPLOYEECONTRACTTRAININGS";
+                ChooseFile(path);
+                Get<SimpleButton>(form, "btnOpenFile").PerformClick();
+                Assert.Contains("Information: Data Uploaded Successfully!", Boxes);
+            });
+
+            using (var db = PayrollEntities.CreateEntities())
+            {
+                var saved = db.EmployeeContractTrainings.Single(_ => _.EmployeeContractId == contractId);
+                Assert.Equal(1, db.History_EmployeeContractTrainings.Count(_ => _.EmployeeContractTrainingId == saved.EmployeeContractTrainingId));
+            }
+        }
+
+        [Fact]
         public void A_positions_sheet_sets_the_reporting_line_of_an_existing_position_and_keeps_its_company()
         {
             string home = Unique("Home Co"), other = Unique("Other Co"), clerk = Unique("Clerk"), manager = Unique("Manager");

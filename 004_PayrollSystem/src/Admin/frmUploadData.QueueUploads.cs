@@ -135,14 +135,14 @@ namespace Payroll_System.Admin
                     // is stored.
                     DataContext.SaveChanges();
                     // History records are added only after the save, so each training already has
-                    // its key. No second SaveChanges follows in this method, so these records stay
-                    // pending in the context.
+                    // its key. The second SaveChanges below writes them.
                     foreach (EmployeeContractTraining e in list)
                     {
                         Payroll_System.Models.Audit.AddEmployeeContracTrainingHistoryRecord(DataContext, e,
                                                                                             StaticUtil.CurrentUser,
                                                                                             ActionEnum.Add);
                     }
+                    DataContext.SaveChanges();
                     ShowInfo("Data Uploaded Successfully!");
                 }
             }
