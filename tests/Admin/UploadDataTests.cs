@@ -126,6 +126,52 @@ namespace Payroll.Tests.Admin
         }
 
         [Fact]
+        public void Two_rows_of_one_payment_on_one_pay_record_are_saved_as_one_summed_payment()
+        {
+            var code = EmployeeCode("R");
+            var payment = Unique("Meal allowance");
+            var deduction = Unique("Uniform");
+            int timesheetId;
+            using (var db = PayrollEntities.CreateEntities())
+            {
+                db.ReimbursementTypes.AddObject(new ReimbursementType { Name = payment, IsTaxable = true });
+                db.OtherDeductionTypes.AddObject(new OtherDeductionType { Name = deduction });
+                var employee = new Employee { EmployeeCode = code, CustomField1 = code, FirstName = "Anong", LastName = "Fixed", EmployeeTypeID = 2 };
+                var contract = new EmployeeContract { StartDate = new DateTime(2026, 1, 1) };
+                employee.EmployeeContracts.Add(contract);
+                db.Employees.AddObject(employee);
+                db.SaveChanges();
+                var timesheet = new Timesheet { EmployeeId = employee.EmployeeId, EmployeeContractId = contract.EmployeeContractId, TimesheetDate = new DateTime(2026, 3, 31), Month = 3, Year = 2026, IsPaid = false };
+                db.Timesheets.AddObject(timesheet);
+                db.SaveChanges();
+                timesheetId = timesheet.TimesheetId;
+            }
+            var path = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".xlsx");
+            using (var package = new ExcelPackage(new FileInfo(path)))
+            {
+                var sheet = package.Workbook.Worksheets.Add("Fixed");
+                sheet.Cells["A1:E5"].Value = new object[,] { { "Employee ID", "Date", "Type", "Name", "Amount" },
+                                                             { code, "31/03/2026", "Payment", payment, 100 }, { code, "31/03/2026", "Payment", payment, 50 },
+                                                             { code, "31/03/2026", "Deduction", deduction, 30 }, { code, "31/03/2026", "Deduction", deduction, 20 } };
+                package.Save();
+            }
+
+            Run(() => new frmUploadData(null), form =>
+            {
+                Get<ImageComboBoxEdit>(form, "cboUploadType").EditValue = "UPLOADFIXEDREIMBURSEMENTSANDDEDUCTIONS";
+                ChooseFile(path);
+                Get<SimpleButton>(form, "btnOpenFile").PerformClick();
+                Assert.Contains("Information: Data Uploaded Successfully!", Boxes);
+            });
+
+            using (var db = PayrollEntities.CreateEntities())
+            {
+                Assert.Equal(new[] { 150m }, db.ReImbursements.Where(_ => _.TimesheetId == timesheetId).Select(_ => _.ReImbAmount.Value).ToArray());
+                Assert.Equal(new[] { 50m }, db.OtherDeductions.Where(_ => _.TimesheetId == timesheetId).Select(_ => _.Amount.Value).ToArray());
+            }
+        }
+
+        [Fact]
         public void A_positions_sheet_sets_the_reporting_line_of_an_existing_position_and_keeps_its_company()
         {
             string home = Unique("Home Co"), other = Unique("Other Co"), clerk = Unique("Clerk"), manager = Unique("Manager");

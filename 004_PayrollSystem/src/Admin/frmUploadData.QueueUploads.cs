@@ -320,7 +320,10 @@ namespace Payroll_System.Admin
                                     return;
                                 }
 
+                                // A record added by an earlier row of this sheet is not in the
+                                // database yet, so lstR is searched before the stored records.
                                 ReImbursement rim =
+                                    lstR.FirstOrDefault(_ => _.TimesheetId == timesheetExist.TimesheetId && _.ReimbursementTypeId == reim.ReimbursementTypeId) ??
                                     DataContext.ReImbursements.FirstOrDefault(
                                         _ =>
                                         _.TimesheetId == timesheetExist.TimesheetId &&
@@ -367,6 +370,7 @@ namespace Payroll_System.Admin
                                 }
 
                                 OtherDeduction od =
+                                    lstD.FirstOrDefault(_ => _.TimesheetId == timesheetExist.TimesheetId && _.OtherDeductionTypeId == ded.OtherDeductionTypeId) ??
                                     DataContext.OtherDeductions.FirstOrDefault(
                                         _ =>
                                         _.TimesheetId == timesheetExist.TimesheetId &&
