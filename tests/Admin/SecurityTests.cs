@@ -55,6 +55,35 @@ namespace Payroll.Tests.Admin
         }
 
         [Fact]
+        public void A_disabled_user_is_refused_a_name_in_use_and_a_weak_password()
+        {
+            var weak = Unique("clerk");
+            Run(() => new frmUserPermissions(), form =>
+            {
+                Set(form, "DataFormMode", Payroll_System.DataFormMode.Add);
+                form.Start();
+                FillUser(form, "admin", "Secr3t!pass");
+                Get<ToggleSwitch>(form, "toggleEnabled").IsOn = false;
+                Get<SimpleButton>(form, "btnSave").PerformClick();
+                Assert.Equal("This value is duplicate", Get<TextEdit>(form, "txtUserName").ErrorText);
+            });
+            Run(() => new frmUserPermissions(), form =>
+            {
+                Set(form, "DataFormMode", Payroll_System.DataFormMode.Add);
+                form.Start();
+                FillUser(form, weak, "password1");
+                Get<ToggleSwitch>(form, "toggleEnabled").IsOn = false;
+                Get<SimpleButton>(form, "btnSave").PerformClick();
+                Assert.Contains(Boxes, _ => _.Contains("one uppercase, one lowercase, one number and one special character"));
+            });
+            using (var db = PayrollEntities.CreateEntities())
+            {
+                Assert.Equal(1, db.Users.Count(_ => _.UserName == "admin"));
+                Assert.False(db.Users.Any(_ => _.UserName == weak));
+            }
+        }
+
+        [Fact]
         public void The_queue_lists_the_last_months_uploads_with_their_state()
         {
             var recent = Unique("UPLOADEMPLOYEENEW");

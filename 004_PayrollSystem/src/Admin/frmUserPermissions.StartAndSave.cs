@@ -261,10 +261,6 @@ namespace Payroll_System.Admin
                 return false;
 
             var password = StaticUtil.ToString(txtPassword.EditValue);
-            var isAdmin = toggleEnabled.IsOn;
-            // For a disabled user only the validation provider rules apply, so the length,
-            // strength, reuse and duplicate name checks below are all skipped.
-            if (!isAdmin) return true;
             if (password.Length < 8)
             {
                 var msg = Config.IsEnglish ? "Sorry, Password should be minimum 8 characters long." : "ขออภัย พาสเวิร์ด ของท่านควรมีมากกว่า 8 ตัวอักษร";
