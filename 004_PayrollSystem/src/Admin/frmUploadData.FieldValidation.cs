@@ -630,14 +630,11 @@ namespace Payroll_System.Admin
                     SetValueForList(col, field);
 
                 }                
-                // Each column is validated on a thread-pool task, so validation can still be
-                // running when this method returns and the lookups are extended below.
-                Task.Run(() =>
-                {
-                    ValidateColumn(col);
-                });
             }
             AddListEmployeeIntoLookup();
+            // Each column is validated here on the UI thread, once every column is mapped and the
+            // lookups hold the file's employees.
+            foreach (GridColumn col in gvFields.Columns) ValidateColumn(col);
             layoutFormat.Visibility = hasDateField ? LayoutVisibility.Always : LayoutVisibility.Never;
         }
 
