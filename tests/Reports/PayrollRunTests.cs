@@ -38,8 +38,8 @@ namespace Payroll.Tests.Reports
             }
         }
 
-        /// <summary>An employee of the client with a monthly contract, 5 % SSF (both shares) and 3 % PVF; returns its id.</summary>
-        private static int AddEmployee(int clientId, string code, decimal salary, DateTime? start = null)
+        /// <summary>An employee of the client with a contract paid monthly (or on the given schedule), 5 % SSF (both shares) and 3 % PVF (the employer's share as given); returns its id.</summary>
+        private static int AddEmployee(int clientId, string code, decimal salary, DateTime? start = null, string schedule = "monthly", decimal employerPvf = 3)
         {
             using (var db = PayrollEntities.CreateEntities())
             {
@@ -55,10 +55,10 @@ namespace Payroll.Tests.Reports
                     PayRateOvertimePerHr = 200m,
                     WorkDaysPerMonth = 30,
                     WorkHoursPerDay = 8,
-                    PaymentSchedule = "monthly"
+                    PaymentSchedule = schedule
                 };
                 contract.EmployeeContractDeductions.Add(new EmployeeContractDeduction { DeductionType = ssf, EmployeeAmount = 5, EmployerAmount = 5, IsPercent = true });
-                contract.EmployeeContractDeductions.Add(new EmployeeContractDeduction { DeductionType = pvf, EmployeeAmount = 3, EmployerAmount = 3, IsPercent = true });
+                contract.EmployeeContractDeductions.Add(new EmployeeContractDeduction { DeductionType = pvf, EmployeeAmount = 3, EmployerAmount = employerPvf, IsPercent = true });
                 employee.EmployeeContracts.Add(contract);
                 db.Employees.AddObject(employee);
                 db.SaveChanges();
@@ -304,6 +304,44 @@ namespace Payroll.Tests.Reports
                 Assert.Equal(own.Sum(_ => _.SSFIncome), ssfRow.SSFIncome);
                 Assert.Equal(own.Sum(_ => _.SSF), ssfRow.SSF);
                 Assert.Equal(own.Sum(_ => _.SSFEmployer), ssfRow.SSFEmployer);
+            }
+        }
+
+        [Fact]
+        public void The_employer_PVF_of_a_second_half_month_is_held_to_the_employer_percent_of_the_month()
+        {
+            SetUp();
+            const int month = 11;
+            var tag = new Random(Guid.NewGuid().GetHashCode()).Next(100000, 999999).ToString();
+            var clientId = AddClient(tag);
+            var employeeId = AddEmployee(clientId, "B" + tag, 20000m, schedule: "bi-monthly", employerPvf: 5);
+            using (var db = PayrollEntities.CreateEntities())
+            {
+                var contractId = db.EmployeeContracts.Single(_ => _.EmployeeId == employeeId).EmployeeContractId;
+                var period = StaticUtil.GetMonthById(month) + " " + Year;
+                // The month's first half, paid: PVF income 10,000, 3 % from the employee and 5 % from the employer.
+                db.Timesheets.AddObject(new Timesheet
+                {
+                    EmployeeId = employeeId, EmployeeContractId = contractId, ContractTypeId = 1, ClientId = clientId, EmployeeCode = "B" + tag,
+                    Month = month, Year = Year, MonthPeriod = period, TimesheetDate = new DateTime(Year, month, 15),
+                    Salary = 10000m, PVFIncome = 10000m, PVF = 300m, EmployerPVF = 500m, IsPaid = true
+                });
+                // The second half, of the same pay.
+                db.Timesheets.AddObject(new Timesheet
+                {
+                    EmployeeId = employeeId, EmployeeContractId = contractId, ContractTypeId = 1, ClientId = clientId, EmployeeCode = "B" + tag,
+                    Month = month, Year = Year, MonthPeriod = period, TimesheetDate = new DateTime(Year, month, 30),
+                    PayRateOnshore = 10000m, OTRate = 200m, DaysWorked = 15, AbsentDays = 0, IsPaid = false
+                });
+                db.SaveChanges();
+            }
+
+            Assert.Equal(new[] { "Information: 1 payroll(s) processed." }, RunStep(month, clientId, "ProcessPayroll"));
+            using (var db = PayrollEntities.CreateEntities())
+            {
+                var second = db.Timesheets.Single(_ => _.EmployeeId == employeeId && _.IsPaid == false);
+                // The month's 20,000 gives the employee 600 and the employer 1,000; less the first half's 300 and 500.
+                Assert.Equal(new decimal?[] { 300m, 500m }, new[] { second.PVF, second.EmployerPVF });
             }
         }
 

@@ -436,11 +436,11 @@ namespace Payroll_System.Models
             }
 
 
-            // Employer PVF uses the employer percent for this timesheet. A preset value is kept,
-            // and the result is never stored negative.
+            // Employer PVF uses the employer percent, for this timesheet and for the month limit
+            // alike. A preset value is kept, and the result is never stored negative.
             if (EmployerPVF == null)
             {
-                var tempEmployerPvf = (pvfIncomeThisMonth * (PVFPercent ?? 0) / 100).ToDecimal().MathRound(2);
+                var tempEmployerPvf = (pvfIncomeThisMonth * _employerPvfPercent / 100).ToDecimal().MathRound(2);
                 EmployerPVF = ((PVFIncome ?? 0) / 100 * _employerPvfPercent).ToDecimal().MathRound(2);
 
                 if (IsRoundOffProvidentFund)
