@@ -26,9 +26,10 @@ namespace Payroll.Tests.Requests
         /// <summary>
         /// Stores an employee with a contract of 400,000 (given what <paramref name="fill"/> adds to it) and a
         /// December 2033 timesheet (given what <paramref name="fillTimesheet"/> stores with it), then opens that
-        /// timesheet's worksheet. Returns its rows; <paramref name="boxes"/> are the messages shown.
+        /// timesheet's worksheet, with the settings <paramref name="settings"/> makes over the stored ones. Returns
+        /// its rows; <paramref name="boxes"/> are the messages shown.
         /// </summary>
-        private static IList<TaxCalculationReportDTO> Worksheet(Action<EmployeeContract> fill, Action<PayrollEntities, Timesheet> fillTimesheet, out List<string> boxes)
+        private static IList<TaxCalculationReportDTO> Worksheet(Action<EmployeeContract> fill, Action<PayrollEntities, Timesheet> fillTimesheet, out List<string> boxes, Action settings = null)
         {
             int employeeId, timesheetId;
             using (var db = PayrollEntities.CreateEntities())
@@ -54,11 +55,15 @@ namespace Payroll.Tests.Requests
             IList<TaxCalculationReportDTO> rows = null;
             boxes = Run(() => new frmTaxCalculationReport(), form =>
             {
+                settings?.Invoke();
                 Get<SearchLookUpEdit>(form, "cboEmployees").EditValue = employeeId;
                 var timesheets = Get<BindingSource>(form, "timesheetInfoBindingSource").List.Cast<TimesheetDTO>();
                 Get<LookUpEdit>(form, "cboTimesheets").EditValue = timesheets.Single(_ => _.TimesheetId == timesheetId);
                 rows = Get<GridControl>(form, "gcTaxCalculationResult").DataSource as IList<TaxCalculationReportDTO>;
             });
+            if (settings != null)
+                using (var db = PayrollEntities.CreateEntities())
+                    ElnoZoSetting.LoadSetting(db);
             return rows;
         }
 
@@ -94,6 +99,29 @@ namespace Payroll.Tests.Requests
             // The child allowance is listed once; the welfare fund, no annual deduction, not at all.
             Assert.Single(items, child);
             Assert.DoesNotContain(welfareFund, items);
+        }
+
+        /// <summary>A contract of 400,000 with 5 % social security, which the company pays, as it pays the tax.</summary>
+        private static void CoveredSocialSecurity(EmployeeContract contract)
+        {
+            contract.CompanyCoversTax = true;
+            contract.CompanyCoversSSF = true;
+            contract.EmployeeContractDeductions.Add(new EmployeeContractDeduction { DeductionType = new DeductionType { Name = Unique("SSF"), Category = "Social Security Fund Contribution", IsPercent = true }, EmployeeAmount = 5, EmployerAmount = 5, IsPercent = true });
+        }
+
+        [Fact]
+        public void The_social_security_benefit_row_shows_the_social_security_the_company_pays()
+        {
+            var rows = Worksheet(CoveredSocialSecurity, (db, timesheet) => { }, out var boxes, () =>
+            {
+                ElnoZoSetting.TaxMethod = "1";
+                ElnoZoSetting.CompanyCoversTax = ElnoZoSetting.CompanyCoversSocialSecurity = true;
+            });
+
+            Assert.Empty(boxes.Where(_ => _.StartsWith("Error")));
+            // The year's social security, 750 in its only month: the same amount the annual deductions list.
+            Assert.Equal(750m, Value(rows, "ลดหย่อนกองทุนประกันสังคม"));
+            Assert.Equal(750m, Value(rows, "Other Benefit - Social Security"));
         }
     }
 }

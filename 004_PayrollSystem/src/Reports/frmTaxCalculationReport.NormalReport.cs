@@ -55,10 +55,9 @@ namespace Payroll_System.Reports
                     taxOnTax = annualTaxOnTax;
                 else if (_selectedTimesheet.TotalPaymentsCover > 0 || _selectedTimesheet.TotalPaymentsCoverNonRecurring > 0)
                     taxOnTax = taxAmountCover;
-                // This reuses annualTaxOnTax as the social security benefit, so with both flags
-                // set the same amount appears in two rows.
+                // The social security the company pays shows as its own benefit row.
                 if (_selectedTimesheet.CompanyCoversSSF == true)
-                    benefit = annualTaxOnTax;
+                    benefit = _selectedTimesheet.AnnualSSF ?? 0;
                 if (taxOnTax != 0)
                 {
                     header = new TaxCalculationReportDTO { Item = "    Tax On Tax", Value = taxOnTax.ToString("N2") };
