@@ -101,10 +101,10 @@ namespace Payroll.Tests.Requests
             Assert.DoesNotContain(welfareFund, items);
         }
 
-        /// <summary>A contract of 400,000 with 5 % social security, which the company pays, as it pays the tax.</summary>
-        private static void CoveredSocialSecurity(EmployeeContract contract)
+        /// <summary>A contract of 400,000 with 5 % social security, which the company pays (and the tax, if <paramref name="coversTax"/>).</summary>
+        private static void CoveredSocialSecurity(EmployeeContract contract, bool coversTax)
         {
-            contract.CompanyCoversTax = true;
+            contract.CompanyCoversTax = coversTax;
             contract.CompanyCoversSSF = true;
             contract.EmployeeContractDeductions.Add(new EmployeeContractDeduction { DeductionType = new DeductionType { Name = Unique("SSF"), Category = "Social Security Fund Contribution", IsPercent = true }, EmployeeAmount = 5, EmployerAmount = 5, IsPercent = true });
         }
@@ -112,7 +112,7 @@ namespace Payroll.Tests.Requests
         [Fact]
         public void The_social_security_benefit_row_shows_the_social_security_the_company_pays()
         {
-            var rows = Worksheet(CoveredSocialSecurity, (db, timesheet) => { }, out var boxes, () =>
+            var rows = Worksheet(contract => CoveredSocialSecurity(contract, true), (db, timesheet) => { }, out var boxes, () =>
             {
                 ElnoZoSetting.TaxMethod = "1";
                 ElnoZoSetting.CompanyCoversTax = ElnoZoSetting.CompanyCoversSocialSecurity = true;
@@ -121,6 +121,28 @@ namespace Payroll.Tests.Requests
             Assert.Empty(boxes.Where(_ => _.StartsWith("Error")));
             // The year's social security, 750 in its only month: the same amount the annual deductions list.
             Assert.Equal(750m, Value(rows, "ลดหย่อนกองทุนประกันสังคม"));
+            Assert.Equal(750m, Value(rows, "Other Benefit - Social Security"));
+        }
+
+        [Fact]
+        public void The_second_method_s_tax_on_tax_row_shows_the_tax_on_covered_payments_beside_the_social_security_the_company_pays()
+        {
+            var rows = Worksheet(contract => CoveredSocialSecurity(contract, false), (db, timesheet) =>
+            {
+                // A payment of 20,000 whose tax the company covers.
+                timesheet.TotalTaxableReImbursements = timesheet.TotalPaymentsCover = 20000m;
+                db.SaveChanges();
+            }, out var boxes, () =>
+            {
+                ElnoZoSetting.TaxMethod = "2";
+                ElnoZoSetting.CompanyCoversTax = ElnoZoSetting.CompanyCoversSocialSecurity = true;
+            });
+
+            Assert.Empty(boxes.Where(_ => _.StartsWith("Error")));
+            var taxOnTax = rows.Single(_ => _.Item == "    Tax On Tax");
+            // The 20,000 is taxed in the 10 % band: 2,000, grossed up to 2,222.22; no social security in it.
+            Assert.Equal(2222.22m, Value(rows, "Tax On Tax"));
+            Assert.Equal(taxOnTax.Value, taxOnTax.ValueWithoutNonRecurring);
             Assert.Equal(750m, Value(rows, "Other Benefit - Social Security"));
         }
     }

@@ -114,18 +114,22 @@ namespace Payroll_System.Reports
                     taxTotal = taxCover;
                     taxTotalWithout = _selectedTimesheet.GetTaxAmountCoverWithoutNonRecurring(false);
                 }
-                // When the company also pays social security, that amount gets its own benefit row
-                // and is taken out of the tax-on-tax row. Note that taxTotal is based on taxOnTax
-                // here, even in the payment-cover case. For example, a taxOnTax of 9,000.00 with
-                // an AnnualSSF of 9,000.00 gives a taxTotal of zero, so only the social security
-                // row prints.
+                // When the company also pays social security, that amount gets its own benefit row.
+                // The tax-on-tax amounts include it, so it is taken out of the row when the company
+                // covers tax; the cover amounts and a total of zero (tax not covered) do not
+                // include it and stay as they are. For example, a taxOnTax of 9,000.00 with an
+                // AnnualSSF of 9,000.00 gives a taxTotal of zero, so only the social security row
+                // prints.
                 if (_selectedTimesheet.CompanyCoversSSF.GetValueOrDefault())
                 {
                     companyPaidSsf = _selectedTimesheet.AnnualSSF.GetValueOrDefault();
-                    taxTotal = taxOnTax - companyPaidSsf;
-                    // A zero "without non-recurring" total stays zero instead of going negative by
-                    // the SSF amount.
-                    taxTotalWithout = taxTotalWithout == decimal.Zero ? decimal.Zero : taxTotalWithout - companyPaidSsf;
+                    if (_selectedTimesheet.CompanyCoversTax.GetValueOrDefault())
+                    {
+                        taxTotal = taxOnTax - companyPaidSsf;
+                        // A zero "without non-recurring" total stays zero instead of going
+                        // negative by the SSF amount.
+                        taxTotalWithout = taxTotalWithout == decimal.Zero ? decimal.Zero : taxTotalWithout - companyPaidSsf;
+                    }
                 }
 
                 // The tax-on-tax row is added only when the total is non-zero.
