@@ -218,6 +218,41 @@ namespace Payroll.Tests.Timesheets
         }
 
         [Fact]
+        public void Applying_the_requests_again_leaves_the_absent_days_of_an_unpaid_leave_running_past_the_period_as_they_were()
+        {
+            Ui.LogIn();
+            var (employeeId, contractId) = AddEmployee();
+            var timesheetId = AddPayRecord(employeeId, contractId);
+            using (var db = PayrollEntities.CreateEntities())
+            {
+                // Unpaid leave approved for 30 December to 2 January: 4 days, 2 of them in the pay period.
+                var leaveType = new LeaveType { Name = "Unpaid " + Guid.NewGuid().ToString("N").Substring(0, 6), IsPaid = false, IsIncludeDayOffs = true };
+                db.LeaveTypes.AddObject(leaveType);
+                db.SaveChanges();
+                db.Requests.AddObject(new Request
+                {
+                    RequestTypeId = 1, Status = 1, RequestCode = new Random().Next(1, 9999).ToString("D4"), EmployeeIdRequester = employeeId, LeaveTypeId = leaveType.LeaveTypeId,
+                    FromDate = new DateTime(Year, Month, 30), ToDate = new DateTime(Year + 1, 1, 2), TotalDays = 4, CreateDate = DateTime.Now
+                });
+                db.SaveChanges();
+            }
+
+            using (var form = new frmPayrollDetail())
+            {
+                // The period's end moved to the 30th and back: the requests are applied at each change.
+                var toDate = Field<DevExpress.XtraEditors.DateEdit>(form, "ToDateEdit");
+                Assert.Empty(OpenForEdit(form, timesheetId, () =>
+                {
+                    toDate.EditValue = new DateTime(Year, Month, 30);
+                    toDate.EditValue = new DateTime(Year, Month, 31);
+                }, null));
+                // The leave was applied as leave days only, the counters untouched, so taking it back leaves them too.
+                Assert.Equal(30m, Field<DevExpress.XtraEditors.SpinEdit>(form, "txtDaysWorked").Value);
+                Assert.Equal(0m, Field<DevExpress.XtraEditors.SpinEdit>(form, "txtAbsentDays").Value);
+            }
+        }
+
+        [Fact]
         public void A_taxable_severance_payment_counts_once_in_the_non_recurring_payments()
         {
             Ui.LogIn();

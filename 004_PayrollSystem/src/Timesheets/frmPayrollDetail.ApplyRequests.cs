@@ -89,11 +89,15 @@ namespace Payroll_System.Timesheets
                                     else
                                         leaveOld.Status = RecordStatus.Delete;
 
-                                    // Only unpaid leave changed the day counters when it was
-                                    // applied, so only unpaid leave gives them back here. Worked
+                                    // Only unpaid leave lying inside the timesheet's period (the
+                                    // current one while it has none saved) changed the day
+                                    // counters when it was applied, so only that leave gives them
+                                    // back here. A leave running past the period was applied day
+                                    // by day further down, without touching the counters. Worked
                                     // days are adjusted only on weekly contracts, which mirrors
                                     // the apply step.
-                                    if (!leaveOld.IsPaid)
+                                    bool isPartlyInPeriod = oldApprovedRequest.FromDate < (_readonlyTimesheet.FromDate ?? fromDate) || oldApprovedRequest.ToDate > (_readonlyTimesheet.ToDate ?? toDate);
+                                    if (!leaveOld.IsPaid && !isPartlyInPeriod)
                                     {
                                         if (_readonlyTimesheet.EmployeeContract != null && _readonlyTimesheet.EmployeeContract.RateFrequencyId == (int)RateFrequencyEnum.Weekly)
                                             txtDaysWorked.EditValue = StaticUtil.ToDecimal(txtDaysWorked.EditValue) + StaticUtil.ToDecimal(oldApprovedRequest.TotalDays);
