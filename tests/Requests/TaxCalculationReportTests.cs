@@ -122,6 +122,8 @@ namespace Payroll.Tests.Requests
             // The year's social security, 750 in its only month: the same amount the annual deductions list.
             Assert.Equal(750m, Value(rows, "ลดหย่อนกองทุนประกันสังคม"));
             Assert.Equal(750m, Value(rows, "Other Benefit - Social Security"));
+            // The tax on tax, without the social security it includes.
+            Assert.Equal(19444.44m, Value(rows, "Tax On Tax"));
         }
 
         [Fact]

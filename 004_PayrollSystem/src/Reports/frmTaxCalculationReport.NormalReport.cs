@@ -46,13 +46,14 @@ namespace Payroll_System.Reports
             var annualTaxOnTax = _selectedTimesheet.GetAnnualTaxOnTax();
             var taxAmountCover = _selectedTimesheet.GetTaxAmountCover();
             // The block is skipped when both amounts are zero. When the company covers tax, the
-            // annual tax-on-tax is used. Otherwise the cover amount is used only if recurring or
-            // non-recurring cover payments exist.
+            // annual tax-on-tax is used, less the social security the company pays, which it
+            // includes and which has its own row. Otherwise the cover amount is used only if
+            // recurring or non-recurring cover payments exist.
             if (annualTaxOnTax != 0 || taxAmountCover != 0)
             {
                 decimal taxOnTax = 0, benefit = 0;                
                 if (_selectedTimesheet.CompanyCoversTax == true)
-                    taxOnTax = annualTaxOnTax;
+                    taxOnTax = annualTaxOnTax - (_selectedTimesheet.CompanyCoversSSF == true ? _selectedTimesheet.AnnualSSF ?? 0 : 0);
                 else if (_selectedTimesheet.TotalPaymentsCover > 0 || _selectedTimesheet.TotalPaymentsCoverNonRecurring > 0)
                     taxOnTax = taxAmountCover;
                 // The social security the company pays shows as its own benefit row.
