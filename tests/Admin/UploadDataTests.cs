@@ -86,6 +86,37 @@ namespace Payroll.Tests.Admin
             // The background job (stubs/WebJobs) works the message off: tests/WebJobs follows it to the database.
         }
 
+        /// <summary>An employee with the given code (also as ElnoZo ID) and an open contract; returns their ids.</summary>
+        private static (int employeeId, int contractId) AddEmployeeWithContract(PayrollEntities db, string code, string lastName)
+        {
+            var employee = new Employee { EmployeeCode = code, CustomField1 = code, FirstName = "Anong", LastName = lastName, EmployeeTypeID = 2 };
+            var contract = new EmployeeContract { StartDate = new DateTime(2026, 1, 1) };
+            employee.EmployeeContracts.Add(contract);
+            db.Employees.AddObject(employee);
+            db.SaveChanges();
+            return (employee.EmployeeId, contract.EmployeeContractId);
+        }
+
+        /// <summary>Writes the cells to a sheet, opens it as an upload of the type, which is stored at once, and expects the success message.</summary>
+        private static void UploadAtOnce(string type, string sheetName, object[,] cells)
+        {
+            var path = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".xlsx");
+            using (var package = new ExcelPackage(new FileInfo(path)))
+            {
+                var sheet = package.Workbook.Worksheets.Add(sheetName);
+                sheet.Cells[1, 1, cells.GetLength(0), cells.GetLength(1)].Value = cells;
+                package.Save();
+            }
+
+            Run(() => new frmUploadData(null), form =>
+            {
+                Get<ImageComboBoxEdit>(form, "cboUploadType").EditValue = type;
+                ChooseFile(path);
+                Get<SimpleButton>(form, "btnOpenFile").PerformClick();
+                Assert.Contains("Information: Data Uploaded Successfully!", Boxes);
+            });
+        }
+
         [Fact]
         public void A_contract_trainings_sheet_saves_the_trainings_with_their_history()
         {
@@ -95,28 +126,9 @@ namespace Payroll.Tests.Admin
             using (var db = PayrollEntities.CreateEntities())
             {
                 db.Trainings.AddObject(new Training { Name = training });
-                var employee = new Employee { EmployeeCode = code, CustomField1 = code, FirstName = "Anong", LastName = "Training", EmployeeTypeID = 2 };
-                var contract = new EmployeeContract { StartDate = new DateTime(2026, 1, 1) };
-                employee.EmployeeContracts.Add(contract);
-                db.Employees.AddObject(employee);
-                db.SaveChanges();
-                contractId = contract.EmployeeContractId;
+                contractId = AddEmployeeWithContract(db, code, "Training").contractId;
             }
-            var path = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".xlsx");
-            using (var package = new ExcelPackage(new FileInfo(path)))
-            {
-                var sheet = package.Workbook.Worksheets.Add("Trainings");
-                sheet.Cells["A1:D2"].Value = new object[,] { { "Employee ID", "Training", "Date", "Hours" }, { code, training, "05-03-2026", 3 } };
-                package.Save();
-            }
-
-            Run(() => new frmUploadData(null), form =>
-            {
-                Get<ImageComboBoxEdit>(form, "cboUploadType").EditValue = "UPLOADEMPLOYEECONTRACTTRAININGS";
-                ChooseFile(path);
-                Get<SimpleButton>(form, "btnOpenFile").PerformClick();
-                Assert.Contains("Information: Data Uploaded Successfully!", Boxes);
-            });
+            UploadAtOnce("UPLOADEMPLOYEECONTRACTTRAININGS", "Trainings", new object[,] { { "Employee ID", "Training", "Date", "Hours" }, { code, training, "05-03-2026", 3 } });
 
             using (var db = PayrollEntities.CreateEntities())
             {
@@ -136,33 +148,15 @@ namespace Payroll.Tests.Admin
             {
                 db.ReimbursementTypes.AddObject(new ReimbursementType { Name = payment, IsTaxable = true });
                 db.OtherDeductionTypes.AddObject(new OtherDeductionType { Name = deduction });
-                var employee = new Employee { EmployeeCode = code, CustomField1 = code, FirstName = "Anong", LastName = "Fixed", EmployeeTypeID = 2 };
-                var contract = new EmployeeContract { StartDate = new DateTime(2026, 1, 1) };
-                employee.EmployeeContracts.Add(contract);
-                db.Employees.AddObject(employee);
-                db.SaveChanges();
-                var timesheet = new Timesheet { EmployeeId = employee.EmployeeId, EmployeeContractId = contract.EmployeeContractId, TimesheetDate = new DateTime(2026, 3, 31), Month = 3, Year = 2026, IsPaid = false };
+                var (employeeId, contractId) = AddEmployeeWithContract(db, code, "Fixed");
+                var timesheet = new Timesheet { EmployeeId = employeeId, EmployeeContractId = contractId, TimesheetDate = new DateTime(2026, 3, 31), Month = 3, Year = 2026, IsPaid = false };
                 db.Timesheets.AddObject(timesheet);
                 db.SaveChanges();
                 timesheetId = timesheet.TimesheetId;
             }
-            var path = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".xlsx");
-            using (var package = new ExcelPackage(new FileInfo(path)))
-            {
-                var sheet = package.Workbook.Worksheets.Add("Fixed");
-                sheet.Cells["A1:E5"].Value = new object[,] { { "Employee ID", "Date", "Type", "Name", "Amount" },
-                                                             { code, "31/03/2026", "Payment", payment, 100 }, { code, "31/03/2026", "Payment", payment, 50 },
-                                                             { code, "31/03/2026", "Deduction", deduction, 30 }, { code, "31/03/2026", "Deduction", deduction, 20 } };
-                package.Save();
-            }
-
-            Run(() => new frmUploadData(null), form =>
-            {
-                Get<ImageComboBoxEdit>(form, "cboUploadType").EditValue = "UPLOADFIXEDREIMBURSEMENTSANDDEDUCTIONS";
-                ChooseFile(path);
-                Get<SimpleButton>(form, "btnOpenFile").PerformClick();
-                Assert.Contains("Information: Data Uploaded Successfully!", Boxes);
-            });
+            UploadAtOnce("UPLOADFIXEDREIMBURSEMENTSANDDEDUCTIONS", "Fixed", new object[,] { { "Employee ID", "Date", "Type", "Name", "Amount" },
+                                                                                           { code, "31/03/2026", "Payment", payment, 100 }, { code, "31/03/2026", "Payment", payment, 50 },
+                                                                                           { code, "31/03/2026", "Deduction", deduction, 30 }, { code, "31/03/2026", "Deduction", deduction, 20 } });
 
             using (var db = PayrollEntities.CreateEntities())
             {
@@ -193,24 +187,8 @@ namespace Payroll.Tests.Admin
                 managerId = managerPosition.PositionID;
             }
             // The existing clerk reports to a manager of another company.
-            var path = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".xlsx");
-            using (var package = new ExcelPackage(new FileInfo(path)))
-            {
-                var sheet = package.Workbook.Worksheets.Add("Positions");
-                var cells = new[] { new[] { "Position", "Description", "Company", "Reporting To Position", "Reporting To Company" },
-                                    new[] { clerk, "Front desk", home, manager, other } };
-                for (var r = 0; r < 2; r++)
-                    for (var c = 0; c < cells[r].Length; c++) sheet.Cells[r + 1, c + 1].Value = cells[r][c];
-                package.Save();
-            }
-
-            Run(() => new frmUploadData(null), form =>
-            {
-                Get<ImageComboBoxEdit>(form, "cboUploadType").EditValue = "NCPOSITIONDETAILS";
-                ChooseFile(path);
-                Get<SimpleButton>(form, "btnOpenFile").PerformClick();
-                Assert.Contains("Information: Data Uploaded Successfully!", Boxes);
-            });
+            UploadAtOnce("NCPOSITIONDETAILS", "Positions", new object[,] { { "Position", "Description", "Company", "Reporting To Position", "Reporting To Company" },
+                                                                           { clerk, "Front desk", home, manager, other } });
 
             using (var db = PayrollEntities.CreateEntities())
             {
