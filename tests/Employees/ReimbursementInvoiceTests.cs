@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using DevExpress.XtraEditors;
 using Payroll_System.Invoices;
@@ -87,6 +88,61 @@ namespace Payroll.Tests.Employees
                 Assert.Equal(new[] { invoiceId, invoice.InvoiceNumber }, new[] { ap.InvoiceId, ap.InvoiceNumber });
                 var lineIds = lines.Select(_ => _.InvoiceDetailId).ToList();
                 Assert.Equal(new int?[] { travelTypeId, travelTypeId }, db.InvoiceDetailReimbursements.Where(_ => lineIds.Contains(_.InvoiceDetailId)).Select(_ => _.ReimbursementTypeId).ToList());
+            }
+        }
+
+        [Fact]
+        public void A_generated_invoice_takes_a_number_not_in_use_after_an_earlier_invoice_was_deleted()
+        {
+            // A period of its own, so that only this test's reimbursement is loaded.
+            var year = 3000 + new Random().Next(0, 800);
+            int employeeId;
+            List<string> numbersInUse;
+            using (var db = PayrollEntities.CreateEntities())
+            {
+                db.InvoiceTemplates.AddObject(new InvoiceTemplate { TemplateName = Unique("Reimbursement template"), Template = "{\\rtf1 Invoice}" });
+                var client = new Client { ClientName = Unique("Chonburi branch") };
+                db.Clients.AddObject(client);
+                var mealType = new ReimbursementType { Name = Unique("Meals") };
+                db.ReimbursementTypes.AddObject(mealType);
+                var employee = new Employee { FirstName = "Somchai", LastName = Unique("Dee") };
+                var contract = new EmployeeContract { StartDate = new DateTime(year, 1, 1) };
+                employee.EmployeeContracts.Add(contract);
+                db.Employees.AddObject(employee);
+                db.SaveChanges();
+                var timesheet = new Timesheet
+                {
+                    EmployeeId = employee.EmployeeId, EmployeeContractId = contract.EmployeeContractId, ContractTypeId = 1, ClientId = client.ClientId,
+                    TimesheetDate = new DateTime(year, 2, 25), PayDate = new DateTime(year, 2, 25), EmployeeName = "Somchai " + employee.LastName, EmployeeCode = "0050"
+                };
+                db.Timesheets.AddObject(timesheet);
+                db.SaveChanges();
+                db.ReImbursements.AddObject(new ReImbursement { TimesheetId = timesheet.TimesheetId, EmployeeId = employee.EmployeeId, ReimbursementTypeId = mealType.ReimbursementTypeId, ReImbAmount = 400m });
+                employeeId = employee.EmployeeId;
+
+                // Three invoices numbered on from the stored ones, and the middle one deleted.
+                var count = db.Invoices.Count();
+                var stored = Enumerable.Range(count + 1, 3).Select(_ => new Invoice { InvoiceId = Guid.NewGuid().ToString(), InvoiceNumber = _.ToString() }).ToList();
+                stored.ForEach(_ => db.Invoices.AddObject(_));
+                db.SaveChanges();
+                db.Invoices.DeleteObject(stored[1]);
+                db.SaveChanges();
+                numbersInUse = db.Invoices.Select(_ => _.InvoiceNumber).ToList();
+            }
+
+            Run(() => new frmReimbursementInvoice(), form =>
+            {
+                Enter(Get<DateEdit>(form, "dtPayDateTo"), new DateTime(year, 3, 31));
+                Enter(Get<DateEdit>(form, "dtPayDateFrom"), new DateTime(year, 1, 1));
+                Get<SimpleButton>(form, "btnLoad").PerformClick();
+                Get<SimpleButton>(form, "btnGenerate").PerformClick();
+                Assert.Contains("Information: Invoice has been generated successfully", Boxes);
+            });
+
+            using (var db = PayrollEntities.CreateEntities())
+            {
+                var invoiceId = db.InvoiceDetails.Single(_ => _.EmployeeId == employeeId).InvoiceId;
+                Assert.DoesNotContain(db.Invoices.Single(_ => _.InvoiceId == invoiceId).InvoiceNumber, numbersInUse);
             }
         }
     }

@@ -217,7 +217,7 @@ namespace Payroll_System.Invoices
                     invoice.InvoiceDetails.Add(line.Detail);
                 }
 
-                var nextNumber = DataContext.Invoices.Count() + 1;
+                var nextNumber = DataContext.Invoices.Select(_ => _.InvoiceNumber).ToList().Select(_ => StaticUtil.ToInt(_)).DefaultIfEmpty().Max() + 1;
                 var generated = new List<Invoice>();
                 foreach (var purchaseOrderId in lines.Select(_ => _.PurchaseOrderId).Distinct().ToList())
                 {

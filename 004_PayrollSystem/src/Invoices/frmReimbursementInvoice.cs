@@ -373,9 +373,9 @@ namespace Payroll_System.Invoices
                     // One invoice is generated per distinct purchase order on the ticked lines,
                     // with null counted as one value.
                     var purchaseOrderIds = _invoice.InvoiceDetails.Select(c => c.PurchaseOrderId).Distinct().ToList();
-                    // Invoice numbering continues from the current row count, and each purchase
+                    // Invoice numbering continues from the highest number in use, and each purchase
                     // order takes the next number in turn.
-                    int nextInvoiceId = DataContext.Invoices.Count() + 1;
+                    int nextInvoiceId = DataContext.Invoices.Select(c => c.InvoiceNumber).ToList().Select(c => StaticUtil.ToInt(c)).DefaultIfEmpty().Max() + 1;
                     var invoices = new List<Invoice>();
                     foreach (var poId in purchaseOrderIds)
                     {
