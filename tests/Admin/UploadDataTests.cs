@@ -97,8 +97,8 @@ namespace Payroll.Tests.Admin
             return (employee.EmployeeId, contract.EmployeeContractId);
         }
 
-        /// <summary>Writes the cells to a sheet, opens it as an upload of the type, which is stored at once, and expects the success message.</summary>
-        private static void UploadAtOnce(string type, string sheetName, object[,] cells)
+        /// <summary>Writes the cells to a sheet, opens it as an upload of the type, which is stored at once, and expects the message (by default the success message).</summary>
+        private static void UploadAtOnce(string type, string sheetName, object[,] cells, string message = "Information: Data Uploaded Successfully!")
         {
             var path = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".xlsx");
             using (var package = new ExcelPackage(new FileInfo(path)))
@@ -113,7 +113,7 @@ namespace Payroll.Tests.Admin
                 Get<ImageComboBoxEdit>(form, "cboUploadType").EditValue = type;
                 ChooseFile(path);
                 Get<SimpleButton>(form, "btnOpenFile").PerformClick();
-                Assert.Contains("Information: Data Uploaded Successfully!", Boxes);
+                Assert.Contains(message, Boxes);
             });
         }
 
@@ -163,6 +163,29 @@ namespace Payroll.Tests.Admin
                 Assert.Equal(new[] { 150m }, db.ReImbursements.Where(_ => _.TimesheetId == timesheetId).Select(_ => _.ReImbAmount.Value).ToArray());
                 Assert.Equal(new[] { 50m }, db.OtherDeductions.Where(_ => _.TimesheetId == timesheetId).Select(_ => _.Amount.Value).ToArray());
             }
+        }
+
+        [Fact]
+        public void A_row_of_neither_payment_nor_deduction_shows_an_error_and_saves_nothing_of_the_sheet()
+        {
+            var code = EmployeeCode("R");
+            var payment = Unique("Meal allowance");
+            int timesheetId;
+            using (var db = PayrollEntities.CreateEntities())
+            {
+                db.ReimbursementTypes.AddObject(new ReimbursementType { Name = payment, IsTaxable = true });
+                var (employeeId, contractId) = AddEmployeeWithContract(db, code, "Fixed");
+                var timesheet = new Timesheet { EmployeeId = employeeId, EmployeeContractId = contractId, TimesheetDate = new DateTime(2026, 3, 31), Month = 3, Year = 2026, IsPaid = false };
+                db.Timesheets.AddObject(timesheet);
+                db.SaveChanges();
+                timesheetId = timesheet.TimesheetId;
+            }
+            UploadAtOnce("UPLOADFIXEDREIMBURSEMENTSANDDEDUCTIONS", "Fixed", new object[,] { { "Employee ID", "Date", "Type", "Name", "Amount" },
+                                                                                           { code, "31/03/2026", "Payment", payment, 100 }, { code, "31/03/2026", "Paymnet", payment, 50 } },
+                         "Error: Type Paymnet is neither Payment nor Deduction");
+
+            using (var db = PayrollEntities.CreateEntities())
+                Assert.Empty(db.ReImbursements.Where(_ => _.TimesheetId == timesheetId));
         }
 
         [Fact]

@@ -292,8 +292,7 @@ namespace Payroll_System.Admin
                         }
 
                         // The type is lower-cased so "Payment" and "PAYMENT" both match. Any other
-                        // value falls through the switch, adds nothing, and still logs a timesheet
-                        // edit.
+                        // value stops the upload.
                         string type = StaticUtil.ToString(workSheet.Cells[row, 3].Text).ToLower();
                         string name = StaticUtil.ToString(workSheet.Cells[row, 4].Text);
                         decimal amount = StaticUtil.ToDecimal(workSheet.Cells[row, 5].Value);
@@ -397,6 +396,10 @@ namespace Payroll_System.Admin
                                     lstD.Add(d);
                                 }
                                 break;
+                            default:
+                                ShowError(string.Format("Type {0} is neither Payment nor Deduction", workSheet.Cells[row, 3].Text));
+                                DataContext = PayrollEntities.CreateEntities();
+                                return;
                         }
                         // A timesheet edit is logged for every row, so a timesheet named in
                         // several rows gets several history records.
