@@ -177,10 +177,10 @@ namespace Payroll.Tests.Admin
             return false;
         }
 
-        [ThreadStatic] private static string _fileToOpen;
+        [ThreadStatic] private static string[] _filesToOpen;
 
-        /// <summary>The next file dialog on this thread is answered OK with this file.</summary>
-        public static void ChooseFile(string path) => _fileToOpen = path;
+        /// <summary>The next file dialog on this thread is answered OK with this file (or these files, where it lets the user pick several).</summary>
+        public static void ChooseFile(params string[] paths) => _filesToOpen = paths;
 
         /// <summary>Opens the blob containers and queues as the login does (once).</summary>
         public static void OpenStorage()
@@ -219,9 +219,10 @@ namespace Payroll.Tests.Admin
 
         private static bool FileDialogPrefix(CommonDialog __instance, ref DialogResult __result)
         {
-            if (_fileToOpen == null || !(__instance is FileDialog dialog)) return true;
-            dialog.FileName = _fileToOpen;
-            _fileToOpen = null;
+            if (_filesToOpen == null || !(__instance is FileDialog dialog)) return true;
+            dialog.FileName = _filesToOpen[0];
+            typeof(FileDialog).GetField("fileNames", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(dialog, _filesToOpen);
+            _filesToOpen = null;
             __result = DialogResult.OK;
             return false;
         }

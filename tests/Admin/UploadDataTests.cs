@@ -8,6 +8,7 @@ using Microsoft.WindowsAzure.Storage;
 using OfficeOpenXml;
 using Payroll_System.Admin;
 using Payroll_System.Models;
+using Payroll_System.Utilities;
 using Xunit;
 using static Payroll.Tests.Admin.AdminUi;
 
@@ -186,6 +187,41 @@ namespace Payroll.Tests.Admin
 
             using (var db = PayrollEntities.CreateEntities())
                 Assert.Empty(db.ReImbursements.Where(_ => _.TimesheetId == timesheetId));
+        }
+
+        [Fact]
+        public void A_photo_upload_stopped_by_an_unknown_employee_keeps_the_old_photo_of_an_earlier_one()
+        {
+            OpenStorage();
+            var code = EmployeeCode("P");
+            var oldBlobId = Guid.NewGuid().ToString();
+            StaticUtil.UploadFileToBlob(StaticUtil.EmployeePhotoBlobContainer, new byte[] { 1, 2, 3 }, oldBlobId, "image/png");
+            int employeeId;
+            using (var db = PayrollEntities.CreateEntities())
+            {
+                employeeId = AddEmployeeWithContract(db, code, "Photo").employeeId;
+                db.Employees.Single(_ => _.EmployeeId == employeeId).PhotoBlobId = oldBlobId;
+                db.SaveChanges();
+            }
+            var folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"))).FullName;
+            var unknown = Unique("Nobody");
+            foreach (var name in new[] { code, unknown }) File.WriteAllBytes(Path.Combine(folder, name + ".png"), new byte[] { 4, 5, 6 });
+
+            Run(() => new frmUploadData(null), form =>
+            {
+                Get<ImageComboBoxEdit>(form, "cboUploadType").EditValue = "UPLOADEMPLOYEEPHOTO";
+                ChooseFile(Path.Combine(folder, code + ".png"), Path.Combine(folder, unknown + ".png"));
+                KeepContinuationsHere();
+                Get<SimpleButton>(form, "btnOpenFile").PerformClick();
+                Assert.Contains("Error: Sorry, Employee ID " + unknown + " is not found", Boxes);
+                // A delete of a blob the upload started runs on while the screen stays open.
+                var until = DateTime.Now.AddSeconds(3);
+                WaitFor(() => DateTime.Now > until);
+            });
+
+            using (var db = PayrollEntities.CreateEntities())
+                Assert.Equal(oldBlobId, db.Employees.Single(_ => _.EmployeeId == employeeId).PhotoBlobId);
+            Assert.True(StaticUtil.EmployeePhotoBlobContainer.GetBlockBlobReference(oldBlobId).Exists());
         }
 
         [Fact]

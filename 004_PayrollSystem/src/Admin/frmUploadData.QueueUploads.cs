@@ -624,6 +624,7 @@ namespace Payroll_System.Admin
                 {
                     Cursor.Current = Cursors.WaitCursor;
                     ShowWaitForm();
+                    var oldBlobIds = new List<string>();
                     foreach (string fileName in fileDialog.FileNames)
                     {
                         var file = new FileInfo(fileName);
@@ -635,22 +636,15 @@ namespace Payroll_System.Admin
                         {
                             ShowError(string.Format("Sorry, Employee ID {0} is not found", employeeCode));
                             // When an employee is missing, photos already uploaded for earlier
-                            // files stay in storage, but their database links are not saved.
+                            // files stay in storage, but their database links are not saved, and
+                            // the previous photos are kept.
                             return;
                         }
 
-                        // Delete the previous photo
-                        if (!string.IsNullOrEmpty(employee.PhotoBlobId))
-                        {
-                            var imgOld =
-                                StaticUtil.EmployeePhotoBlobContainer.GetBlockBlobReference(
-                                    employee.PhotoBlobId);
-                            // The delete is started but not awaited, so the upload goes on without
-                            // waiting for it to finish.
-                            if (imgOld != null) imgOld.DeleteAsync();
-                        }
+                        // The previous photo is deleted only once the new links are saved.
+                        if (!string.IsNullOrEmpty(employee.PhotoBlobId)) oldBlobIds.Add(employee.PhotoBlobId);
                         // Each upload gets a new GUID name, so the new photo never overwrites the
-                        // blob still being deleted.
+                        // previous one.
                         string blobId = Guid.NewGuid().ToString();
                         CloudBlockBlob blockBlob = StaticUtil.UploadFileToBlob(StaticUtil.EmployeePhotoBlobContainer,
                                                                                fileName,
@@ -659,6 +653,16 @@ namespace Payroll_System.Admin
                         employee.PhotoBlobId = blobId;
                     }
                     DataContext.SaveChanges();
+                    // Delete the previous photos
+                    foreach (string oldBlobId in oldBlobIds)
+                    {
+                        var imgOld =
+                            StaticUtil.EmployeePhotoBlobContainer.GetBlockBlobReference(
+                                oldBlobId);
+                        // The delete is started but not awaited, so the upload goes on without
+                        // waiting for it to finish.
+                        if (imgOld != null) imgOld.DeleteAsync();
+                    }
                     ShowInfo("Data Uploaded Successfully!");
                 }
             }
