@@ -161,9 +161,9 @@ namespace Payroll_System
                         }
                         else
                         {
-                            // If the previous contract has no reimbursements, the current amount
-                            // stays in full and is not prorated.
-                            if (employeeContractReimbursementsPrevios.Count > 0)
+                            // A previous contract with no reimbursements counts as 0 for its
+                            // days, so the current amount is still prorated.
+                            if (previousContractId.HasValue)
                             {
                                 var prevReimbursement = employeeContractReimbursementsPrevios.FirstOrDefault(c => c.ReimbursementTypeId == defaultReimbursement.ReimbursementTypeId);
                                 var prevAmount = prevReimbursement == null ? 0 : (prevReimbursement.Amount ?? 0);

@@ -339,5 +339,39 @@ namespace Payroll.Tests.Timesheets
                 Assert.Equal(1500m, defaults.Single().ReImbAmount);
             }
         }
+
+        [Fact]
+        public void A_new_pay_record_prorates_the_new_contract_s_other_payments_when_the_previous_contract_had_none()
+        {
+            Ui.LogIn();
+            var (employeeId, previousId) = AddEmployee();
+            int contractId;
+            using (var db = PayrollEntities.CreateEntities())
+            {
+                // The first contract, with no other payments, ends on the 12th; the new one starts on the 13th.
+                db.EmployeeContracts.Single(_ => _.EmployeeContractId == previousId).EndDate = new DateTime(Year, Month, 12);
+                var type = new ReimbursementType { Name = "Housing " + Guid.NewGuid().ToString("N").Substring(0, 6) };
+                db.ReimbursementTypes.AddObject(type);
+                db.SaveChanges();
+                var contract = new EmployeeContract
+                {
+                    EmployeeId = employeeId, StartDate = new DateTime(Year, Month, 13), ContractTypeId = 1, RateFrequencyId = 2,
+                    PayRateOnshore = Salary, PayRateOvertimePerHr = OtRate, WorkDaysPerMonth = 30, WorkHoursPerDay = 8, PaymentSchedule = "monthly"
+                };
+                contract.EmployeeContractReimbursements.Add(new EmployeeContractReimbursement { ReimbursementTypeId = type.ReimbursementTypeId, Amount = 3000m });
+                db.EmployeeContracts.AddObject(contract);
+                db.SaveChanges();
+                contractId = contract.EmployeeContractId;
+            }
+
+            using (var form = new frmPayrollDetail())
+            {
+                Assert.Empty(Ui.Run(() => { form.Show(); Application.DoEvents(); }));
+                var defaults = (System.Collections.Generic.IList<ReImbursementDTO>)Ui.Invoke(form, "GetDefaultReimbursements",
+                    contractId, (int?)2, "monthly", (DateTime?)new DateTime(Year, Month, 31), null, null, null, (decimal?)1m);
+                // 12 of the 30 work days fall under the first contract, so the new one pays 3000 for 18: 1800.
+                Assert.Equal(1800m, defaults.Single().ReImbAmount);
+            }
+        }
     }
 }
