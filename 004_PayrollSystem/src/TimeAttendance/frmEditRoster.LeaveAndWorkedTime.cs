@@ -348,6 +348,7 @@ namespace Payroll_System.TimeAttendance
                 {
                     TimeAttendantDetails = new EntityCollection<Payroll_System.Models.TimeAttendantDetail>(),
                     EmployeeId = _timeAttendant.EmployeeId,
+                    DateOfWork = _timeAttendant.DateOfWork,
                     SignInTime = _timeAttendant.SignInTime,
                     SignOutTime = _timeAttendant.SignOutTime,
                     ScheduledHours = _timeAttendant.ScheduledHours,
