@@ -117,6 +117,30 @@ namespace Payroll.Tests.WebJobs
         }
 
         [Fact]
+        public void A_year_to_date_sheet_becomes_a_pay_detail_of_the_employees_contract()
+        {
+            var tag = Unique("Ytd");
+            var code = EmployeeCode("Y");
+            var contract = new EmployeeContract { StartDate = new DateTime(2026, 1, 1) };
+            using (var db = PayrollEntities.CreateEntities())
+            {
+                var employee = new Employee { EmployeeCode = code, FirstName = "Somsri", LastName = tag, EmployeeTypeID = 2, Client = new Client { ClientName = tag, Company = new Company { CompanyName = tag } } };
+                employee.EmployeeContracts.Add(contract);
+                db.Employees.AddObject(employee);
+                db.SaveChanges();
+            }
+            var header = new[] { "ElnoZo ID", "Pay Date", "Pay Period Start Date", "Pay Period End Date", "Salary", "Tax", "Total Earnings", "Total Deductions", "Net Income" };
+            var lastId = Queue.LastId();
+
+            var action = Queue.Upload("UPLOADFIXEDPAYDETAILSNEW", Queue.Sheet(header,
+                new[] { code, "31-Mar-2026", "01-Mar-2026", "31-Mar-2026", "20000", "300", "20000", "300", "19700" }), "Pay Date", "Pay Period Start Date", "Pay Period End Date");
+
+            Assert.Equal((int)QueueStatus.Success, Queue.Outcome(lastId, action).QueueStatus);
+            using (var db = PayrollEntities.CreateEntities())
+                Assert.Equal(contract.EmployeeContractId, db.Timesheets.Single(_ => _.EmployeeCode == code).EmployeeContractId);
+        }
+
+        [Fact]
         public void A_raw_sheet_kind_fails_on_process_queue()
         {
             var lastId = Queue.LastId();

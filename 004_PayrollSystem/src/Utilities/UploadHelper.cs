@@ -732,6 +732,7 @@ namespace Payroll_System.Utilities
                     return;
                 }
 
+                employeeInDb.EmployeeContractId = contract.EmployeeContractId;
                 Timesheet newTimesheet = DataContextHelper.CreateNewTimesheet(employeeContractsDb, employeeInDb, TaxAmount, netIncome, SSFEmployee, SSFEmployer, createDateTime.GetValueOrDefault(), fromDate, toDate, PVFEmployee, PVFEmployer, EWFEmployee, EWFEmployer, Salary,
                      0.0M, 0.0M, totalEarning, totalDeduction, 0.0M, 0.0M, OT1Hours, 0.0M, 0.0M);
 
