@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using Payroll_System.Entities;
 using Payroll_System.Models;
 using Payroll_System.Utilities;
 using Xunit;
@@ -138,6 +139,39 @@ namespace Payroll.Tests.WebJobs
             Assert.Equal((int)QueueStatus.Success, Queue.Outcome(lastId, action).QueueStatus);
             using (var db = PayrollEntities.CreateEntities())
                 Assert.Equal(contract.EmployeeContractId, db.Timesheets.Single(_ => _.EmployeeCode == code).EmployeeContractId);
+        }
+
+        [Fact]
+        public void A_year_to_date_sheet_with_a_payment_is_stored_for_a_company_covering_tax_without_a_tax_on_tax_type()
+        {
+            var tag = Unique("Ytd");
+            var code = EmployeeCode("Y");
+            using (var db = PayrollEntities.CreateEntities())
+            {
+                var employee = new Employee { EmployeeCode = code, FirstName = "Somchai", LastName = tag, EmployeeTypeID = 2, Client = new Client { ClientName = tag, Company = new Company { CompanyName = tag } } };
+                employee.EmployeeContracts.Add(new EmployeeContract { StartDate = new DateTime(2026, 1, 1), CompanyCoversTax = true });
+                db.Employees.AddObject(employee);
+                db.ReimbursementTypes.AddObject(new ReimbursementType { Name = "Allowance " + tag, IsTaxable = true });
+                db.SaveChanges();
+            }
+            var header = new[] { "ElnoZo ID", "Pay Date", "Pay Period Start Date", "Pay Period End Date", "Salary", "Tax", "Allowance " + tag, "Total Earnings", "Total Deductions", "Net Income" };
+            var lastId = Queue.LastId();
+            var covers = ElnoZoSetting.CompanyCoversTax;
+            ElnoZoSetting.CompanyCoversTax = true;
+            string action;
+            try
+            {
+                action = Queue.Upload("UPLOADFIXEDPAYDETAILSNEW", Queue.Sheet(header,
+                    new[] { code, "31-Mar-2026", "01-Mar-2026", "31-Mar-2026", "30000", "500", "1000", "31000", "500", "30500" }), "Pay Date", "Pay Period Start Date", "Pay Period End Date");
+            }
+            finally { ElnoZoSetting.CompanyCoversTax = covers; }
+
+            Assert.Equal((int)QueueStatus.Success, Queue.Outcome(lastId, action).QueueStatus);
+            using (var db = PayrollEntities.CreateEntities())
+            {
+                var detail = db.Timesheets.Single(_ => _.EmployeeCode == code);
+                Assert.Equal(1000m, db.ReImbursements.Single(_ => _.TimesheetId == detail.TimesheetId).ReImbAmount);
+            }
         }
 
         [Fact]

@@ -1010,10 +1010,10 @@ namespace Payroll_System.Utilities
                 if (newTimesheet.TimesheetThailand != null) newTimesheet.TimesheetThailand.EWFIncome = newTimesheet.Salary + newTimesheet.EWFIncomeReimbursement - newTimesheet.EWFIncomeOtherDeduction;
 
                 ReImbursement taxOnTax;
-                // Tax-on-tax fields are filled only when the setting is on and the contract has
-                // the company covering tax or SSF. The tax-on-tax amount is reduced by any SSF the
-                // company covers.
-                if (ElnoZoSetting.TaxOnTax && (contract.CompanyCoversTax.GetValueOrDefault() || contract.CompanyCoversSSF.GetValueOrDefault()))
+                // Tax-on-tax fields are filled only when the setting is on, a tax-on-tax type
+                // exists and the contract has the company covering tax or SSF. The tax-on-tax
+                // amount is reduced by any SSF the company covers.
+                if (ElnoZoSetting.TaxOnTax && reimbursementTypeTaxOnTax != null && (contract.CompanyCoversTax.GetValueOrDefault() || contract.CompanyCoversSSF.GetValueOrDefault()))
                 {
                     taxOnTax = newTimesheet.Reimbursements.FirstOrDefault(c => c.ReimbursementTypeId == reimbursementTypeTaxOnTax.ReimbursementTypeId);
                     if (taxOnTax != null)
