@@ -1670,6 +1670,7 @@ namespace Payroll_System.Utilities
             List<Client> clientsDb = dataContext.Clients.ToList();
             List<Employee> employeesDb = dataContext.Employees.ToList();
             List<EmployeeContract> employeeContractsDb = dataContext.EmployeeContracts.ToList();
+            List<EmployeeContractLocation> employeeContractLocationsDb = dataContext.EmployeeContractLocations.ToList();
             bool isDuplicateCustomerId = ElnoZoSetting.DuplicateCustomerIDBetweenBranches;
 
             ClassicMessageDTO classicMessageDTO = null;
@@ -1778,7 +1779,7 @@ namespace Payroll_System.Utilities
                 // Location names are compared, ignoring case and surrounding spaces on the stored
                 // side, only against the locations already on the contract. Two rows with the same
                 // name in one file are both accepted.
-                EmployeeContractLocation existingLocation = existContract.EmployeeContractLocations.FirstOrDefault(c => c.LocationStr.Trim().ToLower() == locationName.ToLower());
+                EmployeeContractLocation existingLocation = employeeContractLocationsDb.FirstOrDefault(c => c.EmployeeContractId == existContract.EmployeeContractId && c.LocationStr.Trim().ToLower() == locationName.ToLower());
                 if (existingLocation != null)
                 {
                     ClassicMessageDTO errorMessage = new ClassicMessageDTO();
