@@ -1,5 +1,9 @@
 using System;
 using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using HarmonyLib;
 using Payroll_System.Entities;
 using Payroll_System.Models;
 using Payroll_System.Utilities;
@@ -172,6 +176,53 @@ namespace Payroll.Tests.WebJobs
                 var detail = db.Timesheets.Single(_ => _.EmployeeCode == code);
                 Assert.Equal(1000m, db.ReImbursements.Single(_ => _.TimesheetId == detail.TimesheetId).ReImbAmount);
             }
+        }
+
+        [Fact]
+        public void An_overtime_sheet_of_several_ex_employees_asks_once_whether_to_upload_them()
+        {
+            var codes = Enumerable.Range(0, 10).Select(_ => EmployeeCode("X")).ToList();
+            var remark = Unique("Last shift");
+            using (var db = PayrollEntities.CreateEntities())
+            {
+                foreach (var code in codes)
+                {
+                    var employee = new Employee { EmployeeCode = code, FirstName = "Prasert", LastName = "Upload", EmployeeTypeID = 3 };
+                    employee.EmployeeContracts.Add(new EmployeeContract { StartDate = new DateTime(2026, 1, 1) });
+                    db.Employees.AddObject(employee);
+                }
+                db.SaveChanges();
+            }
+            var header = new[] { "ElnoZo ID", "Create Date", "Period From Date", "Period To Date", "OT 1.5 Hours", "Comments" };
+            var lastId = Queue.LastId();
+            _exEmployeePrompts = 0;
+            var harmony = new Harmony("payroll.tests.webjobs.exemployees");
+            harmony.Patch(typeof(MessageBox).GetMethod("Show", new[] { typeof(string), typeof(string), typeof(MessageBoxButtons), typeof(MessageBoxIcon) }),
+                prefix: new HarmonyMethod(typeof(UploadJobTests).GetMethod(nameof(AnswerExEmployeePrompt), BindingFlags.Static | BindingFlags.NonPublic)) { priority = Priority.First });
+            string action;
+            try
+            {
+                action = Queue.Upload("UPLOADOTHERPAYMENTS", Queue.Sheet(new[] { header }.Concat(codes.Select(_ => new[] { _, "31-Mar-2026", "01-Mar-2026", "31-Mar-2026", "2", remark })).ToArray()),
+                    "Create Date", "Period From Date", "Period To Date");
+            }
+            finally { harmony.UnpatchAll(harmony.Id); }
+
+            Assert.Equal(1, _exEmployeePrompts);
+            Assert.Equal((int)QueueStatus.Success, Queue.Outcome(lastId, action).QueueStatus);
+            using (var db = PayrollEntities.CreateEntities())
+                Assert.Equal(codes.Count, db.Timesheets.Count(_ => _.Remarks == remark));
+        }
+
+        private static int _exEmployeePrompts;
+
+        /// <summary>The user reads the ex-employee prompt, from whichever thread the upload shows it, a moment before answering Upload.</summary>
+        private static bool AnswerExEmployeePrompt(object[] __args, ref DialogResult __result)
+        {
+            if (!(__args[0] is string text) || !text.StartsWith("Upload file contains ex-employees")) return true;
+            Interlocked.Increment(ref _exEmployeePrompts);
+            Thread.Sleep(300);
+            __result = DialogResult.Yes;
+            return false;
         }
 
         [Fact]

@@ -1330,7 +1330,8 @@ namespace Payroll_System.Utilities
             bool confirmUpload = false;
 
             ClassicMessageDTO classicMessageDTO = null;
-            // confirmUpload is shared by the parallel rows. The dialog can be shown from a worker
+            // confirmUpload is shared by the parallel rows, so it is checked and the dialog shown
+            // under a lock: one dialog at most is open. The dialog can be shown from a worker
             // thread.
             Parallel.ForEach(data.AsEnumerable(), new ParallelOptions() { MaxDegreeOfParallelism = 10 }, (row, state) =>
             {
@@ -1485,21 +1486,25 @@ namespace Payroll_System.Utilities
 
                 // The ex-employee prompt applies only to uploadType 2. After one "Upload" answer
                 // the flag stays set and no more prompts are shown. Cancelling returns MessageType
-                // 4, which carries no text.
+                // 4, which carries no text, and stops the loop, so no row asks again.
                 if (!confirmUpload && uploadType == 2 && employeeInDb.EmployeeTypeID == 3)
                 {
-                    if (ShowConfirmUpload())
+                    lock (timesheets)
                     {
-                        confirmUpload = true;
-                    }
-                    if (!confirmUpload)
-                    {
-                        classicMessageDTO = new ClassicMessageDTO
+                        if (state.IsStopped) return;
+                        if (!confirmUpload && ShowConfirmUpload())
                         {
-                            MessageType = 4,
-                        };
-                        state.Stop();
-                        return;
+                            confirmUpload = true;
+                        }
+                        if (!confirmUpload)
+                        {
+                            classicMessageDTO = new ClassicMessageDTO
+                            {
+                                MessageType = 4,
+                            };
+                            state.Stop();
+                            return;
+                        }
                     }
                 }
 
