@@ -161,18 +161,14 @@ namespace Payroll_System
                         }
                         else
                         {
-                            // A previous contract with no reimbursements counts as 0 for its
-                            // days, so the current amount is still prorated.
-                            if (previousContractId.HasValue)
-                            {
-                                var prevReimbursement = employeeContractReimbursementsPrevios.FirstOrDefault(c => c.ReimbursementTypeId == defaultReimbursement.ReimbursementTypeId);
-                                var prevAmount = prevReimbursement == null ? 0 : (prevReimbursement.Amount ?? 0);
-                                // Each contract pays its own monthly rate for its share of days.
-                                // Example: previous 3000 and current 3600, with 12 and 18 of 30
-                                // days, gives 1200 + 2160 = 3360.00. A type missing from the
-                                // previous contract counts as 0 for those days.
-                                reimbAmount = (prevAmount / workDays * dayWorkInPreviousContract + reimbAmount / workDays * dayWorkInCurrentContract).MathRound(2);
-                            }
+                            var prevReimbursement = employeeContractReimbursementsPrevios.FirstOrDefault(c => c.ReimbursementTypeId == defaultReimbursement.ReimbursementTypeId);
+                            var prevAmount = prevReimbursement == null ? 0 : (prevReimbursement.Amount ?? 0);
+                            // Each contract pays its own monthly rate for its share of days.
+                            // Example: previous 3000 and current 3600, with 12 and 18 of 30
+                            // days, gives 1200 + 2160 = 3360.00. A type missing from the
+                            // previous contract, or a previous contract with no reimbursements,
+                            // counts as 0 for those days.
+                            reimbAmount = (prevAmount / workDays * dayWorkInPreviousContract + reimbAmount / workDays * dayWorkInCurrentContract).MathRound(2);
                         }
                     }
                     else
