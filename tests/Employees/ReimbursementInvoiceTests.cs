@@ -37,25 +37,8 @@ namespace Payroll.Tests.Employees
                 travelTypeId = travelType.ReimbursementTypeId;
                 for (var i = 0; i < 2; i++)
                 {
-                    var employee = new Employee { FirstName = "Anong", LastName = Unique("Chaiyo") };
-                    var contract = new EmployeeContract { StartDate = new DateTime(year, 1, 1) };
-                    employee.EmployeeContracts.Add(contract);
-                    db.Employees.AddObject(employee);
-                    db.SaveChanges();
-                    var timesheet = new Timesheet
-                    {
-                        EmployeeId = employee.EmployeeId, EmployeeContractId = contract.EmployeeContractId, ContractTypeId = 1, ClientId = client.ClientId,
-                        TimesheetDate = new DateTime(year, 2, 25), PayDate = new DateTime(year, 2, 25), EmployeeName = "Anong " + employee.LastName,
-                        // a code as the employee screen numbers employees: digits only; it is no amount
-                        EmployeeCode = (40 + i).ToString("D4")
-                    };
-                    db.Timesheets.AddObject(timesheet);
-                    db.SaveChanges();
-                    db.ReImbursements.AddObject(new ReImbursement
-                    {
-                        TimesheetId = timesheet.TimesheetId, EmployeeId = employee.EmployeeId, ReimbursementTypeId = travelType.ReimbursementTypeId, ReImbAmount = amounts[i]
-                    });
-                    db.SaveChanges();
+                    // a code as the employee screen numbers employees: digits only; it is no amount
+                    var (employee, timesheet) = AddReimbursedEmployee(db, client, travelType, year, "Anong", (40 + i).ToString("D4"), amounts[i]);
                     // an AP reimbursement of the period, to be marked with the invoice's id and number
                     if (i == 0) db.APReimbursements.AddObject(new APReimbursement { EmployeeId = employee.EmployeeId, PayDate = new DateTime(year, 2, 20), ReimbursementAmount = 300m });
                     employeeIds[i] = employee.EmployeeId;
@@ -63,15 +46,7 @@ namespace Payroll.Tests.Employees
                 }
             }
 
-            Run(() => new frmReimbursementInvoice(), form =>
-            {
-                // A later period: its end first, as the screen keeps From no later than To.
-                Enter(Get<DateEdit>(form, "dtPayDateTo"), new DateTime(year, 3, 31));
-                Enter(Get<DateEdit>(form, "dtPayDateFrom"), new DateTime(year, 1, 1));
-                Get<SimpleButton>(form, "btnLoad").PerformClick();
-                Get<SimpleButton>(form, "btnGenerate").PerformClick();
-                Assert.Contains("Information: Invoice has been generated successfully", Boxes);
-            });
+            GenerateForTheYear(year);
 
             using (var db = PayrollEntities.CreateEntities())
             {
@@ -105,20 +80,7 @@ namespace Payroll.Tests.Employees
                 db.Clients.AddObject(client);
                 var mealType = new ReimbursementType { Name = Unique("Meals") };
                 db.ReimbursementTypes.AddObject(mealType);
-                var employee = new Employee { FirstName = "Somchai", LastName = Unique("Dee") };
-                var contract = new EmployeeContract { StartDate = new DateTime(year, 1, 1) };
-                employee.EmployeeContracts.Add(contract);
-                db.Employees.AddObject(employee);
-                db.SaveChanges();
-                var timesheet = new Timesheet
-                {
-                    EmployeeId = employee.EmployeeId, EmployeeContractId = contract.EmployeeContractId, ContractTypeId = 1, ClientId = client.ClientId,
-                    TimesheetDate = new DateTime(year, 2, 25), PayDate = new DateTime(year, 2, 25), EmployeeName = "Somchai " + employee.LastName, EmployeeCode = "0050"
-                };
-                db.Timesheets.AddObject(timesheet);
-                db.SaveChanges();
-                db.ReImbursements.AddObject(new ReImbursement { TimesheetId = timesheet.TimesheetId, EmployeeId = employee.EmployeeId, ReimbursementTypeId = mealType.ReimbursementTypeId, ReImbAmount = 400m });
-                employeeId = employee.EmployeeId;
+                employeeId = AddReimbursedEmployee(db, client, mealType, year, "Somchai", "0050", 400m).employee.EmployeeId;
 
                 // Three invoices numbered on from the stored ones, and the middle one deleted.
                 var count = db.Invoices.Count();
@@ -130,20 +92,47 @@ namespace Payroll.Tests.Employees
                 numbersInUse = db.Invoices.Select(_ => _.InvoiceNumber).ToList();
             }
 
-            Run(() => new frmReimbursementInvoice(), form =>
-            {
-                Enter(Get<DateEdit>(form, "dtPayDateTo"), new DateTime(year, 3, 31));
-                Enter(Get<DateEdit>(form, "dtPayDateFrom"), new DateTime(year, 1, 1));
-                Get<SimpleButton>(form, "btnLoad").PerformClick();
-                Get<SimpleButton>(form, "btnGenerate").PerformClick();
-                Assert.Contains("Information: Invoice has been generated successfully", Boxes);
-            });
+            GenerateForTheYear(year);
 
             using (var db = PayrollEntities.CreateEntities())
             {
                 var invoiceId = db.InvoiceDetails.Single(_ => _.EmployeeId == employeeId).InvoiceId;
                 Assert.DoesNotContain(db.Invoices.Single(_ => _.InvoiceId == invoiceId).InvoiceNumber, numbersInUse);
             }
+        }
+
+        /// <summary>An employee with a contract from the year's start and a pay record of 25 February paid the amount of the type.</summary>
+        private static (Employee employee, Timesheet timesheet) AddReimbursedEmployee(PayrollEntities db, Client client, ReimbursementType type, int year, string firstName, string code, decimal amount)
+        {
+            var employee = new Employee { FirstName = firstName, LastName = Unique("Chaiyo") };
+            var contract = new EmployeeContract { StartDate = new DateTime(year, 1, 1) };
+            employee.EmployeeContracts.Add(contract);
+            db.Employees.AddObject(employee);
+            db.SaveChanges();
+            var timesheet = new Timesheet
+            {
+                EmployeeId = employee.EmployeeId, EmployeeContractId = contract.EmployeeContractId, ContractTypeId = 1, ClientId = client.ClientId,
+                TimesheetDate = new DateTime(year, 2, 25), PayDate = new DateTime(year, 2, 25), EmployeeName = firstName + " " + employee.LastName, EmployeeCode = code
+            };
+            db.Timesheets.AddObject(timesheet);
+            db.SaveChanges();
+            db.ReImbursements.AddObject(new ReImbursement { TimesheetId = timesheet.TimesheetId, EmployeeId = employee.EmployeeId, ReimbursementTypeId = type.ReimbursementTypeId, ReImbAmount = amount });
+            db.SaveChanges();
+            return (employee, timesheet);
+        }
+
+        /// <summary>The screen loads the reimbursements from 1 January to 31 March of the year and generates their invoice.</summary>
+        private static void GenerateForTheYear(int year)
+        {
+            Run(() => new frmReimbursementInvoice(), form =>
+            {
+                // A later period: its end first, as the screen keeps From no later than To.
+                Enter(Get<DateEdit>(form, "dtPayDateTo"), new DateTime(year, 3, 31));
+                Enter(Get<DateEdit>(form, "dtPayDateFrom"), new DateTime(year, 1, 1));
+                Get<SimpleButton>(form, "btnLoad").PerformClick();
+                Get<SimpleButton>(form, "btnGenerate").PerformClick();
+                Assert.Contains("Information: Invoice has been generated successfully", Boxes);
+            });
         }
     }
 }

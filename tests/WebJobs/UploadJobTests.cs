@@ -124,21 +124,12 @@ namespace Payroll.Tests.WebJobs
         [Fact]
         public void A_year_to_date_sheet_becomes_a_pay_detail_of_the_employees_contract()
         {
-            var tag = Unique("Ytd");
             var code = EmployeeCode("Y");
             var contract = new EmployeeContract { StartDate = new DateTime(2026, 1, 1) };
-            using (var db = PayrollEntities.CreateEntities())
-            {
-                var employee = new Employee { EmployeeCode = code, FirstName = "Somsri", LastName = tag, EmployeeTypeID = 2, Client = new Client { ClientName = tag, Company = new Company { CompanyName = tag } } };
-                employee.EmployeeContracts.Add(contract);
-                db.Employees.AddObject(employee);
-                db.SaveChanges();
-            }
-            var header = new[] { "ElnoZo ID", "Pay Date", "Pay Period Start Date", "Pay Period End Date", "Salary", "Tax", "Total Earnings", "Total Deductions", "Net Income" };
+            AddEmployeeOfItsOwnBranch(code, Unique("Ytd"), contract);
             var lastId = Queue.LastId();
 
-            var action = Queue.Upload("UPLOADFIXEDPAYDETAILSNEW", Queue.Sheet(header,
-                new[] { code, "31-Mar-2026", "01-Mar-2026", "31-Mar-2026", "20000", "300", "20000", "300", "19700" }), "Pay Date", "Pay Period Start Date", "Pay Period End Date");
+            var action = UploadYearToDate(code, new[] { "Salary", "Tax", "Total Earnings", "Total Deductions", "Net Income" }, new[] { "20000", "300", "20000", "300", "19700" });
 
             Assert.Equal((int)QueueStatus.Success, Queue.Outcome(lastId, action).QueueStatus);
             using (var db = PayrollEntities.CreateEntities())
@@ -150,23 +141,20 @@ namespace Payroll.Tests.WebJobs
         {
             var tag = Unique("Ytd");
             var code = EmployeeCode("Y");
+            AddEmployeeOfItsOwnBranch(code, tag, new EmployeeContract { StartDate = new DateTime(2026, 1, 1), CompanyCoversTax = true });
             using (var db = PayrollEntities.CreateEntities())
             {
-                var employee = new Employee { EmployeeCode = code, FirstName = "Somchai", LastName = tag, EmployeeTypeID = 2, Client = new Client { ClientName = tag, Company = new Company { CompanyName = tag } } };
-                employee.EmployeeContracts.Add(new EmployeeContract { StartDate = new DateTime(2026, 1, 1), CompanyCoversTax = true });
-                db.Employees.AddObject(employee);
                 db.ReimbursementTypes.AddObject(new ReimbursementType { Name = "Allowance " + tag, IsTaxable = true });
                 db.SaveChanges();
             }
-            var header = new[] { "ElnoZo ID", "Pay Date", "Pay Period Start Date", "Pay Period End Date", "Salary", "Tax", "Allowance " + tag, "Total Earnings", "Total Deductions", "Net Income" };
             var lastId = Queue.LastId();
             var covers = ElnoZoSetting.CompanyCoversTax;
             ElnoZoSetting.CompanyCoversTax = true;
             string action;
             try
             {
-                action = Queue.Upload("UPLOADFIXEDPAYDETAILSNEW", Queue.Sheet(header,
-                    new[] { code, "31-Mar-2026", "01-Mar-2026", "31-Mar-2026", "30000", "500", "1000", "31000", "500", "30500" }), "Pay Date", "Pay Period Start Date", "Pay Period End Date");
+                action = UploadYearToDate(code, new[] { "Salary", "Tax", "Allowance " + tag, "Total Earnings", "Total Deductions", "Net Income" },
+                    new[] { "30000", "500", "1000", "31000", "500", "30500" });
             }
             finally { ElnoZoSetting.CompanyCoversTax = covers; }
 
@@ -212,6 +200,23 @@ namespace Payroll.Tests.WebJobs
             using (var db = PayrollEntities.CreateEntities())
                 Assert.Equal(codes.Count, db.Timesheets.Count(_ => _.Remarks == remark));
         }
+
+        /// <summary>Stores an employee with the code and contract in a branch (and company) of its own, named by the tag.</summary>
+        private static void AddEmployeeOfItsOwnBranch(string code, string tag, EmployeeContract contract)
+        {
+            using (var db = PayrollEntities.CreateEntities())
+            {
+                var employee = new Employee { EmployeeCode = code, FirstName = "Somsri", LastName = tag, EmployeeTypeID = 2, Client = new Client { ClientName = tag, Company = new Company { CompanyName = tag } } };
+                employee.EmployeeContracts.Add(contract);
+                db.Employees.AddObject(employee);
+                db.SaveChanges();
+            }
+        }
+
+        /// <summary>Uploads a year-to-date sheet of one March row for the employee, with these columns after the pay period; returns the queue action.</summary>
+        private static string UploadYearToDate(string code, string[] columns, string[] values) =>
+            Queue.Upload("UPLOADFIXEDPAYDETAILSNEW", Queue.Sheet(new[] { "ElnoZo ID", "Pay Date", "Pay Period Start Date", "Pay Period End Date" }.Concat(columns).ToArray(),
+                new[] { code, "31-Mar-2026", "01-Mar-2026", "31-Mar-2026" }.Concat(values).ToArray()), "Pay Date", "Pay Period Start Date", "Pay Period End Date");
 
         private static int _exEmployeePrompts;
 
